@@ -1,0 +1,80 @@
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using VelreNex;
+using VelreNex.Foundation;
+using VelreNex.ModelingData;
+namespace VelreNex{
+/// <summary>
+/// Wraps a native face builder. The base area builder is built through its dummy path, so the
+/// handle is set only here.
+/// </summary>
+public unsafe class OCBOPAlgo_BuilderFace : VelreNex.OCBOPAlgo_BuilderArea{
+/// <summary>
+/// constructor used internally to create .Net object from pointer
+/// </summary>
+/// <param name='handle'>internal pointer (memory address) of native object</param>
+public OCBOPAlgo_BuilderFace(void* handle):base((OCDummy)null)
+{
+bool bInit = false;
+try {
+	NativeHandle =handle;
+	// With the one-argument form, the wrapper takes ownership. Use the isOwner overload for a
+	// borrowed pointer.
+	_isOwner= true;
+bInit = true;
+}
+finally {
+	if (!bInit) {
+	 base.Dispose(true);
+		}
+	}
+
+}
+/// <summary>
+///constructor used internally to create .Net object from pointer
+/// </summary>
+/// <param name='isOwner'>object will release native resources on destruction</param>
+/// <param name='handle'>internal pointer (memory address) of native object</param>
+public OCBOPAlgo_BuilderFace(void* handle ,[MarshalAs(UnmanagedType.U1)] bool isOwner):base((OCDummy)null)
+{
+bool bInit = false;
+try {
+	NativeHandle =handle;
+	_isOwner= isOwner;
+bInit = true;
+}
+finally {
+	if (!bInit) {
+	 base.Dispose(true);
+		}
+	}
+
+}
+/// <summary>
+///DUMMY constructor without native allocation
+/// </summary>
+public OCBOPAlgo_BuilderFace(OCDummy dummy):base(dummy)
+{
+bool bInit = false;
+try {
+	NativeHandle = null ;
+bInit = true;
+}
+finally {
+	if (!bInit) {
+	 base.Dispose(true);
+		}
+	}
+
+}
+
+/// <summary>
+/// Returns the raw pointer. It is null for a dummy-constructed wrapper.
+/// </summary>
+[EditorBrowsable(EditorBrowsableState.Never)]public BOPAlgo_BuilderFace*  GetHandle()
+{
+BOPAlgo_BuilderFace* ret =(BOPAlgo_BuilderFace*)NativeHandle;
+return ret;}
+}
+}

@@ -1,0 +1,75 @@
+using System.ComponentModel;
+using System.Security;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace VelreNex
+{
+    /// <summary>
+    /// Wraps a native BlendFunc_EvolRad pointer. The pointer is stored as given, so it must stay
+    /// valid while this wrapper is used.
+    /// </summary>
+    public unsafe class OCBlendFunc_EvolRad : OCBlend_Function
+    {
+        /// <summary>
+        /// Takes ownership. If the body throws, the base is disposed before the exception is
+        /// rethrown.
+        /// </summary>
+        public OCBlendFunc_EvolRad(void* handle) : base((OCDummy)null)
+		{
+            try
+            {
+                NativeHandle = handle;
+                _isOwner = true;
+                			} catch
+			{
+				base.Dispose(true);
+				throw;
+			}
+
+		}
+
+
+        /// <summary>
+        /// isOwner false leaves the pointer to its supplier.
+        /// </summary>
+        public OCBlendFunc_EvolRad(void* handle, [MarshalAs (UnmanagedType.U1)] bool isOwner) : base((OCDummy)null)
+		{
+            try
+            {
+                NativeHandle = handle;
+                _isOwner = isOwner;
+                			} catch
+			{
+				base.Dispose(true);
+				throw;
+			}
+
+		}
+
+
+        /// <summary>
+        /// No native object is attached, so GetHandle returns null.
+        /// </summary>
+        public OCBlendFunc_EvolRad(OCDummy dummy) : base (dummy)
+		{
+        	try
+        	{
+                NativeHandle = null;
+                        		}
+        	catch
+        	{
+        		base.Dispose(true);
+        		throw;
+        	}
+
+		}
+		
+        [EditorBrowsable (EditorBrowsableState.Never)]
+        public BlendFunc_EvolRad* GetHandle()
+        {
+            return (BlendFunc_EvolRad*)NativeHandle;
+        }
+
+   }
+}

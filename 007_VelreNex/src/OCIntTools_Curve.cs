@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using VelreNex;
+using VelreNex.Foundation;
+using VelreNex.ModelingData;
+namespace VelreNex{
+public unsafe partial class OCIntTools_Curve : IDisposable{
+/// <summary>
+/// Wraps a native curve as a root class with its own finalizer. Ownership decides whether cleanup
+/// releases the pointer.
+/// </summary>
+[EditorBrowsable(EditorBrowsableState.Never)]public void* NativeHandle;
+protected bool _isOwner;
+/// <summary>
+/// constructor used internally to create .Net object from pointer
+/// </summary>
+/// <param name='handle'>internal pointer (memory address) of native object</param>
+public OCIntTools_Curve(void* handle)
+{
+NativeHandle =handle;
+_isOwner= true;
+}
+/// <summary>
+///constructor used internally to create .Net object from pointer
+/// </summary>
+/// <param name='isOwner'>object will release native resources on destruction</param>
+/// <param name='handle'>internal pointer (memory address) of native object</param>
+public OCIntTools_Curve(void* handle ,[MarshalAs(UnmanagedType.U1)] bool isOwner)
+{
+NativeHandle =handle;
+_isOwner= isOwner;
+}
+/// <summary>
+///DUMMY constructor without native allocation
+/// </summary>
+public OCIntTools_Curve(OCDummy dummy)
+{
+// The dummy constructor leaves _isOwner false and the handle null.
+NativeHandle = null ;
+}
+
+[EditorBrowsable(EditorBrowsableState.Never)]public IntTools_Curve*  GetHandle()
+{
+IntTools_Curve* ret =(IntTools_Curve*)NativeHandle;
+return ret;}
+~OCIntTools_Curve()
+{
+Dispose(false);
+}
+/// <summary>
+/// Both branches call the same cleanup, so the finalizer releases native memory just as Dispose
+/// does.
+/// </summary>
+[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+{
+// if disposing then dispose resources
+if (disposing) {
+__OCCleanUp__();
+}
+else 
+{
+        __OCCleanUp__();
+}
+}
+public void Dispose()
+{
+Dispose(true);
+// Suppressing finalization after an explicit dispose stops cleanup from running twice.
+GC.SuppressFinalize(this);
+}
+}
+}

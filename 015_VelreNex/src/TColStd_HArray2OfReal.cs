@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+/// <summary>
+/// Reserves 48 bytes, the same as the other two-dimensional handle arrays.
+/// </summary>
+[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 48)]
+internal struct TColStd_HArray2OfReal
+{
+	private long vtable;
+}

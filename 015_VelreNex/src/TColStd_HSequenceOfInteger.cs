@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+/// <summary>
+/// Reserves 48 bytes, the same as the other handle sequences.
+/// </summary>
+[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 48)]
+internal struct TColStd_HSequenceOfInteger
+{
+	private long vtable;
+}

@@ -1,0 +1,69 @@
+using System.ComponentModel;
+using System.Diagnostics.Contracts;
+using OpenCascade;
+
+#pragma warning disable 1591
+
+namespace VelreNex
+{
+    /// <summary>
+    /// Reuses the base handle field; GetHandle below reinterprets it as the cone converter type.
+    /// </summary>
+    public unsafe class OCConvert_ConeToBSplineSurface: OCConvert_ElementarySurfaceToBSplineSurface
+    {
+        /// <summary>
+        /// Calls the dummy base constructor so the base stores nothing, then assigns the handle and
+        /// ownership here.
+        /// </summary>
+        public OCConvert_ConeToBSplineSurface(void* handle) : base((OCDummy)null)
+        {
+            var __buggy_ok_ = false;
+            try
+            {
+                NativeHandle = (void*)handle;
+                _isOwner = true;
+                __buggy_ok_ = true;
+            }
+            finally
+            {
+                // Runs only if an assignment above threw; the flag is set last, so reaching it
+                // means the constructor finished.
+                if (!__buggy_ok_) { base.Dispose(true); }
+            }
+        }
+
+        public OCConvert_ConeToBSplineSurface(void* handle, bool isOwner) : base((OCDummy)null)
+        {
+            var __buggy_ok_ = false;
+            try
+            {
+                NativeHandle = (void*)handle;
+                _isOwner = isOwner;
+                __buggy_ok_ = true;
+            }
+            finally
+            {
+                if (!__buggy_ok_) { base.Dispose(true); }
+            }
+        }
+
+        /// <summary>
+        /// Keeps the handle at zero; ownership keeps its default of false.
+        /// </summary>
+        public OCConvert_ConeToBSplineSurface(OCDummy dummy) : base(dummy)
+        {
+            var __buggy_ok_ = false;
+            try
+            {
+                NativeHandle = (void*)0;
+                __buggy_ok_ = true;
+            }
+            finally
+            {
+                if (!__buggy_ok_) { base.Dispose(true); }
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public Convert_ConeToBSplineSurface* GetHandle() { var ptr = (Convert_ConeToBSplineSurface*)NativeHandle; return ptr; }
+    }
+} // end of namespace VelreNex

@@ -1,0 +1,119 @@
+namespace VelreNex
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using System.Runtime.ExceptionServices;
+    using System.Diagnostics.CodeAnalysis;
+
+    //C++ IndexedMapNode
+    public class OCTColStd_IndexedMapNodeOfIndexedMapOfTransient : VelreNex.OCTCollection_MapNode
+    {
+
+        // Constructor
+        public unsafe OCTColStd_IndexedMapNodeOfIndexedMapOfTransient(void* handle) : base((OCDummy) null)
+        {
+            bool createdInstance = false;
+            try
+            {
+                // Allocates an 8-byte native slot for the handle; the copy below reads exactly 8
+                // bytes, so this size and that copy have to stay in step.
+                Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient* value_ = (Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient*) CNativeMethods.OC_alloc(new UIntPtr(8ul));
+                bool ptrCreatedInstance = false;
+                try
+                {
+                    if (value_ != null)
+                    {
+                        *((Int64*) value_) = *((Int64*)handle);
+                        // Copies the caller's 8-byte handle bits into the new slot, then passes
+                        // the slot through the transient down-cast so it holds a handle of this
+                        // node type.
+                        CNativeMethods.OC_Handle_Standard_Transient_DownCast((Handle_Standard_Transient*) value_);
+                    }
+                    ptrCreatedInstance = true;
+                }
+                finally
+                {
+                    // Frees the slot only when the copy or down-cast threw, so a failed
+                    // construction leaves no native allocation behind.
+                    if(!ptrCreatedInstance)
+                        CNativeMethods.___CxxCallUnwindDelDtor((delegate* <void*, void>) &CNativeMethods.OC_dealloc, value_);
+                }
+                NativeHandle = value_;
+                this._isOwner = true;
+                createdInstance = true;
+            }
+            finally
+            {
+                // On any failure before this point the wrapper disposes itself rather than leaving
+                // a half-built object.
+                if (!createdInstance)
+                    this.Dispose(true);
+            }
+        }
+
+        /// <summary>
+        /// Same as the single-argument constructor, except that the caller decides whether this
+        /// wrapper owns the new handle slot.
+        /// </summary>
+        public unsafe OCTColStd_IndexedMapNodeOfIndexedMapOfTransient(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy) null)
+        {
+            bool createdInstance = false;
+            try
+            {
+                Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient* value_ = (Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient*) CNativeMethods.OC_alloc(new UIntPtr(8ul));
+                bool ptrCreatedInstance = false;
+                try
+                {
+                    if (value_ != null)
+                    {
+                        *((Int64*) value_) = *((Int64*)handle);
+                        CNativeMethods.OC_Handle_Standard_Transient_DownCast((Handle_Standard_Transient*) value_);
+                    }
+                    ptrCreatedInstance = true;
+                }
+                finally
+                {
+                    if(!ptrCreatedInstance)
+                        CNativeMethods.___CxxCallUnwindDelDtor((delegate* <void*, void>) &CNativeMethods.OC_dealloc, value_);
+                }
+                NativeHandle = value_;
+                this._isOwner = isOwner;
+                createdInstance = true;
+            }
+            finally
+            {
+                if (!createdInstance)
+                    this.Dispose(true);
+            }
+        }
+
+        // Constructor
+        public unsafe OCTColStd_IndexedMapNodeOfIndexedMapOfTransient(OCDummy dummy) : base(dummy)
+        {
+            bool createdInstance = false;
+            try
+            {
+                // A dummy-built wrapper holds a null native pointer until a derived or later step
+                // assigns one.
+                NativeHandle = (void*) 0;
+                createdInstance = true;
+            }
+            finally
+            {
+                if (!createdInstance)
+                    this.Dispose(true);
+            }
+        }
+        
+        /// <summary>
+        /// Returns the stored pointer as a handle pointer; it is null for a dummy-built wrapper.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public unsafe Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient* GetHandle()
+        {
+             Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient* tmp = (Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient*) NativeHandle;
+             return tmp;
+        }
+    }
+}

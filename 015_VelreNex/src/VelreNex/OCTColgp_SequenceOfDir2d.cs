@@ -1,0 +1,79 @@
+using VelreNex;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+namespace VelreNex
+{
+	/// <summary>
+	/// Wraps a native 2D direction sequence by address only. Nothing is copied, and the wrapper
+	/// stores just the pointer and an ownership flag.
+	/// </summary>
+	public class OCTColgp_SequenceOfDir2d : OCTCollection_BaseSequence
+	{
+		public unsafe OCTColgp_SequenceOfDir2d(void* handle) : base((OCDummy)null)
+		{
+			bool flag = false;
+			try
+			{
+				this.NativeHandle = handle;
+				this._isOwner = true;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		/// <summary>
+		/// When isOwner is false, the native sequence stays with whoever passed it in, and this
+		/// wrapper does not treat it as its own.
+		/// </summary>
+		public unsafe OCTColgp_SequenceOfDir2d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy)null)
+		{
+			bool flag = false;
+			try
+			{
+				this.NativeHandle = handle;
+				this._isOwner = isOwner;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The dummy form leaves the handle null, for code that fills it in afterwards.
+		/// </summary>
+		public unsafe OCTColgp_SequenceOfDir2d(OCDummy dummy) : base(dummy)
+		{
+			bool flag = false;
+			try
+			{
+				this.NativeHandle = null;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public unsafe TColgp_SequenceOfDir2d* GetHandle()
+		{
+			return (TColgp_SequenceOfDir2d*)this.NativeHandle;
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+
+
+namespace VelreNex
+{
+    public unsafe partial class OCmath_BracketMinimum : IDisposable
+    {
+        /// <summary>
+        /// Raw pointer to the native object. It is null after the OCDummy constructor, so check it
+        /// before dereferencing.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void* NativeHandle;
+        protected bool _isOwner;
+
+        /// <summary>
+        /// The wrapper becomes owner of the given handle.
+        /// </summary>
+        public OCmath_BracketMinimum(void* handle)
+        {
+            NativeHandle = handle;
+            _isOwner = true;
+        }
+        /// <summary>
+        /// Pass false to wrap a native object owned elsewhere. The flag is marshalled as a single
+        /// byte.
+        /// </summary>
+        public OCmath_BracketMinimum(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+        {
+            NativeHandle = handle;
+            _isOwner = isOwner;
+        }
+        /// <summary>
+        /// Handle null and ownership false, left for a derived class to set.
+        /// </summary>
+        public OCmath_BracketMinimum(OCDummy dummy)
+        {
+            NativeHandle = null;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public math_BracketMinimum* GetHandle()
+        {
+            // Casts the stored pointer only. Nothing verifies its type or that it is non-null.
+            math_BracketMinimum* f = (math_BracketMinimum*)NativeHandle;
+            return f;
+        }
+
+        private void free__OCCleanUp__()
+        {
+            __OCCleanUp__();
+        }
+        private void CleanUpNative()
+        {
+            __OCCleanUp__();
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                // call C to destruct
+                __OCCleanUp__();
+            }
+            else
+            {
+                // call C to destruct
+                __OCCleanUp__();
+            }
+        }
+
+        /// <summary>
+        /// Implement IDisposable
+        /// </summary>
+        public void Dispose()
+        {
+            // Suppressing finalization stops the runtime from cleaning up again.
+            this.Dispose(disposing: true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+}

@@ -1,0 +1,89 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+
+
+namespace VelreNex
+{
+    public unsafe partial class OCmath_ComputeKronrodPointsAndWeights : IDisposable
+    {
+        /// <summary>
+        /// Raw pointer to the native object. It is null after the OCDummy constructor, so check it
+        /// before dereferencing.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void* NativeHandle;
+        protected bool _isOwner;
+
+        /// <summary>
+        /// The wrapper records itself as owner of the handle it is given.
+        /// </summary>
+        public OCmath_ComputeKronrodPointsAndWeights(void* handle)
+        {
+            NativeHandle = handle;
+            _isOwner = true;
+        }
+        /// <summary>
+        /// Pass false when the native object belongs to another holder. The flag is marshalled as
+        /// one byte.
+        /// </summary>
+        public OCmath_ComputeKronrodPointsAndWeights(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+        {
+            NativeHandle = handle;
+            _isOwner = isOwner;
+        }
+        /// <summary>
+        /// Leaves the handle null and ownership false for derived classes to set.
+        /// </summary>
+        public OCmath_ComputeKronrodPointsAndWeights(OCDummy dummy)
+        {
+            NativeHandle = null;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public math_ComputeKronrodPointsAndWeights* GetHandle()
+        {
+            // Reinterprets the stored pointer with no check of its type or nullness.
+            math_ComputeKronrodPointsAndWeights* f = (math_ComputeKronrodPointsAndWeights*)NativeHandle;
+            return f;
+        }
+
+        private void free__OCCleanUp__()
+        {
+            __OCCleanUp__();
+        }
+        private void CleanUpNative()
+        {
+            __OCCleanUp__();
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                // call C to destruct
+                __OCCleanUp__();
+            }
+            else
+            {
+                // call C to destruct
+                __OCCleanUp__();
+            }
+        }
+
+        /// <summary>
+        /// Implement IDisposable
+        /// </summary>
+        public void Dispose()
+        {
+            // Suppressing finalization keeps the runtime from running the cleanup after this
+            // explicit call.
+            this.Dispose(disposing: true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+}

@@ -1,0 +1,88 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+
+
+namespace VelreNex
+{
+    public unsafe partial class OCmath_Crout : IDisposable
+    {
+        /// <summary>
+        /// Raw pointer to the native object. It is null after the OCDummy constructor, so check it
+        /// before dereferencing.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void* NativeHandle;
+        protected bool _isOwner;
+
+        /// <summary>
+        /// The wrapper takes ownership of this handle.
+        /// </summary>
+        public OCmath_Crout(void* handle)
+        {
+            NativeHandle = handle;
+            _isOwner = true;
+        }
+        /// <summary>
+        /// Pass false to wrap a native object held elsewhere. The flag is marshalled as a single
+        /// byte.
+        /// </summary>
+        public OCmath_Crout(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+        {
+            NativeHandle = handle;
+            _isOwner = isOwner;
+        }
+        /// <summary>
+        /// Handle stays null and ownership false for a derived class to assign.
+        /// </summary>
+        public OCmath_Crout(OCDummy dummy)
+        {
+            NativeHandle = null;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public math_Crout* GetHandle()
+        {
+            // A plain cast of the stored pointer, without a type or null check.
+            math_Crout* f = (math_Crout*)NativeHandle;
+            return f;
+        }
+
+        private void free__OCCleanUp__()
+        {
+            __OCCleanUp__();
+        }
+        private void CleanUpNative()
+        {
+            __OCCleanUp__();
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                // call C to destruct
+                __OCCleanUp__();
+            }
+            else
+            {
+                // call C to destruct
+                __OCCleanUp__();
+            }
+        }
+
+        /// <summary>
+        /// Implement IDisposable
+        /// </summary>
+        public void Dispose()
+        {
+            // Suppressing finalization prevents the cleanup from running twice.
+            this.Dispose(disposing: true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+}

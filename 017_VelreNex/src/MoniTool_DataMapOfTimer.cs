@@ -1,0 +1,81 @@
+namespace VelreNex
+{
+    // Managed wrapper for the native class MoniTool_DataMapOfTimer
+    public class OCMoniTool_DataMapOfTimer : OCTCollection_BasicMap
+    {
+        /// <summary>
+        /// Stores the caller's pointer itself, with no copy, unlike the handle wrappers that copy
+        /// through cwns. This form always sets _isOwner.
+        /// </summary>
+        public unsafe OCMoniTool_DataMapOfTimer(void* handle)
+            : base((OCDummy)null)
+        {
+            bool constructed = false;
+            try
+            {
+                NativeHandle = handle;
+                _isOwner = true;
+                constructed = true;
+            }
+            finally
+            {
+                // A throw before constructed is set disposes the base before the exception leaves.
+                if (!constructed)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The pointer is kept as given, and ownership follows isOwner.
+        /// </summary>
+        public unsafe OCMoniTool_DataMapOfTimer(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] global::System.Boolean isOwner)
+            : base((OCDummy)null)
+        {
+            bool constructed = false;
+            try
+            {
+                NativeHandle = handle;
+                _isOwner = isOwner;
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Leaves NativeHandle null without assigning _isOwner.
+        /// </summary>
+        public unsafe OCMoniTool_DataMapOfTimer(OCDummy dummy)
+            : base(dummy)
+        {
+            bool constructed = false;
+            try
+            {
+                NativeHandle = null;
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public unsafe global::MoniTool_DataMapOfTimer* GetHandle()
+        {
+            // Returns the pointer the constructor received, or null for the OCDummy form.
+            global::MoniTool_DataMapOfTimer* __result0 = ((global::MoniTool_DataMapOfTimer*)(NativeHandle));
+            return __result0;
+        }
+    }
+}

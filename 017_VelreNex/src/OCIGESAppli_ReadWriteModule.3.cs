@@ -1,0 +1,6 @@
+namespace VelreNex
+{
+    public partial class OCIGESAppli_ReadWriteModule : OCIGESData_ReadWriteModule
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelreNex
+{
+    public partial class OCIGESAppli_ReferenceDesignator : OCIGESData_IGESEntity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelreNex
+{
+    public partial class OCIGESAppli_RegionRestriction : OCIGESData_IGESEntity
+    {
+    }
+}

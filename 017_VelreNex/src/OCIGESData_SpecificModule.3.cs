@@ -1,0 +1,6 @@
+namespace VelreNex
+{
+    public partial class OCIGESData_SpecificModule : OCStandard_Transient
+    {
+    }
+}

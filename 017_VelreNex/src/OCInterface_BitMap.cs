@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using System.ComponentModel;
+using BELTETRA.NUtilities.DataTypes;
+
+namespace VelreNex
+{
+    #region Generated Interface_BitMap OC .Net Wrapper Class
+ public partial class OCInterface_BitMap : IDisposable {
+/// <summary>
+/// pointer to the Native OCC object.
+/// </summary>
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public unsafe void *NativeHandle;
+
+  #region protected variables
+  /// <summary> flag that determines if this object owns the pointer (destroys the native object when disposed if true)</summary>
+  protected bool _isOwner = false;
+  #endregion
+
+  #region Constructors
+  /// <summary>
+  /// Public constructor using native pointer.  Sets the DotNet Object owner to _isOwner = true
+  /// WARNING !!!!!!  Probably should not be used by programmer.  All required native pointers should be initialized in
+  /// the constructors provided.  If you must use it, data that must initialized by .Net CLR must be set manually.
+  /// </summary>
+  /// <param name="handle">Must be valid native pointer to a native object instance of this kind or 0 (null)</param>
+  public unsafe OCInterface_BitMap(void* handle) {
+    // The pointer is taken as is, with no copy; the caller and this wrapper share the native
+    // bitmap.
+    NativeHandle = handle;
+    // Owning means disposal releases the native bitmap, so the caller must not free it separately.
+    _isOwner = true;
+  }
+  /// <summary>
+  /// Public constructor using native pointer.
+  /// WARNING !!!!!!  Probably should not be used by programmer.  All required native pointers should be initialized in
+  /// the constructors provided.  If you must use it, data that must initialized by .Net CLR must be set manually.
+  /// </summary>
+  /// <param name="handle">Must be valid native pointer to a native object instance of this kind or 0 (null)</param>
+  /// <param name="isOwner">Set to true if the .Net Object owns the native pointer, or false if you want to handle the native object destruction manuall with the module wrapper's Destroy() method</param>
+  public unsafe OCInterface_BitMap(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) {
+    NativeHandle = handle;
+    // Pass false when the native bitmap is to be destroyed outside this wrapper.
+    _isOwner = isOwner;
+  }
+  /// <summary>
+  /// Public constructor using the OCDummy object.  This creates a NULL native pointer.
+  /// NOTE: this is required for proper implementation of inheritance in the object hierarchy.
+  /// </summary>
+  /// <param name="dummy">Provides flag to route construction to the correct OCDummy constructor</param>
+  public unsafe OCInterface_BitMap(OCDummy dummy) {
+    // _isOwner keeps its default of false, so this wrapper never claims a native object.
+    NativeHandle = null;
+  }
+  #endregion
+
+/// <summary>
+/// provides direct access to native pointer
+/// WARNING !!!!!  INTENDED FOR INTERNAL USE ONLY TO SIMPLIFY NATIVE COMPILER NAME MANGLING
+/// </summary>
+/// <returns>Native object pointer</returns>
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public unsafe Interface_BitMap *GetHandle() {
+    // The cast performs no check; a wrapper built from the dummy constructor yields null.
+    Interface_BitMap *_real = (Interface_BitMap *)NativeHandle;
+    return _real;
+  }
+
+  /// <summary>
+  /// Invokes native cleanup directly and, unlike Dispose(), leaves finalization in place.
+  /// </summary>
+  private void TemporaryFlag() {
+    this.__OCCleanUp__(); 
+  }
+  private void TemporaryFlag2() {
+    this.__OCCleanUp__(); 
+  }
+  /// <summary>
+  /// Implements IDisposable pattern - Automatically destroys native object if this .Net object owns the pointer (_isOwner = true).
+  /// </summary>
+  [HandleProcessCorruptedStateExceptions]
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+  {
+      // Cleanup is the same on both paths, so the native bitmap is released whether disposal is
+      // explicit or comes from finalization.
+      if (disposing){
+         this.__OCCleanUp__(); 
+      }else{
+        this.__OCCleanUp__();
+      }
+  }
+  ///
+  /// <summary>
+  /// Implements IDisposable pattern.  Automatically Destroys native object if this .Net object owns the pointer (_isOwner = true).
+  /// </summary>  
+  public void Dispose()
+  {
+      Dispose(true);
+      // With cleanup done, the runtime is told not to finalize this object too.
+      GC.SuppressFinalize(this);
+  }
+}
+    #endregion
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using VelreNex;
+using System.Runtime.InteropServices;
+using Foundation;
+
+namespace VelreNex
+{
+    public partial class OCInterface_EntityIterator : IDisposable
+    {
+        #region Destructor & IDisposable Support
+        /// <summary>
+        /// Raw pointer to the native object; any code that frees it must check _isOwner.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public unsafe void* NativeHandle;
+        protected bool _isOwner;
+        /// <summary>
+        /// Takes ownership of the native object by default.
+        /// </summary>
+        public unsafe OCInterface_EntityIterator(void* handle)
+        {
+            NativeHandle = handle;
+            _isOwner = true;
+        }
+        public unsafe OCInterface_EntityIterator(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
+        {
+            NativeHandle = handle;
+            _isOwner = isOwner;
+        }
+        #endregion
+    }
+
+}

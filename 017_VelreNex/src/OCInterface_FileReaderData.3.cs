@@ -1,0 +1,6 @@
+namespace VelreNex
+{
+    public partial class OCInterface_FileReaderData : OCMMgt_TShared
+    {
+    }
+}

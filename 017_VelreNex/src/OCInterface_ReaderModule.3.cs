@@ -1,0 +1,6 @@
+namespace VelreNex
+{
+    public partial class OCInterface_ReaderModule : OCMMgt_TShared
+    {
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+namespace VelreNex
+{
+	public unsafe partial class OCRWStepBasic_RWGeneralProperty : IDisposable
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public void* NativeHandle;
+		protected bool _isOwner;
+		public OCRWStepBasic_RWGeneralProperty(void* handle)
+		{
+			NativeHandle = handle;
+			_isOwner = true;
+		}
+		/// <summary>
+		/// Lets the caller choose ownership. The single-argument constructor always sets _isOwner
+		/// to true.
+		/// </summary>
+		public OCRWStepBasic_RWGeneralProperty(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+		{
+			NativeHandle = handle;
+			_isOwner = isOwner;
+		}
+		public OCRWStepBasic_RWGeneralProperty(OCDummy dummy)
+		{
+			NativeHandle = null;
+		}
+		/// <summary>
+		/// Reinterprets NativeHandle as the typed native pointer with no check. It returns null for
+		/// a wrapper built with OCDummy.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public global::RWStepBasic_RWGeneralProperty* GetHandle()
+		{
+			global::RWStepBasic_RWGeneralProperty* __result0;
+			__result0 = ((global::RWStepBasic_RWGeneralProperty*) NativeHandle);
+			return __result0;
+		}
+		private void DestroyNative() { __OCCleanUp__(); }
+		private void FinalizeNative() { __OCCleanUp__(); }
+		/// <summary>
+		/// Both branches run the same cleanup, so the result does not depend on the value of
+		/// disposing.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				__OCCleanUp__();
+			}
+			else
+			{
+				__OCCleanUp__();
+			}
+		}
+		/// <summary>
+		/// Disposes this instance.
+		/// </summary>
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+namespace VelreNex
+{
+	public unsafe partial class OCRWStepBasic_RWGroupRelationship : IDisposable
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public void* NativeHandle;
+		protected bool _isOwner;
+		/// <summary>
+		/// Ownership defaults to true for this overload.
+		/// </summary>
+		public OCRWStepBasic_RWGroupRelationship(void* handle)
+		{
+			NativeHandle = handle;
+			_isOwner = true;
+		}
+		public OCRWStepBasic_RWGroupRelationship(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+		{
+			NativeHandle = handle;
+			_isOwner = isOwner;
+		}
+		/// <summary>
+		/// Leaves NativeHandle null. GetHandle then returns null, and the pointer must not be
+		/// dereferenced.
+		/// </summary>
+		public OCRWStepBasic_RWGroupRelationship(OCDummy dummy)
+		{
+			NativeHandle = null;
+		}
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public global::RWStepBasic_RWGroupRelationship* GetHandle()
+		{
+			global::RWStepBasic_RWGroupRelationship* __result0;
+			__result0 = ((global::RWStepBasic_RWGroupRelationship*) NativeHandle);
+			return __result0;
+		}
+		private void DestroyNative() { __OCCleanUp__(); }
+		private void FinalizeNative() { __OCCleanUp__(); }
+		/// <summary>
+		/// The disposing flag does not change behaviour here; both paths perform the same cleanup.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				__OCCleanUp__();
+			}
+			else
+			{
+				__OCCleanUp__();
+			}
+		}
+		/// <summary>
+		/// Disposes this instance.
+		/// </summary>
+		public void Dispose()
+		{
+			// SuppressFinalize follows Dispose(true), so a finalizer does not repeat the cleanup.
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

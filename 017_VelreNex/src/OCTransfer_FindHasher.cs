@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace VelreNex
+{
+    public partial class OCTransfer_FindHasher : IDisposable
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public unsafe void* NativeHandle;
+
+        /// <summary>
+        /// Only the pointer constructors set this. A placeholder keeps the default false.
+        /// </summary>
+        protected bool _isOwner;
+
+        public unsafe OCTransfer_FindHasher(void* handle)
+        {
+            this.NativeHandle = handle;
+            this._isOwner = true;
+        }
+
+        public unsafe OCTransfer_FindHasher(void* handle, bool isOwner)
+        {
+            this.NativeHandle = handle;
+            this._isOwner = isOwner;
+        }
+
+        public unsafe OCTransfer_FindHasher(global::VelreNex.OCDummy dummy)
+        {
+            this.NativeHandle = (void*)0L;
+        }
+
+        /// <summary>
+        /// Finalizer cleanup. The disposing flag is unused, so the same cleanup runs as for an
+        /// explicit Dispose.
+        /// </summary>
+        ~OCTransfer_FindHasher()
+        {
+            this.Dispose(false);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public unsafe global::Transfer_FindHasher* GetHandle()
+        {
+            return (Transfer_FindHasher*)this.NativeHandle;
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            this.__OCCleanUp__();
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(disposing: true);
+            // Prevents a second cleanup from the finalizer after an explicit Dispose.
+            GC.SuppressFinalize(this);
+        }
+    }
+}

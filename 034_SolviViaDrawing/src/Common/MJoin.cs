@@ -1,0 +1,7 @@
+namespace SolviVia.Drawing.Common
+{
+    public enum MJoin
+    {
+        Out, In, Join
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolviVia.Drawing.Results
+{
+    public enum PlaneOperation
+    {
+        Clip, Slice
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolviVia.Drawing.Results
+{
+    public enum ViewMode
+    {
+        Result, Mesh, Geometry
+    }
+}

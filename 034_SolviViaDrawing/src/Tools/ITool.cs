@@ -1,0 +1,9 @@
+using SolviVia.Model.Geometry;
+
+namespace SolviVia.Drawing.Tools
+{
+    public interface ITool
+    {
+        void Begin();
+    }
+}

@@ -1,0 +1,10 @@
+namespace SolviVia.Drawing.Visuals
+{
+    public enum LineKind
+    {
+        Solid,
+        Dash,
+        Dot,
+        DotDash
+    }
+}

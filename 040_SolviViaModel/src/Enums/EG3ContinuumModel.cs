@@ -1,0 +1,32 @@
+using Synevan.Localize;
+
+namespace SolviVia.Model.Enums
+{
+	/// <summary>
+	/// The G3_PhasePlastic model of continuum material
+	/// </summary>
+	public enum EG3ContinuumModel
+	{
+		/// <summary>
+		/// Elastoplastic continuum model
+		/// </summary>
+		[LocalizedDescription("Enm_Elastoplastic")]
+		ElastoPlastic,
+
+		/// <summary>
+		/// Elastic
+		/// </summary>
+		Elastic,
+
+		/// <summary>
+		/// Rigid-plastic
+		/// </summary>
+		[LocalizedDescription("Enm_G3_RigidPlastic")]
+		RigidPlastic,
+
+		/// <summary>
+		/// Rigid
+		/// </summary>
+		Rigid,
+	}
+}

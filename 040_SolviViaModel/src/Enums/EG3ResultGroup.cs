@@ -1,0 +1,38 @@
+namespace SolviVia.Model.Enums
+{
+	/// <summary>
+	/// The Enumerations of element gruop
+	/// </summary>
+	public enum EG3ResultGroup
+	{
+		/// <summary>
+		/// No group type
+		/// </summary>
+		None = -1,
+
+		/// <summary>
+		/// The group of nodes
+		/// </summary>
+		Nodes = 0,
+
+		/// <summary>
+		/// Group of Beams
+		/// </summary>
+		Beams = 1,
+
+		/// <summary>
+		/// Gruop of Shells
+		/// </summary>
+		Shells = 2,
+
+		/// <summary>
+		/// Group of Solids
+		/// </summary>
+		Solids = 3,
+
+		/// <summary>
+		/// For XY plotting
+		/// </summary>
+		XYplots = 4
+	}
+}
