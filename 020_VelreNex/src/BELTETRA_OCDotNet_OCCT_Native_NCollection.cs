@@ -361,7 +361,7 @@ internal struct Handle_Quantity_HArray1OfColor
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_Select3D_SensitiveEntity
+public struct Handle_Select3D_SensitiveEntity
 {
 	private long zzzz_dummy_member;
 }

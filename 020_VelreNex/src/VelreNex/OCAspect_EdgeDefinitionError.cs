@@ -35,7 +35,7 @@ namespace VelreNex
             {
                 StringHelper aMessage_ = null;
                 aMessage_ = new StringHelper(aMessage);
-                Module1.yzk(aMessage_.op_Implicit()) /*End of method Raise */;
+                Module1.yzk((sbyte*)aMessage_) /*End of method Raise */;
             }
 #endregion
 

@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using BELTETRA.NUClear.CadOcc.Native.TKernel;
-using BELTETRA.NUClear.CadOcc.Native.Foundation;
-using BELTETRA.NUClear.CadOcc.Native.ModelingData;
 
 
 namespace BELTETRA.NUClear.CadOcc.Native.TKernel
