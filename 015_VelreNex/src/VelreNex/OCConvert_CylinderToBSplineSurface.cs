@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Diagnostics.Contracts;
-using OpenCascade;
 
 #pragma warning disable 1591
 

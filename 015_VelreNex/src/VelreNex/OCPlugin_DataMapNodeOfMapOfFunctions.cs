@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using OpenCascade;
 
 namespace VelreNex
 {

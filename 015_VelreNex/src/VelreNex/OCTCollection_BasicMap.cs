@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using OpenCascade;
 
 namespace VelreNex
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.Contracts;
-using OpenCascade;
 
 #pragma warning disable 1591
 
