@@ -26,7 +26,7 @@ namespace VelreNex {
                 base._isOwner = true;
             }
             catch {
-                base.Dispose(disposing: true);
+                base.Dispose(true);
                 throw;
             }
         }
@@ -42,7 +42,7 @@ namespace VelreNex {
                 base._isOwner = isOwner;
             }
             catch {
-                base.Dispose(disposing: true);
+                base.Dispose(true);
                 throw;
             }
         }
@@ -56,7 +56,7 @@ namespace VelreNex {
                 base.NativeHandle = ((void*)(0));
             }
             catch {
-                base.Dispose(disposing: true);
+                base.Dispose(true);
                 throw;
             }
         }

@@ -15,7 +15,7 @@ namespace VelreNex
         /// handle.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfHAsciiString(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // The flag is set only after the handle and owner flag are stored. Any exception
             // before that makes the finally block dispose the half-built base.
@@ -39,7 +39,7 @@ namespace VelreNex
         /// whatever isOwner says.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfHAsciiString(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

@@ -14,7 +14,7 @@ namespace VelreNex
         /// Always marks this wrapper as owner of the handle copy it creates.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfHExtendedString(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // If anything throws before the flag is set, the finally block disposes the base, so
             // no partly built wrapper survives.
@@ -37,7 +37,7 @@ namespace VelreNex
         /// Ownership comes from isOwner, but a fresh handle copy is still allocated in either case.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfHExtendedString(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

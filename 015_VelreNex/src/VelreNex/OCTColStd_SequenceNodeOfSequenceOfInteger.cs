@@ -14,7 +14,7 @@ namespace VelreNex
         /// Marks the wrapper as owner unconditionally.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfInteger(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // The flag becomes true only once the handle and owner flag are stored. Earlier
             // failures dispose the base in the finally block.
@@ -37,7 +37,7 @@ namespace VelreNex
         /// The caller sets ownership here. The handle is still copied, not stored directly.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfInteger(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

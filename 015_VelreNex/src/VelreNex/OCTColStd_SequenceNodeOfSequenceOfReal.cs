@@ -13,7 +13,7 @@ namespace VelreNex
         /// This overload always claims ownership of the copy.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfReal(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // A throw before the flag is set sends the finally block into base disposal, so no
             // half-built wrapper is kept.
@@ -36,7 +36,7 @@ namespace VelreNex
         /// The ownership flag is caller-chosen, but a copy is allocated regardless.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfReal(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

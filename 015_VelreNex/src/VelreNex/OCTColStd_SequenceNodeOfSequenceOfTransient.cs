@@ -13,7 +13,7 @@ namespace VelreNex
         /// This overload always sets the wrapper as owner of the copied handle.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfTransient(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // Base disposal runs in the finally block only if construction threw before the flag
             // was set.
@@ -36,7 +36,7 @@ namespace VelreNex
         /// isOwner decides ownership, yet the handle is still copied rather than stored as given.
         /// </summary>
         public OCTColStd_SequenceNodeOfSequenceOfTransient(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

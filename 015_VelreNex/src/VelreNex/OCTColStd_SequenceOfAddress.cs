@@ -13,7 +13,7 @@ namespace VelreNex
         /// Claims ownership of the caller's own pointer, because no copy is made here.
         /// </summary>
         public OCTColStd_SequenceOfAddress(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // If a throw happens before the flag is set, the finally block disposes the base.
             try
@@ -36,7 +36,7 @@ namespace VelreNex
         /// outlive it.
         /// </summary>
         public OCTColStd_SequenceOfAddress(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

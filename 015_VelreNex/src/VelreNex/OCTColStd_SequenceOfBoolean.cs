@@ -13,7 +13,7 @@ namespace VelreNex
         /// Takes ownership of the pointer given, since no separate copy exists.
         /// </summary>
         public OCTColStd_SequenceOfBoolean(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // A throw before the flag is set makes the finally block dispose the base.
             try
@@ -36,7 +36,7 @@ namespace VelreNex
         /// the wrapper is in use.
         /// </summary>
         public OCTColStd_SequenceOfBoolean(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

@@ -13,7 +13,7 @@ namespace VelreNex
         /// Always marks the wrapper as owner of the copy.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfAsciiString(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // A throw before the flag is set causes the finally block to dispose the base.
             try
@@ -35,7 +35,7 @@ namespace VelreNex
         /// Ownership follows isOwner, but a handle copy is allocated either way.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfAsciiString(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

@@ -13,7 +13,7 @@ namespace VelreNex
         /// Unconditionally owns the copy it makes.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfInteger(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // The finally block disposes the base only when construction failed before the flag
             // was set.
@@ -36,7 +36,7 @@ namespace VelreNex
         /// isOwner sets ownership, but copying happens regardless.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfInteger(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

@@ -13,7 +13,7 @@ namespace VelreNex
         /// This overload always owns the copy.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfReal(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // Any throw before the flag is set triggers base disposal in the finally block.
             try
@@ -35,7 +35,7 @@ namespace VelreNex
         /// The caller picks ownership, but the handle is still copied.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfReal(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

@@ -13,7 +13,7 @@ namespace VelreNex
         /// Always sets ownership of the created copy.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfTransient(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // A throw before the flag is set leads the finally block to dispose the base.
             try
@@ -35,7 +35,7 @@ namespace VelreNex
         /// isOwner governs ownership, but a copy is always allocated.
         /// </summary>
         public OCTColStd_StdMapNodeOfMapOfTransient(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

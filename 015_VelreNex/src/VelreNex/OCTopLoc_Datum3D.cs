@@ -13,7 +13,7 @@ namespace VelreNex
         /// Always claims ownership of the copy.
         /// </summary>
         public OCTopLoc_Datum3D(void* handle)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             // The finally block disposes the base if anything throws before the flag is set.
             try
@@ -35,7 +35,7 @@ namespace VelreNex
         /// Ownership comes from isOwner, but the handle is copied in both cases.
         /// </summary>
         public OCTopLoc_Datum3D(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
-            : base(null)
+            : base((OCDummy)null)
         {bool CSharpImplicitInit = false;
             try
             {

@@ -1,9 +1,5 @@
 using System;
-using MiscUtils;
-using MiscUtils.Mixed;
 
-namespace MiscUtils.Mixed
-{
    internal partial class Module1
    {
 
@@ -1055,4 +1051,3 @@ namespace MiscUtils.Mixed
          return (delegate*<void*>)functionPointer.ToPointer();
       }
    }
-}
