@@ -34,7 +34,7 @@ internal unsafe partial class Module1
     internal static double* OC_TColStd_ListIteratorOfListOfReal_Value_TColStd_ListIteratorOfListOfRealRef(void* a0) { return default; }
     internal static double* OC_TColStd_ListOfReal_First_TColStd_ListOfRealRef(void* a0) { return default; }
     internal static double* OC_TColStd_ListOfReal_Last_TColStd_ListOfRealRef(void* a0) { return default; }
-    internal static void* OC_alloc(System.UIntPtr a0) { return default; }
+    internal static void* OC_alloc(System.UIntPtr a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void OperatorDelete(void* a0) { NativeMemory.Free(a0); }
     internal static void* OperatorNew(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* OperatorNew(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
