@@ -197,7 +197,6 @@ public partial struct StdPrs_WFSurface { }
 public partial struct StdSelect { }
 public partial struct StdSelect_BRepSelectionTool { }
 public partial struct StdSelect_IndexedDataMapOfOwnerPrs { }
-public partial struct TColStd_MapOfInteger { }
 public partial struct TColStd_SequenceOfInteger { }
 public partial struct TCollection_AsciiString { }
 public partial struct gp_Vec { }
@@ -205,7 +204,6 @@ public partial struct NCollection_BaseVector { public partial struct Iterator { 
 public partial struct mk { public partial struct Iterator { } }
 public partial struct Bnd_Box2d { }
 public partial struct Standard_Transient { }
-public partial struct TColStd_Array2OfReal { }
 public partial struct TColgp_Array1OfPnt2d { }
 public partial struct TCollection_BaseSequence { }
 public partial struct TopLoc_Location { }

@@ -22,7 +22,7 @@ namespace VelreNex
             }
         }
         unsafe public OCAspect_RectangularGrid(void* handle)
-            :base(null)
+            :base((OCDummy)null)
         {
             try
             {
@@ -39,7 +39,7 @@ namespace VelreNex
         /// isOwner records whether this wrapper owns the copied handle.
         /// </summary>
         unsafe public OCAspect_RectangularGrid(void* handle, bool isOwner)
-            :base(null)
+            :base((OCDummy)null)
         {
             try
             {

@@ -24,7 +24,7 @@ namespace VelreNex
         /// Defaults to owning the copied handle.
         /// </summary>
         unsafe public OCAspect_SequenceNodeOfSequenceOfColor(void* handle)
-            :base(null)
+            :base((OCDummy)null)
         {
             try
             {
@@ -40,7 +40,7 @@ namespace VelreNex
             }
         }
         unsafe public OCAspect_SequenceNodeOfSequenceOfColor(void* handle, bool isOwner)
-            :base(null)
+            :base((OCDummy)null)
         {
             try
             {

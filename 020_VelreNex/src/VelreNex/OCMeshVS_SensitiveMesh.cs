@@ -15,7 +15,7 @@ namespace VelreNex
         bool disposeValue = false;
         try
         {
-            this.NativeHandle = 0L;
+            this.NativeHandle = null;
             disposeValue = true;
         }
         finally

@@ -20,6 +20,19 @@ namespace VelreNex
             NativeHandle = null;
         }
 
+        /// <summary>
+        /// Releases the native object when this wrapper owns it, then clears NativeHandle.
+        /// </summary>
+        protected unsafe void __OCCleanUp__()
+        {
+            if (_isOwner && NativeHandle != null)
+            {
+                Module1.wpt((Handle_Standard_Transient*) NativeHandle);
+                Module1.wpv(NativeHandle);
+            }
+            NativeHandle = null;
+        }
+
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {
             __OCCleanUp__();

@@ -13,13 +13,13 @@ namespace VelreNex
         /// This wrapper starts with a zero handle. It is not usable until a native list node is
         /// attached.
         /// </summary>
-        public OCSelect3D_ListNodeOfListOfSensitive(OCDummy dummy)
+        public unsafe OCSelect3D_ListNodeOfListOfSensitive(OCDummy dummy)
             : base( dummy)
         {
             bool success = false;
             try
             {
-                NativeHandle = (IntPtr)(0);
+                NativeHandle = null;
 
                 success = true;
             }
@@ -29,7 +29,7 @@ namespace VelreNex
                 // leaves no half-initialised base object.
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }

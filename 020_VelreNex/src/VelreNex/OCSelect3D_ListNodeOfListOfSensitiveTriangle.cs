@@ -13,13 +13,13 @@ namespace VelreNex
         /// This wrapper starts with a zero handle. Members must not be used until a native triangle
         /// list node is attached.
         /// </summary>
-        public OCSelect3D_ListNodeOfListOfSensitiveTriangle(OCDummy dummy)
+        public unsafe OCSelect3D_ListNodeOfListOfSensitiveTriangle(OCDummy dummy)
             : base( dummy)
         {
             bool success = false;
             try
             {
-                NativeHandle = (IntPtr)(0);
+                NativeHandle = null;
 
                 success = true;
             }
@@ -29,7 +29,7 @@ namespace VelreNex
                 // leaves no half-initialised base object.
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }

@@ -16,13 +16,13 @@ namespace VelreNex
         /// This wrapper starts with a zero handle. ComputeDepth and Box dereference it, so a native
         /// box must be attached before either is called.
         /// </summary>
-        public OCSelect3D_SensitiveBox(OCDummy dummy)
+        public unsafe OCSelect3D_SensitiveBox(OCDummy dummy)
             : base( dummy)
         {
             bool success = false;
             try
             {
-                NativeHandle = (IntPtr)(0);
+                NativeHandle = null;
 
                 success = true;
             }
@@ -30,7 +30,7 @@ namespace VelreNex
             {
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }

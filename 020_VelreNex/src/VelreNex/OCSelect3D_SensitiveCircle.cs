@@ -12,7 +12,7 @@ namespace VelreNex
     /// </summary>
     public class OCSelect3D_SensitiveCircle : OCSelect3D_SensitivePoly
     {
-        public OCSelect3D_SensitiveCircle(OCDummy dummy)
+        public unsafe OCSelect3D_SensitiveCircle(OCDummy dummy)
             : base( dummy)
         {
             bool success = false;
@@ -20,7 +20,7 @@ namespace VelreNex
             {
                 // This wrapper starts with a zero handle. A native circle must be attached before
                 // ComputeDepth is called.
-                NativeHandle = (IntPtr)(0);
+                NativeHandle = null;
 
                 success = true;
             }
@@ -28,7 +28,7 @@ namespace VelreNex
             {
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }

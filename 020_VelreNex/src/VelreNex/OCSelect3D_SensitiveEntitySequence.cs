@@ -18,7 +18,7 @@ namespace VelreNex
                 // The single-argument form always takes ownership, so this wrapper may release the
                 // native sequence when it is disposed. It must not be used for a pointer owned
                 // elsewhere.
-                NativeHandle = (IntPtr)handle;
+                NativeHandle = handle;
                 _isOwner = true;
                 success = true;
             }
@@ -26,7 +26,7 @@ namespace VelreNex
             {
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }
@@ -40,7 +40,7 @@ namespace VelreNex
             bool success = false;
             try
             {
-                NativeHandle = (IntPtr)handle;
+                NativeHandle = handle;
                 // isOwner decides whether disposal frees the native sequence. Pass false for views
                 // into memory that another object keeps alive.
                 _isOwner = isOwner;
@@ -50,7 +50,7 @@ namespace VelreNex
             {
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }
@@ -58,7 +58,7 @@ namespace VelreNex
         /// <summary>
         /// Constructs a SensitiveEntitySequence.
         /// </summary>
-        public OCSelect3D_SensitiveEntitySequence(OCDummy dummy)
+        public unsafe OCSelect3D_SensitiveEntitySequence(OCDummy dummy)
             : base( dummy)
         {
             bool success = false;
@@ -66,7 +66,7 @@ namespace VelreNex
             {
                 // This is a wrapper with a zero handle. Every member casts NativeHandle straight
                 // to a native pointer, so a real sequence must be attached first.
-                NativeHandle = (IntPtr)(0);
+                NativeHandle = null;
 
                 success = true;
             }
@@ -74,7 +74,7 @@ namespace VelreNex
             {
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }

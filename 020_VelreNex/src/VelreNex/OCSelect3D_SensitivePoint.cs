@@ -12,7 +12,7 @@ namespace VelreNex
     /// </summary>
     public class OCSelect3D_SensitivePoint : OCSelect3D_SensitiveEntity
     {
-        public OCSelect3D_SensitivePoint(OCDummy dummy)
+        public unsafe OCSelect3D_SensitivePoint(OCDummy dummy)
             : base( dummy)
         {
             bool success = false;
@@ -20,7 +20,7 @@ namespace VelreNex
             {
                 // This wrapper starts with a zero handle. A native point must be attached before
                 // ComputeDepth is called.
-                NativeHandle = (IntPtr)(0);
+                NativeHandle = null;
 
                 success = true;
             }
@@ -28,7 +28,7 @@ namespace VelreNex
             {
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }

@@ -16,13 +16,13 @@ namespace VelreNex
         /// This constructor only creates a wrapper with a zero native handle. Callers must attach a
         /// real handle before calling any member, because each member dereferences NativeHandle.
         /// </summary>
-        public OCSelect3D_SensitiveTriangle(OCDummy dummy)
+        public unsafe OCSelect3D_SensitiveTriangle(OCDummy dummy)
             : base( dummy)
         {
             bool success = false;
             try
             {
-                NativeHandle = (IntPtr)(0);
+                NativeHandle = null;
 
                 success = true;
             }
@@ -32,7 +32,7 @@ namespace VelreNex
                 // releases the partly built base before the exception propagates.
                 if (success == false)
                 {
-                    Dispose(deterministic: true);
+                    Dispose(true);
                 }
             }
         }

@@ -2,27 +2,27 @@
 // behind it. Allocation and release work (NativeMemory); every other function returns the default.
 internal partial class Module1
 {
-    internal static unsafe void* AIS_Drawer__HasDatumAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasDimensionAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasFreeBoundaryAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasLineAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasLink(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasLocalAttributes(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasPlaneAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasPointAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasShadingAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasTextAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasUIsoAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasUnFreeBoundaryAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasVIsoAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__HasWireAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__IsOwnDeviationAngle(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__IsOwnDeviationCoefficient(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__IsOwnFaceBoundaryAspect(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__IsOwnFaceBoundaryDraw(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__IsOwnHLRDeviationAngle(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__IsOwnHLRDeviationCoefficient(void* p0) { return default; }
-    internal static unsafe void* AIS_Drawer__IsOwnVertexDrawMode(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasDatumAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasDimensionAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasFreeBoundaryAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasLineAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasLink(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasLocalAttributes(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasPlaneAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasPointAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasShadingAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasTextAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasUIsoAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasUnFreeBoundaryAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasVIsoAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__HasWireAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__IsOwnDeviationAngle(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__IsOwnDeviationCoefficient(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__IsOwnFaceBoundaryAspect(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__IsOwnFaceBoundaryDraw(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__IsOwnHLRDeviationAngle(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__IsOwnHLRDeviationCoefficient(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__IsOwnVertexDrawMode(void* p0) { return default; }
     internal static unsafe double AIS_Drawer__PreviousDeviationAngle(void* p0) { return default; }
     internal static unsafe double AIS_Drawer__PreviousDeviationCoefficient(void* p0) { return default; }
     internal static unsafe double AIS_Drawer__PreviousHLRDeviationAngle(void* p0) { return default; }
@@ -31,11 +31,11 @@ internal partial class Module1
     internal static unsafe void AIS_Drawer__SetDeviationCoefficient(void* p0) { }
     internal static unsafe void AIS_Drawer__SetHLRAngle(void* p0) { }
     internal static unsafe void AIS_Drawer__SetHLRDeviationCoefficient(void* p0) { }
-    internal static unsafe void* AIS_Drawer__WasLastLocal(void* p0) { return default; }
+    internal static unsafe uint AIS_Drawer__WasLastLocal(void* p0) { return default; }
     internal static unsafe void* Allocate(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe void BeginHandleScope(Handle_Standard_Transient* p0) { }
     internal static unsafe void BeginScope(Handle_Standard_Transient* p0) { }
-    internal static unsafe uint BooleanToStandardBoolean(bool p0) { return default; }
+    internal static unsafe uint BooleanToStandardBoolean(bool p0) { return p0 ? 1u : 0u; }
     internal static unsafe void* CxxAlloc(int p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe void CxxFree(Handle_Aspect_Window* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void CxxFree(CxxFreeDelegate p0, void* p1) { p0((void*)p1); }
@@ -45,8 +45,8 @@ internal partial class Module1
     internal static unsafe void* Handle_AIS_Drawer__operatorarrow(Handle_AIS_Drawer* p0) { return default; }
     internal static unsafe void* Handle_Select3D_SensitiveTriangulation__operatorarrow(Handle_Select3D_SensitiveTriangulation* p0) { return default; }
     internal static unsafe void* Handle_Select3D_SensitiveWire__operatorarrow(Handle_Select3D_SensitiveWire* p0) { return default; }
-    internal static unsafe void* Handle_SelectMgr_DataMapNodeOfDataMapOfIntegerSensitive__Key(void* p0) { return default; }
-    internal static unsafe void* Handle_SelectMgr_DataMapNodeOfDataMapOfSelectionActivation__Value(void* p0) { return default; }
+    internal static unsafe int* Handle_SelectMgr_DataMapNodeOfDataMapOfIntegerSensitive__Key(void* p0) { return default; }
+    internal static unsafe int* Handle_SelectMgr_DataMapNodeOfDataMapOfSelectionActivation__Value(void* p0) { return default; }
     internal static unsafe void Handle_Standard_Transient_CxxFreeDelDtor(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void IncRef(Handle_Standard_Transient* p0) { }
     internal static unsafe void IncrementCount(Handle_Standard_Transient* p0) { }
@@ -59,14 +59,14 @@ internal partial class Module1
     internal static unsafe void OperatorDelete(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void* OperatorNew(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe double Select3D_SensitiveTriangulation__ComputeDepth_gp_Lin_Standard_Integer(void* p0, gp_Lin* p1, int p2) { return default; }
-    internal static unsafe void* Select3D_SensitiveTriangulation__DetectedTriangle2d(void* p0, gp_Pnt2d* p1, gp_Pnt2d* p2, gp_Pnt2d* p3) { return default; }
+    internal static unsafe uint Select3D_SensitiveTriangulation__DetectedTriangle2d(void* p0, gp_Pnt2d* p1, gp_Pnt2d* p2, gp_Pnt2d* p3) { return default; }
     internal static unsafe void* Select3D_SensitiveTriangulation__GetInitLocation(void* p0) { return default; }
-    internal static unsafe void* Select3D_SensitiveTriangulation__HasInitLocation(void* p0) { return default; }
+    internal static unsafe uint Select3D_SensitiveTriangulation__HasInitLocation(void* p0) { return default; }
     internal static unsafe void Select3D_SensitiveWire__GetEdges(void* p0, Select3D_SensitiveEntitySequence* p1) { }
     internal static unsafe void SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive__Initialize_SelectMgr_DataMapOfIntegerSensitive(SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive* p0, SelectMgr_DataMapOfIntegerSensitive* p1) { }
-    internal static unsafe void* SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive__Key(SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive* p0) { return default; }
+    internal static unsafe int* SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive__Key(SelectMgr_DataMapIteratorOfDataMapOfIntegerSensitive* p0) { return default; }
     internal static unsafe void SelectMgr_DataMapIteratorOfDataMapOfSelectionActivation__Initialize_SelectMgr_DataMapOfSelectionActivation(SelectMgr_DataMapIteratorOfDataMapOfSelectionActivation* p0, SelectMgr_DataMapOfSelectionActivation* p1) { }
-    internal static unsafe void* SelectMgr_DataMapIteratorOfDataMapOfSelectionActivation__Value(SelectMgr_DataMapIteratorOfDataMapOfSelectionActivation* p0) { return default; }
+    internal static unsafe int* SelectMgr_DataMapIteratorOfDataMapOfSelectionActivation__Value(SelectMgr_DataMapIteratorOfDataMapOfSelectionActivation* p0) { return default; }
     internal static unsafe void* SelectMgr_DataMapOfIntegerSensitive__Assign_SelectMgr_DataMapOfIntegerSensitive(SelectMgr_DataMapOfIntegerSensitive* p0, SelectMgr_DataMapOfIntegerSensitive* p1) { return default; }
     internal static unsafe void SelectMgr_DataMapOfIntegerSensitive__Clear(SelectMgr_DataMapOfIntegerSensitive* p0) { }
     internal static unsafe void SelectMgr_DataMapOfIntegerSensitive__ReSize_Standard_Integer(SelectMgr_DataMapOfIntegerSensitive* p0, int p1) { }
@@ -82,13 +82,13 @@ internal partial class Module1
     internal static unsafe void SelectMgr_SequenceOfSelection__Remove_Standard_Integer(SelectMgr_SequenceOfSelection* p0, int p1) { }
     internal static unsafe void SelectMgr_SequenceOfSelection__Remove_Standard_Integer_Standard_Integer(SelectMgr_SequenceOfSelection* p0, int p1, int p2) { }
     internal static unsafe void SelectMgr_SequenceOfSelection__Split_Standard_Integer_SelectMgr_SequenceOfSelection(SelectMgr_SequenceOfSelection* p0, int p1, SelectMgr_SequenceOfSelection* p2) { }
-    internal static unsafe bool StandardBooleanToBoolean(uint p0) { return default; }
+    internal static unsafe bool StandardBooleanToBoolean(uint p0) { return p0 != 0; }
     internal static unsafe string StandardCStringToString(sbyte* p0) { return default; }
     internal static unsafe void __CxxFree__(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void* __CxxMalloc__(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe void __IncRef__(Handle_Standard_Transient* p0) { }
     internal static unsafe void ___CxxCallUnwindDelDtor(delegate*<void*, void> p0, void* p1) { p0((void*)p1); }
-    internal static unsafe void __ut_memcpy__(void* p0, void* p1, ulong p2) { }
+    internal static unsafe void __ut_memcpy__(void* p0, void* p1, ulong p2) { System.Buffer.MemoryCopy(p1, p0, p2, p2); }
     internal static unsafe void aabr(Graphic3d_MapIteratorOfMapOfStructure* p0, Graphic3d_MapOfStructure* p1) { }
     internal static unsafe Graphic3d_MapOfStructure* aabt(Graphic3d_MapOfStructure* p0, Graphic3d_MapOfStructure* p1) { return default; }
     internal static unsafe void aabu(Graphic3d_MapOfStructure* p0, int p1) { }
@@ -183,8 +183,8 @@ internal partial class Module1
     internal static unsafe void sxd(Select3D_SensitiveEntitySequence* p0, int p1, Select3D_SensitiveEntitySequence* p2) { }
     internal static unsafe void sxe(Select3D_SensitiveEntitySequence* p0, int p1, Select3D_SensitiveEntitySequence* p2) { }
     internal static unsafe void* sxq(Handle_Select3D_SensitiveGroup* p0) { return default; }
-    internal static unsafe void sxr(void* p0, void* p1) { }
-    internal static unsafe void* sxs(void* p0) { return default; }
+    internal static unsafe void sxr(void* p0, uint p1) { }
+    internal static unsafe uint sxs(void* p0) { return default; }
     internal static unsafe void* sxt(void* p0) { return default; }
     internal static unsafe void* syi(Handle_Select3D_SensitivePoint* p0) { return default; }
     internal static unsafe void* syy(Handle_Select3D_SensitiveTriangle* p0) { return default; }
@@ -198,9 +198,9 @@ internal partial class Module1
     internal static unsafe TColStd_SequenceOfInteger* wsc(TColStd_SequenceOfInteger* p0, TColStd_SequenceOfInteger* p1) { return default; }
     internal static unsafe void wsn(TCollection_ExtendedString* p0, TCollection_ExtendedString* p1) { }
     internal static unsafe void wso(TCollection_ExtendedString* p0) { }
-    internal static unsafe void* ybe(Graphic3d_ListIteratorOfListOfShortReal* p0) { return default; }
-    internal static unsafe void* ybg(Graphic3d_ListOfShortReal* p0) { return default; }
-    internal static unsafe void* ybh(Graphic3d_ListOfShortReal* p0) { return default; }
+    internal static unsafe float* ybe(Graphic3d_ListIteratorOfListOfShortReal* p0) { return default; }
+    internal static unsafe float* ybg(Graphic3d_ListOfShortReal* p0) { return default; }
+    internal static unsafe float* ybh(Graphic3d_ListOfShortReal* p0) { return default; }
     internal static unsafe void ykg(NCollection_BaseVector.Iterator* p0, NCollection_BaseVector* p1, uint p2) { }
     internal static unsafe void ykh(TColStd_MapOfInteger* p0) { }
     internal static unsafe void ykv(TColStd_SequenceOfInteger* p0) { }
