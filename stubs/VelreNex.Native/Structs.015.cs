@@ -7,6 +7,7 @@ public partial struct Bnd_B3d { }
 public partial struct Bnd_B3f { }
 public partial struct Bnd_BoundSortBox { }
 public partial struct Bnd_BoundSortBox2d { }
+public partial struct Bnd_Box { }
 public partial struct Bnd_SeqOfBox { }
 public partial struct CSLib { }
 public partial struct CSLib_Class2d { }
@@ -433,13 +434,17 @@ public partial struct gp_Mat2d { }
 public partial struct gp_Parab { }
 public partial struct gp_Parab2d { }
 public partial struct gp_Pln { }
+public partial struct gp_Pnt { }
+public partial struct gp_Pnt2d { }
 public partial struct gp_Quaternion { }
 public partial struct gp_QuaternionNLerp { }
 public partial struct gp_QuaternionSLerp { }
 public partial struct gp_Sphere { }
 public partial struct gp_Torus { }
+public partial struct gp_Trsf { }
 public partial struct gp_Vec { }
 public partial struct gp_Vec2d { }
+public partial struct gp_XY { }
 public partial struct gp_XYZ { }
 public partial struct math { }
 public partial struct math_Array1OfValueAndWeight { }

@@ -39,9 +39,16 @@ public partial struct AppParCurves_MultiCurve { }
 public partial struct AppParCurves_MultiPoint { }
 public partial struct Approx_MyLeastSquareOfFitAndDivide { }
 public partial struct Approx_MyLeastSquareOfFitAndDivide2d { }
+public partial struct BRepTools { }
+public partial struct BRepTools_ShapeSet { }
+public partial struct BRepTools_WireExplorer { }
+public partial struct BRep_Builder { }
+public partial struct BRep_Tool { }
 public partial struct CPnts_AbscissaPoint { }
 public partial struct Extrema_ELCC { }
 public partial struct Extrema_ELCC2d { }
+public partial struct Extrema_ExtPC { }
+public partial struct Extrema_ExtPS { }
 public partial struct Extrema_POnCurv { }
 public partial struct Extrema_POnCurv2d { }
 public partial struct GCE2d_MakeScale { }
@@ -52,11 +59,16 @@ public partial struct GCPnts_QuasiUniformAbscissa { }
 public partial struct GCPnts_QuasiUniformDeflection { }
 public partial struct GCPnts_UniformAbscissa { }
 public partial struct GCPnts_UniformDeflection { }
+public partial struct GC_MakeArcOfCircle { }
+public partial struct GC_MakeLine { }
 public partial struct GC_MakeMirror { }
 public partial struct GC_MakeRotation { }
 public partial struct GC_MakeScale { }
 public partial struct GC_MakeTranslation { }
 public partial struct GC_Root { }
+public partial struct GProp_GProps { }
+public partial struct GProp_PEquation { }
+public partial struct Geom2dAdaptor_Curve { }
 public partial struct Geom2dAdaptor_GHCurve { }
 public partial struct Geom2dAdaptor_HCurve { }
 public partial struct Geom2dConvert_BSplineCurveKnotSplitting { }
@@ -64,6 +76,7 @@ public partial struct Geom2dConvert_BSplineCurveToBezierCurve { }
 public partial struct Geom2dConvert_CompCurveToBSplineCurve { }
 public partial struct Geom2dLProp_CLProps2d { }
 public partial struct Geom2d_Curve { }
+public partial struct GeomAdaptor_Curve { }
 public partial struct GeomConvert_BSplineSurfaceToBezierSurface { }
 public partial struct GeomConvert_CompBezierSurfacesToBSplineSurface { }
 public partial struct GeomConvert_CompCurveToBSplineCurve { }
@@ -74,6 +87,7 @@ public partial struct GeomLib_Check2dBSplineCurve { }
 public partial struct GeomLib_CheckBSplineCurve { }
 public partial struct GeomLib_Interpolate { }
 public partial struct GeomLib_MakeCurvefromApprox { }
+public partial struct GeomLib_Tool { }
 public partial struct GeomTools_UndefinedTypeHandler { }
 public partial struct Geom_Axis1Placement { }
 public partial struct Geom_Axis2Placement { }
@@ -113,6 +127,7 @@ public partial struct Handle_Geom2dAdaptor_HCurve { }
 public partial struct Handle_Geom2d_BSplineCurve { }
 public partial struct Handle_Geom2d_BoundedCurve { }
 public partial struct Handle_Geom2d_Curve { }
+public partial struct Handle_Geom2d_Geometry { }
 public partial struct Handle_GeomTools_UndefinedTypeHandler { }
 public partial struct Handle_Geom_Axis1Placement { }
 public partial struct Handle_Geom_Axis2Placement { }
@@ -142,6 +157,7 @@ public partial struct Handle_Geom_Plane { }
 public partial struct Handle_Geom_Point { }
 public partial struct Handle_Geom_RectangularTrimmedSurface { }
 public partial struct Handle_Geom_SequenceNodeOfSequenceOfBSplineSurface { }
+public partial struct Handle_Geom_SphericalSurface { }
 public partial struct Handle_Geom_Surface { }
 public partial struct Handle_Geom_Transformation { }
 public partial struct Handle_Geom_TrimmedCurve { }
@@ -183,6 +199,8 @@ public partial struct Handle_TopoDS_TSolid { }
 public partial struct Handle_TopoDS_TVertex { }
 public partial struct Handle_TopoDS_TWire { }
 public partial struct Handle_TopoDS_UnCompatibleShapes { }
+public partial struct IntRes2d_IntersectionPoint { }
+public partial struct ProjLib { }
 public partial struct TColGeom2d_Array1OfBSplineCurve { }
 public partial struct TColGeom2d_Array1OfBezierCurve { }
 public partial struct TColGeom_SequenceOfBoundedCurve { }
@@ -236,6 +254,7 @@ public partial struct TopTools_IndexedDataMapOfShapeAddress { }
 public partial struct TopTools_IndexedDataMapOfShapeListOfShape { }
 public partial struct TopTools_IndexedDataMapOfShapeShape { }
 public partial struct TopTools_IndexedMapOfOrientedShape { }
+public partial struct TopTools_IndexedMapOfShape { }
 public partial struct TopTools_ListIteratorOfListOfShape { }
 public partial struct TopTools_ListOfShape { }
 public partial struct TopTools_LocationSet { }
@@ -247,7 +266,13 @@ public partial struct TopTools_OrientedShapeMapHasher { }
 public partial struct TopTools_SequenceOfShape { }
 public partial struct TopTools_ShapeMapHasher { }
 public partial struct TopoDS { }
+public partial struct TopoDS_CompSolid { }
+public partial struct TopoDS_Compound { }
+public partial struct TopoDS_Edge { }
+public partial struct TopoDS_Face { }
 public partial struct TopoDS_Shape { }
+public partial struct TopoDS_Shell { }
+public partial struct TopoDS_Solid { }
 public partial struct TopoDS_TEdge { }
 public partial struct TopoDS_TFace { }
 public partial struct TopoDS_TShell { }
@@ -255,4 +280,6 @@ public partial struct TopoDS_TSolid { }
 public partial struct TopoDS_TVertex { }
 public partial struct TopoDS_TWire { }
 public partial struct TopoDS_UnCompatibleShapes { }
+public partial struct TopoDS_Vertex { }
+public partial struct TopoDS_Wire { }
 public partial struct gce_Root { }

@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+namespace VelreNex
+{
+    public partial class OCGeom_Conic : OCGeom_Curve
+    {
+        /// <summary>
+        /// Copies the caller's handle into this wrapper's own 8-byte block and begins its scope.
+        /// </summary>
+        public unsafe OCGeom_Conic(void* handle)
+         : base((OCDummy) null)
+        {
+            bool flag = false;
+            try
+            {
+                Handle_Geom_Conic* ptr1 = (Handle_Geom_Conic*) Module1.agch(8ul);
+                if (ptr1 != null)
+                {
+                    *(long*) ptr1 = *(long*) handle;
+                    Module1.agcf((Handle_Standard_Transient*) ptr1);
+                }
+                NativeHandle = (void*) ptr1;
+                _isOwner = true;
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        public unsafe OCGeom_Conic(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+         : this(handle)
+        {
+            _isOwner = isOwner;
+        }
+
+        public unsafe OCGeom_Conic(OCDummy dummy)
+         : base(dummy)
+        {
+            NativeHandle = (void*) 0;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public new unsafe Handle_Geom_Conic* GetHandle()
+        {
+            return (Handle_Geom_Conic*) NativeHandle;
+        }
+    }
+}
