@@ -27,7 +27,6 @@ namespace VelreNex
         {
             if (_isOwner && NativeHandle != null)
             {
-                Module1.wpt((Handle_Standard_Transient*) NativeHandle);
                 Module1.wpv(NativeHandle);
             }
             NativeHandle = null;

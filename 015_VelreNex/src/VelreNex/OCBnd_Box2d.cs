@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+namespace VelreNex
+{
+    public partial class OCBnd_Box2d : IDisposable
+    {
+        /// <summary>
+        /// Should not be used.
+        /// Only public due to standard design.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public unsafe void* NativeHandle;
+        protected bool _isOwner;
+
+        public unsafe OCBnd_Box2d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+        {
+            NativeHandle = handle;
+            _isOwner = isOwner;
+        }
+
+        /// <summary>
+        /// Releases the native object when this wrapper owns it, then clears NativeHandle.
+        /// </summary>
+        protected unsafe void __OCCleanUp__()
+        {
+            if (_isOwner && NativeHandle != null)
+            {
+                Module1.aerr(NativeHandle);
+            }
+            NativeHandle = null;
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            __OCCleanUp__();
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        ~OCBnd_Box2d()
+        {
+            Dispose(false);
+        }
+    }
+}
