@@ -17,6 +17,5 @@ namespace SolviVia.Tests.VelreNexVisualization
             viewer.Dispose();
             Assert.True(viewer.NativeHandle == null);
         }
-
     }
 }
