@@ -1,0 +1,9 @@
+namespace VelreNex
+{
+    /// <summary>
+    /// Values as on the native side.
+    /// </summary>
+    public enum OCAspect_GridType
+    {
+    }
+}
