@@ -6,7 +6,7 @@ namespace VelreNex
 /// <summary>
 /// Wrapper implementation for class HSequenceOfShape
 /// </summary>
-public class OCTopTools_HSequenceOfShape : OCMMgt_TShared {
+public partial class OCTopTools_HSequenceOfShape : OCMMgt_TShared {
 
 	
 	/// <summary>

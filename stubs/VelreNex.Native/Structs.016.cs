@@ -2,6 +2,7 @@
 // and declared by no first-commit part. Empty, partial (the same name in two parts merges).
 public partial struct Adaptor2d_Curve2d { }
 public partial struct Adaptor3d_Curve { }
+public partial struct Adaptor3d_Surface { }
 public partial struct AdvApprox_ApproxAFunction { }
 public partial struct AppCont_FitFunction { }
 public partial struct AppCont_FitFunction2d { }

@@ -7,7 +7,7 @@ namespace VelreNex
     /// Wraps a heap-allocated handle copy rather than the caller's handle, so this wrapper holds
     /// its own reference.
     /// </summary>
-    public class OCStandard_Type : OCStandard_Transient
+    public partial class OCStandard_Type : OCStandard_Transient
     {
         /// <summary>
         /// The handle argument must point at an existing native handle; it is read, not adopted,

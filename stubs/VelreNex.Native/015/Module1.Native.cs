@@ -10,6 +10,12 @@ internal unsafe partial class Module1
     internal static void* AllocateNative(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void BeginHandleScope(void* a0) { }
     internal static void BeginScope(void* a0) { }
+    internal static void Bnd_Box__Add(void* a0, void* a1) { }
+    internal static void Bnd_Box__CornerMax(void* a0, void* a1) { }
+    internal static void Bnd_Box__CornerMin(void* a0, void* a1) { }
+    internal static void Bnd_Box__Get(void* a0, ref double a1, ref double a2, ref double a3, ref double a4, ref double a5, ref double a6) { }
+    internal static bool Bnd_Box__IsOut(void* a0, void* a1) { return default; }
+    internal static void Bnd_Box__ctor(void* a0) { }
     internal static void Cxx_Handle_TColStd_DataMapNodeOfDataMapOfAsciiStringInteger_IncrementRefCounter(void* a0) { }
     internal static void Cxx_Handle_TColStd_DataMapNodeOfDataMapOfIntegerInteger_IncrementRefCounter(void* a0) { }
     internal static void Cxx_Handle_TColStd_DataMapNodeOfDataMapOfIntegerListOfInteger_IncrementRefCounter(void* a0) { }
@@ -18,6 +24,7 @@ internal unsafe partial class Module1
     internal static void Cxx_Handle_TColStd_DataMapNodeOfDataMapOfStringInteger_IncrementRefCounter(void* a0) { }
     internal static void* Cxx_new(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void Delete(void* a0) { NativeMemory.Free(a0); }
+    internal static void ElSLib__Value(void* a0, double a1, double a2, void* a3) { }
     internal static void* EncodePointer(void* a0) { return default; }
     internal static void HandleBeginScope(void* a0) { }
     internal static void Handle_Standard_TransientIncrementRef(void* a0) { }
@@ -38,9 +45,19 @@ internal unsafe partial class Module1
     internal static void OperatorDelete(void* a0) { NativeMemory.Free(a0); }
     internal static void* OperatorNew(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* OperatorNew(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
+    internal static double Precision__Confusion() { return default; }
     internal static double RealRandomNext(void* a0) { return default; }
     internal static void RealRandomReset(void* a0) { }
     internal static sbyte* Standard_Failure__GetMessageString(void* a0) { return default; }
+    internal static sbyte* Standard_Type__Name(void* a0) { return default; }
+    internal static bool Standard_Type__SubType(void* a0, void* a1) { return default; }
+    internal static void TColgp_Array1OfPnt__SetValue(void* a0, int a1, void* a2) { }
+    internal static void TColgp_Array1OfPnt__ctor(void* a0, int a1, int a2) { }
+    internal static void TCollection_AsciiString__ctor(void* a0, void* a1) { }
+    internal static void TCollection_ExtendedString__ctor(void* a0, void* a1) { }
+    internal static void TopLoc_Location__Multiplied(void* a0, void* a1, void* a2) { }
+    internal static void TopLoc_Location__ctor(void* a0) { }
+    internal static void TopLoc_Location__ctor(void* a0, void* a1) { }
     internal static void ___CxxCallUnwindDelDtor(void* a0, void* a1) { }
     internal static void ___CxxCallUnwindDelDtor(Module1.DeleteHandler a0, void* a1) { }
     internal static void ___CxxCallUnwindDelDtor(delegate*<void*, void> a0, void* a1) { }
@@ -93,6 +110,141 @@ internal unsafe partial class Module1
     internal static void aigh(void* a0) { }
     internal static Handle_Units_Unit* aigy(void* a0, int a1) { return default; }
     internal static void free(void* a0) { NativeMemory.Free(a0); }
+    internal static void gp_Ax1__Direction(void* a0, void* a1) { }
+    internal static void gp_Ax1__Location(void* a0, void* a1) { }
+    internal static void gp_Ax1__ctor(void* a0, void* a1, void* a2) { }
+    internal static void gp_Ax2__Direction(void* a0, void* a1) { }
+    internal static void gp_Ax2__Location(void* a0, void* a1) { }
+    internal static void gp_Ax2__SetDirection(void* a0, void* a1) { }
+    internal static void gp_Ax2__SetLocation(void* a0, void* a1) { }
+    internal static void gp_Ax2__SetXDirection(void* a0, void* a1) { }
+    internal static void gp_Ax2__SetYDirection(void* a0, void* a1) { }
+    internal static void gp_Ax2__Translated(void* a0, void* a1, void* a2) { }
+    internal static void gp_Ax2__Translated(void* a0, void* a1, void* a2, void* a3) { }
+    internal static void gp_Ax2__XDirection(void* a0, void* a1) { }
+    internal static void gp_Ax2__YDirection(void* a0, void* a1) { }
+    internal static void gp_Ax2__ctor(void* a0) { }
+    internal static void gp_Ax2__ctor(void* a0, void* a1) { }
+    internal static void gp_Ax2__ctor(void* a0, void* a1, void* a2) { }
+    internal static void gp_Ax2__ctor(void* a0, void* a1, void* a2, void* a3) { }
+    internal static bool gp_Ax3__Direct(void* a0) { return default; }
+    internal static void gp_Ax3__Direction(void* a0, void* a1) { }
+    internal static void gp_Ax3__Location(void* a0, void* a1) { }
+    internal static void gp_Ax3__Rotated(void* a0, void* a1, void* a2, double a3) { }
+    internal static void gp_Ax3__SetLocation(void* a0, void* a1) { }
+    internal static void gp_Ax3__Translated(void* a0, void* a1, void* a2) { }
+    internal static void gp_Ax3__Translated(void* a0, void* a1, void* a2, void* a3) { }
+    internal static void gp_Ax3__XDirection(void* a0, void* a1) { }
+    internal static void gp_Ax3__YDirection(void* a0, void* a1) { }
+    internal static void gp_Ax3__YReverse(void* a0) { }
+    internal static void gp_Ax3__ctor(void* a0) { }
+    internal static void gp_Ax3__ctor(void* a0, void* a1) { }
+    internal static void gp_Ax3__ctor(void* a0, void* a1, void* a2) { }
+    internal static void gp_Ax3__ctor(void* a0, void* a1, void* a2, void* a3) { }
+    internal static void gp_Circ__ctor(void* a0, void* a1, double a2) { }
+    internal static double gp_Dir2d__Angle(void* a0, void* a1) { return default; }
+    internal static void gp_Dir2d__ctor(void* a0, void* a1) { }
+    internal static void gp_Dir2d__ctor(void* a0, double a1, double a2) { }
+    internal static double gp_Dir__Angle(void* a0, void* a1) { return default; }
+    internal static void gp_Dir__Crossed(void* a0, void* a1, void* a2) { }
+    internal static bool gp_Dir__IsEqual(void* a0, void* a1, double a2) { return default; }
+    internal static bool gp_Dir__IsNormal(void* a0, void* a1, double a2) { return default; }
+    internal static bool gp_Dir__IsParallel(void* a0, void* a1, double a2) { return default; }
+    internal static void gp_Dir__Reverse(void* a0) { }
+    internal static void gp_Dir__Reversed(void* a0, void* a1) { }
+    internal static void gp_Dir__Rotate(void* a0, void* a1, double a2) { }
+    internal static void gp_Dir__Rotated(void* a0, void* a1, void* a2, double a3) { }
+    internal static void gp_Dir__SetCoord(void* a0, double a1, double a2, double a3) { }
+    internal static void gp_Dir__SetX(void* a0, double a1) { }
+    internal static void gp_Dir__SetY(void* a0, double a1) { }
+    internal static void gp_Dir__SetZ(void* a0, double a1) { }
+    internal static void gp_Dir__Transformed(void* a0, void* a1, void* a2) { }
+    internal static double gp_Dir__X(void* a0) { return default; }
+    internal static void gp_Dir__XYZ(void* a0, void* a1) { }
+    internal static double gp_Dir__Y(void* a0) { return default; }
+    internal static double gp_Dir__Z(void* a0) { return default; }
+    internal static void gp_Dir__ctor(void* a0) { }
+    internal static void gp_Dir__ctor(void* a0, void* a1) { }
+    internal static void gp_Dir__ctor(void* a0, double a1, double a2, double a3) { }
+    internal static double gp_Lin__Angle(void* a0, void* a1) { return default; }
+    internal static double gp_Lin__Distance(void* a0, void* a1) { return default; }
+    internal static void gp_Lin__Location(void* a0, void* a1) { }
+    internal static void gp_Lin__Transformed(void* a0, void* a1, void* a2) { }
+    internal static void gp_Lin__ctor(void* a0, void* a1, void* a2) { }
+    internal static void gp_Pln__Axis(void* a0, void* a1) { }
+    internal static double gp_Pln__Distance(void* a0, void* a1) { return default; }
+    internal static void gp_Pln__Position(void* a0, void* a1) { }
+    internal static void gp_Pln__ctor(void* a0, void* a1) { }
+    internal static void gp_Pln__ctor(void* a0, void* a1, void* a2) { }
+    internal static bool gp_Pnt2d__IsEqual(void* a0, void* a1, double a2) { return default; }
+    internal static double gp_Pnt2d__X(void* a0) { return default; }
+    internal static void gp_Pnt2d__XY(void* a0, void* a1) { }
+    internal static double gp_Pnt2d__Y(void* a0) { return default; }
+    internal static void gp_Pnt2d__ctor(void* a0, double a1, double a2) { }
+    internal static void gp_Pnt__BaryCenter(void* a0, double a1, void* a2, double a3) { }
+    internal static double gp_Pnt__Distance(void* a0, void* a1) { return default; }
+    internal static bool gp_Pnt__IsEqual(void* a0, void* a1, double a2) { return default; }
+    internal static void gp_Pnt__Rotate(void* a0, void* a1, double a2) { }
+    internal static void gp_Pnt__Rotated(void* a0, void* a1, void* a2, double a3) { }
+    internal static double gp_Pnt__SquareDistance(void* a0, void* a1) { return default; }
+    internal static void gp_Pnt__Transformed(void* a0, void* a1, void* a2) { }
+    internal static void gp_Pnt__Translated(void* a0, void* a1, void* a2) { }
+    internal static void gp_Pnt__Translated(void* a0, void* a1, void* a2, void* a3) { }
+    internal static double gp_Pnt__X(void* a0) { return default; }
+    internal static void gp_Pnt__XYZ(void* a0, void* a1) { }
+    internal static double gp_Pnt__Y(void* a0) { return default; }
+    internal static double gp_Pnt__Z(void* a0) { return default; }
+    internal static void gp_Pnt__ctor(void* a0) { }
+    internal static void gp_Pnt__ctor(void* a0, double a1, double a2, double a3) { }
+    internal static void gp_Pnt__ctor(void* a0, void* a1) { }
+    internal static void gp_Sphere__ctor(void* a0, void* a1, double a2) { }
+    internal static void gp_Trsf__SetDisplacement(void* a0, void* a1, void* a2) { }
+    internal static void gp_Trsf__SetMirror(void* a0, void* a1) { }
+    internal static void gp_Trsf__SetRotation(void* a0, void* a1, double a2) { }
+    internal static void gp_Trsf__SetScale(void* a0, void* a1, double a2) { }
+    internal static void gp_Trsf__SetTransformation(void* a0, void* a1, void* a2) { }
+    internal static void gp_Trsf__SetTranslation(void* a0, void* a1) { }
+    internal static void gp_Trsf__SetTranslation(void* a0, void* a1, void* a2) { }
+    internal static void gp_Trsf__ctor(void* a0) { }
+    internal static double gp_Vec2d__X(void* a0) { return default; }
+    internal static double gp_Vec2d__Y(void* a0) { return default; }
+    internal static void gp_Vec2d__ctor(void* a0, double a1, double a2) { }
+    internal static void gp_Vec2d__ctor(void* a0, void* a1, void* a2) { }
+    internal static double gp_Vec__Angle(void* a0, void* a1) { return default; }
+    internal static void gp_Vec__CrossCrossed(void* a0, void* a1, void* a2, void* a3) { }
+    internal static void gp_Vec__Crossed(void* a0, void* a1, void* a2) { }
+    internal static double gp_Vec__Dot(void* a0, void* a1) { return default; }
+    internal static bool gp_Vec__IsParallel(void* a0, void* a1, double a2) { return default; }
+    internal static double gp_Vec__Magnitude(void* a0) { return default; }
+    internal static void gp_Vec__Multiplied(void* a0, void* a1, double a2) { }
+    internal static void gp_Vec__Multiply(void* a0, double a1) { }
+    internal static void gp_Vec__Normalized(void* a0, void* a1) { }
+    internal static void gp_Vec__Reversed(void* a0, void* a1) { }
+    internal static void gp_Vec__Scaled(void* a0, void* a1, double a2) { }
+    internal static void gp_Vec__Subtracted(void* a0, void* a1, void* a2) { }
+    internal static double gp_Vec__X(void* a0) { return default; }
+    internal static void gp_Vec__XYZ(void* a0, void* a1) { }
+    internal static double gp_Vec__Y(void* a0) { return default; }
+    internal static double gp_Vec__Z(void* a0) { return default; }
+    internal static void gp_Vec__ctor(void* a0) { }
+    internal static void gp_Vec__ctor(void* a0, void* a1) { }
+    internal static void gp_Vec__ctor(void* a0, double a1, double a2, double a3) { }
+    internal static void gp_Vec__ctor(void* a0, void* a1, void* a2) { }
+    internal static void gp_XYZ__Added(void* a0, void* a1, void* a2) { }
+    internal static bool gp_XYZ__IsEqual(void* a0, void* a1, double a2) { return default; }
+    internal static void gp_XYZ__Subtracted(void* a0, void* a1, void* a2) { }
+    internal static double gp_XYZ__X(void* a0) { return default; }
+    internal static double gp_XYZ__Y(void* a0) { return default; }
+    internal static double gp_XYZ__Z(void* a0) { return default; }
+    internal static void gp_XYZ__ctor(void* a0, double a1, double a2, double a3) { }
+    internal static double gp_XY__X(void* a0) { return default; }
+    internal static double gp_XY__Y(void* a0) { return default; }
+    internal static void gp_XY__ctor(void* a0, double a1, double a2) { }
+    internal static void gp__DX(void* a0) { }
+    internal static void gp__DY(void* a0) { }
+    internal static void gp__DZ(void* a0) { }
+    internal static void gp__Origin(void* a0) { }
+    internal static void gp__XOY(void* a0) { }
     internal static void* malloc(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* operator_new(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void ouo(void* a0) { NativeMemory.Free(a0); }
