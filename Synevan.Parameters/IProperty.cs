@@ -1,0 +1,9 @@
+namespace Synevan.Parameters
+{
+    public interface IProperty
+    {
+        object value { get; set; }
+
+        object GetValue(object component);
+    }
+}

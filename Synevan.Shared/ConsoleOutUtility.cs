@@ -1,0 +1,9 @@
+namespace Synevan.Shared
+{
+    public static class ConsoleOutUtility
+    {
+    }
+    public class LogTextBuilder
+    {
+    }
+}

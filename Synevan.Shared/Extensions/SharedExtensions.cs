@@ -1,0 +1,6 @@
+namespace Synevan.Shared.Extensions
+{
+    public static class SharedExtensions
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Synevan.Shared
+{
+    public interface ILocalizer
+    {
+        string Tr(string text);
+    }
+}
