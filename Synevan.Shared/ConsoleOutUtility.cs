@@ -1,9 +1,0 @@
-namespace Synevan.Shared
-{
-    public static class ConsoleOutUtility
-    {
-    }
-    public class LogTextBuilder
-    {
-    }
-}

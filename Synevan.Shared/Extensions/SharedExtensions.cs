@@ -1,6 +1,0 @@
-namespace Synevan.Shared.Extensions
-{
-    public static class SharedExtensions
-    {
-    }
-}
