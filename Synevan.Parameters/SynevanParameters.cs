@@ -26,6 +26,11 @@ namespace Synevan.Parameters
             return Find(name);
         }
 
+        public bool HasProperty(string name)
+        {
+            return Find(name) != null;
+        }
+
         public void AddProperty(SynevanProperty property)
         {
             var old = Find(property.Name);

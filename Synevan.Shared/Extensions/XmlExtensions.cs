@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Xml.Linq;
 
 namespace Synevan.Shared.Extensions
@@ -12,9 +14,9 @@ namespace Synevan.Shared.Extensions
             return element.Attribute(name)?.Value;
         }
 
-        public static XElement Attr(this XElement element, string name, string value)
+        public static XElement Attr(this XElement element, string name, object value)
         {
-            element.SetAttributeValue(name, value);
+            element.SetAttributeValue(name, Text(value));
             return element;
         }
 
@@ -25,11 +27,16 @@ namespace Synevan.Shared.Extensions
             return child;
         }
 
-        public static XElement AddElement(this XElement element, string name, string value)
+        public static XElement AddElement(this XElement element, string name, object value)
         {
-            var child = new XElement(name, value);
+            var child = new XElement(name, Text(value));
             element.Add(child);
             return child;
+        }
+
+        private static string Text(object value)
+        {
+            return value is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : value?.ToString();
         }
     }
 }

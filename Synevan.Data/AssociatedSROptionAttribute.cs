@@ -1,0 +1,18 @@
+using System;
+
+namespace Synevan.Data
+{
+    /// <summary>
+    /// The strength-reduction option a member stands for.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Class)]
+    public class AssociatedSROptionAttribute : Attribute
+    {
+        public AssociatedSROptionAttribute(ESROption option)
+        {
+            SROption = option;
+        }
+
+        public ESROption SROption { get; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Synevan.Data
+{
+    public enum EAnalysisType
+    {
+        Limit,
+        SlopeStability,
+        FEA,
+        _2DElasto,
+        Elastoplastic,
+        Initial,
+        LimitAnalysis,
+        StrengthReduction,
+        SF
+    }
+}

@@ -1,0 +1,9 @@
+namespace Synevan.Data
+{
+    public enum EDALoadCategory
+    {
+        Permanent,
+        Variable,
+        Accidental
+    }
+}

@@ -1,0 +1,10 @@
+namespace Synevan.Data
+{
+    public enum EDALoadType
+    {
+        Favourable,
+        Unfavourable,
+        Displacement,
+        Force
+    }
+}

@@ -1,0 +1,14 @@
+namespace Synevan.Data
+{
+    public enum EDAType
+    {
+        SRM,
+        Strength,
+        Static,
+        Slope,
+        Critical,
+        Loads,
+        Resistances,
+        Materials
+    }
+}

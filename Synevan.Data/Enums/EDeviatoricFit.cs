@@ -1,0 +1,7 @@
+namespace Synevan.Data
+{
+    public enum EDeviatoricFit
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace Synevan.Data
+{
+    public enum EDilationCap
+    {
+        ConstantDilationAngle,
+        VolumetricStrainCap,
+        ShearStrainCap,
+        Isotropic,
+        Yes
+    }
+}

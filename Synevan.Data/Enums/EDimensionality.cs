@@ -1,0 +1,19 @@
+namespace Synevan.Data
+{
+    public enum EDimensionality
+    {
+        GenericSolid,
+        Two,
+        Solid3D,
+        General,
+        Axisymmetric,
+        Triaxial,
+        ThreeD,
+        PLN,
+        Three,
+        ThreeDimensional,
+        D3,
+        AX,
+        D2
+    }
+}

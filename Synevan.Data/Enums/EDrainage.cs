@@ -1,0 +1,12 @@
+namespace Synevan.Data
+{
+    public enum EDrainage
+    {
+        Linear,
+        Non,
+        Drained,
+        Undrained,
+        drained,
+        UNDRAINED
+    }
+}

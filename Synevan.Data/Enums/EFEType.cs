@@ -1,0 +1,10 @@
+namespace Synevan.Data
+{
+    public enum EFEType
+    {
+        Mechanical,
+        PlaneStress,
+        Stress,
+        Strength
+    }
+}

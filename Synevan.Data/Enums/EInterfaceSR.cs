@@ -1,0 +1,11 @@
+namespace Synevan.Data
+{
+    public enum EInterfaceSR
+    {
+        Coulomb,
+        ReduceFromAll,
+        None,
+        LinearlyReduced,
+        TangentiallyReduced
+    }
+}

@@ -1,0 +1,11 @@
+namespace Synevan.Data
+{
+    public enum ELoadType
+    {
+        Distributed,
+        Point,
+        Body,
+        Gravity,
+        Line
+    }
+}

@@ -1,0 +1,10 @@
+namespace Synevan.Data
+{
+    public enum ELoadUnits
+    {
+        SpecificWeight,
+        GravityFactor,
+        kN,
+        Force
+    }
+}

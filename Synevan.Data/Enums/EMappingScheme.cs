@@ -1,0 +1,13 @@
+namespace Synevan.Data
+{
+    public enum EMappingScheme
+    {
+        Initial,
+        LinearIsoPressure,
+        Conservative,
+        Linear,
+        GaussLobatto,
+        Strain,
+        Absolute
+    }
+}

@@ -1,0 +1,12 @@
+namespace Synevan.Data
+{
+    public enum EMaterialCategory
+    {
+        Surface,
+        Beam,
+        Solid,
+        Bar,
+        Geogrid,
+        Soil_and_rock
+    }
+}

@@ -1,0 +1,12 @@
+namespace Synevan.Data
+{
+    public enum EMaterialParameterType
+    {
+        None,
+        Constant,
+        Function2D,
+        Function3D,
+        Map,
+        Profile
+    }
+}

@@ -1,0 +1,10 @@
+namespace Synevan.Data
+{
+    public enum EScaling
+    {
+        Automatic,
+        None,
+        Prototype,
+        Model
+    }
+}

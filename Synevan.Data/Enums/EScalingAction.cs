@@ -1,0 +1,13 @@
+namespace Synevan.Data
+{
+    public enum EScalingAction
+    {
+        Original,
+        Scale,
+        Unscale,
+        TopToBottom,
+        Down,
+        MultiplyBy,
+        Solution
+    }
+}

@@ -1,0 +1,9 @@
+namespace Synevan.Data
+{
+    public enum EYesNo
+    {
+        No,
+        Yes,
+        YES = Yes
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using Synevan.Parameters;
+
+namespace Synevan.Data
+{
+    /// <summary>
+    /// A material of a project: identity, type, category, colour and its parameter values.
+    /// </summary>
+    public class Material : ICloneable
+    {
+        public int ID { get; set; }
+
+        public string Name { get; set; }
+
+        public ARGB MaterialColor { get; set; }
+
+        public EMaterialCategory Category { get; set; }
+
+        public MaterialTypeName MaterialTypeName { get; set; }
+
+        public SynevanParameters Parameters { get; set; }
+
+        public MaterialParameter E => Parameters?.GetValue<MaterialParameter>(nameof(E), null);
+
+        public MaterialParameter G => Parameters?.GetValue<MaterialParameter>(nameof(G), null);
+
+        public MaterialParameter GammaDry => Parameters?.GetValue<MaterialParameter>(nameof(GammaDry), null);
+
+        public MaterialParameter cu => Parameters?.GetValue<MaterialParameter>(nameof(cu), null);
+
+        public MaterialParameter suc => Parameters?.GetValue<MaterialParameter>(nameof(suc), null);
+
+        public MaterialParameter sue => Parameters?.GetValue<MaterialParameter>(nameof(sue), null);
+
+        public EParSet ParSet => Parameters?.GetValue(nameof(ParSet), default(EParSet)) ?? default(EParSet);
+
+        public ETSOption TSOption => Parameters?.GetValue(nameof(TSOption), default(ETSOption)) ?? default(ETSOption);
+
+        public EInterfaceSR InterfaceSROption => Parameters?.GetValue(nameof(InterfaceSROption), default(EInterfaceSR)) ?? default(EInterfaceSR);
+
+        public EYesNo UseTensionCutOff => Parameters?.GetValue(nameof(UseTensionCutOff), EYesNo.No) ?? EYesNo.No;
+
+        /// <summary>
+        /// A copy with its own parameter set.
+        /// </summary>
+        public virtual object Clone()
+        {
+            var copy = (Material)MemberwiseClone();
+            copy.Parameters = (SynevanParameters)Parameters?.Clone();
+            return copy;
+        }
+
+        public override string ToString() => Name;
+    }
+}

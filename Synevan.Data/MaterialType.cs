@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using Synevan.Parameters;
+
+namespace Synevan.Data
+{
+    /// <summary>
+    /// A material type: its name and category and the parameters a material of it has. Read from
+    /// &lt;MaterialTypes&gt;&lt;MaterialType Name="..." Category="..."&gt;&lt;Property .../&gt;...&lt;/MaterialType&gt;&lt;/MaterialTypes&gt;.
+    /// </summary>
+    public class MaterialType : SynevanParameters
+    {
+        public static MaterialType[] MaterialTypeLibrary { get; set; } = new MaterialType[0];
+
+        public string Name { get; set; }
+
+        public EMaterialCategory MaterialCategory { get; set; }
+
+        public static IEnumerable<MaterialType> ImportMaterialTypesFromXml(Stream stream)
+        {
+            var doc = new XmlDocument();
+            doc.Load(stream);
+            var types = new List<MaterialType>();
+            foreach (XmlElement e in doc.DocumentElement.GetElementsByTagName("MaterialType"))
+            {
+                var type = new MaterialType
+                {
+                    Name = e.GetAttribute("Name"),
+                    MaterialCategory = (EMaterialCategory)Enum.Parse(typeof(EMaterialCategory), e.GetAttribute("Category"), true),
+                };
+                type.ReadPropertyDescriptorsFromXml(e);
+                types.Add(type);
+            }
+            return types;
+        }
+    }
+}
