@@ -48,7 +48,7 @@ namespace Synevan.Numeric
 
         /// <summary>
         /// C = this * B. With lower only the entries on or below the diagonal are formed (for a
-        /// product known to be symmetric). With reuse the arrays of C are kept when large enough.
+        /// product known to be symmetric). With reuse the result is written into C itself.
         /// </summary>
         public Sparse MultM(Sparse B, Sparse C = null, bool lower = false, bool reuse = false)
         {
@@ -79,13 +79,12 @@ namespace Synevan.Numeric
                 foreach (int j in row) { col.Add(j); cmp.Add(acc[j]); }
                 idr[i + 1] = col.Count;
             }
-            if (!(reuse && C != null && C.Col.Length >= col.Count && C.Idr.Length == NumRow + 1))
-                C = new Sparse(NumRow, B.NumCol, col.Count);
+            if (!(reuse && C != null)) C = new Sparse(NumRow, B.NumCol, 0);
             C.NumRow = NumRow;
             C.NumCol = B.NumCol;
-            Array.Copy(idr, C.Idr, idr.Length);
-            col.CopyTo(C.Col);
-            cmp.CopyTo(C.Cmp);
+            C.Idr = idr;
+            C.Col = col.ToArray();
+            C.Cmp = cmp.ToArray();
             return C;
         }
 
