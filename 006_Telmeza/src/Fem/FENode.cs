@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using Synevan.Data;
+
+namespace Telmeza.Fem
+{
+    /// <summary>
+    /// A finite-element node: its kind of unknowns (Typ), its number (ID) and the index of its
+    /// first unknown in the global vector of that kind (Str). Elt and Lcl give the element the
+    /// node belongs to and its local number there.
+    /// </summary>
+    public class FENode
+    {
+        /// <summary>Per material and kind of unknown, the local index of each unknown of a node.</summary>
+        public static Dictionary<Material, Dictionary<EFEDofType, Dictionary<EFEDof, int>>> MatDof;
+
+        public int ID;
+        public EFEDofType Typ;
+        public int Str;
+        public FElement Elt;
+        public int Lcl;
+
+        public FENode(EFEDofType typ, int id)
+        {
+            Typ = typ;
+            ID = id;
+        }
+    }
+
+    /// <summary>A finite element: its coordinates (one row per vertex), its nodes by kind and its material.</summary>
+    public class FElement
+    {
+        public int ID;
+        public double[][] Crd;
+        public Dictionary<EFEDofType, FENode[]> Nod = new Dictionary<EFEDofType, FENode[]>();
+        public Material Mat;
+
+        public FElement(int lvl, double[][] crd)
+        {
+            Crd = crd;
+        }
+    }
+
+    /// <summary>The yield criterion of a material at a node: its kind (Typ) and parameters (Par).</summary>
+    public class Yield
+    {
+        public string Typ;
+        public Dictionary<string, double> Par = new Dictionary<string, double>();
+        public Material Mat;
+
+        public Yield(Material mat)
+            : this(mat, mat.MaterialTypeName.Name)
+        {
+        }
+
+        public Yield(Material mat, string typ)
+        {
+            Mat = mat;
+            Typ = typ;
+        }
+    }
+}
