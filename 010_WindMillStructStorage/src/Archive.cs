@@ -280,7 +280,7 @@ namespace WindMill.StructStorage
                 {
                     // The shadow copy sits next to the original as "~" + name + extension +
                     // "_tmp". For example, data.arc becomes ~data.arc_tmp.
-                    _shadowFileName = original.DirectoryName + "\\~" + Path.GetFileNameWithoutExtension(original.FullName) + original.Extension + "_tmp";
+                    _shadowFileName = Path.Combine(original.DirectoryName, "~" + Path.GetFileNameWithoutExtension(original.FullName) + original.Extension + "_tmp");
                     FileInfo shadow = new FileInfo(_shadowFileName);
                     if (shadow.Exists)
                     {
@@ -550,7 +550,7 @@ namespace WindMill.StructStorage
                 {
                     FileInfo original = new FileInfo(_filename);
 
-                    _shadowFileName = original.DirectoryName + "\\~" + Path.GetFileNameWithoutExtension(original.FullName) + original.Extension + "_tmp";
+                    _shadowFileName = Path.Combine(original.DirectoryName, "~" + Path.GetFileNameWithoutExtension(original.FullName) + original.Extension + "_tmp");
                     FileInfo shadow = new FileInfo(_shadowFileName);
                     if (shadow.Exists)
                     {
