@@ -203,7 +203,9 @@ namespace BELTETRA.Pdf3D.PdfWriter
         static void DrawBanner(Image bannerImage, PdfPage page)
         {
             XGraphics gfx = XGraphics.FromPdfPage(page, XGraphicsPdfPageOptions.Append);
-            gfx.DrawImage(bannerImage, new System.Drawing.Rectangle(0, 0, (int)page.Width.Value, BANNER_HEIGHT));
+            MemoryStream png = new MemoryStream();
+            bannerImage.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            gfx.DrawImage(XImage.FromStream(png), new XRect(0, 0, (int)page.Width.Value, BANNER_HEIGHT));
         }
         /// <summary>
         /// Every view shares the same lighting, background, render mode and node-state objects.

@@ -5,7 +5,12 @@ namespace BELTETRA.Pdf3D.SceneGraph
         None,
         Front,
         Back,
-        Both
+        Both,
+        NONE = None,
+        FRONT = Front,
+        BACK = Back,
+        BOTH = Both,
+        FrontAndBack = Both
     }
 
     public enum BlendSourceType
@@ -30,7 +35,11 @@ namespace BELTETRA.Pdf3D.SceneGraph
         Ambient = 0,
         Directional = 1,
         Point = 2,
-        Spot = 3
+        Spot = 3,
+        AMBIENT = Ambient,
+        DIRECTIONAL = Directional,
+        POINT = Point,
+        SPOT = Spot
     }
 
     /// <summary>
@@ -40,6 +49,8 @@ namespace BELTETRA.Pdf3D.SceneGraph
     public enum ViewType : int
     {
         Perspective = 0,
-        Ortho = 1
+        Ortho = 1,
+        PERSPECTIVE = Perspective,
+        Orthographic = Ortho
     }
 }

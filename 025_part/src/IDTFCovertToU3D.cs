@@ -4,6 +4,8 @@ using System.Runtime.InteropServices;
 using Microsoft.VisualC;
 using System.Resources;
 using System.Runtime;
+namespace IDTFConvert
+{
 
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
@@ -961,4 +963,5 @@ internal struct NativeRecord48X
 internal struct NativeRecord48Y
 {
 	private long _data;
+}
 }
