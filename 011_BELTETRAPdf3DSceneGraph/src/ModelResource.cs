@@ -7,10 +7,7 @@ namespace BELTETRA.Pdf3D.SceneGraph
     /// </summary>
     public class ModelResource : Resource
     {
-        public ModelResource() { Init(); }
-        public ModelResource(string name) : base(name) { Init(); }
-
-        void Init()
+        public ModelResource(string name) : base(name)
         {
             PostionList = new XYZList();
             NormalList = new XYZList();

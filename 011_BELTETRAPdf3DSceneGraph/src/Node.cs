@@ -55,13 +55,11 @@ namespace BELTETRA.Pdf3D.SceneGraph
 
     public class LightNode : Node
     {
-        public LightNode() { }
         public LightNode(string name) : base(name) { }
     }
 
     public class ModelNode : Node
     {
-        public ModelNode() { ModelVisibility = ModelVisibility.Front; }
         public ModelNode(string name) : base(name) { ModelVisibility = ModelVisibility.Front; }
         public ModelVisibility ModelVisibility { get; set; }
     }

@@ -69,7 +69,6 @@ namespace BELTETRA.Pdf3D.SceneGraph
 
     public class LightResource : Resource
     {
-        public LightResource() { Init(); }
         public LightResource(string name) : base(name) { Init(); }
 
         void Init()
@@ -89,7 +88,6 @@ namespace BELTETRA.Pdf3D.SceneGraph
 
     public class MaterialResource : Resource
     {
-        public MaterialResource() { Init(); }
         public MaterialResource(string name) : base(name) { Init(); }
 
         void Init()
@@ -112,7 +110,6 @@ namespace BELTETRA.Pdf3D.SceneGraph
 
     public class TextureResource : Resource
     {
-        public TextureResource() { }
         public TextureResource(string name) : base(name) { }
         public string TexturePath { get; set; }
     }
@@ -124,7 +121,6 @@ namespace BELTETRA.Pdf3D.SceneGraph
     {
         List<ShaderTextureLayer> _layers = new List<ShaderTextureLayer>();
 
-        public ShaderResource() { }
         public ShaderResource(string name) : base(name) { }
 
         public MaterialResource MaterialResource { get; set; }

@@ -16,9 +16,9 @@ namespace BELTETRA.Pdf3D.SceneGraph
             Z = z;
         }
 
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Z { get; set; }
+        public double X { get; private set; }
+        public double Y { get; private set; }
+        public double Z { get; private set; }
 
         public static XYZ DX { get { return new XYZ(1, 0, 0); } }
         public static XYZ DY { get { return new XYZ(0, 1, 0); } }
@@ -28,7 +28,7 @@ namespace BELTETRA.Pdf3D.SceneGraph
         public static XYZ operator -(XYZ a, XYZ b) { return new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z); }
         public static XYZ operator *(double s, XYZ a) { return new XYZ(s * a.X, s * a.Y, s * a.Z); }
 
-        public static double Dot(XYZ a, XYZ b)
+        static double Dot(XYZ a, XYZ b)
         {
             return a.X * b.X + a.Y * b.Y + a.Z * b.Z;
         }
@@ -38,7 +38,7 @@ namespace BELTETRA.Pdf3D.SceneGraph
             return new XYZ(a.Y * b.Z - a.Z * b.Y, a.Z * b.X - a.X * b.Z, a.X * b.Y - a.Y * b.X);
         }
 
-        public double Length()
+        double Length()
         {
             return Math.Sqrt(Dot(this, this));
         }
@@ -89,7 +89,7 @@ namespace BELTETRA.Pdf3D.SceneGraph
             Y = y;
         }
 
-        public double X { get; set; }
-        public double Y { get; set; }
+        public double X { get; private set; }
+        public double Y { get; private set; }
     }
 }
