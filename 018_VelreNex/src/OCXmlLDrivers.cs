@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using static OCNativeMethodsDll1;
+using static Module1;
 using OCDotNet.Platform.OCCTypeMap;
 
 

@@ -3,7 +3,7 @@ namespace VelreNex
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using static OCNativeMethodsDll1;
+using static Module1;
 using OCDotNet.Platform.OCCTypeMap;
 
 
