@@ -2,6 +2,7 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using VelreNex;
+using static Module1;
 
 namespace VelreNex
 {
@@ -13,7 +14,7 @@ namespace VelreNex
         /// Wraps a native TFunction_GraphNode reached through a handle. The handle pointer must be
         /// non-null, because it is dereferenced before anything else runs.
         /// </summary>
-        public OCTFunction_GraphNode(void* handle) : base(null)
+        public OCTFunction_GraphNode(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -38,7 +39,7 @@ namespace VelreNex
         /// Same as the one-argument form, but the caller chooses ownership. Pass false when another
         /// wrapper or native code will release the object.
         /// </summary>
-        public OCTFunction_GraphNode(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base(null)
+        public OCTFunction_GraphNode(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base((OCDummy)null)
         {
             try
             {
@@ -91,7 +92,7 @@ namespace VelreNex
         /// Wraps a handle to the native driver-table array. The pointer must be non-null and point
         /// to a Handle_TFunction_HArray1OfDataMapOfGUIDDriver.
         /// </summary>
-        public OCTFunction_HArray1OfDataMapOfGUIDDriver(void* handle) : base(null)
+        public OCTFunction_HArray1OfDataMapOfGUIDDriver(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -107,7 +108,7 @@ namespace VelreNex
             }
         }
         
-        public OCTFunction_HArray1OfDataMapOfGUIDDriver(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base(null)
+        public OCTFunction_HArray1OfDataMapOfGUIDDriver(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base((OCDummy)null)
         {
             try
             {
@@ -324,7 +325,7 @@ namespace VelreNex
         /// Wraps a handle to the native TFunction_Scope. The handle pointer is dereferenced right
         /// away, so it must not be null.
         /// </summary>
-        public OCTFunction_Scope(void* handle) : base(null)
+        public OCTFunction_Scope(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -342,7 +343,7 @@ namespace VelreNex
             }
         }
         
-        public OCTFunction_Scope(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base(null)
+        public OCTFunction_Scope(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base((OCDummy)null)
         {
             try
             {

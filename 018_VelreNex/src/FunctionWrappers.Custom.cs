@@ -77,38 +77,38 @@ using System.Runtime.InteropServices;
    /// also require every public member that uses it to be checked for matching accessibility.
    /// </summary>
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_HArray1OfExtendedString  {
+   public struct Handle_PColStd_HArray1OfExtendedString  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_HArray1OfInteger  {
+   public struct Handle_PColStd_HArray1OfInteger  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_HArray1OfReal  {
+   public struct Handle_PColStd_HArray1OfReal  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_HArray2OfInteger  {
+   public struct Handle_PColStd_HArray2OfInteger  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_HArray2OfReal  {
+   public struct Handle_PColStd_HArray2OfReal  {
            long handle;}
    /// <summary>
    /// Field node handles for the PColStd arrays share the internal visibility of the array handles
    /// they sit beside.
    /// </summary>
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_VArrayNodeOfFieldOfHArray1OfExtendedString  {
+   public struct Handle_PColStd_VArrayNodeOfFieldOfHArray1OfExtendedString  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_VArrayNodeOfFieldOfHArray1OfInteger  {
+   public struct Handle_PColStd_VArrayNodeOfFieldOfHArray1OfInteger  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_VArrayNodeOfFieldOfHArray1OfReal  {
+   public struct Handle_PColStd_VArrayNodeOfFieldOfHArray1OfReal  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_VArrayNodeOfFieldOfHArray2OfInteger  {
+   public struct Handle_PColStd_VArrayNodeOfFieldOfHArray2OfInteger  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PColStd_VArrayNodeOfFieldOfHArray2OfReal  {
+   public struct Handle_PColStd_VArrayNodeOfFieldOfHArray2OfReal  {
            long handle;}
    /// <summary>
    /// The PColgp one- and two-dimensional array handles are separate types even where the element
@@ -268,10 +268,10 @@ using System.Runtime.InteropServices;
    /// them.
    /// </summary>
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PCollection_HAsciiString  {
+   public struct Handle_PCollection_HAsciiString  {
            long handle;}
    [StructLayout(LayoutKind.Sequential, Size = 8)]
-   struct Handle_PCollection_HExtendedString  {
+   public struct Handle_PCollection_HExtendedString  {
            long handle;}
    /// <summary>
    /// The attribute and data handles for documents follow the same opaque layout. Their being

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using VelreNex;
+using static Module1;
 
 namespace VelreNex
 {
@@ -173,7 +174,7 @@ namespace VelreNex
         /// Wraps a handle to the native TNaming_TranslateTool. The pointer must reference a valid
         /// Handle_TNaming_TranslateTool, because it is dereferenced immediately.
         /// </summary>
-        public OCTNaming_TranslateTool(void* handle) : base(null)
+        public OCTNaming_TranslateTool(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -194,7 +195,7 @@ namespace VelreNex
         /// <summary>
         /// The caller decides ownership. Pass false if the handle stays managed elsewhere.
         /// </summary>
-        public OCTNaming_TranslateTool(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base(null)
+        public OCTNaming_TranslateTool(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base((OCDummy)null)
         {
             try
             {
@@ -320,7 +321,7 @@ namespace VelreNex
         /// Map wrappers store the pointer directly, without occoft, because GetHandle returns the
         /// map itself rather than a handle to it.
         /// </summary>
-        public OCTNaming_DataMapOfShapePtrRefShape(void* handle) : base(null)
+        public OCTNaming_DataMapOfShapePtrRefShape(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -343,7 +344,7 @@ namespace VelreNex
         /// Use isOwner false when the map belongs to another native object, such as one reached
         /// through an iterator.
         /// </summary>
-        public OCTNaming_DataMapOfShapePtrRefShape(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base(null)
+        public OCTNaming_DataMapOfShapePtrRefShape(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy)null)
         {
             try
             {
@@ -472,7 +473,7 @@ namespace VelreNex
         /// Iterator wrappers store the raw native iterator pointer. The map being iterated must
         /// outlive the iterator.
         /// </summary>
-        public OCTNaming_DataMapIteratorOfDataMapOfShapePtrRefShape(void* handle) : base(null)
+        public OCTNaming_DataMapIteratorOfDataMapOfShapePtrRefShape(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -493,7 +494,7 @@ namespace VelreNex
         /// <summary>
         /// Ownership here refers to the iterator only, not to the map it walks.
         /// </summary>
-        public OCTNaming_DataMapIteratorOfDataMapOfShapePtrRefShape(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base(null)
+        public OCTNaming_DataMapIteratorOfDataMapOfShapePtrRefShape(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy)null)
         {
             try
             {
@@ -542,7 +543,7 @@ namespace VelreNex
         /// <summary>
         /// Wraps a native map from shapes to shape sets, stored as a raw pointer.
         /// </summary>
-        public OCTNaming_DataMapOfShapeShapesSet(void* handle) : base(null)
+        public OCTNaming_DataMapOfShapeShapesSet(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -563,7 +564,7 @@ namespace VelreNex
         /// <summary>
         /// Pass false when the map is borrowed and will be freed elsewhere.
         /// </summary>
-        public OCTNaming_DataMapOfShapeShapesSet(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base(null)
+        public OCTNaming_DataMapOfShapeShapesSet(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy)null)
         {
             try
             {
@@ -689,7 +690,7 @@ namespace VelreNex
         /// <summary>
         /// Iterator over the shape-to-set map. The raw pointer is stored without conversion.
         /// </summary>
-        public OCTNaming_DataMapIteratorOfDataMapOfShapeShapesSet(void* handle) : base(null)
+        public OCTNaming_DataMapIteratorOfDataMapOfShapeShapesSet(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -708,7 +709,7 @@ namespace VelreNex
         /// <summary>
         /// isOwner covers the iterator only, not the map it walks.
         /// </summary>
-        public OCTNaming_DataMapIteratorOfDataMapOfShapeShapesSet(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base(null)
+        public OCTNaming_DataMapIteratorOfDataMapOfShapeShapesSet(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy)null)
         {
             try
             {
@@ -756,7 +757,7 @@ namespace VelreNex
         /// Map nodes are reached through handles. The pointer must be a non-null
         /// Handle_TNaming_DataMapNodeOfDataMapOfShapePtrRefShape.
         /// </summary>
-        public OCTNaming_DataMapNodeOfDataMapOfShapePtrRefShape(void* handle) : base(null)
+        public OCTNaming_DataMapNodeOfDataMapOfShapePtrRefShape(void* handle) : base((OCDummy)null)
         {
             try
             {
@@ -776,7 +777,7 @@ namespace VelreNex
         /// Nodes normally belong to their map, so pass false when wrapping a node taken from an
         /// existing map.
         /// </summary>
-        public OCTNaming_DataMapNodeOfDataMapOfShapePtrRefShape(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base(null)
+        public OCTNaming_DataMapNodeOfDataMapOfShapePtrRefShape(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base((OCDummy)null)
         {
             try
             {

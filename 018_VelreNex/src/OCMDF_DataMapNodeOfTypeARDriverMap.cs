@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using VelreNex.Infrastructure;
-using VelreNex.Infrastructure.Implementation;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;

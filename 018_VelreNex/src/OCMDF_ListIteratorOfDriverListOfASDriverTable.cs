@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using VelreNex.Infrastructure;
-using VelreNex.Infrastructure.Implementation;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;

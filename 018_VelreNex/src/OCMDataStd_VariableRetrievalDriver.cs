@@ -1,6 +1,5 @@
 namespace VelreNex
 {
-  using VelreNex.Runtime;
   using System.ComponentModel;
   using System.Diagnostics.CodeAnalysis;
   using System.Runtime.InteropServices;

@@ -16,7 +16,7 @@ namespace VelreNex
 			{
 				// The wrapper starts with no native object; callers must set NativeHandle before
 				// using any member.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

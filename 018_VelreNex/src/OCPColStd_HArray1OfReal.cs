@@ -15,7 +15,7 @@ namespace VelreNex
 			{
 				// The wrapper starts with no native object; NativeHandle must be set before Value
 				// or the field accessor is called.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

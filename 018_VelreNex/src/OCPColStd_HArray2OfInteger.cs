@@ -16,7 +16,7 @@ namespace VelreNex
 			{
 				// No native object is attached yet; NativeHandle must be assigned before any
 				// member is used.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

@@ -16,7 +16,7 @@ namespace VelreNex
 			{
 				// The wrapper starts empty; NativeHandle must be set before the field accessor
 				// runs.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

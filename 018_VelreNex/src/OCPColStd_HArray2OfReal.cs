@@ -15,7 +15,7 @@ namespace VelreNex
 			{
 				// No native object is attached; callers set NativeHandle before Value or the field
 				// accessor.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

@@ -16,7 +16,7 @@ namespace VelreNex
 			{
 				// The node wrapper starts without a native object; NativeHandle must be set before
 				// GetHandle is useful.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

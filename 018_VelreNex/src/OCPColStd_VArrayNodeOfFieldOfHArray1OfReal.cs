@@ -14,7 +14,7 @@ namespace VelreNex
 			try 
 			{
 				// No native node is attached yet; NativeHandle must be assigned before use.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

@@ -16,7 +16,7 @@ namespace VelreNex
 			{
 				// The node starts detached; NativeHandle must be assigned before GetHandle returns
 				// a usable pointer.
-				NativeHandle = IntPtr.Zero;
+				NativeHandle = null;
 				success = true;
 			}
 			finally 

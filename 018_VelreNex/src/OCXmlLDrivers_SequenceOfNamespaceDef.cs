@@ -3,7 +3,6 @@ namespace VelreNex
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using static Module1;
-using OCDotNet.Platform.OCCTypeMap;
 
 
 /// <summary>

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using static Module1;
-using OCDotNet.Platform.OCCTypeMap;
 
 
 /// <summary>

@@ -5,7 +5,7 @@ using System.Security;
 
 namespace VelreNex
 {
-    public class OCPBRep_CurveRepresentation : OCStandard_Persistent
+    public unsafe class OCPBRep_CurveRepresentation : OCStandard_Persistent
     {
         /// <summary>
         /// The OCDummy constructor creates a wrapper with no native object. Derived classes chain
@@ -43,7 +43,7 @@ namespace VelreNex
     /// handle. GetHandle hides the base version rather than overriding it, so the pointer type
     /// returned depends on the static type of the reference.
     /// </summary>
-    public class OCPBRep_GCurve : OCPBRep_CurveRepresentation
+    public unsafe class OCPBRep_GCurve : OCPBRep_CurveRepresentation
     {
 
         public OCPBRep_GCurve(OCDummy dummy) : base(dummy)
@@ -70,7 +70,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_Curve3D : OCPBRep_GCurve
+    public unsafe class OCPBRep_Curve3D : OCPBRep_GCurve
     {
 
         public OCPBRep_Curve3D(OCDummy dummy) : base(dummy)
@@ -93,7 +93,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_CurveOn2Surfaces : OCPBRep_CurveRepresentation
+    public unsafe class OCPBRep_CurveOn2Surfaces : OCPBRep_CurveRepresentation
     {
 
         public OCPBRep_CurveOn2Surfaces(OCDummy dummy) : base(dummy)
@@ -116,7 +116,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_CurveOnSurface : OCPBRep_GCurve
+    public unsafe class OCPBRep_CurveOnSurface : OCPBRep_GCurve
     {
 
         public OCPBRep_CurveOnSurface(OCDummy dummy) : base(dummy)
@@ -139,7 +139,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_CurveOnClosedSurface : OCPBRep_CurveOnSurface
+    public unsafe class OCPBRep_CurveOnClosedSurface : OCPBRep_CurveOnSurface
     {
 
         public OCPBRep_CurveOnClosedSurface(OCDummy dummy) : base(dummy)
@@ -162,7 +162,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PointRepresentation : OCStandard_Persistent
+    public unsafe class OCPBRep_PointRepresentation : OCStandard_Persistent
     {
 
         public OCPBRep_PointRepresentation(OCDummy dummy) : base(dummy)
@@ -185,7 +185,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PointOnCurve : OCPBRep_PointRepresentation
+    public unsafe class OCPBRep_PointOnCurve : OCPBRep_PointRepresentation
     {
 
         public OCPBRep_PointOnCurve(OCDummy dummy) : base(dummy)
@@ -208,7 +208,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PointsOnSurface : OCPBRep_PointRepresentation
+    public unsafe class OCPBRep_PointsOnSurface : OCPBRep_PointRepresentation
     {
 
         public OCPBRep_PointsOnSurface(OCDummy dummy) : base(dummy)
@@ -231,7 +231,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PointOnCurveOnSurface : OCPBRep_PointsOnSurface
+    public unsafe class OCPBRep_PointOnCurveOnSurface : OCPBRep_PointsOnSurface
     {
 
         public OCPBRep_PointOnCurveOnSurface(OCDummy dummy) : base(dummy)
@@ -254,7 +254,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PointOnSurface : OCPBRep_PointsOnSurface
+    public unsafe class OCPBRep_PointOnSurface : OCPBRep_PointsOnSurface
     {
 
         public OCPBRep_PointOnSurface(OCDummy dummy) : base(dummy)
@@ -277,7 +277,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_Polygon3D : OCPBRep_CurveRepresentation
+    public unsafe class OCPBRep_Polygon3D : OCPBRep_CurveRepresentation
     {
 
         public OCPBRep_Polygon3D(OCDummy dummy) : base(dummy)
@@ -300,7 +300,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PolygonOnSurface : OCPBRep_CurveRepresentation
+    public unsafe class OCPBRep_PolygonOnSurface : OCPBRep_CurveRepresentation
     {
 
         public OCPBRep_PolygonOnSurface(OCDummy dummy) : base(dummy)
@@ -323,7 +323,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PolygonOnClosedSurface : OCPBRep_PolygonOnSurface
+    public unsafe class OCPBRep_PolygonOnClosedSurface : OCPBRep_PolygonOnSurface
     {
 
         public OCPBRep_PolygonOnClosedSurface(OCDummy dummy) : base(dummy)
@@ -346,7 +346,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PolygonOnTriangulation : OCPBRep_CurveRepresentation
+    public unsafe class OCPBRep_PolygonOnTriangulation : OCPBRep_CurveRepresentation
     {
 
         public OCPBRep_PolygonOnTriangulation(OCDummy dummy) : base(dummy)
@@ -369,7 +369,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_PolygonOnClosedTriangulation : OCPBRep_PolygonOnTriangulation
+    public unsafe class OCPBRep_PolygonOnClosedTriangulation : OCPBRep_PolygonOnTriangulation
     {
 
         public OCPBRep_PolygonOnClosedTriangulation(OCDummy dummy) : base(dummy)
@@ -396,7 +396,7 @@ namespace VelreNex
     /// Topology wrappers follow the same pattern as the curve and point wrappers: a null handle
     /// after OCDummy construction and an unchecked typed GetHandle.
     /// </summary>
-    public class OCPTopoDS_TShape : OCStandard_Persistent
+    public unsafe class OCPTopoDS_TShape : OCStandard_Persistent
     {
 
         public OCPTopoDS_TShape(OCDummy dummy) : base(dummy)
@@ -419,7 +419,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPTopoDS_TEdge : OCPTopoDS_TShape
+    public unsafe class OCPTopoDS_TEdge : OCPTopoDS_TShape
     {
 
         public OCPTopoDS_TEdge(OCDummy dummy) : base(dummy)
@@ -442,7 +442,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_TEdge : OCPTopoDS_TEdge
+    public unsafe class OCPBRep_TEdge : OCPTopoDS_TEdge
     {
 
         public OCPBRep_TEdge(OCDummy dummy) : base(dummy)
@@ -469,7 +469,7 @@ namespace VelreNex
     /// This hierarchy is separate from OCPTopoDS_TShape. An OCPTopoDS_TEdge1 is not an
     /// OCPTopoDS_TEdge, and casts between the two families fail.
     /// </summary>
-    public class OCPTopoDS_TShape1 : OCStandard_Persistent
+    public unsafe class OCPTopoDS_TShape1 : OCStandard_Persistent
     {
 
         public OCPTopoDS_TShape1(OCDummy dummy) : base(dummy)
@@ -492,7 +492,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPTopoDS_TEdge1 : OCPTopoDS_TShape1
+    public unsafe class OCPTopoDS_TEdge1 : OCPTopoDS_TShape1
     {
 
         public OCPTopoDS_TEdge1(OCDummy dummy) : base(dummy)
@@ -515,7 +515,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_TEdge1 : OCPTopoDS_TEdge1
+    public unsafe class OCPBRep_TEdge1 : OCPTopoDS_TEdge1
     {
 
         public OCPBRep_TEdge1(OCDummy dummy) : base(dummy)
@@ -538,7 +538,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPTopoDS_TFace : OCPTopoDS_TShape
+    public unsafe class OCPTopoDS_TFace : OCPTopoDS_TShape
     {
 
         public OCPTopoDS_TFace(OCDummy dummy) : base(dummy)
@@ -561,7 +561,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_TFace : OCPTopoDS_TFace
+    public unsafe class OCPBRep_TFace : OCPTopoDS_TFace
     {
 
         public OCPBRep_TFace(OCDummy dummy) : base(dummy)
@@ -584,7 +584,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPTopoDS_TFace1 : OCPTopoDS_TShape1
+    public unsafe class OCPTopoDS_TFace1 : OCPTopoDS_TShape1
     {
 
         public OCPTopoDS_TFace1(OCDummy dummy) : base(dummy)
@@ -607,7 +607,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_TFace1 : OCPTopoDS_TFace1
+    public unsafe class OCPBRep_TFace1 : OCPTopoDS_TFace1
     {
 
         public OCPBRep_TFace1(OCDummy dummy) : base(dummy)
@@ -630,7 +630,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPTopoDS_TVertex : OCPTopoDS_TShape
+    public unsafe class OCPTopoDS_TVertex : OCPTopoDS_TShape
     {
 
         public OCPTopoDS_TVertex(OCDummy dummy) : base(dummy)
@@ -653,7 +653,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_TVertex : OCPTopoDS_TVertex
+    public unsafe class OCPBRep_TVertex : OCPTopoDS_TVertex
     {
 
         public OCPBRep_TVertex(OCDummy dummy) : base(dummy)
@@ -676,7 +676,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPTopoDS_TVertex1 : OCPTopoDS_TShape1
+    public unsafe class OCPTopoDS_TVertex1 : OCPTopoDS_TShape1
     {
 
         public OCPTopoDS_TVertex1(OCDummy dummy) : base(dummy)
@@ -699,7 +699,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPBRep_TVertex1 : OCPTopoDS_TVertex1
+    public unsafe class OCPBRep_TVertex1 : OCPTopoDS_TVertex1
     {
 
         public OCPBRep_TVertex1(OCDummy dummy) : base(dummy)
@@ -726,7 +726,7 @@ namespace VelreNex
     /// Derives from OCPCDM_Document rather than OCStandard_Persistent. Its GetHandle reinterprets
     /// NativeHandle the same way.
     /// </summary>
-    public class OCPCDMShape_Document : OCPCDM_Document
+    public unsafe class OCPCDMShape_Document : OCPCDM_Document
     {
         public OCPCDMShape_Document(OCDummy dummy) : base(dummy)
         {
@@ -819,7 +819,7 @@ namespace VelreNex
             GC.SuppressFinalize(this);
         }
     }
-    public class OCPCDM_DriverError : OCStandard_Failure
+    public unsafe class OCPCDM_DriverError : OCStandard_Failure
     {
 
         /// <summary>
@@ -941,7 +941,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPCDM_SequenceOfReference : OCTCollection_BaseSequence
+    public unsafe class OCPCDM_SequenceOfReference : OCTCollection_BaseSequence
     {
 
         /// <summary>
@@ -1003,7 +1003,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPCDM_ReadWriter : OCStandard_Transient
+    public unsafe class OCPCDM_ReadWriter : OCStandard_Transient
     {
 
         /// <summary>
@@ -1104,7 +1104,7 @@ namespace VelreNex
             return ptr;
         }
     }
-    public class OCPCDM_ReadWriter_1 : OCPCDM_ReadWriter
+    public unsafe class OCPCDM_ReadWriter_1 : OCPCDM_ReadWriter
     {
         /// <summary>
         /// Calls the OCDummy base constructor so OCPCDM_ReadWriter does not build its own slot.

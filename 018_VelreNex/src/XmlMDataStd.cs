@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using static Module1;
-using OCDotNet.Platform.OCCTypeMap;
 
 
 /// <remarks>

@@ -872,13 +872,12 @@ public struct Handle_PTopoDS_VArrayNodeOfFieldOfHArray1OfShape1
 }
 
 /// <summary>
-/// From here on the structs are internal, so only this assembly can name them. Public signatures in
-/// this assembly cannot expose them, because C# forbids a public member whose type is less
-/// accessible.
+/// The structs from here on are public too: public GetHandle() methods of this assembly return
+/// them, and C# forbids a public member whose type is less accessible.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_PTColStd_DataMapNodeOfPersistentTransientMap
+public struct Handle_PTColStd_DataMapNodeOfPersistentTransientMap
 {
 	private long Handle_PTColStd_DataMapNodeOfPersistentTransientMap_Placeholder;
 }
@@ -889,18 +888,20 @@ internal struct Handle_PTColStd_DataMapNodeOfPersistentTransientMap
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_PTColStd_DataMapNodeOfTransientPersistentMap
+public unsafe struct Handle_PTColStd_DataMapNodeOfTransientPersistentMap
 {
 	private long Handle_PTColStd_DataMapNodeOfTransientPersistentMap_Placeholder;
+	public Handle_PTColStd_DataMapNodeOfTransientPersistentMap(void* handle) { Handle_PTColStd_DataMapNodeOfTransientPersistentMap_Placeholder = *(long*)handle; }
+	public void* GetObject() { return (void*)Handle_PTColStd_DataMapNodeOfTransientPersistentMap_Placeholder; }
 }
 
 /// <summary>
-/// Handle_PTopoDS_HShape is internal, while the HArray1OfHShape handle that names HShape in its own
-/// name is public. Making this one public changes the assembly's visible surface.
+/// Handle_PTopoDS_HShape is public, like the HArray1OfHShape handle that names HShape in its own
+/// name.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_PTopoDS_HShape
+public struct Handle_PTopoDS_HShape
 {
 	private long Handle_PTopoDS_HShape_Placeholder;
 }

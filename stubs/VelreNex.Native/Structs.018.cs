@@ -45,16 +45,16 @@ public partial struct Handle_BinMDF_DoubleMapNodeOfTypeIdMap { }
 public partial struct Handle_BinMDF_ReferenceDriver { }
 public partial struct Handle_BinMDF_TagSourceDriver { }
 public partial struct Handle_BinMDataStd_AsciiStringDriver { }
-public partial struct Handle_BinMDataStd_TreeNodeDriver { }
-public partial struct Handle_BinMDataStd_UAttributeDriver { }
-public partial struct Handle_BinMDataStd_VariableDriver { }
-public partial struct Handle_BinMDataXtd_AxisDriver { }
-public partial struct Handle_BinMDataXtd_ConstraintDriver { }
-public partial struct Handle_BinMDataXtd_GeometryDriver { }
-public partial struct Handle_BinMDataXtd_PatternStdDriver { }
-public partial struct Handle_BinMDataXtd_PlacementDriver { }
-public partial struct Handle_BinMDataXtd_PlaneDriver { }
-public partial struct Handle_BinMDataXtd_PointDriver { }
+public partial struct Handle_BinMDataStd_TreeNodeDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataStd_UAttributeDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataStd_VariableDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataXtd_AxisDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataXtd_ConstraintDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataXtd_GeometryDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataXtd_PatternStdDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataXtd_PlacementDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataXtd_PlaneDriver { public void IncrementRefCounter() { } }
+public partial struct Handle_BinMDataXtd_PointDriver { public void IncrementRefCounter() { } }
 public partial struct Handle_BinMDataXtd_ShapeDriver { }
 public partial struct Handle_BinMDocStd_XLinkDriver { }
 public partial struct Handle_BinMFunction_FunctionDriver { }
@@ -93,7 +93,13 @@ public partial struct Handle_DBC_VArrayNodeOfVArrayOfExtCharacter { }
 public partial struct Handle_MDF_ARDriver { }
 public partial struct Handle_MDF_ARDriverHSequence { }
 public partial struct Handle_MDF_ASDriver { }
-public partial struct Handle_MDF_ASDriverHSequence { }
+// A handle's first 8 bytes hold the object pointer: the wrapper reads it through these members.
+public unsafe partial struct Handle_MDF_ASDriverHSequence
+{
+    private long @object;
+    public Handle_MDF_ASDriverHSequence(void* handle) { @object = *(long*)handle; }
+    public void* GetObject() { return (void*)@object; }
+}
 public partial struct Handle_MDF_SRelocationTable { }
 public partial struct Handle_MDF_SequenceNodeOfARDriverSequence { }
 public partial struct Handle_MDF_SequenceNodeOfASDriverSequence { }
@@ -664,10 +670,7 @@ public partial struct TDataStd_ListIteratorOfListOfByte { }
 public partial struct TDataStd_ListIteratorOfListOfExtendedString { }
 public partial struct TDataStd_ListOfByte { }
 public partial struct TDataStd_ListOfExtendedString { }
-public partial struct TDataStd_RealEnum { }
 public partial struct TDataXtd { }
-public partial struct TDataXtd_ConstraintEnum { }
-public partial struct TDataXtd_GeometryEnum { }
 public partial struct TDocStd { }
 public partial struct TNaming { }
 public partial struct TNaming_CopyShape { }
@@ -676,7 +679,6 @@ public partial struct TNaming_NamingTool { }
 public partial struct TNaming_Tool { }
 public partial struct TObj_Assistant { }
 public partial struct TPrsStd_ConstraintTools { }
-public partial struct TopAbs_Orientation { }
 public partial struct XmlDrivers { }
 public partial struct XmlLDrivers { }
 public partial struct XmlLDrivers_NamespaceDef { }
@@ -702,6 +704,7 @@ public abstract class NativeModuleTypes018
 {
     public partial struct Handle_MDF_ARDriverTable { }
     public partial struct Handle_MDF_ASDriverTable { }
+    public partial struct Handle_MDF_ASDriverHSequence { }
     public partial struct Handle_MNaming_NamingStorageDriver { }
     public partial struct Handle_Standard_Transient { }
     public partial struct MDF_ARDriverSequence { }
