@@ -29,6 +29,8 @@ namespace VelreNex
     partial class OCDBC_VArrayTNodeOfVArrayOfReal { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }
     partial class OCFWOSDriver { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }
     partial class OCMDF { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }
+    partial class OCMDF_DriverListOfARDriverTable { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }
+    partial class OCMDF_DriverListOfASDriverTable { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }
     partial class OCMDF_ListIteratorOfDriverListOfARDriverTable { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }
     partial class OCMDF_ListIteratorOfDriverListOfASDriverTable { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }
     partial class OCMDF_Tool { private unsafe void __OCCleanUp__() { if (_isOwner && NativeHandle != null) Module1.aofu(NativeHandle); NativeHandle = null; } }

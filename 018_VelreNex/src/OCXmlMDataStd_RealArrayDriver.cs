@@ -61,7 +61,7 @@ namespace VelreNex
 				{
 					// If construction throws, the partly built wrapper is disposed before the
 					// exception leaves.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -109,7 +109,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -130,7 +130,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

@@ -59,7 +59,7 @@ namespace VelreNex
 				if (!flag)
 				{
 					// A throw during construction disposes the wrapper first.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -107,7 +107,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -128,7 +128,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

@@ -57,7 +57,7 @@ namespace VelreNex
 				if (!flag)
 				{
 					// A failed construction disposes the wrapper before rethrowing.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -106,7 +106,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -127,7 +127,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

@@ -60,7 +60,7 @@ namespace VelreNex
 				if (!flag)
 				{
 					// The half-built wrapper is disposed if construction throws.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -108,7 +108,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -129,7 +129,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

@@ -58,7 +58,7 @@ namespace VelreNex
 				{
 					// If construction throws, the wrapper is disposed before the exception
 					// propagates.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -109,7 +109,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -130,7 +130,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

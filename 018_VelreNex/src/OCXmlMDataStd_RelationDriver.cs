@@ -55,7 +55,7 @@ namespace VelreNex
 				if (!flag)
 				{
 					// If any step throws, the partly built wrapper is disposed.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -103,7 +103,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -124,7 +124,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

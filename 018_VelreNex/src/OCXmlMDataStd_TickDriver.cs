@@ -57,7 +57,7 @@ namespace VelreNex
 				if (!flag)
 				{
 					// The partly built wrapper is disposed if construction throws.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -105,7 +105,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -126,7 +126,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

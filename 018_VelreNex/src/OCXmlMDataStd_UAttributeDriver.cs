@@ -57,7 +57,7 @@ namespace VelreNex
 				if (!flag)
 				{
 					// If construction throws, the partial wrapper is disposed.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -108,7 +108,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -129,7 +129,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

@@ -58,7 +58,7 @@ namespace VelreNex
 				if (!flag)
 				{
 					// A failing constructor disposes the wrapper before the exception propagates.
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -106,7 +106,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}
@@ -127,7 +127,7 @@ namespace VelreNex
 			{
 				if (!flag)
 				{
-					Dispose(A_0: true);
+					Dispose(true);
 				}
 			}
 		}

@@ -68,7 +68,7 @@ namespace VelreNex
 
 		public void Dispose()
 		{
-			this.Dispose(A_0: true);
+			this.Dispose(true);
 			// Cleanup has already run, so finalization is suppressed to keep it from running
 			// again.
 			GC.SuppressFinalize(this);

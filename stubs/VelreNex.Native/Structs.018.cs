@@ -360,6 +360,8 @@ public partial struct Handle_XmlMDataXtd_ShapeDriver { }
 public partial struct MDF { }
 public partial struct MDF_ARDriverSequence { }
 public partial struct MDF_ASDriverSequence { }
+public partial struct MDF_DataMapIteratorOfTypeDriverListMapOfARDriverTable { }
+public partial struct MDF_DataMapIteratorOfTypeDriverListMapOfASDriverTable { }
 public partial struct MDF_DataMapIteratorOfTypeARDriverMap { }
 public partial struct MDF_DataMapIteratorOfTypeASDriverMap { }
 public partial struct MDF_DriverListOfARDriverTable { }

@@ -230,6 +230,28 @@ internal unsafe partial class Module1
     internal static void bczm(global::MDF_TypeASDriverMap* a0) {  }
     internal static void bczv(global::MDF_DataMapIteratorOfTypeARDriverMap* a0, global::MDF_TypeARDriverMap* a1) {  }
     internal static void bczz(global::MDF_DataMapIteratorOfTypeASDriverMap* a0, global::MDF_TypeASDriverMap* a1) {  }
+    internal static void bdac(global::MDF_DriverListOfARDriverTable* a0) {  }
+    internal static void bdae(global::MDF_DataMapIteratorOfTypeDriverListMapOfARDriverTable* a0, global::MDF_TypeDriverListMapOfARDriverTable* a1) {  }
+    internal static global::MDF_DriverListOfARDriverTable* bdag(global::MDF_DataMapIteratorOfTypeDriverListMapOfARDriverTable* a0) { return default; }
+    internal static void bdai(global::MDF_DataMapIteratorOfTypeDriverListMapOfASDriverTable* a0, global::MDF_TypeDriverListMapOfASDriverTable* a1) {  }
+    internal static global::MDF_DriverListOfASDriverTable* bdak(global::MDF_DataMapIteratorOfTypeDriverListMapOfASDriverTable* a0) { return default; }
+    internal static void bdal(global::MDF_DriverListOfASDriverTable* a0) {  }
+    internal static void bdan(global::MDF_DriverListOfARDriverTable* a0, global::MDF_DriverListOfARDriverTable* a1) {  }
+    internal static int bdao(global::MDF_DriverListOfARDriverTable* a0) { return default; }
+    internal static void bdap(global::MDF_DriverListOfARDriverTable* a0, global::MDF_DriverListOfARDriverTable* a1) {  }
+    internal static void bdaq(global::MDF_DriverListOfARDriverTable* a0, global::MDF_DriverListOfARDriverTable* a1) {  }
+    internal static void bdat(global::MDF_DriverListOfARDriverTable* a0) {  }
+    internal static void bdau(global::MDF_DriverListOfARDriverTable* a0, global::MDF_ListIteratorOfDriverListOfARDriverTable* a1) {  }
+    internal static void bdav(global::MDF_DriverListOfARDriverTable* a0, global::MDF_DriverListOfARDriverTable* a1, global::MDF_ListIteratorOfDriverListOfARDriverTable* a2) {  }
+    internal static void bdaw(global::MDF_DriverListOfARDriverTable* a0, global::MDF_DriverListOfARDriverTable* a1, global::MDF_ListIteratorOfDriverListOfARDriverTable* a2) {  }
+    internal static void bday(global::MDF_DriverListOfASDriverTable* a0, global::MDF_DriverListOfASDriverTable* a1) {  }
+    internal static int bdaz(global::MDF_DriverListOfASDriverTable* a0) { return default; }
+    internal static void bdba(global::MDF_DriverListOfASDriverTable* a0, global::MDF_DriverListOfASDriverTable* a1) {  }
+    internal static void bdbb(global::MDF_DriverListOfASDriverTable* a0, global::MDF_DriverListOfASDriverTable* a1) {  }
+    internal static void bdbe(global::MDF_DriverListOfASDriverTable* a0) {  }
+    internal static void bdbf(global::MDF_DriverListOfASDriverTable* a0, global::MDF_ListIteratorOfDriverListOfASDriverTable* a1) {  }
+    internal static void bdbg(global::MDF_DriverListOfASDriverTable* a0, global::MDF_DriverListOfASDriverTable* a1, global::MDF_ListIteratorOfDriverListOfASDriverTable* a2) {  }
+    internal static void bdbh(global::MDF_DriverListOfASDriverTable* a0, global::MDF_DriverListOfASDriverTable* a1, global::MDF_ListIteratorOfDriverListOfASDriverTable* a2) {  }
     internal static void bdbj(global::MDF_ListIteratorOfDriverListOfARDriverTable* a0, global::MDF_DriverListOfARDriverTable* a1) {  }
     internal static void bdbk(global::MDF_ListIteratorOfDriverListOfARDriverTable* a0) {  }
     internal static void bdbn(global::MDF_ListIteratorOfDriverListOfASDriverTable* a0, global::MDF_DriverListOfASDriverTable* a1) {  }
