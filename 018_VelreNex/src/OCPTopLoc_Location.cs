@@ -18,6 +18,5 @@ namespace VelreNex
         {
             NativeHandle = handle;
         }
-
     }
 }
