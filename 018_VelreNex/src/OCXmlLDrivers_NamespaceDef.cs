@@ -4,8 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using static OCNativeMethodsDll1;
-using OCDotNet.Platform.OCCTypeMap;
+using static Module1;
 
 
 public partial class OCXmlLDrivers_NamespaceDef: IDisposable
