@@ -211,3 +211,12 @@ public partial struct gp_Lin { }
 public partial struct gp_Pnt { }
 public partial struct gp_Pnt2d { }
 public partial struct gp_Trsf { }
+public partial struct AIS_ListOfInteractive { }
+public partial struct Handle_AIS_ColoredShape { }
+public partial struct Handle_V3d_AmbientLight { }
+public partial struct Handle_V3d_DirectionalLight { }
+public partial struct Handle_Visual3d_Layer { }
+public partial struct Handle_Visual3d_View { }
+public partial struct Handle_Visual3d_ViewManager { }
+public partial struct Handle_WNT_Window { }
+public partial struct Handle_AIS_Shape { }

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Exposes the native drawer's deviation settings and the flags telling which attributes are
     /// set on this drawer itself.
     /// </summary>
-    public class OCAIS_Drawer : OCPrs3d_Drawer
+    public partial class OCAIS_Drawer : OCPrs3d_Drawer
     {
         #region . constructors and destructors .
 

@@ -9,7 +9,7 @@ namespace VelreNex
 	/// Interactive context wrapper that holds its own counted handle and keeps the native context
 	/// alive.
 	/// </summary>
-	public class OCAIS_InteractiveContext : OCMMgt_TShared
+	public partial class OCAIS_InteractiveContext : OCMMgt_TShared
 	{
 		/// <summary>
 		/// Do not use. Internal constructor. Type handling by a handle.

@@ -20,7 +20,7 @@ namespace VelreNex
     ///             Interactive Object. See how Ais_Trihedron works.
     ///             
     /// </remarks>
-    public class OCAIS_InteractiveObject : OCSelectMgr_SelectableObject
+    public partial class OCAIS_InteractiveObject : OCSelectMgr_SelectableObject
     {
         /// <summary>
         /// Constructor of the C# object.

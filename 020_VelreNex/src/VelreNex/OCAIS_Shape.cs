@@ -3,7 +3,7 @@ namespace VelreNex
     /// <summary>
     /// The interactive object of a topological shape.
     /// </summary>
-    public class OCAIS_Shape : OCAIS_InteractiveObject
+    public partial class OCAIS_Shape : OCAIS_InteractiveObject
     {
         /// <summary>
         /// Attaches no native object; the derived constructor sets NativeHandle.

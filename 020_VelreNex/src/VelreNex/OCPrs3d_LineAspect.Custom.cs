@@ -9,7 +9,7 @@ namespace VelreNex
 	/// Line aspect wrapper that shares the native aspect through a private counted handle copied
 	/// from the caller's.
 	/// </summary>
-	public class OCPrs3d_LineAspect : OCPrs3d_BasicAspect
+	public partial class OCPrs3d_LineAspect : OCPrs3d_BasicAspect
 	{
 		/// <summary>
 		/// Do not use. Internal constructor. Type handling by a handle.

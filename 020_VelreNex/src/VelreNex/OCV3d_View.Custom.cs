@@ -9,7 +9,7 @@ namespace VelreNex
 	/// View wrapper that holds a private counted handle, keeping the native view alive while this
 	/// wrapper exists.
 	/// </summary>
-	public class OCV3d_View : OCMMgt_TShared
+	public partial class OCV3d_View : OCMMgt_TShared
 	{
 		/// <summary>
 		/// Do not use. Internal constructor. Type handling by a handle.

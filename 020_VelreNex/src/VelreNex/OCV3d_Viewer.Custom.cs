@@ -9,7 +9,7 @@ namespace VelreNex
 	/// Viewer wrapper that holds its own counted handle, so the native viewer lives at least until
 	/// this wrapper is disposed.
 	/// </summary>
-	public class OCV3d_Viewer : OCMMgt_TShared
+	public partial class OCV3d_Viewer : OCMMgt_TShared
 	{
 		/// <summary>
 		/// Do not use. Internal constructor. Type handling by a handle.

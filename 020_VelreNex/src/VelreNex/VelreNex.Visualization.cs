@@ -1257,7 +1257,7 @@ namespace VelreNex{
  /// Derives from OCStandard_Transient rather than OCMMgt_TShared, but takes, counts and releases
  /// its handle the same way as the other wrappers.
  /// </summary>
- public class OCAspect_DisplayConnection : OCStandard_Transient 
+ public partial class OCAspect_DisplayConnection : OCStandard_Transient 
  {
   public unsafe OCAspect_DisplayConnection(void* handle) : base((OCDummy) null)
   {

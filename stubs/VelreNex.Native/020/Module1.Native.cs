@@ -2,6 +2,9 @@
 // behind it. Allocation and release work (NativeMemory); every other function returns the default.
 internal partial class Module1
 {
+    internal static unsafe void AIS_ColoredShape__ChangeSpecular(Handle_AIS_ColoredShape* p0, double p1) { }
+    internal static unsafe void AIS_ColoredShape__CustomAspects(Handle_AIS_ColoredShape* p0, Handle_AIS_Drawer* p1, TopoDS_Shape* p2) { }
+    internal static unsafe void AIS_ColoredShape__ctor(Handle_AIS_ColoredShape* p0, TopoDS_Shape* p1) { }
     internal static unsafe uint AIS_Drawer__HasDatumAspect(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__HasDimensionAspect(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__HasFreeBoundaryAspect(void* p0) { return default; }
@@ -23,6 +26,7 @@ internal partial class Module1
     internal static unsafe uint AIS_Drawer__IsOwnHLRDeviationAngle(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__IsOwnHLRDeviationCoefficient(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__IsOwnVertexDrawMode(void* p0) { return default; }
+    internal static unsafe void AIS_Drawer__LineAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
     internal static unsafe double AIS_Drawer__PreviousDeviationAngle(void* p0) { return default; }
     internal static unsafe double AIS_Drawer__PreviousDeviationCoefficient(void* p0) { return default; }
     internal static unsafe double AIS_Drawer__PreviousHLRDeviationAngle(void* p0) { return default; }
@@ -31,8 +35,68 @@ internal partial class Module1
     internal static unsafe void AIS_Drawer__SetDeviationCoefficient(void* p0) { }
     internal static unsafe void AIS_Drawer__SetHLRAngle(void* p0) { }
     internal static unsafe void AIS_Drawer__SetHLRDeviationCoefficient(void* p0) { }
+    internal static unsafe void AIS_Drawer__SetLineAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
+    internal static unsafe void AIS_Drawer__SetWireAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
     internal static unsafe uint AIS_Drawer__WasLastLocal(void* p0) { return default; }
+    internal static unsafe bool AIS_InteractiveContext__AutomaticHilight(Handle_AIS_InteractiveContext* p0) { return default; }
+    internal static unsafe void AIS_InteractiveContext__ClearActiveAreas(Handle_AIS_InteractiveContext* p0, Handle_V3d_View* p1) { }
+    internal static unsafe void AIS_InteractiveContext__ClearActiveSensitive(Handle_AIS_InteractiveContext* p0, Handle_V3d_View* p1) { }
+    internal static unsafe void AIS_InteractiveContext__ClearCurrents(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe void AIS_InteractiveContext__ClearLocalContext(Handle_AIS_InteractiveContext* p0, int p1) { }
+    internal static unsafe void AIS_InteractiveContext__ClearSelected(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe void AIS_InteractiveContext__CloseAllContexts(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe void AIS_InteractiveContext__Deactivate(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1) { }
+    internal static unsafe void AIS_InteractiveContext__Deactivate(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2) { }
+    internal static unsafe void AIS_InteractiveContext__DeactivateStandardMode(Handle_AIS_InteractiveContext* p0, int p1) { }
+    internal static unsafe void AIS_InteractiveContext__DefaultDrawer(Handle_AIS_InteractiveContext* p0, Handle_AIS_Drawer* p1) { }
+    internal static unsafe void AIS_InteractiveContext__DisableDrawHiddenLine(Handle_AIS_InteractiveContext* p0) { }
+    internal static unsafe void AIS_InteractiveContext__Display(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2) { }
+    internal static unsafe void AIS_InteractiveContext__DisplayedObjects(Handle_AIS_InteractiveContext* p0, AIS_ListOfInteractive* p1, bool p2) { }
+    internal static unsafe void AIS_InteractiveContext__Erase(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2) { }
+    internal static unsafe void AIS_InteractiveContext__EraseAll(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe bool AIS_InteractiveContext__GetAutoActivateSelection(Handle_AIS_InteractiveContext* p0) { return default; }
+    internal static unsafe bool AIS_InteractiveContext__HasOpenedContext(Handle_AIS_InteractiveContext* p0) { return default; }
+    internal static unsafe bool AIS_InteractiveContext__IsDisplayed(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1) { return default; }
+    internal static unsafe void AIS_InteractiveContext__Redisplay(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2, bool p3) { }
+    internal static unsafe void AIS_InteractiveContext__Remove(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2) { }
+    internal static unsafe void AIS_InteractiveContext__RemoveAll(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe void AIS_InteractiveContext__SetAutoActivateSelection(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe void AIS_InteractiveContext__SetAutomaticHilight(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe void AIS_InteractiveContext__SetDisplayMode(Handle_AIS_InteractiveContext* p0, int p1, bool p2) { }
+    internal static unsafe void AIS_InteractiveContext__SetDisplayMode(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2, bool p3) { }
+    internal static unsafe void AIS_InteractiveContext__SetToHilightSelected(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe void AIS_InteractiveContext__SetTransparency(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, double p2, bool p3) { }
+    internal static unsafe void AIS_InteractiveContext__SetZLayer(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2) { }
+    internal static unsafe void AIS_InteractiveContext__UpdateCurrentViewer(Handle_AIS_InteractiveContext* p0) { }
+    internal static unsafe void AIS_InteractiveContext__ctor(Handle_AIS_InteractiveContext* p0, Handle_V3d_Viewer* p1) { }
+    internal static unsafe void AIS_InteractiveObject__Attributes(Handle_AIS_InteractiveObject* p0, Handle_AIS_Drawer* p1) { }
+    internal static unsafe int AIS_InteractiveObject__Material(Handle_AIS_InteractiveObject* p0) { return default; }
+    internal static unsafe void AIS_InteractiveObject__SetColor(Handle_AIS_InteractiveObject* p0, Quantity_Color* p1) { }
+    internal static unsafe void AIS_InteractiveObject__SetDisplayMode(Handle_AIS_InteractiveObject* p0, int p1) { }
+    internal static unsafe void AIS_InteractiveObject__SetHilightMode(Handle_AIS_InteractiveObject* p0, int p1) { }
+    internal static unsafe void AIS_InteractiveObject__SetMaterial(Handle_AIS_InteractiveObject* p0, Graphic3d_MaterialAspect* p1) { }
+    internal static unsafe void AIS_InteractiveObject__SetSelectionMode(Handle_AIS_InteractiveObject* p0, int p1) { }
+    internal static unsafe void AIS_InteractiveObject__SetSelectionPriority(Handle_AIS_InteractiveObject* p0, int p1) { }
+    internal static unsafe void AIS_InteractiveObject__SetToUpdate(Handle_AIS_InteractiveObject* p0) { }
+    internal static unsafe void AIS_InteractiveObject__SetTransparency(Handle_AIS_InteractiveObject* p0, double p1) { }
+    internal static unsafe double AIS_InteractiveObject__Transparency(Handle_AIS_InteractiveObject* p0) { return default; }
+    internal static unsafe int AIS_InteractiveObject__Type(Handle_AIS_InteractiveObject* p0) { return default; }
+    internal static unsafe void AIS_InteractiveObject__UpdateSelection(Handle_AIS_InteractiveObject* p0) { }
+    internal static unsafe void AIS_ListIteratorOfListOfInteractive__Initialize(AIS_ListIteratorOfListOfInteractive* p0, AIS_ListOfInteractive* p1) { }
+    internal static unsafe bool AIS_ListIteratorOfListOfInteractive__More(AIS_ListIteratorOfListOfInteractive* p0) { return default; }
+    internal static unsafe void AIS_ListIteratorOfListOfInteractive__Next(AIS_ListIteratorOfListOfInteractive* p0) { }
+    internal static unsafe void AIS_ListIteratorOfListOfInteractive__Value(AIS_ListIteratorOfListOfInteractive* p0, Handle_AIS_InteractiveObject* p1) { }
+    internal static unsafe void AIS_ListIteratorOfListOfInteractive__ctor(AIS_ListIteratorOfListOfInteractive* p0) { }
+    internal static unsafe void AIS_ListOfInteractive__Append(AIS_ListOfInteractive* p0, Handle_AIS_InteractiveObject* p1) { }
+    internal static unsafe int AIS_ListOfInteractive__Extent(AIS_ListOfInteractive* p0) { return default; }
+    internal static unsafe void AIS_ListOfInteractive__First(AIS_ListOfInteractive* p0, Handle_AIS_InteractiveObject* p1) { }
+    internal static unsafe void AIS_ListOfInteractive__RemoveFirst(AIS_ListOfInteractive* p0) { }
+    internal static unsafe void AIS_ListOfInteractive__ctor(AIS_ListOfInteractive* p0) { }
+    internal static unsafe void AIS_Shape__Set(Handle_AIS_InteractiveObject* p0, TopoDS_Shape* p1) { }
+    internal static unsafe void AIS_Shape__Shape(Handle_AIS_InteractiveObject* p0, TopoDS_Shape* p1) { }
+    internal static unsafe void AIS_Shape__ctor(Handle_AIS_Shape* p0, TopoDS_Shape* p1) { }
     internal static unsafe void* Allocate(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
+    internal static unsafe void Aspect_DisplayConnection__ctor(Handle_Aspect_DisplayConnection* p0) { }
     internal static unsafe void BeginHandleScope(Handle_Standard_Transient* p0) { }
     internal static unsafe void BeginScope(Handle_Standard_Transient* p0) { }
     internal static unsafe uint BooleanToStandardBoolean(bool p0) { return p0 ? 1u : 0u; }
@@ -41,6 +105,18 @@ internal partial class Module1
     internal static unsafe void CxxFree(CxxFreeDelegate p0, void* p1) { p0((void*)p1); }
     internal static unsafe void Deallocate(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void Free(void* p0) { NativeMemory.Free((void*)p0); }
+    internal static unsafe void Graphic3d_Camera__Center(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
+    internal static unsafe void Graphic3d_Camera__Eye(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
+    internal static unsafe bool Graphic3d_Camera__IsOrthographic(Handle_Graphic3d_Camera* p0) { return default; }
+    internal static unsafe void Graphic3d_Camera__SetCenter(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
+    internal static unsafe void Graphic3d_Camera__SetEye(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
+    internal static unsafe void Graphic3d_Camera__SetUp(Handle_Graphic3d_Camera* p0, gp_Dir* p1) { }
+    internal static unsafe void Graphic3d_Camera__Up(Handle_Graphic3d_Camera* p0, gp_Dir* p1) { }
+    internal static unsafe void Graphic3d_MaterialAspect__SetColor(Graphic3d_MaterialAspect* p0, Quantity_Color* p1) { }
+    internal static unsafe void Graphic3d_MaterialAspect__SetReflectionModeOff(Graphic3d_MaterialAspect* p0, int p1) { }
+    internal static unsafe void Graphic3d_MaterialAspect__SetSpecular(Graphic3d_MaterialAspect* p0, double p1) { }
+    internal static unsafe void Graphic3d_MaterialAspect__ctor(Graphic3d_MaterialAspect* p0) { }
+    internal static unsafe void Graphic3d_MaterialAspect__ctor(Graphic3d_MaterialAspect* p0, int p1) { }
     internal static unsafe void HandleBeginScope(Handle_Standard_Transient* p0) { }
     internal static unsafe void* Handle_AIS_Drawer__operatorarrow(Handle_AIS_Drawer* p0) { return default; }
     internal static unsafe void* Handle_Select3D_SensitiveTriangulation__operatorarrow(Handle_Select3D_SensitiveTriangulation* p0) { return default; }
@@ -48,6 +124,8 @@ internal partial class Module1
     internal static unsafe int* Handle_SelectMgr_DataMapNodeOfDataMapOfIntegerSensitive__Key(void* p0) { return default; }
     internal static unsafe int* Handle_SelectMgr_DataMapNodeOfDataMapOfSelectionActivation__Value(void* p0) { return default; }
     internal static unsafe void Handle_Standard_Transient_CxxFreeDelDtor(void* p0) { NativeMemory.Free((void*)p0); }
+    internal static unsafe bool Image_AlienPixMap__Save(Handle_Image_AlienPixMap* p0, TCollection_AsciiString* p1) { return default; }
+    internal static unsafe void Image_AlienPixMap__ctor(Handle_Image_AlienPixMap* p0) { }
     internal static unsafe void IncRef(Handle_Standard_Transient* p0) { }
     internal static unsafe void IncrementCount(Handle_Standard_Transient* p0) { }
     internal static unsafe void OCDotNetAdapterMConstructor(Handle_Standard_Transient* p0) { }
@@ -56,8 +134,14 @@ internal partial class Module1
     internal static unsafe void OCOCDelDtor(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void OCProxy_Standard_Transient__CTOR(Handle_Standard_Transient* p0) { }
     internal static unsafe void OCStringDMDestructor(void* p0) { NativeMemory.Free((void*)p0); }
+    internal static unsafe void OpenGl_GraphicDriver__ctor(Handle_OpenGl_GraphicDriver* p0, Handle_Aspect_DisplayConnection* p1) { }
     internal static unsafe void OperatorDelete(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void* OperatorNew(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
+    internal static unsafe void Prs3d_LineAspect__SetColor(Handle_Prs3d_LineAspect* p0, Quantity_Color* p1) { }
+    internal static unsafe void Prs3d_LineAspect__SetTypeOfLine(Handle_Prs3d_LineAspect* p0, int p1) { }
+    internal static unsafe void Prs3d_LineAspect__SetWidth(Handle_Prs3d_LineAspect* p0, double p1) { }
+    internal static unsafe void Prs3d_LineAspect__ctor(Handle_Prs3d_LineAspect* p0, Quantity_Color* p1, int p2, double p3) { }
+    internal static unsafe void Prs3d_PointAspect__ctor(Handle_Prs3d_PointAspect* p0, int p1, Quantity_Color* p2, double p3) { }
     internal static unsafe double Select3D_SensitiveTriangulation__ComputeDepth_gp_Lin_Standard_Integer(void* p0, gp_Lin* p1, int p2) { return default; }
     internal static unsafe uint Select3D_SensitiveTriangulation__DetectedTriangle2d(void* p0, gp_Pnt2d* p1, gp_Pnt2d* p2, gp_Pnt2d* p3) { return default; }
     internal static unsafe void* Select3D_SensitiveTriangulation__GetInitLocation(void* p0) { return default; }
@@ -84,6 +168,58 @@ internal partial class Module1
     internal static unsafe void SelectMgr_SequenceOfSelection__Split_Standard_Integer_SelectMgr_SequenceOfSelection(SelectMgr_SequenceOfSelection* p0, int p1, SelectMgr_SequenceOfSelection* p2) { }
     internal static unsafe bool StandardBooleanToBoolean(uint p0) { return p0 != 0; }
     internal static unsafe string StandardCStringToString(sbyte* p0) { return default; }
+    internal static unsafe void V3d_View__At(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
+    internal static unsafe void V3d_View__Camera(Handle_V3d_View* p0, Handle_Graphic3d_Camera* p1) { }
+    internal static unsafe void V3d_View__Convert(Handle_V3d_View* p0, int p1, int p2, ref double p3, ref double p4) { }
+    internal static unsafe void V3d_View__Convert(Handle_V3d_View* p0, double p1, double p2, double p3, ref int p4, ref int p5) { }
+    internal static unsafe void V3d_View__DoMapping(Handle_V3d_View* p0) { }
+    internal static unsafe void V3d_View__Eye(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
+    internal static unsafe void V3d_View__FitAll(Handle_V3d_View* p0, double p1, bool p2) { }
+    internal static unsafe void V3d_View__FocalReferencePoint(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
+    internal static unsafe void V3d_View__MustBeResized(Handle_V3d_View* p0) { }
+    internal static unsafe void V3d_View__Panning(Handle_V3d_View* p0, double p1, double p2, double p3, bool p4) { }
+    internal static unsafe void V3d_View__ProjReferenceAxe(Handle_V3d_View* p0, int p1, int p2, ref double p3, ref double p4, ref double p5, ref double p6, ref double p7, ref double p8) { }
+    internal static unsafe void V3d_View__Redraw(Handle_V3d_View* p0) { }
+    internal static unsafe void V3d_View__Rotation(Handle_V3d_View* p0, int p1, int p2) { }
+    internal static unsafe double V3d_View__Scale(Handle_V3d_View* p0) { return default; }
+    internal static unsafe void V3d_View__SetAt(Handle_V3d_View* p0, double p1, double p2, double p3) { }
+    internal static unsafe void V3d_View__SetBackgroundColor(Handle_V3d_View* p0, Quantity_Color* p1) { }
+    internal static unsafe void V3d_View__SetBackgroundImage(Handle_V3d_View* p0, sbyte* p1, int p2, bool p3) { }
+    internal static unsafe void V3d_View__SetBgGradientColors(Handle_V3d_View* p0, Quantity_Color* p1, Quantity_Color* p2, int p3) { }
+    internal static unsafe void V3d_View__SetEye(Handle_V3d_View* p0, double p1, double p2, double p3) { }
+    internal static unsafe void V3d_View__SetGridActivity(Handle_V3d_View* p0, bool p1) { }
+    internal static unsafe void V3d_View__SetScale(Handle_V3d_View* p0, double p1) { }
+    internal static unsafe void V3d_View__SetTransparency(Handle_V3d_View* p0, bool p1) { }
+    internal static unsafe void V3d_View__SetUp(Handle_V3d_View* p0, double p1, double p2, double p3) { }
+    internal static unsafe void V3d_View__SetWindow(Handle_V3d_View* p0, Handle_Aspect_Window* p1) { }
+    internal static unsafe void V3d_View__StartRotation(Handle_V3d_View* p0, int p1, int p2) { }
+    internal static unsafe bool V3d_View__ToPixMap(Handle_V3d_View* p0, Handle_Image_AlienPixMap* p1, int p2, int p3, int p4, bool p5) { return default; }
+    internal static unsafe void V3d_View__Up(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
+    internal static unsafe void V3d_View__Update(Handle_V3d_View* p0) { }
+    internal static unsafe void V3d_View__View(Handle_V3d_View* p0, Handle_Visual3d_View* p1) { }
+    internal static unsafe bool V3d_Viewer__AddZLayer(Handle_V3d_Viewer* p0, ref int p1) { return default; }
+    internal static unsafe void V3d_Viewer__CreateView(Handle_V3d_Viewer* p0, Handle_V3d_View* p1) { }
+    internal static unsafe void V3d_Viewer__RemoveZLayer(Handle_V3d_Viewer* p0, int p1) { }
+    internal static unsafe void V3d_Viewer__SetDefaultLights(Handle_V3d_Viewer* p0) { }
+    internal static unsafe void V3d_Viewer__SetDefaultTypeOfView(Handle_V3d_Viewer* p0, int p1) { }
+    internal static unsafe void V3d_Viewer__SetViewOff(Handle_V3d_Viewer* p0, Handle_V3d_View* p1) { }
+    internal static unsafe void V3d_Viewer__SetZBufferManagment(Handle_V3d_Viewer* p0, bool p1) { }
+    internal static unsafe void Visual3d_Layer__AddVertex(Handle_Visual3d_Layer* p0, double p1, double p2, bool p3) { }
+    internal static unsafe void Visual3d_Layer__Begin(Handle_Visual3d_Layer* p0) { }
+    internal static unsafe void Visual3d_Layer__BeginPolygon(Handle_Visual3d_Layer* p0) { }
+    internal static unsafe void Visual3d_Layer__BeginPolyline(Handle_Visual3d_Layer* p0) { }
+    internal static unsafe void Visual3d_Layer__Clear(Handle_Visual3d_Layer* p0) { }
+    internal static unsafe void Visual3d_Layer__ClosePrimitive(Handle_Visual3d_Layer* p0) { }
+    internal static unsafe void Visual3d_Layer__End(Handle_Visual3d_Layer* p0) { }
+    internal static unsafe void Visual3d_Layer__SetColor(Handle_Visual3d_Layer* p0, Quantity_Color* p1) { }
+    internal static unsafe void Visual3d_Layer__SetLineAttributes(Handle_Visual3d_Layer* p0, int p1, double p2) { }
+    internal static unsafe void Visual3d_Layer__SetOrtho(Handle_Visual3d_Layer* p0, double p1, double p2, double p3, double p4, int p5) { }
+    internal static unsafe void Visual3d_Layer__SetTransparency(Handle_Visual3d_Layer* p0, float p1) { }
+    internal static unsafe void Visual3d_Layer__SetViewport(Handle_Visual3d_Layer* p0, int p1, int p2) { }
+    internal static unsafe void Visual3d_Layer__ctor(Handle_Visual3d_Layer* p0, Handle_Visual3d_ViewManager* p1, int p2, bool p3) { }
+    internal static unsafe void Visual3d_View__ViewManager(Handle_Visual3d_View* p0, Handle_Visual3d_ViewManager* p1) { }
+    internal static unsafe bool WNT_Window__IsMapped(Handle_WNT_Window* p0) { return default; }
+    internal static unsafe void WNT_Window__Map(Handle_WNT_Window* p0) { }
     internal static unsafe void __CxxFree__(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void* __CxxMalloc__(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe void __IncRef__(Handle_Standard_Transient* p0) { }

@@ -1,0 +1,47 @@
+using System;
+namespace VelreNex
+{
+    public partial class OCGraphic3d_Camera
+    {
+        public unsafe OCgp_Pnt Center()
+        {
+            gp_Pnt* result = (gp_Pnt*) Module1.wpu((ulong) sizeof(gp_Pnt));
+            Module1.Graphic3d_Camera__Center(GetHandle(), result);
+            return new OCgp_Pnt(result, true);
+        }
+
+        public unsafe OCgp_Pnt Eye()
+        {
+            gp_Pnt* result = (gp_Pnt*) Module1.wpu((ulong) sizeof(gp_Pnt));
+            Module1.Graphic3d_Camera__Eye(GetHandle(), result);
+            return new OCgp_Pnt(result, true);
+        }
+
+        public unsafe bool IsOrthographic()
+        {
+            return Module1.Graphic3d_Camera__IsOrthographic(GetHandle());
+        }
+
+        public unsafe void SetCenter(OCgp_Pnt theCenter)
+        {
+            Module1.Graphic3d_Camera__SetCenter(GetHandle(), theCenter.GetHandle());
+        }
+
+        public unsafe void SetEye(OCgp_Pnt theEye)
+        {
+            Module1.Graphic3d_Camera__SetEye(GetHandle(), theEye.GetHandle());
+        }
+
+        public unsafe void SetUp(OCgp_Dir theUp)
+        {
+            Module1.Graphic3d_Camera__SetUp(GetHandle(), theUp.GetHandle());
+        }
+
+        public unsafe OCgp_Dir Up()
+        {
+            gp_Dir* result = (gp_Dir*) Module1.wpu((ulong) sizeof(gp_Dir));
+            Module1.Graphic3d_Camera__Up(GetHandle(), result);
+            return new OCgp_Dir(result, true);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelreNex
+{
+    /// <summary>
+    /// The named materials; callers only pass values through.
+    /// </summary>
+    public enum OCGraphic3d_NameOfMaterial
+    {
+    }
+}
