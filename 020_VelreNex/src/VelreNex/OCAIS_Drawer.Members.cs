@@ -50,5 +50,45 @@ namespace VelreNex
         {
             Module1.AIS_Drawer__SetWireAspect(GetHandle(), anAspect.GetHandle());
         }
+
+        public unsafe OCPrs3d_LineAspect HiddenLineAspect()
+        {
+            Handle_Prs3d_LineAspect* result = (Handle_Prs3d_LineAspect*) Module1.wpu(8ul);
+            Module1.AIS_Drawer__HiddenLineAspect(GetHandle(), result);
+            OCPrs3d_LineAspect ret = *(long*) result != 0 ? new OCPrs3d_LineAspect(result) : null;
+            Module1.wpt((Handle_Standard_Transient*) result);
+            Module1.wpv(result);
+            return ret;
+        }
+
+        public unsafe void SetIsoOnPlane(bool OnOff)
+        {
+            Module1.AIS_Drawer__SetIsoOnPlane(GetHandle(), OnOff);
+        }
+
+        public unsafe void SetPointAspect(OCPrs3d_PointAspect anAspect)
+        {
+            Module1.AIS_Drawer__SetPointAspect(GetHandle(), anAspect.GetHandle());
+        }
+
+        public unsafe void SetSeenLineAspect(OCPrs3d_LineAspect anAspect)
+        {
+            Module1.AIS_Drawer__SetSeenLineAspect(GetHandle(), anAspect.GetHandle());
+        }
+
+        public unsafe void SetUnFreeBoundaryDraw(bool OnOff)
+        {
+            Module1.AIS_Drawer__SetUnFreeBoundaryDraw(GetHandle(), OnOff);
+        }
+
+        public unsafe OCPrs3d_LineAspect WireAspect()
+        {
+            Handle_Prs3d_LineAspect* result = (Handle_Prs3d_LineAspect*) Module1.wpu(8ul);
+            Module1.AIS_Drawer__WireAspect(GetHandle(), result);
+            OCPrs3d_LineAspect ret = *(long*) result != 0 ? new OCPrs3d_LineAspect(result) : null;
+            Module1.wpt((Handle_Standard_Transient*) result);
+            Module1.wpv(result);
+            return ret;
+        }
     }
 }

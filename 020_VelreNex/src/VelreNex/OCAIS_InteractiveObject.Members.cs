@@ -74,5 +74,14 @@ namespace VelreNex
         {
             Module1.AIS_InteractiveObject__UpdateSelection(GetHandle());
         }
+
+        /// <summary>
+        /// True when both wrappers hold the same native object: their handle blocks point at the
+        /// same item.
+        /// </summary>
+        public unsafe bool IsEqualTransient(OCAIS_InteractiveObject other)
+        {
+            return *(long*) NativeHandle == *(long*) other.NativeHandle;
+        }
     }
 }

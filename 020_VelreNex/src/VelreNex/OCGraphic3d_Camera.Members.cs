@@ -43,5 +43,41 @@ namespace VelreNex
             Module1.Graphic3d_Camera__Up(GetHandle(), result);
             return new OCgp_Dir(result, true);
         }
+
+        public unsafe double Distance()
+        {
+            return Module1.Graphic3d_Camera__Distance(GetHandle());
+        }
+
+        public unsafe double FOVy()
+        {
+            return Module1.Graphic3d_Camera__FOVy(GetHandle());
+        }
+
+        public unsafe OCProjection ProjectionType()
+        {
+            int result = Module1.Graphic3d_Camera__ProjectionType(GetHandle());
+            return (OCProjection) result;
+        }
+
+        public unsafe double Scale()
+        {
+            return Module1.Graphic3d_Camera__Scale(GetHandle());
+        }
+
+        public unsafe void SetFOVy(double theFOVy)
+        {
+            Module1.Graphic3d_Camera__SetFOVy(GetHandle(), theFOVy);
+        }
+
+        public unsafe void SetProjectionType(OCProjection theProjection)
+        {
+            Module1.Graphic3d_Camera__SetProjectionType(GetHandle(), (int) theProjection);
+        }
+
+        public unsafe void SetScale(double theScale)
+        {
+            Module1.Graphic3d_Camera__SetScale(GetHandle(), theScale);
+        }
     }
 }

@@ -18,6 +18,16 @@ namespace VelreNex
             return ret;
         }
 
+        public unsafe OCAspect_Grid Grid()
+        {
+            Handle_Aspect_Grid* result = (Handle_Aspect_Grid*) Module1.wpu(8ul);
+            Module1.V3d_Viewer__Grid(GetHandle(), result);
+            OCAspect_Grid ret = *(long*) result != 0 ? new OCAspect_Grid(result) : null;
+            Module1.wpt((Handle_Standard_Transient*) result);
+            Module1.wpv(result);
+            return ret;
+        }
+
         public unsafe void RemoveZLayer(int theLayerId)
         {
             Module1.V3d_Viewer__RemoveZLayer(GetHandle(), theLayerId);

@@ -824,7 +824,7 @@ namespace VelreNex{
  /// Base wrapper for grids. Derived grid wrappers reuse its NativeHandle field through the OCDummy
  /// overload.
  /// </summary>
- public class OCAspect_Grid : OCMMgt_TShared
+ public partial class OCAspect_Grid : OCMMgt_TShared
  {
   public unsafe OCAspect_Grid(void* handle) : base((OCDummy) null)
   {

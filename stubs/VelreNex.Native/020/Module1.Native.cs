@@ -19,6 +19,7 @@ internal partial class Module1
     internal static unsafe uint AIS_Drawer__HasUnFreeBoundaryAspect(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__HasVIsoAspect(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__HasWireAspect(void* p0) { return default; }
+    internal static unsafe void AIS_Drawer__HiddenLineAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
     internal static unsafe uint AIS_Drawer__IsOwnDeviationAngle(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__IsOwnDeviationCoefficient(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__IsOwnFaceBoundaryAspect(void* p0) { return default; }
@@ -35,9 +36,14 @@ internal partial class Module1
     internal static unsafe void AIS_Drawer__SetDeviationCoefficient(void* p0) { }
     internal static unsafe void AIS_Drawer__SetHLRAngle(void* p0) { }
     internal static unsafe void AIS_Drawer__SetHLRDeviationCoefficient(void* p0) { }
+    internal static unsafe void AIS_Drawer__SetIsoOnPlane(Handle_AIS_Drawer* p0, bool p1) { }
     internal static unsafe void AIS_Drawer__SetLineAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
+    internal static unsafe void AIS_Drawer__SetPointAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_PointAspect* p1) { }
+    internal static unsafe void AIS_Drawer__SetSeenLineAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
+    internal static unsafe void AIS_Drawer__SetUnFreeBoundaryDraw(Handle_AIS_Drawer* p0, bool p1) { }
     internal static unsafe void AIS_Drawer__SetWireAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
     internal static unsafe uint AIS_Drawer__WasLastLocal(void* p0) { return default; }
+    internal static unsafe void AIS_Drawer__WireAspect(Handle_AIS_Drawer* p0, Handle_Prs3d_LineAspect* p1) { }
     internal static unsafe bool AIS_InteractiveContext__AutomaticHilight(Handle_AIS_InteractiveContext* p0) { return default; }
     internal static unsafe void AIS_InteractiveContext__ClearActiveAreas(Handle_AIS_InteractiveContext* p0, Handle_V3d_View* p1) { }
     internal static unsafe void AIS_InteractiveContext__ClearActiveSensitive(Handle_AIS_InteractiveContext* p0, Handle_V3d_View* p1) { }
@@ -97,6 +103,7 @@ internal partial class Module1
     internal static unsafe void AIS_Shape__ctor(Handle_AIS_Shape* p0, TopoDS_Shape* p1) { }
     internal static unsafe void* Allocate(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe void Aspect_DisplayConnection__ctor(Handle_Aspect_DisplayConnection* p0) { }
+    internal static unsafe void Aspect_Grid__Deactivate(Handle_Aspect_Grid* p0) { }
     internal static unsafe void BeginHandleScope(Handle_Standard_Transient* p0) { }
     internal static unsafe void BeginScope(Handle_Standard_Transient* p0) { }
     internal static unsafe uint BooleanToStandardBoolean(bool p0) { return p0 ? 1u : 0u; }
@@ -106,10 +113,17 @@ internal partial class Module1
     internal static unsafe void Deallocate(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void Free(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void Graphic3d_Camera__Center(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
+    internal static unsafe double Graphic3d_Camera__Distance(Handle_Graphic3d_Camera* p0) { return default; }
     internal static unsafe void Graphic3d_Camera__Eye(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
+    internal static unsafe double Graphic3d_Camera__FOVy(Handle_Graphic3d_Camera* p0) { return default; }
     internal static unsafe bool Graphic3d_Camera__IsOrthographic(Handle_Graphic3d_Camera* p0) { return default; }
+    internal static unsafe int Graphic3d_Camera__ProjectionType(Handle_Graphic3d_Camera* p0) { return default; }
+    internal static unsafe double Graphic3d_Camera__Scale(Handle_Graphic3d_Camera* p0) { return default; }
     internal static unsafe void Graphic3d_Camera__SetCenter(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
     internal static unsafe void Graphic3d_Camera__SetEye(Handle_Graphic3d_Camera* p0, gp_Pnt* p1) { }
+    internal static unsafe void Graphic3d_Camera__SetFOVy(Handle_Graphic3d_Camera* p0, double p1) { }
+    internal static unsafe void Graphic3d_Camera__SetProjectionType(Handle_Graphic3d_Camera* p0, int p1) { }
+    internal static unsafe void Graphic3d_Camera__SetScale(Handle_Graphic3d_Camera* p0, double p1) { }
     internal static unsafe void Graphic3d_Camera__SetUp(Handle_Graphic3d_Camera* p0, gp_Dir* p1) { }
     internal static unsafe void Graphic3d_Camera__Up(Handle_Graphic3d_Camera* p0, gp_Dir* p1) { }
     internal static unsafe void Graphic3d_MaterialAspect__SetColor(Graphic3d_MaterialAspect* p0, Quantity_Color* p1) { }
@@ -199,6 +213,7 @@ internal partial class Module1
     internal static unsafe void V3d_View__View(Handle_V3d_View* p0, Handle_Visual3d_View* p1) { }
     internal static unsafe bool V3d_Viewer__AddZLayer(Handle_V3d_Viewer* p0, ref int p1) { return default; }
     internal static unsafe void V3d_Viewer__CreateView(Handle_V3d_Viewer* p0, Handle_V3d_View* p1) { }
+    internal static unsafe void V3d_Viewer__Grid(Handle_V3d_Viewer* p0, Handle_Aspect_Grid* p1) { }
     internal static unsafe void V3d_Viewer__RemoveZLayer(Handle_V3d_Viewer* p0, int p1) { }
     internal static unsafe void V3d_Viewer__SetDefaultLights(Handle_V3d_Viewer* p0) { }
     internal static unsafe void V3d_Viewer__SetDefaultTypeOfView(Handle_V3d_Viewer* p0, int p1) { }

@@ -1,0 +1,11 @@
+using System;
+namespace VelreNex
+{
+    public partial class OCAspect_Grid
+    {
+        public unsafe void Deactivate()
+        {
+            Module1.Aspect_Grid__Deactivate(GetHandle());
+        }
+    }
+}
