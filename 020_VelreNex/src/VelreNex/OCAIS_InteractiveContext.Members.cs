@@ -165,5 +165,15 @@ namespace VelreNex
         {
             Module1.AIS_InteractiveContext__UpdateCurrentViewer(GetHandle());
         }
+
+        public unsafe bool KeepTemporary(OCAIS_InteractiveObject anIObj, int InWhichLocal)
+        {
+            return Module1.AIS_InteractiveContext__KeepTemporary(GetHandle(), anIObj.GetHandle(), InWhichLocal);
+        }
+
+        public unsafe void Load(OCAIS_InteractiveObject aniobj, int SelectionMode = -1, bool AllowDecomp = false)
+        {
+            Module1.AIS_InteractiveContext__Load(GetHandle(), aniobj.GetHandle(), SelectionMode, AllowDecomp);
+        }
     }
 }

@@ -63,6 +63,8 @@ internal partial class Module1
     internal static unsafe bool AIS_InteractiveContext__GetAutoActivateSelection(Handle_AIS_InteractiveContext* p0) { return default; }
     internal static unsafe bool AIS_InteractiveContext__HasOpenedContext(Handle_AIS_InteractiveContext* p0) { return default; }
     internal static unsafe bool AIS_InteractiveContext__IsDisplayed(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1) { return default; }
+    internal static unsafe bool AIS_InteractiveContext__KeepTemporary(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2) { return default; }
+    internal static unsafe void AIS_InteractiveContext__Load(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2, bool p3) { }
     internal static unsafe void AIS_InteractiveContext__Redisplay(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2, bool p3) { }
     internal static unsafe void AIS_InteractiveContext__Remove(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2) { }
     internal static unsafe void AIS_InteractiveContext__RemoveAll(Handle_AIS_InteractiveContext* p0, bool p1) { }
