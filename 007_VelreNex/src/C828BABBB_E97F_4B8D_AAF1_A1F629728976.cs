@@ -50,7 +50,7 @@ namespace VelreNex
 					// NativeHandle.
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -99,7 +99,7 @@ namespace VelreNex
 				{
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -173,7 +173,7 @@ namespace VelreNex
 					// Frees the slot only if the copy did not finish.
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -221,7 +221,7 @@ namespace VelreNex
 				{
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;

@@ -256,7 +256,7 @@ namespace VelreNex
 					// NativeHandle and must not be freed here.
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -307,7 +307,7 @@ namespace VelreNex
 				{
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -386,7 +386,7 @@ namespace VelreNex
 					// Frees the slot only if the copy did not finish.
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -431,7 +431,7 @@ namespace VelreNex
 				{
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -505,7 +505,7 @@ namespace VelreNex
 					// Frees the slot only if the copy did not finish.
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;
@@ -550,7 +550,7 @@ namespace VelreNex
 				{
 					if (!copied)
 					{
-						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*) Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
+						Module1.___CxxCallUnwindDelDtor((Module1.___CxxCallUnwindDelFunc) Marshal.GetDelegateForFunctionPointer(new IntPtr((void*)(delegate*<void*, void>)&Module1.akeo), typeof(Module1.___CxxCallUnwindDelFunc)), (void*) node);
 					}
 				}
 				base.NativeHandle = copiedHandle;

@@ -1,5 +1,3 @@
-using VelreNex.Foundation.CsTools;
-using VelreNex.ModelingData;
 
 internal partial class Module1
 {

@@ -2,8 +2,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.Foundation;
-using VelreNex.ModelingData;
 namespace VelreNex{
 /// <summary>
 /// Wraps a native area builder. Each constructor sets the handle and ownership before bInit is set,

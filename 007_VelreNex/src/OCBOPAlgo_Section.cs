@@ -2,8 +2,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.Foundation;
-using VelreNex.ModelingData;
 namespace VelreNex{
 /// <summary>
 /// Wraps a native section builder. The base is built through its dummy path, so the handle is set

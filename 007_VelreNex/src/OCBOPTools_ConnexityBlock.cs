@@ -3,8 +3,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.Foundation;
-using VelreNex.ModelingData;
 namespace VelreNex{
 public unsafe partial class OCBOPTools_ConnexityBlock : IDisposable{
 /// <summary>

@@ -1,7 +1,5 @@
 using System.ComponentModel;
-using VelreNex.ModelingData;
 using System.Runtime.InteropServices;
-using VelreNex.Foundation;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 

@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using VelreNex.Foundation;
-using VelreNex.ModelingData;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;

@@ -278,7 +278,7 @@ internal struct Handle_Standard_RangeError {
 }
 
 [System.Runtime.CompilerServices.NativeCppClass, System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-internal struct Handle_Standard_Transient {
+internal partial struct Handle_Standard_Transient {
 	/// <summary>
 	/// This is the handle for the transient root type. Like the other handles it is an unrelated
 	/// struct type in C#, so no implicit conversion exists from any specific handle to it. Any

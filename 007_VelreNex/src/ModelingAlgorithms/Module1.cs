@@ -1,4 +1,3 @@
-using VelreNex.ModelingData;
 
 namespace VelreNex.ModelingAlgorithms
 {
