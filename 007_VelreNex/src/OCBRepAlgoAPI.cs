@@ -60,7 +60,7 @@ namespace VelreNex
 			// native BOPAlgo_Operation.
 			global::BOPAlgo_Operation theOperation2 = (global::BOPAlgo_Operation)theOperation;
 			uint isNonValidArgs2 = OCConverter.BooleanToStandardBoolean(isNonValidArgs);
-			global::Module1.caob(stringHelper.op_Implicit(), nativeHandle, nativeHandle2, nativeHandle3, theOperation2, isNonValidArgs2);
+			global::Module1.caob((sbyte*)stringHelper, nativeHandle, nativeHandle2, nativeHandle3, theOperation2, isNonValidArgs2);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

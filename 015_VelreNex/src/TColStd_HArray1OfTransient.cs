@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 /// Reserves 40 bytes, matching the other one-dimensional handle arrays.
 /// </summary>
 [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 40)]
-internal struct TColStd_HArray1OfTransient
+public struct TColStd_HArray1OfTransient
 {
 	private long vtable;
 }

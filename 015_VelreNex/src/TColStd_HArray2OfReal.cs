@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 /// Reserves 48 bytes, the same as the other two-dimensional handle arrays.
 /// </summary>
 [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 48)]
-internal struct TColStd_HArray2OfReal
+public struct TColStd_HArray2OfReal
 {
 	private long vtable;
 }

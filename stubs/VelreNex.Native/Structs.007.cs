@@ -15,7 +15,6 @@ public partial struct BOPAlgo_BuilderShape { }
 public partial struct BOPAlgo_BuilderSolid { }
 public partial struct BOPAlgo_CheckResult { }
 public partial struct BOPAlgo_MakerVolume { }
-public partial struct BOPAlgo_Operation { }
 public partial struct BOPAlgo_Section { }
 public partial struct BOPAlgo_SectionAttribute { }
 public partial struct BOPAlgo_ShellSplitter { }
@@ -176,7 +175,6 @@ public partial struct GccAna_Lin2dTanPer { }
 public partial struct GccAna_NoSolution { }
 public partial struct GccEnt_Array1OfPosition { }
 public partial struct GccEnt_BadQualifier { }
-public partial struct GccEnt_Position { }
 public partial struct GccEnt_QualifiedCirc { }
 public partial struct GccEnt_QualifiedLin { }
 public partial struct GccInt_BCirc { }
@@ -589,7 +587,7 @@ public partial struct MAT2d_SequenceOfSequenceOfCurve { }
 public partial struct MAT_DataMapOfIntegerArc { }
 public partial struct MAT_DataMapOfIntegerBasicElt { }
 public partial struct MAT_DataMapOfIntegerNode { }
-public partial struct NCollection_BaseVector { }
+public partial struct NCollection_BaseVector { public partial struct Iterator { } }
 public partial struct NCollection_IncAllocator { }
 public partial struct NCollection_SeqNode { }
 public partial struct Partition_Inter2d { }
@@ -629,7 +627,11 @@ public partial struct ShapeConstruct_CompBezierCurves2dToBSplineCurve2d { }
 public partial struct ShapeConstruct_CompBezierCurvesToBSplineCurve { }
 public partial struct ShapeConstruct_Curve { }
 public partial struct ShapeConstruct_MakeTriangulation { }
-public partial struct ShapeConstruct_ProjectCurveOnSurface { }
+public unsafe partial struct ShapeConstruct_ProjectCurveOnSurface
+{
+    public int* BuildCurveMode() { return default; }
+    public int* AdjustOverDegenMode() { return default; }
+}
 public partial struct ShapeCustom { }
 public partial struct ShapeCustom_Curve { }
 public partial struct ShapeCustom_Curve2d { }
@@ -674,9 +676,6 @@ public partial struct Sweep_NumShape { }
 public partial struct Sweep_NumShapeIterator { }
 public partial struct Sweep_NumShapeTool { }
 public partial struct TColGeom2d_SequenceOfCurve { }
-public partial struct TopAbs_Orientation { }
-public partial struct TopAbs_ShapeEnum { }
-public partial struct TopAbs_State { }
 public partial struct TopBas_ListIteratorOfListOfTestInterference { }
 public partial struct TopBas_ListNodeOfListOfTestInterference { }
 public partial struct TopBas_ListOfTestInterference { }
@@ -812,6 +811,7 @@ public partial struct TopoDS_Vertex { }
 public partial struct TopoDS_Wire { }
 public partial struct gp_Pnt { }
 public partial struct gp_Pnt2d { }
-public partial struct ls { }
-public partial struct std { }
+public partial struct ls { public partial struct TreeNode { } }
+public partial struct std { public partial struct ll { } }
 public partial struct su { }
+public partial struct TopAbs_State { }

@@ -44,7 +44,7 @@ internal unsafe partial class Module1
     internal static void aqtp(TopExp_Explorer* a0, TopExp_Explorer* a1) { }
     internal static void arfu(BRepAdaptor_Surface* a0) { }
     internal static void arwh(ChFi3d_Builder* a0) { }
-    internal static TopoDS_Edge* arxp() { return default; }
+    internal static TopoDS_Edge* arxp(void* a0) { return default; }
     internal static void arzv(BRepFill_LocationLaw* a0) { }
     internal static void asqp(BRepFill_Draft* a0) { }
     internal static void astr(BRepFill_Evolved* a0) { }
@@ -170,7 +170,7 @@ internal unsafe partial class Module1
     internal static BRepBlend_PointOnRst* cbdo(BRepBlend_SequenceOfPointOnRst* a0, int a1) { return default; }
     internal static void cbec(TColgp_SequenceOfAx1* a0, TColgp_SequenceOfAx1* a1) { }
     internal static void cbfi(NCollection_IncAllocator* a0, ulong a1) { }
-    internal static void cbfk(Iterator* a0, NCollection_BaseVector* a1, uint a2) { }
+    internal static void cbfk(NCollection_BaseVector.Iterator* a0, NCollection_BaseVector* a1, uint a2) { }
     internal static void ccac(BRepFill_DataMapOfShapeHArray2OfShape* a0) { }
     internal static TColStd_SequenceOfReal* ccbb(BRepFill_DataMapOfShapeSequenceOfReal* a0, TopoDS_Shape* a1) { return default; }
     internal static void ccbv(BRepFill_SequenceOfEdgeFaceAndOrder* a0) { }
@@ -221,7 +221,7 @@ internal unsafe partial class Module1
     internal static BRepFill_Section* ccix(BRepFill_SequenceOfSection* a0, int a1) { return default; }
     internal static void cckj(TopExp_Explorer* a0) { }
     internal static void* ccks(BRepAdaptor_Surface* a0) { return default; }
-    internal static uint cclj() { return default; }
+    internal static uint cclj(void* a0) { return default; }
     internal static void ccmg(IntCurveSurface_SequenceOfSeg* a0) { }
     internal static void ccmh(IntCurveSurface_SequenceOfSeg* a0, IntCurveSurface_SequenceOfSeg* a1) { }
     internal static void ccnp(TopTools_DataMapOfIntegerShape* a0, int a1) { }
@@ -295,7 +295,7 @@ internal unsafe partial class Module1
     internal static void cexf(Geom2dInt_SeqPCOfPCLocFOfTheLocateExtPCOfTheProjPCurOfGInter* a0, Geom2dInt_SeqPCOfPCLocFOfTheLocateExtPCOfTheProjPCurOfGInter* a1) { }
     internal static Extrema_POnCurv2d* cexk(Geom2dInt_SeqPCOfPCLocFOfTheLocateExtPCOfTheProjPCurOfGInter* a0, int a1) { return default; }
     internal static void cezu(TColGeom2d_SequenceOfCurve* a0) { }
-    internal static void cfwo(Intrv_SequenceOfInterval* a0, Intrv_SequenceOfInterval* a1) { }
+    internal static Intrv_SequenceOfInterval* cfwo(Intrv_SequenceOfInterval* a0, Intrv_SequenceOfInterval* a1) { return default; }
     internal static void cfxb(HLRAlgo_InterferenceList* a0) { }
     internal static void cfxt(HLRAlgo_ListOfBPoint* a0) { }
     internal static void cfzs(HLRTopoBRep_MapOfShapeListOfVData* a0, int a1) { }

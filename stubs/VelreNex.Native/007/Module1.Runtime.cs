@@ -25,6 +25,9 @@ internal unsafe partial class Module1
 
     /// <summary>Standard_Boolean (an unsigned int) to bool, as OCConverter.StandardBooleanToBoolean.</summary>
     internal static bool StandardBooleanToBoolean(uint value) { return value != 0; }
+
+    /// <summary>bool to Standard_Boolean, as OCConverter.BooleanToStandardBoolean.</summary>
+    internal static uint BooleanToStandardBoolean(bool value) { return value ? 1u : 0u; }
 }
 
 // Part 007's own declaration of the root handle struct: the scope call the wrappers make on it.
@@ -50,15 +53,13 @@ namespace g
 
     internal class ModuleLoadExceptionHandlerException : ModuleLoadException
     {
-        public Exception NestedException { get; }
         public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException)
-            : base(message, innerException) { NestedException = nestedException; }
+            : base(message, innerException) { }
     }
 
     internal sealed class ModuleUninitializer
     {
         internal static readonly ModuleUninitializer _ModuleUninitializer = new ModuleUninitializer();
-        private event EventHandler Handlers;
-        internal void AddHandler(EventHandler handler) { Handlers += handler; }
+        internal void AddHandler(EventHandler handler) { }
     }
 }

@@ -1,0 +1,16 @@
+namespace VelreNex
+{
+    /// <summary>
+    /// Wrapper of the native Adaptor3d_TopolTool; the base that the wrappers derived from it build on.
+    /// </summary>
+    public class OCAdaptor3d_TopolTool : OCMMgt_TShared
+    {
+        /// <summary>
+        /// Derived wrappers set the handle after this runs.
+        /// </summary>
+        public unsafe OCAdaptor3d_TopolTool(OCDummy dummy) : base(dummy)
+        {
+            NativeHandle = null;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace VelreNex
+{
+    /// <summary>
+    /// Wrapper of the native BRepTools_ReShape; the base that the wrappers derived from it build on.
+    /// </summary>
+    public class OCBRepTools_ReShape : OCMMgt_TShared
+    {
+        /// <summary>
+        /// Derived wrappers set the handle after this runs.
+        /// </summary>
+        public unsafe OCBRepTools_ReShape(OCDummy dummy) : base(dummy)
+        {
+            NativeHandle = null;
+        }
+    }
+}
