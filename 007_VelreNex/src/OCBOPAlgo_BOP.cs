@@ -7,7 +7,7 @@ namespace VelreNex{
 /// Wraps a native boolean-operation object. The base is built through its dummy path, so the handle
 /// is set only here.
 /// </summary>
-public unsafe class OCBOPAlgo_BOP : VelreNex.OCBOPAlgo_Builder{
+public unsafe partial class OCBOPAlgo_BOP : VelreNex.OCBOPAlgo_Builder{
 /// <summary>
 /// constructor used internally to create .Net object from pointer
 /// </summary>

@@ -7,7 +7,7 @@ namespace VelreNex{
 /// Wraps a native builder. The base is constructed through its dummy path so that this constructor
 /// alone sets the handle and ownership.
 /// </summary>
-public unsafe class OCBOPAlgo_Builder : VelreNex.OCBOPAlgo_BuilderShape{
+public unsafe partial class OCBOPAlgo_Builder : VelreNex.OCBOPAlgo_BuilderShape{
 /// <summary>
 /// constructor used internally to create .Net object from pointer
 /// </summary>

@@ -7,7 +7,7 @@ namespace VelreNex{
 /// Wraps a native shape builder. Each constructor sets the handle and ownership before bInit is
 /// set, so a throw in between releases the partly built object through base.Dispose.
 /// </summary>
-public unsafe class OCBOPAlgo_BuilderShape : VelreNex.OCBOPAlgo_Algo{
+public unsafe partial class OCBOPAlgo_BuilderShape : VelreNex.OCBOPAlgo_Algo{
 /// <summary>
 /// constructor used internally to create .Net object from pointer
 /// </summary>

@@ -7,7 +7,7 @@ namespace VelreNex{
 /// Wraps a native volume maker. The base is built through its dummy path, so the handle is set only
 /// here.
 /// </summary>
-public unsafe class OCBOPAlgo_MakerVolume : VelreNex.OCBOPAlgo_Builder{
+public unsafe partial class OCBOPAlgo_MakerVolume : VelreNex.OCBOPAlgo_Builder{
 /// <summary>
 /// constructor used internally to create .Net object from pointer
 /// </summary>

@@ -7,6 +7,7 @@ namespace VelreNex
     public enum OCBRepBuilderAPI_WireError
     {
         BRepBuilderAPI_WireDone = 0,
+        OCBRepBuilderAPI_WireDone = 0,
         BRepBuilderAPI_EmptyWire = 1,
         BRepBuilderAPI_DisconnectedWire = 2,
         BRepBuilderAPI_NonManifoldWire = 3,

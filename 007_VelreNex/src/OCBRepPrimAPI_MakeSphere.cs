@@ -9,7 +9,7 @@ namespace VelreNex
     /// Managed wrapper for a native BRepPrimAPI_MakeSphere. It does no setup of its own and relies
     /// on the base classes for storage and cleanup.
     /// </summary>
-    public class OCBRepPrimAPI_MakeSphere : OCBRepPrimAPI_MakeOneAxis
+    public partial class OCBRepPrimAPI_MakeSphere : OCBRepPrimAPI_MakeOneAxis
     {
         /// <summary>
         /// The dummy base constructor is called so the base assigns no pointer. This body then

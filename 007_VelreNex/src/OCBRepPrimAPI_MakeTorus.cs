@@ -9,7 +9,7 @@ namespace VelreNex
     /// Managed wrapper for a native BRepPrimAPI_MakeTorus that derives from the one-axis maker
     /// wrapper.
     /// </summary>
-    public class OCBRepPrimAPI_MakeTorus : OCBRepPrimAPI_MakeOneAxis
+    public partial class OCBRepPrimAPI_MakeTorus : OCBRepPrimAPI_MakeOneAxis
     {
         /// <summary>
         /// The base is built through its dummy path, so only this constructor assigns the pointer.

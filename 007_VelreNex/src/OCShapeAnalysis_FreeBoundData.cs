@@ -6,7 +6,7 @@ namespace VelreNex
     /// <summary>
     /// Free-boundary data wrapper holding its own reference-counted handle copy.
     /// </summary>
-    public class OCShapeAnalysis_FreeBoundData : OCMMgt_TShared
+    public partial class OCShapeAnalysis_FreeBoundData : OCMMgt_TShared
     {
         #region Constructors
 

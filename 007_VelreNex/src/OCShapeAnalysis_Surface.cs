@@ -9,7 +9,7 @@ namespace VelreNex
     /// Holds its own 8-byte native handle copied from the one supplied, so it stays valid after the
     /// caller's handle goes away.
     /// </summary>
-    public unsafe class OCShapeAnalysis_Surface : OCMMgt_TShared
+    public unsafe partial class OCShapeAnalysis_Surface : OCMMgt_TShared
     {
         /// <summary>
         /// The incoming pointer must address a native handle; its value is copied into a fresh

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace VelreNex
 {
-    public class OCShapeBuild_ReShape : OCBRepTools_ReShape
+    public partial class OCShapeBuild_ReShape : OCBRepTools_ReShape
     {
         public unsafe OCShapeBuild_ReShape(void* handle) : base((OCDummy)null)
         {

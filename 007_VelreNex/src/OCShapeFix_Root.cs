@@ -7,7 +7,7 @@ namespace VelreNex
     /// Wraps a reference-counted native handle in a slot of its own, as the other handle wrappers
     /// here do.
     /// </summary>
-    public class OCShapeFix_Root : OCMMgt_TShared
+    public partial class OCShapeFix_Root : OCMMgt_TShared
     {
         #region Constructors
 

@@ -7,7 +7,7 @@ namespace VelreNex
     /// Derives from the root fixer wrapper but stores a handle of its own type in the same
     /// NativeHandle field.
     /// </summary>
-    public class OCShapeFix_Shape : OCShapeFix_Root
+    public partial class OCShapeFix_Shape : OCShapeFix_Root
     {
         #region Constructors
 

@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace VelreNex
 {
-  public class OCShapeUpgrade_UnifySameDomain : OCMMgt_TShared
+  public partial class OCShapeUpgrade_UnifySameDomain : OCMMgt_TShared
   {
     /// <summary>
     /// The flag is set last, so a failure while the handle is being cleared makes the finally block

@@ -23,9 +23,14 @@ public partial struct BOPAlgo_WireEdgeSet { }
 public partial struct BOPAlgo_WireSplitter { }
 public partial struct BOPTools { }
 public partial struct BOPTools_ConnexityBlock { }
+public partial struct BRepAdaptor_CompCurve { }
 public partial struct BRepAdaptor_Curve { }
 public partial struct BRepAdaptor_Surface { }
 public partial struct BRepAlgoAPI { }
+public partial struct BRepAlgoAPI_Common { }
+public partial struct BRepAlgoAPI_Cut { }
+public partial struct BRepAlgoAPI_Fuse { }
+public partial struct BRepAlgoAPI_Section { }
 public partial struct BRepAlgo_Image { }
 public partial struct BRepBlend_CSWalking { }
 public partial struct BRepBlend_Line { }
@@ -38,8 +43,24 @@ public partial struct BRepBlend_SequenceOfPointOnRst { }
 public partial struct BRepBlend_SurfRstLineBuilder { }
 public partial struct BRepBlend_Walking { }
 public partial struct BRepBuilderAPI_Collect { }
+public partial struct BRepBuilderAPI_Copy { }
+public partial struct BRepBuilderAPI_MakeEdge { }
+public partial struct BRepBuilderAPI_MakeFace { }
+public partial struct BRepBuilderAPI_MakePolygon { }
+public partial struct BRepBuilderAPI_MakeShape { }
+public partial struct BRepBuilderAPI_MakeSolid { }
+public partial struct BRepBuilderAPI_MakeVertex { }
+public partial struct BRepBuilderAPI_MakeWire { }
+public partial struct BRepBuilderAPI_Transform { }
+public partial struct BRepCheck_Analyzer { }
+public partial struct BRepCheck_ListIteratorOfListOfStatus { }
+public partial struct BRepCheck_ListOfStatus { }
+public partial struct BRepClass3d_SolidClassifier { }
 public partial struct BRepClass_FClassifier { }
 public partial struct BRepClass_FaceClassifier { }
+public partial struct BRepClass_FaceExplorer { }
+public partial struct BRepExtrema_DistShapeShape { }
+public partial struct BRepFeat_Gluer { }
 public partial struct BRepFill_DataMapOfShapeHArray2OfShape { }
 public partial struct BRepFill_DataMapOfShapeSequenceOfReal { }
 public partial struct BRepFill_Draft { }
@@ -76,9 +97,11 @@ public partial struct BRepFill_Sweep { }
 public partial struct BRepFill_TrimEdgeTool { }
 public partial struct BRepFill_TrimShellCorner { }
 public partial struct BRepFill_TrimSurfaceTool { }
+public partial struct BRepFilletAPI_MakeFillet2d { }
 public partial struct BRepGProp_Domain { }
 public partial struct BRepGProp_Face { }
 public partial struct BRepIntCurveSurface_Inter { }
+public partial struct BRepLProp_SLProps { }
 public partial struct BRepLib_FindSurface { }
 public partial struct BRepLib_FuseEdges { }
 public partial struct BRepMAT2d_DataMapOfBasicEltShape { }
@@ -86,6 +109,13 @@ public partial struct BRepMAT2d_DataMapOfShapeSequenceOfBasicElt { }
 public partial struct BRepMAT2d_Explorer { }
 public partial struct BRepMesh_EdgeChecker { }
 public partial struct BRepMesh_FaceChecker { }
+public partial struct BRepMesh_IncrementalMesh { }
+public partial struct BRepOffsetAPI_MakeOffsetShape { }
+public partial struct BRepPrimAPI_MakeBox { }
+public partial struct BRepPrimAPI_MakeCone { }
+public partial struct BRepPrimAPI_MakeCylinder { }
+public partial struct BRepPrimAPI_MakePrism { }
+public partial struct BRepPrimAPI_MakeRevol { }
 public partial struct BRepPrimAPI_MakeSphere { }
 public partial struct BRepPrimAPI_MakeTorus { }
 public partial struct BRepPrimAPI_MakeWedge { }
@@ -220,6 +250,8 @@ public partial struct Geom2dInt_ThePolygon2dOfTheIntPCurvePCurveOfGInter { }
 public partial struct GeomAPI_ExtremaCurveCurve { }
 public partial struct GeomAPI_IntCS { }
 public partial struct GeomAPI_Interpolate { }
+public partial struct GeomAPI_ProjectPointOnCurve { }
+public partial struct GeomAPI_ProjectPointOnSurf { }
 public partial struct GeomFill_SequenceOfTrsf { }
 public partial struct GeomInt { }
 public partial struct GeomInt_BSpGradient_BFGSOfMyBSplGradientOfTheComputeLineOfWLApprox { }
@@ -289,6 +321,8 @@ public partial struct Handle_Approx_HArray1OfGTrsf2d { }
 public partial struct Handle_BRepBlend_Line { }
 public partial struct Handle_BRepBlend_SequenceNodeOfSequenceOfLine { }
 public partial struct Handle_BRepBlend_SequenceNodeOfSequenceOfPointOnRst { }
+public partial struct Handle_BRepBuilderAPI_Sewing { }
+public partial struct Handle_BRepCheck_Result { }
 public partial struct Handle_BRepFill_DraftLaw { }
 public partial struct Handle_BRepFill_Edge3DLaw { }
 public partial struct Handle_BRepFill_EdgeOnSurfLaw { }
@@ -432,6 +466,8 @@ public partial struct Handle_ShapeFix_Edge { }
 public partial struct Handle_ShapeFix_EdgeProjAux { }
 public partial struct Handle_ShapeFix_Root { }
 public partial struct Handle_ShapeFix_Shape { }
+public partial struct Handle_ShapeFix_Solid { }
+public partial struct Handle_ShapeUpgrade_ShellSewing { }
 public partial struct Handle_TopOpeBRepBuild_ListNodeOfListOfShapeListOfShape { }
 public partial struct Handle_TopOpeBRepBuild_Loop { }
 public partial struct Handle_TopOpeBRepBuild_Pave { }
@@ -627,11 +663,6 @@ public partial struct ShapeConstruct_CompBezierCurves2dToBSplineCurve2d { }
 public partial struct ShapeConstruct_CompBezierCurvesToBSplineCurve { }
 public partial struct ShapeConstruct_Curve { }
 public partial struct ShapeConstruct_MakeTriangulation { }
-public unsafe partial struct ShapeConstruct_ProjectCurveOnSurface
-{
-    public int* BuildCurveMode() { return default; }
-    public int* AdjustOverDegenMode() { return default; }
-}
 public partial struct ShapeCustom { }
 public partial struct ShapeCustom_Curve { }
 public partial struct ShapeCustom_Curve2d { }
@@ -647,6 +678,7 @@ public partial struct ShapeFix_DataMapIteratorOfDataMapOfShapeBox2d { }
 public partial struct ShapeFix_DataMapOfShapeBox2d { }
 public partial struct ShapeFix_EdgeConnect { }
 public partial struct ShapeFix_SequenceOfWireSegment { }
+public partial struct ShapeFix_ShapeTolerance { }
 public partial struct ShapeFix_WireVertex { }
 public partial struct ShapeProcess { }
 public partial struct ShapeProcessAPI_ApplySequence { }
@@ -676,6 +708,7 @@ public partial struct Sweep_NumShape { }
 public partial struct Sweep_NumShapeIterator { }
 public partial struct Sweep_NumShapeTool { }
 public partial struct TColGeom2d_SequenceOfCurve { }
+public partial struct TopAbs_State { }
 public partial struct TopBas_ListIteratorOfListOfTestInterference { }
 public partial struct TopBas_ListNodeOfListOfTestInterference { }
 public partial struct TopBas_ListOfTestInterference { }
@@ -814,4 +847,8 @@ public partial struct gp_Pnt2d { }
 public partial struct ls { public partial struct TreeNode { } }
 public partial struct std { public partial struct ll { } }
 public partial struct su { }
-public partial struct TopAbs_State { }
+public unsafe partial struct ShapeConstruct_ProjectCurveOnSurface
+{
+    public int* BuildCurveMode() { return default; }
+    public int* AdjustOverDegenMode() { return default; }
+}

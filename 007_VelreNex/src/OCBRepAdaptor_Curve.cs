@@ -1,0 +1,83 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+namespace VelreNex
+{
+    public partial class OCBRepAdaptor_Curve : IDisposable
+    {
+        /// <summary>
+        /// Should not be used.
+        /// Only public due to standard design.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public unsafe void* NativeHandle;
+        protected bool _isOwner;
+
+        public unsafe OCBRepAdaptor_Curve(void* handle)
+        {
+            NativeHandle = handle;
+            _isOwner = true;
+        }
+
+        public unsafe OCBRepAdaptor_Curve(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+        {
+            NativeHandle = handle;
+            _isOwner = isOwner;
+        }
+
+        public unsafe OCBRepAdaptor_Curve(OCDummy dummy)
+        {
+            NativeHandle = (void*) 0;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public unsafe BRepAdaptor_Curve* GetHandle()
+        {
+            return (BRepAdaptor_Curve*) NativeHandle;
+        }
+
+        /// <summary>
+        /// Releases the native object when this wrapper owns it, then clears NativeHandle.
+        /// </summary>
+        protected unsafe void __OCCleanUp__()
+        {
+            if (_isOwner && NativeHandle != null)
+            {
+                Module1.bzyd((Handle_Standard_Transient*) NativeHandle);
+                Module1.bzyf(NativeHandle);
+            }
+            NativeHandle = null;
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            __OCCleanUp__();
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        ~OCBRepAdaptor_Curve()
+        {
+            Dispose(false);
+        }
+
+        public unsafe OCBRepAdaptor_Curve(OCTopoDS_Edge E)
+        {
+            BRepAdaptor_Curve* obj = (BRepAdaptor_Curve*) Module1.bzye((ulong) sizeof(BRepAdaptor_Curve));
+            Module1.BRepAdaptor_Curve__ctor(obj, E.GetHandle());
+            NativeHandle = obj;
+            _isOwner = true;
+        }
+
+        public unsafe OCGeomAbs_CurveType GetType()
+        {
+            return (OCGeomAbs_CurveType) Module1.BRepAdaptor_Curve__GetType(NativeHandle);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace VelreNex
+{
+    public enum OCBRepOffset_Mode
+    {
+        OCBRepOffset_Skin = 0,
+    }
+}
