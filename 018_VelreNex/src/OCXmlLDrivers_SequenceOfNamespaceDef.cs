@@ -2,8 +2,7 @@ namespace VelreNex
 {
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using static OCNativeMethodsDll1;
-using OCDotNet.Platform.OCCTypeMap;
+using static Module1;
 
 
 /// <summary>
