@@ -2,5 +2,4 @@
 // stand-in, no kernel behind them. No member is named by the code.
 public enum BOPAlgo_Operation { }
 public enum GccEnt_Position { }
-public enum TopAbs_Orientation { }
 public enum TopAbs_ShapeEnum { }
