@@ -7,7 +7,7 @@ namespace VelreNex
   /// <summary>
   /// Shares the triangulation by copying the handle into a new 8-byte slot and adding a reference.
   /// </summary>
-  public class OCPoly_Triangulation: OCMMgt_TShared
+  public partial class OCPoly_Triangulation: OCMMgt_TShared
   {
     
     public unsafe OCPoly_Triangulation(void* handle)

@@ -25,5 +25,12 @@ namespace VelreNex
             Module1.TopLoc_Location__Multiplied(GetHandle(), result, theOther.GetHandle());
             return new OCTopLoc_Location(result, true);
         }
+
+        public unsafe OCgp_Trsf Transformation()
+        {
+            gp_Trsf* result = (gp_Trsf*) Module1.aerq((ulong) sizeof(gp_Trsf));
+            Module1.TopLoc_Location__Transformation(GetHandle(), result);
+            return new OCgp_Trsf(result, true);
+        }
     }
 }

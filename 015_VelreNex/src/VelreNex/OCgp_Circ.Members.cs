@@ -10,5 +10,12 @@ namespace VelreNex
             NativeHandle = obj;
             _isOwner = true;
         }
+
+        public unsafe OCgp_Ax2 Position()
+        {
+            gp_Ax2* result = (gp_Ax2*) Module1.aerq((ulong) sizeof(gp_Ax2));
+            Module1.gp_Circ__Position(GetHandle(), result);
+            return new OCgp_Ax2(result, true);
+        }
     }
 }

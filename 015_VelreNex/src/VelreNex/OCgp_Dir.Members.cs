@@ -134,5 +134,15 @@ namespace VelreNex
             Module1.gp_Dir__Transformed(GetHandle(), result, theT.GetHandle());
             return new OCgp_Dir(result, true);
         }
+
+        public unsafe void Coord(ref double theXv, ref double theYv, ref double theZv)
+        {
+            Module1.gp_Dir__Coord(GetHandle(), ref theXv, ref theYv, ref theZv);
+        }
+
+        public unsafe bool IsOpposite(OCgp_Dir theOther, double theAngularTolerance)
+        {
+            return Module1.gp_Dir__IsOpposite(GetHandle(), theOther.GetHandle(), theAngularTolerance);
+        }
     }
 }

@@ -34,5 +34,12 @@ namespace VelreNex
             Module1.gp_Lin__Transformed(GetHandle(), result, theT.GetHandle());
             return new OCgp_Lin(result, true);
         }
+
+        public unsafe OCgp_Dir Direction()
+        {
+            gp_Dir* result = (gp_Dir*) Module1.aerq((ulong) sizeof(gp_Dir));
+            Module1.gp_Lin__Direction(GetHandle(), result);
+            return new OCgp_Dir(result, true);
+        }
     }
 }

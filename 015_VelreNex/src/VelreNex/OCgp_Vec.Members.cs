@@ -138,5 +138,10 @@ namespace VelreNex
             Module1.gp_Vec__Subtracted(GetHandle(), result, theRight.GetHandle());
             return new OCgp_Vec(result, true);
         }
+
+        public unsafe double AngleWithRef(OCgp_Vec theOther, OCgp_Vec theVRef)
+        {
+            return Module1.gp_Vec__AngleWithRef(GetHandle(), theOther.GetHandle(), theVRef.GetHandle());
+        }
     }
 }

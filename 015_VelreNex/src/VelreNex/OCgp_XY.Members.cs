@@ -20,5 +20,26 @@ namespace VelreNex
         {
             return Module1.gp_XY__Y(GetHandle());
         }
+
+        public unsafe OCgp_XY Added(OCgp_XY theOther)
+        {
+            gp_XY* result = (gp_XY*) Module1.aerq((ulong) sizeof(gp_XY));
+            Module1.gp_XY__Added(GetHandle(), result, theOther.GetHandle());
+            return new OCgp_XY(result, true);
+        }
+
+        public unsafe OCgp_XY Subtracted(OCgp_XY theOther)
+        {
+            gp_XY* result = (gp_XY*) Module1.aerq((ulong) sizeof(gp_XY));
+            Module1.gp_XY__Subtracted(GetHandle(), result, theOther.GetHandle());
+            return new OCgp_XY(result, true);
+        }
+
+        public unsafe OCgp_XY Multiplied(double theScalar)
+        {
+            gp_XY* result = (gp_XY*) Module1.aerq((ulong) sizeof(gp_XY));
+            Module1.gp_XY__Multiplied(GetHandle(), result, theScalar);
+            return new OCgp_XY(result, true);
+        }
     }
 }

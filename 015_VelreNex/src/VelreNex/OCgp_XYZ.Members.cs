@@ -44,5 +44,22 @@ namespace VelreNex
             Module1.gp_XYZ__Added(GetHandle(), result, theOther.GetHandle());
             return new OCgp_XYZ(result, true);
         }
+
+        public unsafe void Cross(OCgp_XYZ theOther)
+        {
+            Module1.gp_XYZ__Cross(GetHandle(), theOther.GetHandle());
+        }
+
+        public unsafe OCgp_XYZ Multiplied(double theScalar)
+        {
+            gp_XYZ* result = (gp_XYZ*) Module1.aerq((ulong) sizeof(gp_XYZ));
+            Module1.gp_XYZ__Multiplied(GetHandle(), result, theScalar);
+            return new OCgp_XYZ(result, true);
+        }
+
+        public unsafe void Subtract(OCgp_XYZ theOther)
+        {
+            Module1.gp_XYZ__Subtract(GetHandle(), theOther.GetHandle());
+        }
     }
 }

@@ -45,7 +45,13 @@ internal unsafe partial class Module1
     internal static void OperatorDelete(void* a0) { NativeMemory.Free(a0); }
     internal static void* OperatorNew(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* OperatorNew(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
+    internal static void Poly_Triangulation__Nodes(void* a0, void* a1) { }
+    internal static void Poly_Triangulation__Triangles(void* a0, void* a1) { }
     internal static double Precision__Confusion() { return default; }
+    internal static double Quantity_Color__Blue(void* a0) { return default; }
+    internal static double Quantity_Color__Green(void* a0) { return default; }
+    internal static double Quantity_Color__Red(void* a0) { return default; }
+    internal static void Quantity_Color__ctor(void* a0, double a1, double a2, double a3, int a4) { }
     internal static double RealRandomNext(void* a0) { return default; }
     internal static void RealRandomReset(void* a0) { }
     internal static sbyte* Standard_Failure__GetMessageString(void* a0) { return default; }
@@ -56,6 +62,7 @@ internal unsafe partial class Module1
     internal static void TCollection_AsciiString__ctor(void* a0, void* a1) { }
     internal static void TCollection_ExtendedString__ctor(void* a0, void* a1) { }
     internal static void TopLoc_Location__Multiplied(void* a0, void* a1, void* a2) { }
+    internal static void TopLoc_Location__Transformation(void* a0, void* a1) { }
     internal static void TopLoc_Location__ctor(void* a0) { }
     internal static void TopLoc_Location__ctor(void* a0, void* a1) { }
     internal static void ___CxxCallUnwindDelDtor(void* a0, void* a1) { }
@@ -141,14 +148,17 @@ internal unsafe partial class Module1
     internal static void gp_Ax3__ctor(void* a0, void* a1) { }
     internal static void gp_Ax3__ctor(void* a0, void* a1, void* a2) { }
     internal static void gp_Ax3__ctor(void* a0, void* a1, void* a2, void* a3) { }
+    internal static void gp_Circ__Position(void* a0, void* a1) { }
     internal static void gp_Circ__ctor(void* a0, void* a1, double a2) { }
     internal static double gp_Dir2d__Angle(void* a0, void* a1) { return default; }
     internal static void gp_Dir2d__ctor(void* a0, void* a1) { }
     internal static void gp_Dir2d__ctor(void* a0, double a1, double a2) { }
     internal static double gp_Dir__Angle(void* a0, void* a1) { return default; }
+    internal static void gp_Dir__Coord(void* a0, ref double a1, ref double a2, ref double a3) { }
     internal static void gp_Dir__Crossed(void* a0, void* a1, void* a2) { }
     internal static bool gp_Dir__IsEqual(void* a0, void* a1, double a2) { return default; }
     internal static bool gp_Dir__IsNormal(void* a0, void* a1, double a2) { return default; }
+    internal static bool gp_Dir__IsOpposite(void* a0, void* a1, double a2) { return default; }
     internal static bool gp_Dir__IsParallel(void* a0, void* a1, double a2) { return default; }
     internal static void gp_Dir__Reverse(void* a0) { }
     internal static void gp_Dir__Reversed(void* a0, void* a1) { }
@@ -167,6 +177,7 @@ internal unsafe partial class Module1
     internal static void gp_Dir__ctor(void* a0, void* a1) { }
     internal static void gp_Dir__ctor(void* a0, double a1, double a2, double a3) { }
     internal static double gp_Lin__Angle(void* a0, void* a1) { return default; }
+    internal static void gp_Lin__Direction(void* a0, void* a1) { }
     internal static double gp_Lin__Distance(void* a0, void* a1) { return default; }
     internal static void gp_Lin__Location(void* a0, void* a1) { }
     internal static void gp_Lin__Transformed(void* a0, void* a1, void* a2) { }
@@ -211,6 +222,7 @@ internal unsafe partial class Module1
     internal static void gp_Vec2d__ctor(void* a0, double a1, double a2) { }
     internal static void gp_Vec2d__ctor(void* a0, void* a1, void* a2) { }
     internal static double gp_Vec__Angle(void* a0, void* a1) { return default; }
+    internal static double gp_Vec__AngleWithRef(void* a0, void* a1, void* a2) { return default; }
     internal static void gp_Vec__CrossCrossed(void* a0, void* a1, void* a2, void* a3) { }
     internal static void gp_Vec__Crossed(void* a0, void* a1, void* a2) { }
     internal static double gp_Vec__Dot(void* a0, void* a1) { return default; }
@@ -231,12 +243,18 @@ internal unsafe partial class Module1
     internal static void gp_Vec__ctor(void* a0, double a1, double a2, double a3) { }
     internal static void gp_Vec__ctor(void* a0, void* a1, void* a2) { }
     internal static void gp_XYZ__Added(void* a0, void* a1, void* a2) { }
+    internal static void gp_XYZ__Cross(void* a0, void* a1) { }
     internal static bool gp_XYZ__IsEqual(void* a0, void* a1, double a2) { return default; }
+    internal static void gp_XYZ__Multiplied(void* a0, void* a1, double a2) { }
+    internal static void gp_XYZ__Subtract(void* a0, void* a1) { }
     internal static void gp_XYZ__Subtracted(void* a0, void* a1, void* a2) { }
     internal static double gp_XYZ__X(void* a0) { return default; }
     internal static double gp_XYZ__Y(void* a0) { return default; }
     internal static double gp_XYZ__Z(void* a0) { return default; }
     internal static void gp_XYZ__ctor(void* a0, double a1, double a2, double a3) { }
+    internal static void gp_XY__Added(void* a0, void* a1, void* a2) { }
+    internal static void gp_XY__Multiplied(void* a0, void* a1, double a2) { }
+    internal static void gp_XY__Subtracted(void* a0, void* a1, void* a2) { }
     internal static double gp_XY__X(void* a0) { return default; }
     internal static double gp_XY__Y(void* a0) { return default; }
     internal static void gp_XY__ctor(void* a0, double a1, double a2) { }
