@@ -15,5 +15,12 @@ namespace VelreNex
         {
             return Module1.GProp_GProps__Mass(GetHandle());
         }
+
+        public unsafe OCgp_Pnt CentreOfMass()
+        {
+            gp_Pnt* result = (gp_Pnt*) Module1.agch((ulong) sizeof(gp_Pnt));
+            Module1.GProp_GProps__CentreOfMass(GetHandle(), result);
+            return new OCgp_Pnt(result, true);
+        }
     }
 }

@@ -15,5 +15,17 @@ namespace VelreNex
         {
             Module1.TColgp_Array1OfPnt__SetValue(GetHandle(), theIndex, theItem.GetHandle());
         }
+
+        public unsafe int Length()
+        {
+            return Module1.TColgp_Array1OfPnt__Length(GetHandle());
+        }
+
+        public unsafe OCgp_Pnt Value(int theIndex)
+        {
+            gp_Pnt* result = (gp_Pnt*) Module1.aerq((ulong) sizeof(gp_Pnt));
+            Module1.TColgp_Array1OfPnt__Value(GetHandle(), result, theIndex);
+            return new OCgp_Pnt(result, true);
+        }
     }
 }

@@ -23,5 +23,13 @@ namespace VelreNex
         {
             return Module1.gp_Dir2d__Angle(GetHandle(), theOther.GetHandle());
         }
+
+        public unsafe OCgp_Dir2d(OCgp_XY theCoord)
+        {
+            gp_Dir2d* obj = (gp_Dir2d*) Module1.aerq((ulong) sizeof(gp_Dir2d));
+            Module1.gp_Dir2d__ctor(obj, theCoord.GetHandle());
+            NativeHandle = obj;
+            _isOwner = true;
+        }
     }
 }

@@ -32,5 +32,13 @@ namespace VelreNex
         {
             return Module1.gp_Pnt2d__IsEqual(GetHandle(), theOther.GetHandle(), theLinearTolerance);
         }
+
+        public unsafe OCgp_Pnt2d(OCgp_XY theCoord)
+        {
+            gp_Pnt2d* obj = (gp_Pnt2d*) Module1.aerq((ulong) sizeof(gp_Pnt2d));
+            Module1.gp_Pnt2d__ctor(obj, theCoord.GetHandle());
+            NativeHandle = obj;
+            _isOwner = true;
+        }
     }
 }

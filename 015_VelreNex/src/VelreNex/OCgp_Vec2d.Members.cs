@@ -28,5 +28,13 @@ namespace VelreNex
         {
             return Module1.gp_Vec2d__Y(GetHandle());
         }
+
+        public unsafe OCgp_Vec2d(OCgp_XY theCoord)
+        {
+            gp_Vec2d* obj = (gp_Vec2d*) Module1.aerq((ulong) sizeof(gp_Vec2d));
+            Module1.gp_Vec2d__ctor(obj, theCoord.GetHandle());
+            NativeHandle = obj;
+            _isOwner = true;
+        }
     }
 }

@@ -45,6 +45,9 @@ internal unsafe partial class Module1
     internal static void OperatorDelete(void* a0) { NativeMemory.Free(a0); }
     internal static void* OperatorNew(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* OperatorNew(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
+    internal static int Poly_Array1OfTriangle__Length(void* a0) { return default; }
+    internal static void Poly_Array1OfTriangle__Value(void* a0, void* a1, int a2) { }
+    internal static void Poly_Triangle__Get(void* a0, ref int a1, ref int a2, ref int a3) { }
     internal static void Poly_Triangulation__Nodes(void* a0, void* a1) { }
     internal static void Poly_Triangulation__Triangles(void* a0, void* a1) { }
     internal static double Precision__Confusion() { return default; }
@@ -57,7 +60,9 @@ internal unsafe partial class Module1
     internal static sbyte* Standard_Failure__GetMessageString(void* a0) { return default; }
     internal static sbyte* Standard_Type__Name(void* a0) { return default; }
     internal static bool Standard_Type__SubType(void* a0, void* a1) { return default; }
+    internal static int TColgp_Array1OfPnt__Length(void* a0) { return default; }
     internal static void TColgp_Array1OfPnt__SetValue(void* a0, int a1, void* a2) { }
+    internal static void TColgp_Array1OfPnt__Value(void* a0, void* a1, int a2) { }
     internal static void TColgp_Array1OfPnt__ctor(void* a0, int a1, int a2) { }
     internal static void TCollection_AsciiString__ctor(void* a0, void* a1) { }
     internal static void TCollection_ExtendedString__ctor(void* a0, void* a1) { }
@@ -192,6 +197,7 @@ internal unsafe partial class Module1
     internal static void gp_Pnt2d__XY(void* a0, void* a1) { }
     internal static double gp_Pnt2d__Y(void* a0) { return default; }
     internal static void gp_Pnt2d__ctor(void* a0, double a1, double a2) { }
+    internal static void gp_Pnt2d__ctor(void* a0, void* a1) { }
     internal static void gp_Pnt__BaryCenter(void* a0, double a1, void* a2, double a3) { }
     internal static double gp_Pnt__Distance(void* a0, void* a1) { return default; }
     internal static bool gp_Pnt__IsEqual(void* a0, void* a1, double a2) { return default; }
@@ -221,6 +227,7 @@ internal unsafe partial class Module1
     internal static double gp_Vec2d__Y(void* a0) { return default; }
     internal static void gp_Vec2d__ctor(void* a0, double a1, double a2) { }
     internal static void gp_Vec2d__ctor(void* a0, void* a1, void* a2) { }
+    internal static void gp_Vec2d__ctor(void* a0, void* a1) { }
     internal static double gp_Vec__Angle(void* a0, void* a1) { return default; }
     internal static double gp_Vec__AngleWithRef(void* a0, void* a1, void* a2) { return default; }
     internal static void gp_Vec__CrossCrossed(void* a0, void* a1, void* a2, void* a3) { }

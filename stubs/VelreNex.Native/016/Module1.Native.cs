@@ -63,6 +63,7 @@ internal static unsafe partial class Module1
     internal static void GC_MakeArcOfCircle__ctor(void* a0, void* a1, void* a2, void* a3) { }
     internal static void GC_MakeLine__Value(void* a0, void* a1) { }
     internal static void GC_MakeLine__ctor(void* a0, void* a1, void* a2) { }
+    internal static void GProp_GProps__CentreOfMass(void* a0, void* a1) { }
     internal static double GProp_GProps__Mass(void* a0) { return default; }
     internal static void GProp_GProps__ctor(void* a0) { }
     internal static bool GProp_PEquation__IsPlanar(void* a0) { return default; }
