@@ -5,6 +5,7 @@ namespace VelreNex
 	/// <summary>
 	/// The OCStepBasic_PersonAndOrganizationAssignment is an implementation of the OCMMgt_TShared based on StepBasic_PersonAndOrganizationAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_PersonAndOrganizationAssignment; the built copy is in OCStepBasic_PersonAndOrganizationAssignment.cs
 	public class OCStepBasic_PersonAndOrganizationAssignment : OCMMgt_TShared
 	{
 
@@ -26,10 +27,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP203_CcDesignPersonAndOrganizationAssignment is an implementation of the OCStepBasic_PersonAndOrganizationAssignment based on StepAP203_CcDesignPersonAndOrganizationAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_CcDesignPersonAndOrganizationAssignment; the built copy is in OCStepAP203_CcDesignPersonAndOrganizationAssignment.cs
 	public class OCStepAP203_CcDesignPersonAndOrganizationAssignment : OCStepBasic_PersonAndOrganizationAssignment
 	{
 
@@ -50,10 +53,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_SecurityClassificationAssignment is an implementation of the OCMMgt_TShared based on StepBasic_SecurityClassificationAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_SecurityClassificationAssignment; the built copy is in OCStepBasic_SecurityClassificationAssignment.cs
 	public class OCStepBasic_SecurityClassificationAssignment : OCMMgt_TShared
 	{
 		/// <summary>
@@ -72,10 +77,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP203_CcDesignSecurityClassification is an implementation of the OCStepBasic_SecurityClassificationAssignment based on StepAP203_CcDesignSecurityClassification
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_CcDesignSecurityClassification; the built copy is in OCStepAP203_CcDesignSecurityClassification.cs
 	public class OCStepAP203_CcDesignSecurityClassification : OCStepBasic_SecurityClassificationAssignment
 	{
 		/// <summary>
@@ -94,10 +101,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_DocumentReference is an implementation of the OCMMgt_TShared based on StepBasic_DocumentReference
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_DocumentReference; the built copy is in OCStepBasic_DocumentReference.cs
 	public class OCStepBasic_DocumentReference : OCMMgt_TShared
 	{
 
@@ -118,10 +127,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP203_CcDesignSpecificationReference is an implementation of the OCStepBasic_DocumentReference based on StepAP203_CcDesignSpecificationReference
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_CcDesignSpecificationReference; the built copy is in OCStepAP203_CcDesignSpecificationReference.cs
 	public class OCStepAP203_CcDesignSpecificationReference : OCStepBasic_DocumentReference
 	{
 
@@ -142,10 +153,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ActionAssignment is an implementation of the OCMMgt_TShared based on StepBasic_ActionAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ActionAssignment; the built copy is in OCStepBasic_ActionAssignment.cs
 	public class OCStepBasic_ActionAssignment : OCMMgt_TShared
 	{
 
@@ -165,10 +178,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP203_Change is an implementation of the OCStepBasic_ActionAssignment based on StepAP203_Change
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_Change; the built copy is in BasicExtensions.cs
 	public class OCStepAP203_Change : OCStepBasic_ActionAssignment
 	{
 		/// <summary>
@@ -187,10 +202,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ActionRequestAssignment is an implementation of the OCMMgt_TShared based on StepBasic_ActionRequestAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ActionRequestAssignment; the built copy is in BasicExtensions.cs
 	public class OCStepBasic_ActionRequestAssignment : OCMMgt_TShared
 	{
 
@@ -209,10 +226,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP203_ChangeRequest is an implementation of the OCStepBasic_ActionRequestAssignment based on StepAP203_ChangeRequest
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_ChangeRequest; the built copy is in BasicExtensions.cs
 	public class OCStepAP203_ChangeRequest : OCStepBasic_ActionRequestAssignment
 	{
 		/// <summary>
@@ -231,10 +250,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP203_StartRequest is an implementation of the OCStepBasic_ActionRequestAssignment based on StepAP203_StartRequest
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_StartRequest; the built copy is in BasicExtensions.cs
 	public class OCStepAP203_StartRequest : OCStepBasic_ActionRequestAssignment
 	{
 		/// <summary>
@@ -253,10 +274,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP203_StartWork is an implementation of the OCStepBasic_ActionAssignment based on StepAP203_StartWork
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_StartWork; the built copy is in BasicExtensions.cs
 	public class OCStepAP203_StartWork : OCStepBasic_ActionAssignment
 	{
 		/// <summary>
@@ -274,10 +297,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_AppliedApprovalAssignment is an implementation of the OCStepBasic_ApprovalAssignment based on StepAP214_AppliedApprovalAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_AppliedApprovalAssignment; the built copy is in BasicExtensions.cs
 	public class OCStepAP214_AppliedApprovalAssignment : OCStepBasic_ApprovalAssignment
 	{
 
@@ -297,10 +322,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_AppliedDateAndTimeAssignment is an implementation of the OCStepBasic_DateAndTimeAssignment based on StepAP214_AppliedDateAndTimeAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_AppliedDateAndTimeAssignment; the built copy is in BasicExtensions.cs
 	public class OCStepAP214_AppliedDateAndTimeAssignment : OCStepBasic_DateAndTimeAssignment
 	{
 		/// <summary>
@@ -318,10 +345,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_DateAssignment is an implementation of the OCMMgt_TShared based on StepBasic_DateAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_DateAssignment; the built copy is in OCStepBasic_DateAssignment.cs
 	public class OCStepBasic_DateAssignment : OCMMgt_TShared
 	{
 		/// <summary>
@@ -339,10 +368,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_AppliedDateAssignment is an implementation of the OCStepBasic_DateAssignment based on StepAP214_AppliedDateAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_AppliedDateAssignment; the built copy is in OCStepAP214_AppliedDateAssignment.cs
 	public class OCStepAP214_AppliedDateAssignment : OCStepBasic_DateAssignment
 	{
 		/// <summary>
@@ -360,10 +391,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_AppliedDocumentReference is an implementation of the OCStepBasic_DocumentReference based on StepAP214_AppliedDocumentReference
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_AppliedDocumentReference; the built copy is in OCStepAP214_AppliedDocumentReference.cs
 	public class OCStepAP214_AppliedDocumentReference : OCStepBasic_DocumentReference
 	{
 
@@ -383,10 +416,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_IdentificationAssignment is an implementation of the OCMMgt_TShared based on StepBasic_IdentificationAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_IdentificationAssignment; the built copy is in OCStepBasic_IdentificationAssignment.cs
 	public class OCStepBasic_IdentificationAssignment : OCMMgt_TShared
 	{
 
@@ -407,10 +442,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ExternalIdentificationAssignment is an implementation of the OCStepBasic_IdentificationAssignment based on StepBasic_ExternalIdentificationAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ExternalIdentificationAssignment; the built copy is in OCStepBasic_ExternalIdentificationAssignment.cs
 	public class OCStepBasic_ExternalIdentificationAssignment : OCStepBasic_IdentificationAssignment
 	{
 
@@ -431,10 +468,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_AppliedExternalIdentificationAssignment is an implementation of the OCStepBasic_ExternalIdentificationAssignment based on StepAP214_AppliedExternalIdentificationAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_AppliedExternalIdentificationAssignment; the built copy is in OCStepAP214_AppliedExternalIdentificationAssignment.cs
 	public class OCStepAP214_AppliedExternalIdentificationAssignment : OCStepBasic_ExternalIdentificationAssignment
 	{
 
@@ -453,10 +492,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_GroupAssignment is an implementation of the OCMMgt_TShared based on StepBasic_GroupAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_GroupAssignment; the built copy is in OCStepBasic_GroupAssignment.cs
 	public class OCStepBasic_GroupAssignment : OCMMgt_TShared
 	{
 		/// <summary>
@@ -475,10 +516,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_AppliedGroupAssignment is an implementation of the OCStepBasic_GroupAssignment based on StepAP214_AppliedGroupAssignment
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_AppliedGroupAssignment; the built copy is in OCStepAP214_AppliedGroupAssignment.cs
 	public class OCStepAP214_AppliedGroupAssignment : OCStepBasic_GroupAssignment
 	{
 
@@ -497,6 +540,7 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_OrganizationAssignment is an implementation of the OCMMgt_TShared based on StepBasic_OrganizationAssignment
@@ -942,6 +986,7 @@ namespace VelreNex
 	/// <summary>
 	/// The OCStepAP214_ExternallyDefinedClass is an implementation of the OCStepAP214_Class based on StepAP214_ExternallyDefinedClass
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_ExternallyDefinedClass; the built copy is in OCStepAP214_ExternallyDefinedClass.cs
 	public class OCStepAP214_ExternallyDefinedClass : OCStepAP214_Class
 	{
 
@@ -961,10 +1006,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_GeneralProperty is an implementation of the OCMMgt_TShared based on StepBasic_GeneralProperty
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_GeneralProperty; the built copy is in OCStepBasic_GeneralProperty.cs
 	public class OCStepBasic_GeneralProperty : OCMMgt_TShared
 	{
 
@@ -983,10 +1030,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_ExternallyDefinedGeneralProperty is an implementation of the OCStepBasic_GeneralProperty based on StepAP214_ExternallyDefinedGeneralProperty
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_ExternallyDefinedGeneralProperty; the built copy is in OCStepAP214_ExternallyDefinedGeneralProperty.cs
 	public class OCStepAP214_ExternallyDefinedGeneralProperty : OCStepBasic_GeneralProperty
 	{
 
@@ -1005,10 +1054,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepAP214_RepItemGroup is an implementation of the OCStepBasic_Group based on StepAP214_RepItemGroup
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP214_RepItemGroup; the built copy is in OCStepAP214_RepItemGroup.cs
 	public class OCStepAP214_RepItemGroup : OCStepBasic_Group
 	{
 		/// <summary>
@@ -1026,10 +1077,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_Action is an implementation of the OCMMgt_TShared based on StepBasic_Action
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_Action; the built copy is in OCStepBasic_Action.cs
 	public class OCStepBasic_Action : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1047,10 +1100,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ActionMethod is an implementation of the OCMMgt_TShared based on StepBasic_ActionMethod
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ActionMethod; the built copy is in OCStepBasic_ActionMethod.cs
 	public class OCStepBasic_ActionMethod : OCMMgt_TShared
 	{
 
@@ -1070,10 +1125,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ActionRequestSolution is an implementation of the OCMMgt_TShared based on StepBasic_ActionRequestSolution
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ActionRequestSolution; the built copy is in OCStepBasic_ActionRequestSolution.cs
 	public class OCStepBasic_ActionRequestSolution : OCMMgt_TShared
 	{
 
@@ -1092,10 +1149,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_Address is an implementation of the OCMMgt_TShared based on StepBasic_Address
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_Address; the built copy is in OCStepBasic_Address.cs
 	public class OCStepBasic_Address : OCMMgt_TShared
 	{
 
@@ -1115,10 +1174,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApplicationContext is an implementation of the OCMMgt_TShared based on StepBasic_ApplicationContext
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApplicationContext; the built copy is in OCStepBasic_ApplicationContext.cs
 	public class OCStepBasic_ApplicationContext : OCMMgt_TShared
 	{
 
@@ -1136,10 +1197,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApplicationContextElement is an implementation of the OCMMgt_TShared based on StepBasic_ApplicationContextElement
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApplicationContextElement; the built copy is in OCStepBasic_ApplicationContextElement.cs
 	public class OCStepBasic_ApplicationContextElement : OCMMgt_TShared
 	{
 
@@ -1158,10 +1221,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApplicationProtocolDefinition is an implementation of the OCMMgt_TShared based on StepBasic_ApplicationProtocolDefinition
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApplicationProtocolDefinition; the built copy is in OCStepBasic_ApplicationProtocolDefinition.cs
 	public class OCStepBasic_ApplicationProtocolDefinition : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1179,10 +1244,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_Approval is an implementation of the OCMMgt_TShared based on StepBasic_Approval
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_Approval; the built copy is in OCStepBasic_Approval.cs
 	public class OCStepBasic_Approval : OCMMgt_TShared
 	{
 
@@ -1201,10 +1268,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApprovalDateTime is an implementation of the OCMMgt_TShared based on StepBasic_ApprovalDateTime
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApprovalDateTime; the built copy is in OCStepBasic_ApprovalDateTime.cs
 	public class OCStepBasic_ApprovalDateTime : OCMMgt_TShared
 	{
 
@@ -1222,10 +1291,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApprovalPersonOrganization is an implementation of the OCMMgt_TShared based on StepBasic_ApprovalPersonOrganization
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApprovalPersonOrganization; the built copy is in OCStepBasic_ApprovalPersonOrganization.cs
 	public class OCStepBasic_ApprovalPersonOrganization : OCMMgt_TShared
 	{
 
@@ -1244,10 +1315,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApprovalRelationship is an implementation of the OCMMgt_TShared based on StepBasic_ApprovalRelationship
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApprovalRelationship; the built copy is in OCStepBasic_ApprovalRelationship.cs
 	public class OCStepBasic_ApprovalRelationship : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1265,10 +1338,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApprovalRole is an implementation of the OCMMgt_TShared based on StepBasic_ApprovalRole
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApprovalRole; the built copy is in OCStepBasic_ApprovalRole.cs
 	public class OCStepBasic_ApprovalRole : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1286,10 +1361,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ApprovalStatus is an implementation of the OCMMgt_TShared based on StepBasic_ApprovalStatus
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApprovalStatus; the built copy is in OCStepBasic_ApprovalStatus.cs
 	public class OCStepBasic_ApprovalStatus : OCMMgt_TShared
 	{
 
@@ -1307,10 +1384,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_Date is an implementation of the OCMMgt_TShared based on StepBasic_Date
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_Date; the built copy is in OCStepBasic_Date.cs
 	public class OCStepBasic_Date : OCMMgt_TShared
 	{
 
@@ -1329,10 +1408,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_CalendarDate is an implementation of the OCStepBasic_Date based on StepBasic_CalendarDate
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_CalendarDate; the built copy is in OCStepBasic_CalendarDate.cs
 	public class OCStepBasic_CalendarDate : OCStepBasic_Date
 	{
 
@@ -1351,10 +1432,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_Certification is an implementation of the OCMMgt_TShared based on StepBasic_Certification
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_Certification; the built copy is in OCStepBasic_Certification.cs
 	public class OCStepBasic_Certification : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1372,10 +1455,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_CertificationType is an implementation of the OCMMgt_TShared based on StepBasic_CertificationType
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_CertificationType; the built copy is in OCStepBasic_CertificationType.cs
 	public class OCStepBasic_CertificationType : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1393,10 +1478,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_CharacterizedObject is an implementation of the OCMMgt_TShared based on StepBasic_CharacterizedObject
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_CharacterizedObject; the built copy is in OCStepBasic_CharacterizedObject.cs
 	public class OCStepBasic_CharacterizedObject : OCMMgt_TShared
 	{
 
@@ -1415,10 +1502,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_Contract is an implementation of the OCMMgt_TShared based on StepBasic_Contract
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_Contract; the built copy is in OCStepBasic_Contract.cs
 	public class OCStepBasic_Contract : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1436,10 +1525,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ContractType is an implementation of the OCMMgt_TShared based on StepBasic_ContractType
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ContractType; the built copy is in OCStepBasic_ContractType.cs
 	public class OCStepBasic_ContractType : OCMMgt_TShared
 	{
 		/// <summary>
@@ -1457,10 +1548,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_NamedUnit is an implementation of the OCMMgt_TShared based on StepBasic_NamedUnit
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_NamedUnit; the built copy is in OCStepBasic_NamedUnit.cs
 	public class OCStepBasic_NamedUnit : OCMMgt_TShared
 	{
 
@@ -1480,10 +1573,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ConversionBasedUnit is an implementation of the OCStepBasic_NamedUnit based on StepBasic_ConversionBasedUnit
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ConversionBasedUnit; the built copy is in OCStepBasic_ConversionBasedUnit.cs
 	public class OCStepBasic_ConversionBasedUnit : OCStepBasic_NamedUnit
 	{
 
@@ -1503,10 +1598,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ConversionBasedUnitAndAreaUnit is an implementation of the OCStepBasic_ConversionBasedUnit based on StepBasic_ConversionBasedUnitAndAreaUnit
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ConversionBasedUnitAndAreaUnit; the built copy is in OCStepBasic_ConversionBasedUnitAndAreaUnit.cs
 	public class OCStepBasic_ConversionBasedUnitAndAreaUnit : OCStepBasic_ConversionBasedUnit
 	{
 
@@ -1526,10 +1623,12 @@ namespace VelreNex
 
 
 	}
+#endif
 
 	/// <summary>
 	/// The OCStepBasic_ConversionBasedUnitAndLengthUnit is an implementation of the OCStepBasic_ConversionBasedUnit based on StepBasic_ConversionBasedUnitAndLengthUnit
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ConversionBasedUnitAndLengthUnit; the built copy is in OCStepBasic_ConversionBasedUnitAndLengthUnit.cs
 	public class OCStepBasic_ConversionBasedUnitAndLengthUnit : OCStepBasic_ConversionBasedUnit
 	{
 
@@ -1549,4 +1648,5 @@ namespace VelreNex
 
 
 	}
+#endif
 }

@@ -2,13 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using VelreNex.Foundation;
-using VelreNex.Foundation.Base;
-using VelreNex.Foundation.Geom2d;
-using VelreNex.Foundation.Geom;
-using VelreNex.Foundation.TopTools;
-using VelreNex.ModelingData;
-using VelreNex.ModelingAlgorithms;
 
 namespace VelreNex
 {

@@ -9,18 +9,22 @@ namespace VelreNex
         /// Set only by the constructors that take a handle. The OCDummy constructor leaves it at
         /// its default of false.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWObjectRole._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         protected bool _isOwner;
+#endif
 
 
         /// <summary>
         /// Stores the pointer as given, with no copy and no call into Module1, and marks this
         /// wrapper as owner.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWObjectRole..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public OCRWStepBasic_RWObjectRole(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         /// <summary>
         /// Same as the constructor above, except that ownership comes from isOwner.
@@ -239,18 +243,22 @@ namespace VelreNex
         /// <summary>
         /// Set only by the handle constructors. The OCDummy constructor leaves it false.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrdinalDate._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         protected bool _isOwner;
+#endif
 
 
         /// <summary>
         /// Keeps handle as given. Unlike OCStepBasic_OrdinalDate, no block is copied and
         /// Module1.cwnp is not called.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrdinalDate..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public OCRWStepBasic_RWOrdinalDate(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         /// <summary>
         /// Same as the constructor above, with ownership taken from isOwner.
@@ -445,17 +453,21 @@ namespace VelreNex
         /// <summary>ONLY FOR INTERNAL USE</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrganization._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         protected bool _isOwner;
+#endif
 
 
         /// <summary>
         /// Stores the pointer without copying it and takes ownership.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrganization..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public OCRWStepBasic_RWOrganization(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         public OCRWStepBasic_RWOrganization(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
         {
@@ -638,17 +650,21 @@ namespace VelreNex
         /// <summary>ONLY FOR INTERNAL USE</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrganizationalAddress._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         protected bool _isOwner;
+#endif
 
 
         /// <summary>
         /// Keeps the pointer as given, with no copy.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrganizationalAddress..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public OCRWStepBasic_RWOrganizationalAddress(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         public OCRWStepBasic_RWOrganizationalAddress(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
         {
@@ -830,17 +846,21 @@ namespace VelreNex
         /// <summary>ONLY FOR INTERNAL USE</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrganizationRole._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         protected bool _isOwner;
+#endif
 
 
         /// <summary>
         /// Keeps the pointer as given and takes ownership.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWOrganizationRole..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public OCRWStepBasic_RWOrganizationRole(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         public OCRWStepBasic_RWOrganizationRole(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
         {
@@ -1021,17 +1041,21 @@ namespace VelreNex
         /// <summary>ONLY FOR INTERNAL USE</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWPerson._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         protected bool _isOwner;
+#endif
 
 
         /// <summary>
         /// Keeps the pointer as given and takes ownership.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWPerson..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public OCRWStepBasic_RWPerson(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         public OCRWStepBasic_RWPerson(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
         {
@@ -1212,17 +1236,21 @@ namespace VelreNex
         /// <summary>ONLY FOR INTERNAL USE</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWPersonalAddress._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         protected bool _isOwner;
+#endif
 
 
         /// <summary>
         /// Keeps the pointer as given and takes ownership.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWPersonalAddress..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public OCRWStepBasic_RWPersonalAddress(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         public OCRWStepBasic_RWPersonalAddress(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
         {

@@ -206,11 +206,13 @@ namespace VelreNex
         public unsafe void* NativeHandle;
         protected Boolean _isOwner;
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator..ctor; the built copy is in OCTransfer_TransferIterator.cs
         public unsafe OCTransfer_TransferIterator (void* handle)
         {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
 
         public unsafe OCTransfer_TransferIterator (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
@@ -224,8 +226,10 @@ namespace VelreNex
 
     public partial class OCTransfer_TransferInput : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferInput.NativeHandle; the built copy is in OCTransfer_TransferInput.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCTransfer_TransferInput (void* handle)
@@ -246,8 +250,10 @@ namespace VelreNex
 
     public partial class OCTransfer_TransferOutput : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferOutput.NativeHandle; the built copy is in OCTransfer_TransferOutput.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCTransfer_TransferOutput (void* handle)
@@ -272,8 +278,10 @@ namespace VelreNex
         /// This wrapper also follows the same rules. Passing a zero handle is accepted at
         /// construction.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCUnitsMethods.NativeHandle; the built copy is in OCUnitsMethods.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCUnitsMethods (void* handle)
@@ -299,8 +307,10 @@ namespace VelreNex
         /// hidden from IntelliSense and a protected ownership flag, which is true by default and
         /// otherwise taken as given.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI.NativeHandle; the built copy is in OCVrmlAPI.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlAPI (void* handle)
@@ -325,8 +335,10 @@ namespace VelreNex
         /// A writer built from a handle it does not own must be created with isOwner false. The
         /// one-argument form would claim it.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI_Writer.NativeHandle; the built copy is in OCVrmlAPI_Writer.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlAPI_Writer (void* handle)
@@ -347,8 +359,10 @@ namespace VelreNex
 
     public partial class OCVrmlConverter_Curve : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_Curve.NativeHandle; the built copy is in OCVrmlConverter_Curve.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlConverter_Curve (void* handle)
@@ -369,8 +383,10 @@ namespace VelreNex
 
     public partial class OCVrmlConverter_DeflectionCurve : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_DeflectionCurve.NativeHandle; the built copy is in OCVrmlConverter_DeflectionCurve.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlConverter_DeflectionCurve (void* handle)

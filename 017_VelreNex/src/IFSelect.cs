@@ -86,21 +86,29 @@ namespace VelreNex
     /// <summary>
     /// Plain owning wrapper like OCInterface_Graph. The pointer is stored as given, not copied.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIFSelect.NativeHandle; the built copy is in OCIFSelect.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCIFSelect._isOwner; the built copy is in OCIFSelect.cs
     protected bool _isOwner;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCIFSelect..ctor; the built copy is in OCIFSelect.cs
     public unsafe OCIFSelect(void* handle)
     {
       NativeHandle = handle;
       _isOwner = true;
     }
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCIFSelect..ctor; the built copy is in OCIFSelect.cs
     public unsafe OCIFSelect(void* handle, bool isOwner)
     {
       NativeHandle = handle;
       _isOwner = isOwner;
     }
+#endif
 
     public unsafe OCIFSelect(OCDummy dummy)
     {

@@ -10,28 +10,36 @@ namespace VelreNex
     /// Raw pointer to the native object. GetHandle casts it without any check, so the pointer must
     /// really be of this wrapper's native type.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_Graph.NativeHandle; the built copy is in OCInterface_Graph.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
     /// <summary>
     /// Records whether this wrapper owns the native object. The handle-taking constructors set it;
     /// the dummy constructor leaves the default false.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_Graph._isOwner; the built copy is in OCInterface_Graph.cs
     protected bool _isOwner;
+#endif
 
     /// <summary>
     /// Takes ownership of the pointer, which is stored as is and not copied.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_Graph..ctor; the built copy is in OCInterface_Graph.cs
     public unsafe OCInterface_Graph(void* handle)
     {
       NativeHandle = handle;
       _isOwner = true;
     }
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCInterface_Graph..ctor; the built copy is in OCInterface_Graph.cs
     public unsafe OCInterface_Graph(void* handle, bool isOwner)
     {
       NativeHandle = handle;
       _isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// Builds an empty wrapper so that derived constructors can store the handle themselves. The
@@ -194,24 +202,32 @@ namespace VelreNex
     /// Same ownership fields as OCInterface_Graph. The derived iterators overwrite them after
     /// chaining through the dummy constructor.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIFGraph_SubPartsIterator.NativeHandle; the built copy is in OCIFGraph_SubPartsIterator.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCIFGraph_SubPartsIterator._isOwner; the built copy is in OCIFGraph_SubPartsIterator.cs
     protected bool _isOwner;
+#endif
 
     /// <summary>
     /// Takes ownership of the pointer without copying it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIFGraph_SubPartsIterator..ctor; the built copy is in OCIFGraph_SubPartsIterator.cs
     public unsafe OCIFGraph_SubPartsIterator(void* handle)
     {
       NativeHandle = handle;
       _isOwner = true;
     }
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCIFGraph_SubPartsIterator..ctor; the built copy is in OCIFGraph_SubPartsIterator.cs
     public unsafe OCIFGraph_SubPartsIterator(void* handle, bool isOwner)
     {
       NativeHandle = handle;
       _isOwner = isOwner;
     }
+#endif
 
     public unsafe OCIFGraph_SubPartsIterator(OCDummy dummy)
     {

@@ -600,12 +600,14 @@ internal partial class Module1 {
     /// <summary>
     /// Same guard-then-splice order as csyz, with cxld as the final step.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of Module1.csza; the built copy is in Module1.3.2.cs
     internal static unsafe void csza(Transfer_SequenceOfBinder* a, Transfer_SequenceOfBinder* S) {
         if (*(long*)a == *(long*)S) {
             disl(a, S);
         }
         cxld((TCollection_BaseSequence*)a, (TCollection_BaseSequence*)S);
     }
+#endif
     /// <summary>
     /// Index is 1-based here and is shifted down by one before delegating. For example, Index 3
     /// reaches cszc as 2, and Index 1 reaches it as 0, so the callee must accept 0.
@@ -651,18 +653,22 @@ internal partial class Module1 {
     /// The finder sequence mirrors the binder one. Here dita plays the part of disl in the aliasing
     /// guard, and the splice still always follows.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of Module1.cszr; the built copy is in Module1.3.2.cs
     internal static unsafe void cszr(Transfer_SequenceOfFinder* a, Transfer_SequenceOfFinder* S) {
         if (*(long*)a == *(long*)S) {
             dita(a, S);
         }
         cxlc((TCollection_BaseSequence*)a, (TCollection_BaseSequence*)S);
     }
+#endif
+#if VELRENEX_REPEAT // repeat of Module1.cszs; the built copy is in Module1.3.2.cs
     internal static unsafe void cszs(Transfer_SequenceOfFinder* a, Transfer_SequenceOfFinder* S) {
         if (*(long*)a == *(long*)S) {
             dita(a, S);
         }
         cxld((TCollection_BaseSequence*)a, (TCollection_BaseSequence*)S);
     }
+#endif
     /// <summary>
     /// Same 1-based shift as cszb: Index 1 reaches cszu as 0.
     /// </summary>

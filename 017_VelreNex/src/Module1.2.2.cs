@@ -180,6 +180,7 @@ internal partial class Module1
 	/// <summary>
 	/// CopyContents : Copies the contents of Other in me.
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of Module1.bzqe; the built copy is in Module1_27.cs
 	[SpecialName]
 	internal static unsafe StepElement_SequenceOfCurveElementSectionDefinition* bzqe(
 		StepElement_SequenceOfCurveElementSectionDefinition* _this,
@@ -190,6 +191,7 @@ internal partial class Module1
 		dexf(_this, Other);
 		return _this;
 	}
+#endif
 
 	internal static unsafe void* bzyx(StepAP214_Array1OfApprovalItem* _this, uint A_0)
 	{
@@ -1043,6 +1045,7 @@ internal partial class Module1
 		return result;
 	}
 
+#if VELRENEX_REPEAT // repeat of Module1.ckik; the built copy is in Module1.8.cs
 	internal static unsafe void* ckik(StepRepr_Array1OfMaterialPropertyRepresentation* _this, uint A_0)
 	{
 		ckic(_this);
@@ -1054,7 +1057,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.ckji; the built copy is in Module1.8.cs
 	internal static unsafe void* ckji(StepRepr_Array1OfPropertyDefinitionRepresentation* _this, uint A_0)
 	{
 		ckja(_this);
@@ -1066,7 +1071,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.ckkg; the built copy is in Module1.8.cs
 	internal static unsafe void* ckkg(StepRepr_Array1OfRepresentationItem* _this, uint A_0)
 	{
 		ckjy(_this);
@@ -1078,6 +1085,7 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
 	/// <summary>
 	/// CopyContents : Copies the contents of Other in me.
@@ -1333,6 +1341,7 @@ internal partial class Module1
 		return result;
 	}
 
+#if VELRENEX_REPEAT // repeat of Module1.cpnt; the built copy is in Module1.9.cs
 	internal static unsafe void* cpnt(StepVisual_Array1OfBoxCharacteristicSelect* _this, uint A_0)
 	{
 		cpnl(_this);
@@ -1344,7 +1353,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cpos; the built copy is in Module1.9.cs
 	internal static unsafe void* cpos(StepVisual_Array1OfCurveStyleFontPattern* _this, uint A_0)
 	{
 		cpok(_this);
@@ -1356,7 +1367,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cppt; the built copy is in Module1.9.cs
 	internal static unsafe void* cppt(StepVisual_Array1OfDirectionCountSelect* _this, uint A_0)
 	{
 		cppl(_this);
@@ -1368,7 +1381,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cpqp; the built copy is in Module1.9.cs
 	internal static unsafe void* cpqp(StepVisual_Array1OfFillStyleSelect* _this, uint A_0)
 	{
 		cpqj(_this);
@@ -1380,7 +1395,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cprl; the built copy is in Module1.9.cs
 	internal static unsafe void* cprl(StepVisual_Array1OfInvisibleItem* _this, uint A_0)
 	{
 		cprf(_this);
@@ -1392,7 +1409,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cpsh; the built copy is in Module1.9.cs
 	internal static unsafe void* cpsh(StepVisual_Array1OfLayeredItem* _this, uint A_0)
 	{
 		cpsb(_this);
@@ -1404,7 +1423,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cptf; the built copy is in Module1.9.cs
 	internal static unsafe void* cptf(StepVisual_Array1OfPresentationStyleAssignment* _this, uint A_0)
 	{
 		cpsx(_this);
@@ -1416,7 +1437,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cpub; the built copy is in Module1.9.cs
 	internal static unsafe void* cpub(StepVisual_Array1OfPresentationStyleSelect* _this, uint A_0)
 	{
 		cptv(_this);
@@ -1428,7 +1451,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cpux; the built copy is in Module1.9.cs
 	internal static unsafe void* cpux(StepVisual_Array1OfStyleContextSelect* _this, uint A_0)
 	{
 		cpur(_this);
@@ -1440,7 +1465,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cpvt; the built copy is in Module1.9.cs
 	internal static unsafe void* cpvt(StepVisual_Array1OfSurfaceStyleElementSelect* _this, uint A_0)
 	{
 		cpvn(_this);
@@ -1452,7 +1479,9 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.cpwp; the built copy is in Module1.9.cs
 	internal static unsafe void* cpwp(StepVisual_Array1OfTextOrCharacter* _this, uint A_0)
 	{
 		cpwj(_this);
@@ -1464,4 +1493,5 @@ internal partial class Module1
 		var result = _this;
 		return result;
 	}
+#endif
 }

@@ -1,7 +1,4 @@
 using VelreNex;
-using Foundation;
-using ModelingAlgorithms;
-using ModelingData;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -113,6 +110,7 @@ unsafe partial class Module1
 		return (void*)self;
 	}
 
+#if VELRENEX_REPEAT // repeat of Module1.csqg; the built copy is in Module1.10.cs
 	[SpecialName]
 	internal static Transfer_SequenceOfBinder* csqg(Transfer_SequenceOfBinder* self, Transfer_SequenceOfBinder* Other)
 	{
@@ -120,7 +118,9 @@ unsafe partial class Module1
 		disl(self, Other);
 		return self;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.csrd; the built copy is in Module1.10.cs
 	[SpecialName]
 	internal static Transfer_SequenceOfFinder* csrd(Transfer_SequenceOfFinder* self, Transfer_SequenceOfFinder* Other)
 	{
@@ -128,7 +128,9 @@ unsafe partial class Module1
 		dita(self, Other);
 		return self;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of Module1.csyz; the built copy is in Module1.10.cs
 	internal static void csyz(Transfer_SequenceOfBinder* self, Transfer_SequenceOfBinder* S)
 	{
 		if (*(long*)self == *(long*)S)
@@ -137,6 +139,7 @@ unsafe partial class Module1
 		}
 		cxlc((TCollection_BaseSequence*)self, (TCollection_BaseSequence*)S);
 	}
+#endif
 
 	internal static void csza(Transfer_SequenceOfBinder* self, Transfer_SequenceOfBinder* S)
 	{
@@ -147,11 +150,13 @@ unsafe partial class Module1
 		cxld((TCollection_BaseSequence*)self, (TCollection_BaseSequence*)S);
 	}
 
+#if VELRENEX_REPEAT // repeat of Module1.cszd; the built copy is in Module1.10.cs
 	internal static void cszd(Transfer_SequenceOfBinder* self, int Index, Transfer_SequenceOfBinder* Sub)
 	{
 		disk(Sub);
 		cxlf((TCollection_BaseSequence*)self, Index, (TCollection_BaseSequence*)Sub);
 	}
+#endif
 
 	internal static void cszr(Transfer_SequenceOfFinder* self, Transfer_SequenceOfFinder* S)
 	{
@@ -171,11 +176,13 @@ unsafe partial class Module1
 		cxld((TCollection_BaseSequence*)self, (TCollection_BaseSequence*)S);
 	}
 
+#if VELRENEX_REPEAT // repeat of Module1.cszv; the built copy is in Module1.10.cs
 	internal static void cszv(Transfer_SequenceOfFinder* self, int Index, Transfer_SequenceOfFinder* Sub)
 	{
 		disz(Sub);
 		cxlf((TCollection_BaseSequence*)self, Index, (TCollection_BaseSequence*)Sub);
 	}
+#endif
 
 	/// <summary>
 	/// Default shape hints: unknown vertex ordering and shape type, convex faces, crease angle 0.5.

@@ -1,4 +1,3 @@
-using VelreNex.Foundation;
 
 internal partial class Module1
 {

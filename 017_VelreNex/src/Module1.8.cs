@@ -450,12 +450,14 @@ internal partial class Module1 {
     /// Copy form. cwny prepares the base part of self first so that dhnl fills an already prepared
     /// sequence from Other. Swapping the two calls would let dhnl run on an unprepared base.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of Module1.ckwm; the built copy is in Module1.2.2.cs
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe StepRepr_SequenceOfMaterialPropertyRepresentation* ckwm(StepRepr_SequenceOfMaterialPropertyRepresentation* self, StepRepr_SequenceOfMaterialPropertyRepresentation* Other) {
         cwny((TCollection_BaseSequence*)self);
         dhnl(self, Other);
         return self;
     }
+#endif
     /// <summary>
     /// Empty-handle form: stores zero and makes no cwnp call.
     /// </summary>
@@ -527,12 +529,14 @@ internal partial class Module1 {
     /// <summary>
     /// Copy form: cwny runs before dhnn for the same reason as in the material sequence copy.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of Module1.ckxk; the built copy is in Module1.2.2.cs
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe StepRepr_SequenceOfRepresentationItem* ckxk(StepRepr_SequenceOfRepresentationItem* self, StepRepr_SequenceOfRepresentationItem* Other) {
         cwny((TCollection_BaseSequence*)self);
         dhnn(self, Other);
         return self;
     }
+#endif
     /// <summary>
     /// Empty-handle form: zero stored and no cwnp call, so ckxn on it returns null.
     /// </summary>

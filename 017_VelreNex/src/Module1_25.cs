@@ -14,6 +14,7 @@ internal unsafe partial class Module1
     /// Runs DestroyTool, then frees the memory only when bit 0 of flags is set. Other bits are
     /// ignored, and the same address is returned in both cases.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of Module1.bzpx; the built copy is in Module1.2.2.cs
     internal static void* bzpx(STEPConstruct_Tool* self, uint flags)
     {
         DestroyTool(self);
@@ -23,4 +24,5 @@ internal unsafe partial class Module1
         }
         return self;
     }
+#endif
 }

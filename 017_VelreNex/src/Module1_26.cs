@@ -16,6 +16,7 @@ internal unsafe partial class Module1
         return self;
     }
 
+#if VELRENEX_REPEAT // repeat of Module1.bzqb; the built copy is in Module1.2.2.cs
     internal static StepElement_SequenceOfElementMaterial* bzqb(StepElement_SequenceOfElementMaterial* self, StepElement_SequenceOfElementMaterial* Other)
     {
         // self is set up as an empty base sequence first, so the assignment below has an
@@ -24,6 +25,7 @@ internal unsafe partial class Module1
         AssignElementMaterialSequence(self, Other);
         return self;
     }
+#endif
 
     internal static Handle_StepElement_HSequenceOfElementMaterial* bzqc(Handle_StepElement_HSequenceOfElementMaterial* self, Handle_StepElement_HSequenceOfElementMaterial* aHandle)
     {

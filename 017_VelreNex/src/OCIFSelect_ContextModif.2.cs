@@ -22,7 +22,9 @@ namespace VelreNex
 		/// <summary>
 		/// Determines whether the underlying unmanaged memory is freed on disposal.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCIFSelect_ContextModif._isOwner; the built copy is in OCIFSelect_ContextModif.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Initializes a new instance of the OCIFSelect_ContextModif class.

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using VelreNex;
 using System.Runtime.InteropServices;
-using Foundation;
 
 namespace VelreNex
 {
@@ -12,8 +11,10 @@ namespace VelreNex
         /// <summary>
         /// Raw pointer to the native object; any code that frees it must check _isOwner.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIGESAppli_Array1OfFiniteElement.NativeHandle; the built copy is in VelreNex.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected bool _isOwner;
         /// <summary>
         /// Takes ownership of the native object by default.
@@ -23,11 +24,13 @@ namespace VelreNex
             NativeHandle = handle;
             _isOwner = true;
         }
+#if VELRENEX_REPEAT // repeat of OCIGESAppli_Array1OfFiniteElement..ctor; the built copy is in VelreNex.cs
         public unsafe OCIGESAppli_Array1OfFiniteElement(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
         #endregion
     }
 

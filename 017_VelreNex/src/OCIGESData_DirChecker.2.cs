@@ -5,21 +5,29 @@ using System.Runtime.ExceptionServices;
 using System.Security;
 namespace VelreNex {
 public partial class OCIGESData_DirChecker : IDisposable {
+#if VELRENEX_REPEAT // repeat of OCIGESData_DirChecker.NativeHandle; the built copy is in OCIGESData_DirChecker.cs
 [EditorBrowsable(EditorBrowsableState.Never)]
 public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCIGESData_DirChecker._isOwner; the built copy is in OCIGESData_DirChecker.cs
 protected bool _isOwner;
+#endif
 
 /// <summary>
 /// Stores the pointer as given, with no copy and no BeginScope, unlike the handle wrappers.
 /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIGESData_DirChecker..ctor; the built copy is in OCIGESData_DirChecker.cs
 public unsafe OCIGESData_DirChecker(void* handle) {
     NativeHandle = handle;
     _isOwner = true;
 }
+#endif
+#if VELRENEX_REPEAT // repeat of OCIGESData_DirChecker..ctor; the built copy is in OCIGESData_DirChecker.cs
 public unsafe OCIGESData_DirChecker(void* handle, bool isOwner) {
     NativeHandle = handle;
     _isOwner = isOwner;
 }
+#endif
 /// <summary>
 /// A null constructor
 /// </summary>

@@ -14,11 +14,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCIGESData_IGESWriter..ctor; the built copy is in OCIGESData_IGESWriter.cs
         public unsafe OCIGESData_IGESWriter(void* handle, bool isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
 
         /// <summary>
         /// _isOwner keeps its default value of false.

@@ -17,11 +17,13 @@ namespace VelreNex
         /// <summary>
         /// Takes ownership of the native object by default.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIGESData_IGESWriter..ctor; the built copy is in OCIGESData_IGESWriter.2.cs
         public unsafe OCIGESData_IGESWriter(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         public unsafe OCIGESData_IGESWriter(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;

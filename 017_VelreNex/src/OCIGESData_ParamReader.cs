@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using VelreNex;
 using System.Runtime.InteropServices;
-using Foundation;
 
 namespace VelreNex
 {
@@ -18,11 +17,13 @@ namespace VelreNex
         /// <summary>
         /// Takes ownership of the native object by default.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIGESData_ParamReader..ctor; the built copy is in OCIGESData_ParamReader.2.cs
         public unsafe OCIGESData_ParamReader(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         public unsafe OCIGESData_ParamReader(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;

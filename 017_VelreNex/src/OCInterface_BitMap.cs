@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Security;
 using System.ComponentModel;
-using BELTETRA.NUtilities.DataTypes;
 
 namespace VelreNex
 {
@@ -12,8 +11,10 @@ namespace VelreNex
 /// <summary>
 /// pointer to the Native OCC object.
 /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_BitMap.NativeHandle; the built copy is in OCInterface_Model.cs
   [EditorBrowsable(EditorBrowsableState.Never)]
   public unsafe void *NativeHandle;
+#endif
 
   #region protected variables
   /// <summary> flag that determines if this object owns the pointer (destroys the native object when disposed if true)</summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using VelreNex;
 using System.Runtime.InteropServices;
-using Foundation;
 
 namespace VelreNex
 {
@@ -12,17 +11,23 @@ namespace VelreNex
         /// <summary>
         /// Raw pointer to the native object; any code that frees it must check _isOwner.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_CheckIterator.NativeHandle; the built copy is in OCInterface_CheckIterator.2.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCInterface_CheckIterator._isOwner; the built copy is in OCInterface_CheckIterator.2.cs
         protected bool _isOwner;
+#endif
         /// <summary>
         /// Takes ownership of the native object by default.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_CheckIterator..ctor; the built copy is in OCInterface_CheckIterator.2.cs
         public unsafe OCInterface_CheckIterator(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         public unsafe OCInterface_CheckIterator(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;

@@ -22,7 +22,9 @@ namespace VelreNex
 		/// <summary>
 		/// Determines whether the underlying unmanaged memory is freed on disposal.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_CopyTool._isOwner; the built copy is in OCInterface_CopyTool.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Initializes a new instance of the OCInterface_CopyTool class.

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using VelreNex;
 using System.Runtime.InteropServices;
-using Foundation;
 
 namespace VelreNex
 {
@@ -12,17 +11,21 @@ namespace VelreNex
         /// <summary>
         /// Raw pointer to the native object; any code that frees it must check _isOwner.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_CopyTool.NativeHandle; the built copy is in OCInterface_CopyTool.2.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected bool _isOwner;
         /// <summary>
         /// Takes ownership of the native object by default.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_CopyTool..ctor; the built copy is in OCInterface_CopyTool.2.cs
         public unsafe OCInterface_CopyTool(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         public unsafe OCInterface_CopyTool(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;

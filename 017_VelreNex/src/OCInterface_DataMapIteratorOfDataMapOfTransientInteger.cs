@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Security;
 using System.ComponentModel;
-using BELTETRA.NUtilities.DataTypes;
 
 namespace VelreNex
 {

@@ -9,12 +9,16 @@ namespace VelreNex
 {
     public partial class OCInterface_EntityIterator : IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCInterface_EntityIterator.NativeHandle; the built copy is in OCInterface_EntityIterator.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         /// <summary>
         /// Defaults to false. The dummy constructor leaves it at false.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_EntityIterator._isOwner; the built copy is in OCInterface_EntityIterator.cs
         protected bool _isOwner;
+#endif
 
         /// <summary>
         /// Stores handle directly, without copying it, and always claims ownership.

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using VelreNex;
 using System.Runtime.InteropServices;
-using Foundation;
 
 namespace VelreNex
 {
@@ -18,16 +17,20 @@ namespace VelreNex
         /// <summary>
         /// Takes ownership of the native object by default.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_EntityIterator..ctor; the built copy is in OCInterface_EntityIterator.2.cs
         public unsafe OCInterface_EntityIterator(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
+#if VELRENEX_REPEAT // repeat of OCInterface_EntityIterator..ctor; the built copy is in OCInterface_EntityIterator.2.cs
         public unsafe OCInterface_EntityIterator(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
         #endregion
     }
 

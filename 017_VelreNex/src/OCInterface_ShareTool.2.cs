@@ -16,10 +16,12 @@ public unsafe OCInterface_ShareTool(void* handle) {
 /// <summary>
 /// The pointer is kept directly, and isOwner is recorded exactly as passed.
 /// </summary>
+#if VELRENEX_REPEAT // repeat of OCInterface_ShareTool..ctor; the built copy is in OCInterface_ShareTool.cs
 public unsafe OCInterface_ShareTool(void* handle, bool isOwner) {
     NativeHandle = handle;
     _isOwner = isOwner;
 }
+#endif
 /// <summary>
 /// A null constructor
 /// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using OCD=VelreNex.Foundation;
 
 namespace VelreNex
 {

@@ -7,9 +7,13 @@ namespace VelreNex
 {
 	public partial class OCRWStepBasic_RWDocument : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocument.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	   [EditorBrowsable(EditorBrowsableState.Never)]
 	   public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocument._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	   protected bool _isOwner;
+#endif
 
 		public unsafe OCRWStepBasic_RWDocument(void* handle)
 		{
@@ -19,11 +23,13 @@ namespace VelreNex
            _isOwner = true;
 		}
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocument..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public unsafe OCRWStepBasic_RWDocument(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
             NativeHandle =handle;
             _isOwner = isOwner;
 		}
+#endif
 
 		public unsafe OCRWStepBasic_RWDocument(OCDummy dummy)
 		{

@@ -7,15 +7,21 @@ namespace VelreNex
 {
 	public partial class OCRWStepBasic_RWDocumentProductAssociation : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentProductAssociation.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	   [EditorBrowsable(EditorBrowsableState.Never)]
 	   public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentProductAssociation._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	   protected bool _isOwner;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentProductAssociation..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public unsafe OCRWStepBasic_RWDocumentProductAssociation(void* handle)
 		{
             NativeHandle =handle;
            _isOwner = true;
 		}
+#endif
 
 		public unsafe OCRWStepBasic_RWDocumentProductAssociation(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{

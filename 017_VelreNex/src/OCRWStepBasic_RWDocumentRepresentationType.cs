@@ -7,8 +7,10 @@ namespace VelreNex
 {
 	public partial class OCRWStepBasic_RWDocumentRepresentationType : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentRepresentationType.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	   [EditorBrowsable(EditorBrowsableState.Never)]
 	   public unsafe void* NativeHandle;
+#endif
 	   protected bool _isOwner;
 
 		public unsafe OCRWStepBasic_RWDocumentRepresentationType(void* handle)
@@ -19,11 +21,13 @@ namespace VelreNex
            _isOwner = true;
 		}
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentRepresentationType..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public unsafe OCRWStepBasic_RWDocumentRepresentationType(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
             NativeHandle =handle;
             _isOwner = isOwner;
 		}
+#endif
 
 		public unsafe OCRWStepBasic_RWDocumentRepresentationType(OCDummy dummy)
 		{

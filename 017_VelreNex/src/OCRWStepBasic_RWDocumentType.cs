@@ -7,25 +7,33 @@ namespace VelreNex
 {
 public partial class OCRWStepBasic_RWDocumentType : IDisposable
 {
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentType.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentType._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	protected bool _isOwner;
+#endif
 
 	/// <summary>
 	/// Keeps the caller's pointer itself, with no copy, and marks this wrapper as owner.
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentType..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	public unsafe OCRWStepBasic_RWDocumentType(void* handle)
 	{
 		NativeHandle = handle;
 		_isOwner = true;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDocumentType..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	public unsafe OCRWStepBasic_RWDocumentType(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 	{
 		NativeHandle = handle;
 		_isOwner = isOwner;
 	}
+#endif
 
 	/// <summary>
 	/// NativeHandle stays null and _isOwner keeps its default of false.

@@ -11,8 +11,10 @@ public partial class OCRWStepBasic_RWExternalIdentificationAssignment : IDisposa
 	/// Unlike the StepBasic wrappers, this class stores the given pointer itself rather than a
 	/// copy.
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternalIdentificationAssignment.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public unsafe void* NativeHandle;
+#endif
 
 	protected bool _isOwner;
 
@@ -22,11 +24,13 @@ public partial class OCRWStepBasic_RWExternalIdentificationAssignment : IDisposa
 		_isOwner = true;
 	}
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternalIdentificationAssignment..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	public unsafe OCRWStepBasic_RWExternalIdentificationAssignment(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 	{
 		NativeHandle = handle;
 		_isOwner = isOwner;
 	}
+#endif
 
 	/// <summary>
 	/// Builds an empty wrapper: null handle, _isOwner left false.

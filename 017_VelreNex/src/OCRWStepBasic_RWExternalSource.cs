@@ -11,22 +11,30 @@ namespace VelreNex
 		/// Raw pointer to the native reader/writer tool. It is stored exactly as passed in, never
 		/// copied, and stays null for a wrapper built with OCDummy.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternalSource.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternalSource._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		protected bool _isOwner;
+#endif
 		/// <summary>
 		/// Takes ownership of the pointer: _isOwner is always set to true here.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternalSource..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWExternalSource(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternalSource..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWExternalSource(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		/// <summary>
 		/// Leaves NativeHandle null and _isOwner at its default of false.
 		/// </summary>

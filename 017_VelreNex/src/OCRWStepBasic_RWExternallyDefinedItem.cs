@@ -7,25 +7,33 @@ namespace VelreNex
 {
 public partial class OCRWStepBasic_RWExternallyDefinedItem : IDisposable
 {
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternallyDefinedItem.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternallyDefinedItem._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	protected bool _isOwner;
+#endif
 
 	/// <summary>
 	/// No copy is made; NativeHandle is the caller's pointer, and ownership is taken.
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternallyDefinedItem..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	public unsafe OCRWStepBasic_RWExternallyDefinedItem(void* handle)
 	{
 		NativeHandle = handle;
 		_isOwner = true;
 	}
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWExternallyDefinedItem..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 	public unsafe OCRWStepBasic_RWExternallyDefinedItem(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 	{
 		NativeHandle = handle;
 		_isOwner = isOwner;
 	}
+#endif
 
 	public unsafe OCRWStepBasic_RWExternallyDefinedItem(OCDummy dummy)
 	{

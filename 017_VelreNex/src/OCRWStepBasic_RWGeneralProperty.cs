@@ -7,23 +7,31 @@ namespace VelreNex
 {
 	public unsafe partial class OCRWStepBasic_RWGeneralProperty : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGeneralProperty.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGeneralProperty._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		protected bool _isOwner;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGeneralProperty..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGeneralProperty(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 		/// <summary>
 		/// Lets the caller choose ownership. The single-argument constructor always sets _isOwner
 		/// to true.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGeneralProperty..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGeneralProperty(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		public OCRWStepBasic_RWGeneralProperty(OCDummy dummy)
 		{
 			NativeHandle = null;

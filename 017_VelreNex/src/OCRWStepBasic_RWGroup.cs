@@ -11,19 +11,27 @@ namespace VelreNex
 		/// Hidden from editor completion but still public. It holds the pointer exactly as given,
 		/// and NativeHandle is the only field the cleanup paths can reach.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroup.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroup._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		protected bool _isOwner;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroup..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGroup(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroup..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGroup(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		public OCRWStepBasic_RWGroup(OCDummy dummy)
 		{
 			NativeHandle = null;

@@ -7,23 +7,29 @@ namespace VelreNex
 {
 	public unsafe partial class OCRWStepBasic_RWGroupAssignment : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroupAssignment.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
 		protected bool _isOwner;
 		/// <summary>
 		/// Assumes ownership. Use the two-argument form with false for a pointer whose lifetime is
 		/// managed elsewhere.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroupAssignment..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGroupAssignment(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroupAssignment..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGroupAssignment(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		/// <summary>
 		/// NativeHandle stays null, so GetHandle on this instance returns null.
 		/// </summary>

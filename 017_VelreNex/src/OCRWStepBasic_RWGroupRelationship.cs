@@ -7,22 +7,30 @@ namespace VelreNex
 {
 	public unsafe partial class OCRWStepBasic_RWGroupRelationship : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroupRelationship.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroupRelationship._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		protected bool _isOwner;
+#endif
 		/// <summary>
 		/// Ownership defaults to true for this overload.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroupRelationship..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGroupRelationship(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWGroupRelationship..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWGroupRelationship(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		/// <summary>
 		/// Leaves NativeHandle null. GetHandle then returns null, and the pointer must not be
 		/// dereferenced.

@@ -7,26 +7,34 @@ namespace VelreNex
 {
 	public unsafe partial class OCRWStepBasic_RWIdentificationAssignment : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationAssignment.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationAssignment._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		protected bool _isOwner;
+#endif
 		/// <summary>
 		/// Keeps the given pointer as is and marks this wrapper as its owner.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationAssignment..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWIdentificationAssignment(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 		/// <summary>
 		/// With isOwner false, the wrapper records that it does not own the pointer. The field is
 		/// set but nothing else changes in this constructor.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationAssignment..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWIdentificationAssignment(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		public OCRWStepBasic_RWIdentificationAssignment(OCDummy dummy)
 		{
 			NativeHandle = null;

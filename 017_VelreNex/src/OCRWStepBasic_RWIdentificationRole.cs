@@ -7,22 +7,30 @@ namespace VelreNex
 {
 	public unsafe partial class OCRWStepBasic_RWIdentificationRole : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationRole.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationRole._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		protected bool _isOwner;
+#endif
 		/// <summary>
 		/// Marks the wrapper as owner of the pointer it is given.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationRole..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWIdentificationRole(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWIdentificationRole..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWIdentificationRole(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		/// <summary>
 		/// Leaves NativeHandle null and _isOwner false.
 		/// </summary>

@@ -7,22 +7,28 @@ namespace VelreNex
 {
 	public unsafe partial class OCRWStepBasic_RWLengthMeasureWithUnit : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLengthMeasureWithUnit.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
 		protected bool _isOwner;
 		/// <summary>
 		/// The pointer is stored unchanged and the wrapper is marked as its owner.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLengthMeasureWithUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWLengthMeasureWithUnit(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLengthMeasureWithUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWLengthMeasureWithUnit(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		/// <summary>
 		/// Leaves NativeHandle null and _isOwner false, so GetHandle returns null.
 		/// </summary>

@@ -7,22 +7,28 @@ namespace VelreNex
 {
 	public unsafe partial class OCRWStepBasic_RWLengthUnit : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLengthUnit.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void* NativeHandle;
+#endif
 		protected bool _isOwner;
 		/// <summary>
 		/// Takes ownership: _isOwner is always true for this overload.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLengthUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWLengthUnit(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLengthUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
 		public OCRWStepBasic_RWLengthUnit(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 		/// <summary>
 		/// NativeHandle stays null, and _isOwner keeps its default of false.
 		/// </summary>

@@ -12,9 +12,13 @@ namespace VelreNex
     /// Holds the caller's pointer as given, not a copy. _isOwner records whether this wrapper
     /// answers for it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLocalTime.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLocalTime._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     protected bool _isOwner;
+#endif
 
     /// <summary>
     /// Always marks the wrapper as owner of handle.
@@ -25,11 +29,13 @@ namespace VelreNex
       this._isOwner = true;
     }
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWLocalTime..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWLocalTime(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
     {
       this.NativeHandle = handle;
       this._isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// Leaves NativeHandle zero and _isOwner false.

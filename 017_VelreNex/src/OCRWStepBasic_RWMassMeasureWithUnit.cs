@@ -12,9 +12,13 @@ namespace VelreNex
     /// Stores the pointer passed in, without copying. _isOwner says whether this wrapper answers
     /// for it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMassMeasureWithUnit.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMassMeasureWithUnit._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     protected bool _isOwner;
+#endif
 
     /// <summary>
     /// Ownership is always claimed by this overload.
@@ -25,11 +29,13 @@ namespace VelreNex
       this._isOwner = true;
     }
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMassMeasureWithUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWMassMeasureWithUnit(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
     {
       this.NativeHandle = handle;
       this._isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// NativeHandle stays zero and _isOwner keeps its default of false.

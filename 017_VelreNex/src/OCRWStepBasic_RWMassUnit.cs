@@ -11,9 +11,13 @@ namespace VelreNex
     /// <summary>
     /// Keeps the caller's pointer itself; _isOwner decides whether this wrapper answers for it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMassUnit.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMassUnit._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     protected bool _isOwner;
+#endif
 
     /// <summary>
     /// This overload always marks the wrapper as owner.
@@ -24,11 +28,13 @@ namespace VelreNex
       this._isOwner = true;
     }
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMassUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWMassUnit(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
     {
       this.NativeHandle = handle;
       this._isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// Leaves NativeHandle zero; _isOwner stays false.

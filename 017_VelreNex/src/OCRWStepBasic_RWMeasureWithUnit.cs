@@ -12,9 +12,13 @@ namespace VelreNex
     /// Stores the caller's pointer directly, not a copy. _isOwner tells whether this wrapper
     /// answers for it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMeasureWithUnit.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMeasureWithUnit._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     protected bool _isOwner;
+#endif
 
     /// <summary>
     /// Always claims ownership of handle.
@@ -25,11 +29,13 @@ namespace VelreNex
       this._isOwner = true;
     }
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMeasureWithUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWMeasureWithUnit(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
     {
       this.NativeHandle = handle;
       this._isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// NativeHandle is zero and _isOwner keeps its default false.

@@ -11,8 +11,10 @@ namespace VelreNex
     /// <summary>
     /// Holds the pointer exactly as passed; _isOwner records whether this wrapper answers for it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMechanicalContext.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
     protected bool _isOwner;
 
     /// <summary>
@@ -24,11 +26,13 @@ namespace VelreNex
       this._isOwner = true;
     }
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWMechanicalContext..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWMechanicalContext(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
     {
       this.NativeHandle = handle;
       this._isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// NativeHandle stays zero and _isOwner stays false.

@@ -12,9 +12,13 @@ namespace VelreNex
     /// Keeps the caller's pointer without copying; _isOwner says whether this wrapper answers for
     /// it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWNameAssignment.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWNameAssignment._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     protected bool _isOwner;
+#endif
 
     /// <summary>
     /// This overload always claims ownership.
@@ -25,11 +29,13 @@ namespace VelreNex
       this._isOwner = true;
     }
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWNameAssignment..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWNameAssignment(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
     {
       this.NativeHandle = handle;
       this._isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// NativeHandle is zero; _isOwner keeps its default false.

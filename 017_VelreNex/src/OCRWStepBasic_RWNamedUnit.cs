@@ -11,8 +11,10 @@ namespace VelreNex
     /// <summary>
     /// Stores the pointer as passed, not a copy; _isOwner says whether this wrapper answers for it.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWNamedUnit.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#endif
     protected bool _isOwner;
 
     /// <summary>
@@ -24,11 +26,13 @@ namespace VelreNex
       this._isOwner = true;
     }
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWNamedUnit..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWNamedUnit(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
     {
       this.NativeHandle = handle;
       this._isOwner = isOwner;
     }
+#endif
 
     /// <summary>
     /// Leaves NativeHandle zero and _isOwner false.

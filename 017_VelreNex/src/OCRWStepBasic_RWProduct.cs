@@ -7,15 +7,19 @@ namespace VelreNex
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWProduct._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     protected bool _isOwner;
+#endif
     /// <summary>
     /// Keeps the given pointer without copying it and owns it by default.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWProduct..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWProduct(void* handle)
     {
       NativeHandle = handle;
       _isOwner = true;
     }
+#endif
     public unsafe OCRWStepBasic_RWProduct(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
     {
       NativeHandle = handle;

@@ -8,15 +8,19 @@ namespace VelreNex
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWProductCategoryRelationship._isOwner; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     protected bool _isOwner;
+#endif
     /// <summary>
     /// Keeps the caller's pointer without copying it and treats it as owned by default.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWProductCategoryRelationship..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
     public unsafe OCRWStepBasic_RWProductCategoryRelationship(void* handle)
     {
       NativeHandle = handle;
       _isOwner = true;
     }
+#endif
     public unsafe OCRWStepBasic_RWProductCategoryRelationship(void* handle, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
     {
       NativeHandle = handle;

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using System.Runtime.ExceptionServices;
-using VelreNex.Foundation;
-using VelreNex.ModelingAlgorithms;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {

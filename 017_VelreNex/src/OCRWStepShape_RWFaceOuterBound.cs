@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.ExceptionServices;
-using VelreNex.Foundation;
-using VelreNex.ModelingAlgorithms;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {

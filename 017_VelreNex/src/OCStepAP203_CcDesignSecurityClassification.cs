@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Security;
 using System.ComponentModel;
-using VelreNex.Util;
 namespace VelreNex
 {
 	public class OCStepAP203_CcDesignSecurityClassification : OCStepBasic_SecurityClassificationAssignment

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {

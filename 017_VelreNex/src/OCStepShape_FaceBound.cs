@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using VelreNex.Foundation;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {

@@ -1,8 +1,4 @@
 using System.ComponentModel;
-using VelreNex.Foundation;
-using VelreNex.ModelingAlgorithms;
-using VelreNex.ModelingData;
-using VelreNex.Visualization;
 
 namespace VelreNex
 {

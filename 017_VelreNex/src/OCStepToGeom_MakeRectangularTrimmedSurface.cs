@@ -20,10 +20,12 @@ namespace VelreNex
 		/// Takes ownership by default. Pass false to the two-argument form when the native object
 		/// is owned elsewhere.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeRectangularTrimmedSurface..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeRectangularTrimmedSurface(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		public unsafe OCStepToGeom_MakeRectangularTrimmedSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 			: this((OCDummy)null)

@@ -12,10 +12,12 @@ namespace VelreNex
 
 		protected bool _isOwner = false;
 
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSphericalSurface..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeSphericalSurface(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		/// <summary>
 		/// Chains to the OCDummy constructor first, so NativeHandle stays null until the caller's

@@ -15,10 +15,12 @@ namespace VelreNex
 		/// <summary>
 		/// The one-argument form always marks the wrapper as owner of handle.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurface..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeSurface(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		public unsafe OCStepToGeom_MakeSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 			: this((OCDummy)null)

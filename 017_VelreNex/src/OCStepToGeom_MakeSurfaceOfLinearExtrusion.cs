@@ -11,15 +11,19 @@ namespace VelreNex
 		/// Raw native pointer, hidden from the editor. It stays zero until a handle constructor
 		/// stores one.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfLinearExtrusion.NativeHandle; the built copy is in dataexchange.generated.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
 		protected bool _isOwner = false;
 
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfLinearExtrusion..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeSurfaceOfLinearExtrusion(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		/// <summary>
 		/// isOwner is marshalled as one byte. Chaining through OCDummy nulls NativeHandle before it

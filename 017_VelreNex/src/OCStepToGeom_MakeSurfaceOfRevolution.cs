@@ -16,10 +16,12 @@ namespace VelreNex
 		/// Defaults to owning the native object. Use isOwner = false for a pointer released
 		/// elsewhere.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfRevolution..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeSurfaceOfRevolution(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		public unsafe OCStepToGeom_MakeSurfaceOfRevolution(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 			: this((OCDummy)null)

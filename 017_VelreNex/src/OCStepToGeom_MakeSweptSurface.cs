@@ -15,10 +15,12 @@ namespace VelreNex
 
 		protected bool _isOwner = false;
 
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSweptSurface..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeSweptSurface(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		/// <summary>
 		/// Runs the OCDummy constructor first, then stores handle and the caller's ownership flag.

@@ -7,8 +7,10 @@ namespace VelreNex
 
 	public partial class OCStepToGeom_MakeToroidalSurface : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeToroidalSurface.NativeHandle; the built copy is in dataexchange.generated.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
 		protected bool _isOwner = false;
 
@@ -16,10 +18,12 @@ namespace VelreNex
 		/// Marks the wrapper as owner. The two-argument form with false wraps a pointer owned
 		/// elsewhere.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeToroidalSurface..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeToroidalSurface(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		public unsafe OCStepToGeom_MakeToroidalSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 			: this((OCDummy)null)

@@ -7,15 +7,19 @@ namespace VelreNex
 
 	public partial class OCStepToGeom_MakeTransformation2d : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation2d.NativeHandle; the built copy is in dataexchange.generated.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
 		protected bool _isOwner = false;
 
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation2d..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeTransformation2d(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		/// <summary>
 		/// The OCDummy chain sets NativeHandle to null before handle and isOwner are stored.

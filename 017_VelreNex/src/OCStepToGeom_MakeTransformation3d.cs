@@ -19,10 +19,12 @@ namespace VelreNex
 		/// <summary>
 		/// Ownership defaults to true. Pass false when something else releases the native object.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation3d..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeTransformation3d(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		public unsafe OCStepToGeom_MakeTransformation3d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 			: this((OCDummy)null)

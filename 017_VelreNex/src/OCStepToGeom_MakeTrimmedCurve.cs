@@ -15,10 +15,12 @@ namespace VelreNex
 		/// <summary>
 		/// The one-argument form takes ownership of handle.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeTrimmedCurve(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		/// <summary>
 		/// Goes through the OCDummy constructor first, which leaves NativeHandle null until it is

@@ -16,10 +16,12 @@ namespace VelreNex
 
 		protected bool _isOwner = false;
 
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve2d..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeTrimmedCurve2d(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		public unsafe OCStepToGeom_MakeTrimmedCurve2d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 			: this((OCDummy)null)

@@ -16,10 +16,12 @@ namespace VelreNex
 		/// Defaults to owning handle. Use the two-argument form with false for a pointer owned
 		/// elsewhere.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeVectorWithMagnitude(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		public unsafe OCStepToGeom_MakeVectorWithMagnitude(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 			: this((OCDummy)null)

@@ -12,10 +12,12 @@ namespace VelreNex
 
 		protected bool _isOwner = false;
 
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude2d..ctor; the built copy is in dataexchange.generated.cs
 		public unsafe OCStepToGeom_MakeVectorWithMagnitude2d(void* handle)
 		  : this(handle, true)
 		{
 		}
+#endif
 
 		/// <summary>
 		/// isOwner crosses as a single byte. The OCDummy chain nulls NativeHandle before it is set

@@ -17,8 +17,10 @@ namespace VelreNex
         /// <exclude/>
         protected Boolean _isOwner;
         /// <exclude/>
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Reader.NativeHandle; the built copy is in dataexchange.generated.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         /// <summary>
         /// Initializes a new instance of the <see cref="OCStlAPI_Reader"/> class with a native pointer. 
         /// </summary>

@@ -63,6 +63,7 @@ namespace VelreNex
         /// <summary>
         /// No available documentation.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Writer.ASCIIMode; the built copy is in dataexchange.generated.cs
         public unsafe Boolean ASCIIMode
         {
 			[return: MarshalAs(UnmanagedType.U1)]
@@ -86,6 +87,7 @@ namespace VelreNex
                 *(Int32*)field = flag;
             }
         }
+#endif
 
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]

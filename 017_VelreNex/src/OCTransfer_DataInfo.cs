@@ -8,19 +8,25 @@ namespace VelreNex
 {
     public partial class OCTransfer_DataInfo : IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCTransfer_DataInfo.NativeHandle; the built copy is in Handles.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
 
         /// <summary>
         /// Set by the pointer constructors. The placeholder constructor leaves it false.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCTransfer_DataInfo._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_DataInfo..ctor; the built copy is in Handles.cs
         public unsafe OCTransfer_DataInfo(void* handle)
         {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
 
         public unsafe OCTransfer_DataInfo(void* handle, bool isOwner)
         {

@@ -8,19 +8,25 @@ namespace VelreNex
 {
     public partial class OCTransfer_FindHasher : IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCTransfer_FindHasher.NativeHandle; the built copy is in Handles.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
 
         /// <summary>
         /// Only the pointer constructors set this. A placeholder keeps the default false.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCTransfer_FindHasher._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_FindHasher..ctor; the built copy is in Handles.cs
         public unsafe OCTransfer_FindHasher(void* handle)
         {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
 
         public unsafe OCTransfer_FindHasher(void* handle, bool isOwner)
         {

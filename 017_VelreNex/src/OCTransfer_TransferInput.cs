@@ -13,16 +13,20 @@ namespace VelreNex {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
         
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferInput._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
         
         /// <summary>
         /// Takes ownership without copying, so the native object must stay valid while this wrapper
         /// is in use.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferInput..ctor; the built copy is in Handles.cs
         public unsafe OCTransfer_TransferInput(void* handle) {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
         
         public unsafe OCTransfer_TransferInput(void* handle, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner) {
             this.NativeHandle = handle;

@@ -7,10 +7,14 @@ namespace VelreNex {
 	using System.Runtime.InteropServices;	
 
 	public partial class OCTransfer_TransferIterator : IDisposable {
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator.NativeHandle; the built copy is in Handles.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator._isOwner; the built copy is in Handles.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Initializes OCTransfer_TransferIterator from its pointer

@@ -12,16 +12,20 @@ namespace VelreNex {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
         
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferOutput._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
         
         /// <summary>
         /// Takes ownership of the pointer without copying it, so the native object must stay alive
         /// while this wrapper is used.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferOutput..ctor; the built copy is in Handles.cs
         public unsafe OCTransfer_TransferOutput(void* handle) {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
         
         public unsafe OCTransfer_TransferOutput(void* handle, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner) {
             this.NativeHandle = handle;

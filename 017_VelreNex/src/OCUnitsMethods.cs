@@ -12,16 +12,20 @@ namespace VelreNex {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
         
+#if VELRENEX_REPEAT // repeat of OCUnitsMethods._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
         
         /// <summary>
         /// Takes ownership of the pointer as is. The native object must stay valid for the
         /// wrapper's lifetime.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCUnitsMethods..ctor; the built copy is in Handles.cs
         public unsafe OCUnitsMethods(void* handle) {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
         
         public unsafe OCUnitsMethods(void* handle, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner) {
             this.NativeHandle = handle;

@@ -12,16 +12,20 @@ namespace VelreNex {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
         
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
         
         /// <summary>
         /// Takes ownership without copying, so the native object must remain valid while this
         /// wrapper exists.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI..ctor; the built copy is in Handles.cs
         public unsafe OCVrmlAPI(void* handle) {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
         
         public unsafe OCVrmlAPI(void* handle, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner) {
             this.NativeHandle = handle;

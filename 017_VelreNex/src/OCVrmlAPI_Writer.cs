@@ -12,16 +12,20 @@ namespace VelreNex {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
         
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI_Writer._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
         
         /// <summary>
         /// Takes ownership of the pointer directly. The native object must stay valid for as long
         /// as this wrapper is used.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI_Writer..ctor; the built copy is in Handles.cs
         public unsafe OCVrmlAPI_Writer(void* handle) {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
         
         public unsafe OCVrmlAPI_Writer(void* handle, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner) {
             this.NativeHandle = handle;

@@ -13,16 +13,20 @@ namespace VelreNex {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
         
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_DeflectionCurve._isOwner; the built copy is in Handles.cs
         protected bool _isOwner;
+#endif
         
         /// <summary>
         /// Takes ownership of the pointer as given. The native object must remain valid throughout
         /// this wrapper's use.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_DeflectionCurve..ctor; the built copy is in Handles.cs
         public unsafe OCVrmlConverter_DeflectionCurve(void* handle) {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
         
         public unsafe OCVrmlConverter_DeflectionCurve(void* handle, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner) {
             this.NativeHandle = handle;

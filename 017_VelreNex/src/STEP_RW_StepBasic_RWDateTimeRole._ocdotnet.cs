@@ -10,25 +10,31 @@ namespace VelreNex
         /// The pointer is stored exactly as given, with no copy made, so the caller's object must
         /// stay alive while this wrapper uses it.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDateTimeRole.NativeHandle; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
 
         /// <summary>
         /// This defaults to false for instances built through the dummy constructor.
         /// </summary>
         protected bool _isOwner ;
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDateTimeRole..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public unsafe OCRWStepBasic_RWDateTimeRole(void* handle)
         {
            NativeHandle = handle;
            _isOwner = true;
         }
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepBasic_RWDateTimeRole..ctor; the built copy is in SWIG_CsharpInterface_RW_Part_3.cs
         public unsafe OCRWStepBasic_RWDateTimeRole(void* handle, bool isOwner)
         { 
          NativeHandle = handle;
          _isOwner = isOwner;
         }
+#endif
         
         /// <summary>
         /// This leaves the wrapper empty, and GetHandle then returns null.

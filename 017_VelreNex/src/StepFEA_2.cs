@@ -10,25 +10,31 @@ namespace VelreNex
 		/// Raw native pointer for this wrapper. EditorBrowsable(Never) only hides it from
 		/// IntelliSense; the field stays public and writable.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaAxis2Placement3d.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
 		/// <summary>
 		/// True when this wrapper owns the native object, false when it only borrows a pointer held
 		/// elsewhere. It is protected, so subclasses can read and change it.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaAxis2Placement3d._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// This constructor always takes ownership. Use the two-argument form for a pointer the
 		/// wrapper must not own. The handle is stored as given with no null check, so null produces
 		/// a wrapper whose NativeHandle is null.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaAxis2Placement3d..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaAxis2Placement3d(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// MarshalAs(U1) makes the flag a one-byte boolean when this constructor is reached through
@@ -43,19 +49,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaCurveSectionGeometricRelationship : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaCurveSectionGeometricRelationship.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaCurveSectionGeometricRelationship._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Sets ownership to true unconditionally.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaCurveSectionGeometricRelationship..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaCurveSectionGeometricRelationship(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Pass isOwner false when the native object belongs to another owner.
@@ -69,22 +81,28 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaGroup : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaGroup.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
 		/// <summary>
 		/// False means this wrapper only borrows the pointer.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaGroup._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Takes ownership by default. A null handle is kept unchecked.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaGroup..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaGroup(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Both fields are copied exactly as passed.
@@ -98,19 +116,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaLinearElasticity : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaLinearElasticity.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaLinearElasticity._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Assumes ownership of the handle it receives.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaLinearElasticity..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaLinearElasticity(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Through interop, the flag is marshalled as a single byte.
@@ -124,19 +148,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaMassDensity : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMassDensity.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMassDensity._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Takes ownership by default. Use the overload to borrow a pointer instead.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMassDensity..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaMassDensity(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// isOwner false leaves the pointer owned elsewhere.
@@ -150,19 +180,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaMaterialPropertyRepresentation : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentation.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentation._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Always records ownership. The pointer is not validated.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentation..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaMaterialPropertyRepresentation(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Lets the caller decide ownership explicitly.
@@ -176,19 +212,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaMaterialPropertyRepresentationItem : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentationItem.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentationItem._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Treats the incoming pointer as owned by this wrapper.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentationItem..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaMaterialPropertyRepresentationItem(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// The U1 marshalling keeps the flag one byte wide across interop.
@@ -202,19 +244,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaModel : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Ownership defaults to true for this constructor.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaModel(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// The caller decides whether this wrapper owns the pointer.
@@ -228,19 +276,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaModel3d : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel3d.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel3d._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Takes ownership. Null is accepted and stored as is.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel3d..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaModel3d(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Pass false to wrap a pointer without owning it.
@@ -254,19 +308,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaModelDefinition : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModelDefinition.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModelDefinition._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// This single-argument form always owns the handle.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModelDefinition..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaModelDefinition(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Ownership here follows the isOwner argument, not the default.
@@ -280,19 +340,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaMoistureAbsorption : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMoistureAbsorption.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMoistureAbsorption._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Takes ownership of the given pointer.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMoistureAbsorption..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaMoistureAbsorption(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// isOwner false marks a borrowed pointer.
@@ -306,19 +372,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaParametricPoint : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaParametricPoint.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaParametricPoint._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Takes ownership with no check on the handle value.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaParametricPoint..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaParametricPoint(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// The flag is marshalled as one byte.
@@ -332,19 +404,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaRepresentationItem : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaRepresentationItem.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaRepresentationItem._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Always owning.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaRepresentationItem..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaRepresentationItem(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Use false for pointers whose lifetime another object controls.
@@ -358,19 +436,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaSecantCoefficientOfLinearThermalExpansion : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaSecantCoefficientOfLinearThermalExpansion.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaSecantCoefficientOfLinearThermalExpansion._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Ownership is set to true regardless of the handle.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaSecantCoefficientOfLinearThermalExpansion..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaSecantCoefficientOfLinearThermalExpansion(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Explicit ownership overload.
@@ -384,19 +468,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaShellBendingStiffness : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellBendingStiffness.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellBendingStiffness._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Takes ownership of the pointer by default.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellBendingStiffness..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaShellBendingStiffness(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// Pass false when wrapping a pointer that is only borrowed.
@@ -410,19 +500,25 @@ namespace VelreNex
 
 	public partial class OCRWStepFEA_RWFeaShellMembraneBendingCouplingStiffness : IDisposable
 	{
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellMembraneBendingCouplingStiffness.NativeHandle; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellMembraneBendingCouplingStiffness._isOwner; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Ownership defaults to true.
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellMembraneBendingCouplingStiffness..ctor; the built copy is in VelreNex.DataExchange.RWStepFEA.cs
 		public unsafe OCRWStepFEA_RWFeaShellMembraneBendingCouplingStiffness(void* handle)
 		{
 			NativeHandle = handle;
 			_isOwner = true;
 		}
+#endif
 
 		/// <summary>
 		/// The flag is marshalled as one byte when this is called through interop.

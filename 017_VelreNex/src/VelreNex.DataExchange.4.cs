@@ -92,6 +92,7 @@ namespace VelreNex
   /// ModeTransfer allows to distinguish modes of actions of the same Tool,
   /// for instance, IGESReader or DEGBReader</para>
   /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_GTool; the built copy is in OCInterface_GTool.cs
   public class OCInterface_GTool : OCMMgt_TShared
   {
     /// <summary>
@@ -100,6 +101,7 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_Interface_GTool* GetHandle() { Handle_Interface_GTool* ret=(Handle_Interface_GTool*) NativeHandle; return ret; }
   }
+#endif
 
   /// <summary>
   /// <para>InterfaceError is the error raised when treating interface ( ex
@@ -108,6 +110,7 @@ namespace VelreNex
   /// is not confused which exceptions of OCC which are more generals
   /// (DomainError, RangeError, MultiplyDefined .)</para>
   /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_InterfaceError; the built copy is in OCInterface_InterfaceError.cs
   public class OCInterface_InterfaceError : OCStandard_Failure
   {
     /// <summary>
@@ -116,6 +119,7 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_Interface_InterfaceError* GetHandle() { Handle_Interface_InterfaceError* ret=(Handle_Interface_InterfaceError*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>CheckFailure is raised when there is a problem of consistency
@@ -127,6 +131,7 @@ namespace VelreNex
 	/// positive but its value is negative 0.
 	/// - Data not determine an object conform to the semantic of its type</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_CheckFailure; the built copy is in OCInterface_CheckFailure.cs
 	public class OCInterface_CheckFailure : OCInterface_InterfaceError
 	{
 		/// <summary>
@@ -135,6 +140,7 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_Interface_CheckFailure* GetHandle() { Handle_Interface_CheckFailure* ret=(Handle_Interface_CheckFailure*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Provides an Interface for Using a CopyMap, ie a table
@@ -142,6 +148,7 @@ namespace VelreNex
 	/// Model (Starting Data is that of the input Model), or from an Origin
 	/// which is not a Model</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_CopyMap; the built copy is in OCInterface_CopyMap.cs
 	public class OCInterface_CopyMap : OCInterface_CopyControl
 	{
 		/// <summary>
@@ -150,10 +157,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_Interface_CopyMap* GetHandle() { Handle_Interface_CopyMap* ret=(Handle_Interface_CopyMap*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Map hasher removes Integer</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_DataMapOfTransientInteger; the built copy is in OCInterface_DataMapOfTransientInteger.cs
 	public class OCInterface_DataMapOfTransientInteger : OCTCollection_BasicMap
 	{
 		/// <summary>
@@ -162,10 +171,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Interface_DataMapOfTransientInteger* GetHandle() { Interface_DataMapOfTransientInteger* ret=(Interface_DataMapOfTransientInteger*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Implementation of an iterator for DataMapOfTransientInteger</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_DataMapIteratorOfDataMapOfTransientInteger; the built copy is in OCInterface_DataMapIteratorOfDataMapOfTransientInteger.cs
 	public class OCInterface_DataMapIteratorOfDataMapOfTransientInteger : OCTCollection_BasicMapIterator
 	{
 		/// <summary>
@@ -174,10 +185,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Interface_DataMapIteratorOfDataMapOfTransientInteger* GetHandle() { Interface_DataMapIteratorOfDataMapOfTransientInteger* ret=(Interface_DataMapIteratorOfDataMapOfTransientInteger*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Implementation of a TDataNodeMap </para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_DataMapNodeOfDataMapOfTransientInteger; the built copy is in OCInterface_DataMapNodeOfDataMapOfTransientInteger.cs
   public class OCInterface_DataMapNodeOfDataMapOfTransientInteger : OCTCollection_MapNode
   {
     /// <summary>
@@ -186,10 +199,12 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_Interface_DataMapNodeOfDataMapOfTransientInteger* GetHandle() { Handle_Interface_DataMapNodeOfDataMapOfTransientInteger* ret=(Handle_Interface_DataMapNodeOfDataMapOfTransientInteger*) NativeHandle; return ret; }
   }
+#endif
 
   /// <summary>
   /// <para>EntityCluster maintains an unordered list of entities</para>
   /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_EntityCluster; the built copy is in OCInterface_EntityCluster.cs
   public unsafe class OCInterface_EntityCluster : OCMMgt_TShared
   {
     /// <summary>
@@ -198,6 +213,7 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_Interface_EntityCluster* GetHandle() { Handle_Interface_EntityCluster* ret=(Handle_Interface_EntityCluster*) NativeHandle; return ret; }
   }
+#endif
 
 	/// <summary>
 	/// <para>This is the organism around which the General Library is built.
@@ -343,6 +359,7 @@ namespace VelreNex
 	/// model (origin), those from the destination Model (results), and those
 	/// computed : evaluations and checks.</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_NodeOfGeneralLib; the built copy is in Interface_NodeOfGeneralLib.cs
 	public class OCInterface_NodeOfGeneralLib : OCMMgt_TShared
 	{
 		/// <summary>
@@ -351,6 +368,7 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_Interface_NodeOfGeneralLib* GetHandle() { Handle_Interface_NodeOfGeneralLib* ret=(Handle_Interface_NodeOfGeneralLib*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>The basic organism for the entities in the Reader Library, heirs
@@ -360,6 +378,7 @@ namespace VelreNex
 	/// for its set of ModelNodeOfReaderLib, see also NodeOfGeneralLib, root
 	/// for the General Library</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_NodeOfReaderLib; the built copy is in Interface_NodeOfReaderLib.cs
 	public class OCInterface_NodeOfReaderLib : OCMMgt_TShared
 	{
 		/// <summary>
@@ -368,11 +387,13 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_Interface_NodeOfReaderLib* GetHandle() { Handle_Interface_NodeOfReaderLib* ret=(Handle_Interface_NodeOfReaderLib*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>A SequenceNodeOfSequenceOfCheck is a Sequence which allows to
 	/// hold Check polymorphic objects, the other way than HSequenceOfCheck</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_SequenceNodeOfSequenceOfCheck; the built copy is in Interface_SequenceNodeOfSequenceOfCheck.cs
   public class OCInterface_SequenceNodeOfSequenceOfCheck : OCTCollection_SeqNode
   {
     /// <summary>
@@ -381,10 +402,12 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_Interface_SequenceNodeOfSequenceOfCheck* GetHandle() { Handle_Interface_SequenceNodeOfSequenceOfCheck* ret=(Handle_Interface_SequenceNodeOfSequenceOfCheck*) NativeHandle; return ret; }
   }
+#endif
 
   /// <summary>
 	/// <para>A SignLabel provides a display with an Object : Labels display</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_SignLabel; the built copy is in Interface_SignLabel.cs
 	public class OCInterface_SignLabel : OCMoniTool_SignText
 	{
 		/// <summary>
@@ -393,12 +416,14 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_Interface_SignLabel* GetHandle() { Handle_Interface_SignLabel* ret=(Handle_Interface_SignLabel*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>This class allows to implement Static Items as objects,
 	/// Static Items are used to define system variables, for example to
 	/// manage default names and file names</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCInterface_Static; the built copy is in Interface_Static.cs
 	public unsafe class OCInterface_Static : OCInterface_TypedValue
 	{
 		/// <summary>
@@ -407,12 +432,14 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_Interface_Static* GetHandle() { Handle_Interface_Static* ret=(Handle_Interface_Static*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para> A CaseData is a specialized ToolData which allows Monitoring to
 	/// display all or a part of the data of a Case (List of entities ordered
 	/// for a Transfer after Read)</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCMoniTool_CaseData; the built copy is in MoniTool_CaseData.cs
 	public class OCMoniTool_CaseData : OCMMgt_TShared
 	{
 		/// <summary>
@@ -421,10 +448,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_MoniTool_CaseData* GetHandle() { Handle_MoniTool_CaseData* ret=(Handle_MoniTool_CaseData*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Map hasher removes TopoDS_Shape</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCMoniTool_DataMapOfShapeTransient; the built copy is in MoniTool_DataMapOfShapeTransient.cs
 	public class OCMoniTool_DataMapOfShapeTransient : OCTCollection_BasicMap
 	{
 		/// <summary>
@@ -433,10 +462,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe MoniTool_DataMapOfShapeTransient* GetHandle() { MoniTool_DataMapOfShapeTransient* ret=(MoniTool_DataMapOfShapeTransient*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Implementation of an iterator for DataMapOfShapeTransient</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCMoniTool_DataMapIteratorOfDataMapOfShapeTransient; the built copy is in MoniTool_DataMapIteratorOfDataMapOfShapeTransient.cs
 	public class OCMoniTool_DataMapIteratorOfDataMapOfShapeTransient : OCTCollection_BasicMapIterator
 	{
 		/// <summary>
@@ -445,10 +476,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe MoniTool_DataMapIteratorOfDataMapOfShapeTransient* GetHandle() { MoniTool_DataMapIteratorOfDataMapOfShapeTransient* ret=(MoniTool_DataMapIteratorOfDataMapOfShapeTransient*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Map hasher removes Timer</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCMoniTool_DataMapOfTimer; the built copy is in MoniTool_DataMapOfTimer.cs
 	public class OCMoniTool_DataMapOfTimer : OCTCollection_BasicMap
 	{
 		/// <summary>
@@ -457,11 +490,13 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe MoniTool_DataMapOfTimer* GetHandle() { MoniTool_DataMapOfTimer* ret=(MoniTool_DataMapOfTimer*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>This class is used to get a measure of the performance of
 	/// functions</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCMoniTool_Timer; the built copy is in MoniTool_Timer.cs
 	public class OCMoniTool_Timer : OCMMgt_TShared
 	{
 		/// <summary>
@@ -470,10 +505,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_MoniTool_Timer* GetHandle() { Handle_MoniTool_Timer* ret=(Handle_MoniTool_Timer*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Implementation of an iterator for DataMapOfTimer</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCMoniTool_DataMapIteratorOfDataMapOfTimer; the built copy is in MoniTool_DataMapIteratorOfDataMapOfTimer.cs
 	public class OCMoniTool_DataMapIteratorOfDataMapOfTimer : OCTCollection_BasicMapIterator
 	{
 		/// <summary>
@@ -482,6 +519,7 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe MoniTool_DataMapIteratorOfDataMapOfTimer* GetHandle() { MoniTool_DataMapIteratorOfDataMapOfTimer* ret=(MoniTool_DataMapIteratorOfDataMapOfTimer*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Implementation of a TDataNodeMap </para>
@@ -891,6 +929,7 @@ namespace VelreNex
 	/// <para>Abstract class to identify an approval_assignment
 	/// </para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ApprovalAssignment; the built copy is in OCStepBasic_ApprovalAssignment.cs
   public unsafe class OCStepBasic_ApprovalAssignment : OCMMgt_TShared
   {
     /// <summary>
@@ -899,10 +938,12 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_StepBasic_ApprovalAssignment* GetHandle() { Handle_StepBasic_ApprovalAssignment* ret=(Handle_StepBasic_ApprovalAssignment*) NativeHandle; return ret; }
   }
+#endif
 
   /// <summary>
   /// <para>Representation of AP203 STEP entity design_approval</para>
   /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_CcDesignApproval; the built copy is in OCStepAP203_CcDesignApproval.cs
   public unsafe class OCStepAP203_CcDesignApproval : OCStepBasic_ApprovalAssignment
 	{
 		/// <summary>
@@ -911,11 +952,13 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_StepAP203_CcDesignApproval* GetHandle() { Handle_StepAP203_CcDesignApproval* ret=(Handle_StepAP203_CcDesignApproval*) NativeHandle; return ret; }
 	}
+#endif
 	
 	/// <summary>
 	/// <para>Abstract class to identify a certification_assignment
 	/// </para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_CertificationAssignment; the built copy is in OCStepBasic_CertificationAssignment.cs
   public unsafe class OCStepBasic_CertificationAssignment : OCMMgt_TShared
   {
     /// <summary>
@@ -924,10 +967,12 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_StepBasic_CertificationAssignment* GetHandle() { Handle_StepBasic_CertificationAssignment* ret=(Handle_StepBasic_CertificationAssignment*) NativeHandle; return ret; }
   }
+#endif
 
   /// <summary>
   /// <para> Representation of AP203 STEP entity design_certification								 </para>
   /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_CcDesignCertification; the built copy is in OCStepAP203_CcDesignCertification.cs
   public unsafe class OCStepAP203_CcDesignCertification : OCStepBasic_CertificationAssignment
 	{
 		/// <summary>
@@ -936,11 +981,13 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_StepAP203_CcDesignCertification* GetHandle() { Handle_StepAP203_CcDesignCertification* ret=(Handle_StepAP203_CcDesignCertification*) NativeHandle; return ret; }
 	}
+#endif
 	
 	/// <summary>
 	/// <para>Abstract class to identify a contract_assignment
 	/// </para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_ContractAssignment; the built copy is in OCStepBasic_ContractAssignment.cs
   public unsafe class OCStepBasic_ContractAssignment : OCMMgt_TShared
   {
     /// <summary>
@@ -949,10 +996,12 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_StepBasic_ContractAssignment* GetHandle() { Handle_StepBasic_ContractAssignment* ret=(Handle_StepBasic_ContractAssignment*) NativeHandle; return ret; }
   }
+#endif
 
   /// <summary>
   /// <para>Representation of AP203 STEP entity design_contract</para>
   /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_CcDesignContract; the built copy is in OCStepAP203_CcDesignContract.cs
   public unsafe class OCStepAP203_CcDesignContract : OCStepBasic_ContractAssignment
   {
     /// <summary>
@@ -961,10 +1010,12 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_StepAP203_CcDesignContract* GetHandle() { Handle_StepAP203_CcDesignContract* ret=(Handle_StepAP203_CcDesignContract*) NativeHandle; return ret; }
   }
+#endif
   
   /// <summary>
 	/// <para>Abstract class to identify a date_and_time_assignment</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepBasic_DateAndTimeAssignment; the built copy is in OCStepBasic_DateAndTimeAssignment.cs
 	public unsafe class OCStepBasic_DateAndTimeAssignment : OCMMgt_TShared
 	{
 		/// <summary>
@@ -973,10 +1024,12 @@ namespace VelreNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe Handle_StepBasic_DateAndTimeAssignment* GetHandle() { Handle_StepBasic_DateAndTimeAssignment* ret=(Handle_StepBasic_DateAndTimeAssignment*) NativeHandle; return ret; }
 	}
+#endif
 
 	/// <summary>
 	/// <para>Representation of STEP entity CcDesignDateAndTimeAssignment</para>
 	/// </summary>
+#if VELRENEX_REPEAT // repeat of class OCStepAP203_CcDesignDateAndTimeAssignment; the built copy is in OCStepAP203_CcDesignDateAndTimeAssignment.cs
   public unsafe class OCStepAP203_CcDesignDateAndTimeAssignment : OCStepBasic_DateAndTimeAssignment
   {
     /// <summary>
@@ -985,5 +1038,6 @@ namespace VelreNex
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe Handle_StepAP203_CcDesignDateAndTimeAssignment* GetHandle() { Handle_StepAP203_CcDesignDateAndTimeAssignment* ret=(Handle_StepAP203_CcDesignDateAndTimeAssignment*) NativeHandle; return ret; }
   }
+#endif
 
 }

@@ -148,11 +148,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaAxis2Placement3d..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaAxis2Placement3d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -244,11 +246,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaCurveSectionGeometricRelationship..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaCurveSectionGeometricRelationship(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -339,11 +343,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaGroup..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaGroup(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -432,11 +438,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaLinearElasticity..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaLinearElasticity(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -526,11 +534,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMassDensity..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaMassDensity(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -618,11 +628,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentation..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaMaterialPropertyRepresentation(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -709,11 +721,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMaterialPropertyRepresentationItem..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaMaterialPropertyRepresentationItem(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -802,11 +816,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaModel(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -893,11 +909,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModel3d..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaModel3d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -984,11 +1002,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaModelDefinition..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaModelDefinition(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -1075,11 +1095,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaMoistureAbsorption..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaMoistureAbsorption(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -1166,11 +1188,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaParametricPoint..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaParametricPoint(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -1257,11 +1281,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaRepresentationItem..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaRepresentationItem(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -1348,11 +1374,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaSecantCoefficientOfLinearThermalExpansion..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaSecantCoefficientOfLinearThermalExpansion(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -1439,11 +1467,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellBendingStiffness..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaShellBendingStiffness(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.
@@ -1530,11 +1560,13 @@ namespace VelreNex {
 		/// </summary>
 		/// <param name="handle">The handle to the C++ event</param
 		/// <param name="isOwner">if set to <c>true</c> the .Net instance will destroy the underlying C++ instance when being disposed; otherwise no cleanup occurs at all.</param>
+#if VELRENEX_REPEAT // repeat of OCRWStepFEA_RWFeaShellMembraneBendingCouplingStiffness..ctor; the built copy is in StepFEA_2.cs
 		public unsafe OCRWStepFEA_RWFeaShellMembraneBendingCouplingStiffness(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
 		{
 			NativeHandle = (void*)handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// Creates an instance without a native handle.

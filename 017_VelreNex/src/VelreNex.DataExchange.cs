@@ -204,7 +204,9 @@ public partial class OCIFSelect_SelectionIterator : System.IDisposable
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]		
 	public unsafe void * NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCIFSelect_SelectionIterator._isOwner; the built copy is in OCIFSelect_SelectionIterator.cs
 	protected bool _isOwner;
+#endif
 	unsafe public OCIFSelect_SelectionIterator (void* handle)
 	{
 		this.NativeHandle = handle;

@@ -3,6 +3,7 @@ namespace VelreNex {
     /// Wraps a native controller handle. Subclasses reuse the same native pointer and only change
     /// the pointer type that GetHandle reports.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCXSControl_Controller; the built copy is in OCXSControl_Controller.cs
     public class OCXSControl_Controller : OCMMgt_TShared {
         /// <summary>
         /// This attribute hides the member from editor completion lists only. It stays public and
@@ -16,10 +17,12 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCXSControl_Controller
+#endif
     /// <summary>
     /// Base wrapper for transfer actors. The derived actor wrapper below keeps the same handle
     /// storage and narrows only the returned pointer type.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCTransfer_ActorOfProcessForTransient; the built copy is in OCTransfer_ActorOfProcessForTransient.cs
     public class OCTransfer_ActorOfProcessForTransient : OCMMgt_TShared {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_Transfer_ActorOfProcessForTransient* GetHandle() {
@@ -27,10 +30,12 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCTransfer_ActorOfProcessForTransient
+#endif
     /// <summary>
     /// Derives from the process-for-transient actor wrapper, so one NativeHandle serves both views
     /// of the same native actor.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCTransfer_ActorOfTransientProcess; the built copy is in OCTransfer_ActorOfTransientProcess.cs
     public class OCTransfer_ActorOfTransientProcess : OCTransfer_ActorOfProcessForTransient {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_Transfer_ActorOfTransientProcess* GetHandle() {
@@ -38,10 +43,12 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCTransfer_ActorOfTransientProcess
+#endif
     /// <summary>
     /// Specializes the general controller wrapper. Both GetHandle versions read the same
     /// NativeHandle, and the static type of the reference picks which one runs.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCIGESControl_Controller; the built copy is in OCIGESControl_Controller.cs
     public class OCIGESControl_Controller : OCXSControl_Controller {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESControl_Controller* GetHandle() {
@@ -49,10 +56,12 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESControl_Controller
+#endif
     /// <summary>
     /// Geometry entities like this one derive from the IGES entity wrapper. Each of them adds only
     /// a typed view of the inherited native handle.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCIGESGeom_SplineCurve; the built copy is in OCIGESGeom_SplineCurve.cs
     public class OCIGESGeom_SplineCurve : OCIGESData_IGESEntity {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGeom_SplineCurve* GetHandle() {
@@ -60,6 +69,8 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESGeom_SplineCurve
+#endif
+#if VELRENEX_REPEAT // repeat of class OCIGESGeom_SplineSurface; the built copy is in OCIGESGeom_SplineSurface.cs
     public class OCIGESGeom_SplineSurface : OCIGESData_IGESEntity {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGeom_SplineSurface* GetHandle() {
@@ -67,6 +78,7 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESGeom_SplineSurface
+#endif
     public class OCIGESGeom_CopiousData : OCIGESData_IGESEntity {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGeom_CopiousData* GetHandle() {
@@ -208,6 +220,7 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESData_NodeOfSpecificLib
+#if VELRENEX_REPEAT // repeat of class OCIGESData_NodeOfWriterLib; the built copy is in OCIGESData_NodeOfWriterLib.cs
     public class OCIGESData_NodeOfWriterLib : OCMMgt_TShared {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_NodeOfWriterLib* GetHandle() {
@@ -215,6 +228,8 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESData_NodeOfWriterLib
+#endif
+#if VELRENEX_REPEAT // repeat of class OCInterface_ParamList; the built copy is in OCInterface_ParamList.cs
     public class OCInterface_ParamList : OCMMgt_TShared {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_Interface_ParamList* GetHandle() {
@@ -222,6 +237,8 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCInterface_ParamList
+#endif
+#if VELRENEX_REPEAT // repeat of class OCIGESData_ToolLocation; the built copy is in OCIGESData_ToolLocation.cs
     public class OCIGESData_ToolLocation : OCMMgt_TShared {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_ToolLocation* GetHandle() {
@@ -229,6 +246,8 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESData_ToolLocation
+#endif
+#if VELRENEX_REPEAT // repeat of class OCInterface_UndefinedContent; the built copy is in OCInterface_UndefinedContent.cs
     public class OCInterface_UndefinedContent : OCMMgt_TShared {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_Interface_UndefinedContent* GetHandle() {
@@ -236,6 +255,8 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCInterface_UndefinedContent
+#endif
+#if VELRENEX_REPEAT // repeat of class OCIGESDefs_Protocol; the built copy is in OCIGESDefs_Protocol.cs
     public class OCIGESDefs_Protocol : OCIGESData_Protocol {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_Protocol* GetHandle() {
@@ -243,6 +264,8 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESDefs_Protocol
+#endif
+#if VELRENEX_REPEAT // repeat of class OCIGESDefs_AssociativityDef; the built copy is in OCIGESDefs_AssociativityDef.cs
     public class OCIGESDefs_AssociativityDef : OCIGESData_IGESEntity {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_AssociativityDef* GetHandle() {
@@ -250,10 +273,12 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESDefs_AssociativityDef
+#endif
     /// <summary>
     /// Array wrappers such as this one wrap a handle to a native array. GetHandle gives access to
     /// that handle, not to the elements, and indexing happens on the native side.
     /// </summary>
+#if VELRENEX_REPEAT // repeat of class OCIGESDefs_HArray1OfHArray1OfTextDisplayTemplate; the built copy is in OCIGESDefs_HArray1OfHArray1OfTextDisplayTemplate.cs
     public class OCIGESDefs_HArray1OfHArray1OfTextDisplayTemplate : OCMMgt_TShared {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_HArray1OfHArray1OfTextDisplayTemplate* GetHandle() {
@@ -261,6 +286,8 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESDefs_HArray1OfHArray1OfTextDisplayTemplate
+#endif
+#if VELRENEX_REPEAT // repeat of class OCIGESDefs_AttributeDef; the built copy is in OCIGESDefs_AttributeDef.cs
     public class OCIGESDefs_AttributeDef : OCIGESData_IGESEntity {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_AttributeDef* GetHandle() {
@@ -268,6 +295,7 @@ namespace VelreNex {
             return __ret;
         }
     } // class OCIGESDefs_AttributeDef
+#endif
     public class OCIGESDefs_AttributeTable : OCIGESData_IGESEntity {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_AttributeTable* GetHandle() {

@@ -1129,16 +1129,20 @@ namespace VelreNex
         /// <summary>
         /// Stays false after dummy construction, because that constructor never sets it.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIGESAppli_Array1OfFiniteElement._isOwner; the built copy is in OCIGESAppli_Array1OfFiniteElement.cs
         protected bool _isOwner;
+#endif
         
         /// <summary>
         /// Always sets _isOwner to true.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCIGESAppli_Array1OfFiniteElement..ctor; the built copy is in OCIGESAppli_Array1OfFiniteElement.cs
         public unsafe OCIGESAppli_Array1OfFiniteElement(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
 
         public unsafe OCIGESAppli_Array1OfFiniteElement(void* handle, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isOwner)
         {

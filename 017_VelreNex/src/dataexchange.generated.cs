@@ -311,236 +311,308 @@ namespace VelreNex
     
     public partial class OCStepToGeom_MakeRectangularTrimmedSurface : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeRectangularTrimmedSurface.NativeHandle; the built copy is in OCStepToGeom_MakeRectangularTrimmedSurface.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeRectangularTrimmedSurface._isOwner; the built copy is in OCStepToGeom_MakeRectangularTrimmedSurface.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeRectangularTrimmedSurface(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeRectangularTrimmedSurface..ctor; the built copy is in OCStepToGeom_MakeRectangularTrimmedSurface.cs
         public unsafe OCStepToGeom_MakeRectangularTrimmedSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeSphericalSurface : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSphericalSurface.NativeHandle; the built copy is in OCStepToGeom_MakeSphericalSurface.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSphericalSurface._isOwner; the built copy is in OCStepToGeom_MakeSphericalSurface.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeSphericalSurface(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSphericalSurface..ctor; the built copy is in OCStepToGeom_MakeSphericalSurface.cs
         public unsafe OCStepToGeom_MakeSphericalSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeSurface : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurface.NativeHandle; the built copy is in OCStepToGeom_MakeSurface.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurface._isOwner; the built copy is in OCStepToGeom_MakeSurface.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeSurface(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurface..ctor; the built copy is in OCStepToGeom_MakeSurface.cs
         public unsafe OCStepToGeom_MakeSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeSurfaceOfLinearExtrusion : System.IDisposable
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfLinearExtrusion._isOwner; the built copy is in OCStepToGeom_MakeSurfaceOfLinearExtrusion.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeSurfaceOfLinearExtrusion(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfLinearExtrusion..ctor; the built copy is in OCStepToGeom_MakeSurfaceOfLinearExtrusion.cs
         public unsafe OCStepToGeom_MakeSurfaceOfLinearExtrusion(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeSurfaceOfRevolution : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfRevolution.NativeHandle; the built copy is in OCStepToGeom_MakeSurfaceOfRevolution.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfRevolution._isOwner; the built copy is in OCStepToGeom_MakeSurfaceOfRevolution.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeSurfaceOfRevolution(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSurfaceOfRevolution..ctor; the built copy is in OCStepToGeom_MakeSurfaceOfRevolution.cs
         public unsafe OCStepToGeom_MakeSurfaceOfRevolution(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeSweptSurface : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSweptSurface.NativeHandle; the built copy is in OCStepToGeom_MakeSweptSurface.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSweptSurface._isOwner; the built copy is in OCStepToGeom_MakeSweptSurface.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeSweptSurface(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeSweptSurface..ctor; the built copy is in OCStepToGeom_MakeSweptSurface.cs
         public unsafe OCStepToGeom_MakeSweptSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeToroidalSurface : System.IDisposable
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeToroidalSurface._isOwner; the built copy is in OCStepToGeom_MakeToroidalSurface.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeToroidalSurface(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeToroidalSurface..ctor; the built copy is in OCStepToGeom_MakeToroidalSurface.cs
         public unsafe OCStepToGeom_MakeToroidalSurface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeTransformation2d : System.IDisposable
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation2d._isOwner; the built copy is in OCStepToGeom_MakeTransformation2d.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeTransformation2d(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation2d..ctor; the built copy is in OCStepToGeom_MakeTransformation2d.cs
         public unsafe OCStepToGeom_MakeTransformation2d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeTransformation3d : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation3d.NativeHandle; the built copy is in OCStepToGeom_MakeTransformation3d.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation3d._isOwner; the built copy is in OCStepToGeom_MakeTransformation3d.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeTransformation3d(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTransformation3d..ctor; the built copy is in OCStepToGeom_MakeTransformation3d.cs
         public unsafe OCStepToGeom_MakeTransformation3d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeTrimmedCurve : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve.NativeHandle; the built copy is in OCStepToGeom_MakeTrimmedCurve.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve._isOwner; the built copy is in OCStepToGeom_MakeTrimmedCurve.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeTrimmedCurve(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve..ctor; the built copy is in OCStepToGeom_MakeTrimmedCurve.cs
         public unsafe OCStepToGeom_MakeTrimmedCurve(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeTrimmedCurve2d : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve2d.NativeHandle; the built copy is in OCStepToGeom_MakeTrimmedCurve2d.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve2d._isOwner; the built copy is in OCStepToGeom_MakeTrimmedCurve2d.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeTrimmedCurve2d(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeTrimmedCurve2d..ctor; the built copy is in OCStepToGeom_MakeTrimmedCurve2d.cs
         public unsafe OCStepToGeom_MakeTrimmedCurve2d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeVectorWithMagnitude : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude.NativeHandle; the built copy is in OCStepToGeom_MakeVectorWithMagnitude.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude._isOwner; the built copy is in OCStepToGeom_MakeVectorWithMagnitude.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeVectorWithMagnitude(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude..ctor; the built copy is in OCStepToGeom_MakeVectorWithMagnitude.cs
         public unsafe OCStepToGeom_MakeVectorWithMagnitude(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepToGeom_MakeVectorWithMagnitude2d : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude2d.NativeHandle; the built copy is in OCStepToGeom_MakeVectorWithMagnitude2d.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude2d._isOwner; the built copy is in OCStepToGeom_MakeVectorWithMagnitude2d.cs
         protected bool _isOwner;
+#endif
         public unsafe OCStepToGeom_MakeVectorWithMagnitude2d(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
         
+#if VELRENEX_REPEAT // repeat of OCStepToGeom_MakeVectorWithMagnitude2d..ctor; the built copy is in OCStepToGeom_MakeVectorWithMagnitude2d.cs
         public unsafe OCStepToGeom_MakeVectorWithMagnitude2d(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStepVisual_BoxCharacteristicSelect : System.IDisposable
@@ -779,14 +851,20 @@ namespace VelreNex
     
     public partial class OCStlAPI : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStlAPI.NativeHandle; the built copy is in OCStlAPI.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlAPI._isOwner; the built copy is in OCStlAPI.cs
         protected bool _isOwner;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlAPI..ctor; the built copy is in OCStlAPI.cs
         public unsafe OCStlAPI(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         
         public unsafe OCStlAPI(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
@@ -804,12 +882,16 @@ namespace VelreNex
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Reader._isOwner; the built copy is in OCStlAPI_Reader.cs
         protected bool _isOwner;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Reader..ctor; the built copy is in OCStlAPI_Reader.cs
         public unsafe OCStlAPI_Reader(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         
         /// <summary>
         /// Pass false when this reader wraps an object another wrapper already owns.
@@ -828,14 +910,20 @@ namespace VelreNex
         /// handle to that native type, because neither void* constructor checks what the pointer
         /// refers to.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Writer.NativeHandle; the built copy is in OCStlAPI_Writer.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Writer._isOwner; the built copy is in OCStlAPI_Writer.cs
         protected bool _isOwner;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Writer..ctor; the built copy is in OCStlAPI_Writer.cs
         public unsafe OCStlAPI_Writer(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         
         /// <summary>
         /// isOwner is stored exactly as passed. Pass false when the writer belongs to another
@@ -874,14 +962,20 @@ namespace VelreNex
         /// Same ownership convention as the other wrappers: the one-argument constructor claims the
         /// native object, and the two-argument one lets the caller decide.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCStlMesh.NativeHandle; the built copy is in OCStlMesh.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlMesh._isOwner; the built copy is in OCStlMesh.cs
         protected bool _isOwner;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlMesh..ctor; the built copy is in OCStlMesh.cs
         public unsafe OCStlMesh(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         
         public unsafe OCStlMesh(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
@@ -892,14 +986,20 @@ namespace VelreNex
     
     public partial class OCStlMesh_MeshExplorer : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCStlMesh_MeshExplorer.NativeHandle; the built copy is in OCStlMesh_MeshExplorer.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlMesh_MeshExplorer._isOwner; the built copy is in OCStlMesh_MeshExplorer.cs
         protected bool _isOwner;
+#endif
+#if VELRENEX_REPEAT // repeat of OCStlMesh_MeshExplorer..ctor; the built copy is in OCStlMesh_MeshExplorer.cs
         public unsafe OCStlMesh_MeshExplorer(void* handle)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
+#endif
         
         public unsafe OCStlMesh_MeshExplorer(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
