@@ -10,6 +10,7 @@ internal partial class Module1
     /// Handle_Standard_Transient and passed to these three shared routines. cwno takes a
     /// destination handle plus a bare entity pointer, not a source handle.
     /// </summary>
+#if VELRENEX_NATIVE_DLL // the native module itself; the stand-in in stubs/VelreNex.Native/017 defines cwno, cwnp, cwnq
     [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
@@ -32,6 +33,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void cwnq(Handle_Standard_Transient* p0);
+#endif
 
     /// <summary>
     /// Reads the entity address straight out of the handle with no native call. An empty handle,

@@ -1440,7 +1440,10 @@ namespace std
     public partial struct error_condition { }
     public partial struct exception { }
     public partial struct exception_ptr { }
-    public partial struct ios_base { }
+    public partial struct ios_base
+    {
+        public partial struct failure { }
+    }
     public partial struct runtime_error { }
     public partial struct system_error { }
 }
