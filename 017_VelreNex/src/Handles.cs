@@ -238,11 +238,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferInput..ctor; the built copy is in OCTransfer_TransferInput.cs
         public unsafe OCTransfer_TransferInput (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -262,11 +264,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferOutput..ctor; the built copy is in OCTransfer_TransferOutput.cs
         public unsafe OCTransfer_TransferOutput (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -290,11 +294,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCUnitsMethods..ctor; the built copy is in OCUnitsMethods.cs
         public unsafe OCUnitsMethods (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -319,11 +325,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI..ctor; the built copy is in OCVrmlAPI.cs
         public unsafe OCVrmlAPI (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -347,11 +355,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI_Writer..ctor; the built copy is in OCVrmlAPI_Writer.cs
         public unsafe OCVrmlAPI_Writer (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -371,11 +381,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_Curve..ctor; the built copy is in OCVrmlConverter_Curve.cs
         public unsafe OCVrmlConverter_Curve (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -395,11 +407,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_DeflectionCurve..ctor; the built copy is in OCVrmlConverter_DeflectionCurve.cs
         public unsafe OCVrmlConverter_DeflectionCurve (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 

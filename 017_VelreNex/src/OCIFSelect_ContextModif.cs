@@ -26,11 +26,13 @@ namespace VelreNex
             _isOwner = true;
         }
 #endif
+#if VELRENEX_REPEAT // repeat of OCIFSelect_ContextModif..ctor; the built copy is in OCIFSelect_ContextModif.2.cs
         public unsafe OCIFSelect_ContextModif(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
         #endregion
     }
 

@@ -28,11 +28,13 @@ namespace VelreNex
             _isOwner = true;
         }
 #endif
+#if VELRENEX_REPEAT // repeat of OCIFSelect_SessionFile..ctor; the built copy is in OCIFSelect_SessionFile.2.cs
         public unsafe OCIFSelect_SessionFile(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
         #endregion
     }
 

@@ -28,11 +28,13 @@ namespace VelreNex
             _isOwner = true;
         }
 #endif
+#if VELRENEX_REPEAT // repeat of OCInterface_CheckIterator..ctor; the built copy is in OCInterface_CheckIterator.2.cs
         public unsafe OCInterface_CheckIterator(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
         #endregion
     }
 

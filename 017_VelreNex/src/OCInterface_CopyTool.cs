@@ -26,11 +26,13 @@ namespace VelreNex
             _isOwner = true;
         }
 #endif
+#if VELRENEX_REPEAT // repeat of OCInterface_CopyTool..ctor; the built copy is in OCInterface_CopyTool.2.cs
         public unsafe OCInterface_CopyTool(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
         #endregion
     }
 

@@ -28,11 +28,13 @@ namespace VelreNex
         }
 #endif
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_DataInfo..ctor; the built copy is in Handles.cs
         public unsafe OCTransfer_DataInfo(void* handle, bool isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
 
         public unsafe OCTransfer_DataInfo(global::VelreNex.OCDummy dummy)
         {

@@ -28,10 +28,12 @@ namespace VelreNex {
 		/// <summary>
 		/// Initializes OCTransfer_TransferIterator from its pointer with already known data ownership
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator..ctor; the built copy is in Handles.cs
 		public unsafe OCTransfer_TransferIterator( void* handle , [MarshalAs(UnmanagedType.U1)] bool isOwner ) {
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// A dummy constructor to call a base class constructor only.

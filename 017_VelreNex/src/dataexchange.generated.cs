@@ -866,11 +866,13 @@ namespace VelreNex
         }
 #endif
         
+#if VELRENEX_REPEAT // repeat of OCStlAPI..ctor; the built copy is in OCStlAPI.cs
         public unsafe OCStlAPI(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStlAPI_Reader : System.IDisposable
@@ -896,11 +898,13 @@ namespace VelreNex
         /// <summary>
         /// Pass false when this reader wraps an object another wrapper already owns.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Reader..ctor; the built copy is in OCStlAPI_Reader.cs
         public unsafe OCStlAPI_Reader(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStlAPI_Writer : System.IDisposable
@@ -929,11 +933,13 @@ namespace VelreNex
         /// isOwner is stored exactly as passed. Pass false when the writer belongs to another
         /// wrapper or to native code, so that only one side claims it.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCStlAPI_Writer..ctor; the built copy is in OCStlAPI_Writer.cs
         public unsafe OCStlAPI_Writer(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
         
         // ASCIIMode is a property of type OCStandard_Boolean.
         // OCStandard_Boolean is a scalar type (logical) maps to bool.
@@ -977,11 +983,13 @@ namespace VelreNex
         }
 #endif
         
+#if VELRENEX_REPEAT // repeat of OCStlMesh..ctor; the built copy is in OCStlMesh.cs
         public unsafe OCStlMesh(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStlMesh_MeshExplorer : System.IDisposable
@@ -1001,11 +1009,13 @@ namespace VelreNex
         }
 #endif
         
+#if VELRENEX_REPEAT // repeat of OCStlMesh_MeshExplorer..ctor; the built copy is in OCStlMesh_MeshExplorer.cs
         public unsafe OCStlMesh_MeshExplorer(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
+#endif
     }
     
     public partial class OCStlTransfer : System.IDisposable

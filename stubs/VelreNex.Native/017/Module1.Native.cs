@@ -10,6 +10,7 @@ internal unsafe partial class Module1
     internal static void* Allocate(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* AllocateHandle(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* AllocateMemory(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
+    internal static void* AllocateNative(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* AllocateNative(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void Array1OfColorDelete(void* a0) { NativeMemory.Free(a0); }
     internal static void Array1OfTextDisplayTemplateDelete(void* a0) { NativeMemory.Free(a0); }
@@ -49,6 +50,7 @@ internal unsafe partial class Module1
     internal static void OP_IncRef(void* a0) { }
     internal static void OcctShell_StepGeom_Conic_delete(void* a0) { NativeMemory.Free(a0); }
     internal static void OperatorDelete(void* a0) { NativeMemory.Free(a0); }
+    internal static void* OperatorNew(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* OperatorNew(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* StandardAllocate(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static bool StandardBooleanToBoolean(uint a0) { return a0 != 0; }
@@ -201,8 +203,13 @@ internal unsafe partial class Module1
     internal static void cwnh(void* a0, void* a1) { }
     internal static void cwni(void* a0) { }
     internal static void cwnl(void* a0, int a1) { }
+    internal static void cwno(void* a0, void* a1) { }
+    internal static void cwnp(void* a0) { }
+    internal static void cwnq(void* a0) { }
     internal static void cwnr(void* a0, int a1) { }
-    internal static void* cwns(void* a0) { return default; }
+    internal static void* cwns(System.UIntPtr a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
+    internal static void* cwns(int a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
+    internal static void* cwns(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void cwnt(void* a0) { NativeMemory.Free(a0); }
     internal static void cwnv(void* a0, int a1) { }
     internal static void cwnw(void* a0, void* a1) { }
