@@ -5,6 +5,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IFSelect_Editor class.</summary>
     public class OCIFSelect_Editor : OCMMgt_TShared
     {
+        public OCIFSelect_Editor(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IFSelect_Editor* GetHandle()
@@ -22,6 +23,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IFSelect_EditForm class.</summary>
     public class OCIFSelect_EditForm : OCMMgt_TShared
     {
+        public OCIFSelect_EditForm(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IFSelect_EditForm* GetHandle()
@@ -35,6 +37,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Interface_InterfaceModel class.</summary>
     public class OCInterface_InterfaceModel : OCMMgt_TShared
     {
+        public OCInterface_InterfaceModel(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Interface_InterfaceModel* GetHandle()
@@ -63,6 +66,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Interface_Protocol class.</summary>
     public class OCInterface_Protocol : OCMMgt_TShared
     {
+        public OCInterface_Protocol(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Interface_Protocol* GetHandle()
@@ -76,6 +80,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to HeaderSection_FileName class.</summary>
     public class OCHeaderSection_FileName : OCMMgt_TShared
     {
+        public OCHeaderSection_FileName(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_HeaderSection_FileName* GetHandle()
@@ -89,6 +94,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Interface_HArray1OfHAsciiString class.</summary>
     public class OCInterface_HArray1OfHAsciiString : OCMMgt_TShared
     {
+        public OCInterface_HArray1OfHAsciiString(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Interface_HArray1OfHAsciiString* GetHandle()
@@ -102,6 +108,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to HeaderSection_FileSchema class.</summary>
     public class OCHeaderSection_FileSchema : OCMMgt_TShared
     {
+        public OCHeaderSection_FileSchema(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_HeaderSection_FileSchema* GetHandle()
@@ -115,6 +122,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to HeaderSection_FileDescription class.</summary>
     public class OCHeaderSection_FileDescription : OCMMgt_TShared
     {
+        public OCHeaderSection_FileDescription(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_HeaderSection_FileDescription* GetHandle()
@@ -338,6 +346,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESData_IGESEntity class.</summary>
     public class OCIGESData_IGESEntity : OCMMgt_TShared
     {
+        public OCIGESData_IGESEntity(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESData_IGESEntity* GetHandle()
@@ -400,6 +409,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGESBRep_Entity class.</summary>
     public class OCBRepToIGESBRep_Entity : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGESBRep_Entity(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGESBRep_Entity* GetHandle()
@@ -427,6 +437,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Transfer_ProcessForFinder class.</summary>
     public class OCTransfer_ProcessForFinder : OCMMgt_TShared
     {
+        public OCTransfer_ProcessForFinder(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Transfer_ProcessForFinder* GetHandle()
@@ -452,6 +463,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGES_BRShell class.</summary>
     public class OCBRepToIGES_BRShell : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGES_BRShell(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGES_BRShell* GetHandle()
@@ -465,6 +477,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGES_BRSolid class.</summary>
     public class OCBRepToIGES_BRSolid : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGES_BRSolid(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGES_BRSolid* GetHandle()
@@ -478,6 +491,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGES_BRWire class.</summary>
     public class OCBRepToIGES_BRWire : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGES_BRWire(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGES_BRWire* GetHandle()
@@ -491,6 +505,7 @@ namespace VelreNex
     /// <summary>Wrapper for Geom2dToIGES_Geom2dCurve class.</summary>
     public class OCGeom2dToIGES_Geom2dCurve : OCGeom2dToIGES_Geom2dEntity
     {
+        public OCGeom2dToIGES_Geom2dCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Geom2dToIGES_Geom2dCurve* GetHandle()
@@ -516,6 +531,7 @@ namespace VelreNex
     /// <summary>Wrapper for Geom2dToIGES_Geom2dPoint class.</summary>
     public class OCGeom2dToIGES_Geom2dPoint : OCGeom2dToIGES_Geom2dEntity
     {
+        public OCGeom2dToIGES_Geom2dPoint(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Geom2dToIGES_Geom2dPoint* GetHandle()
@@ -541,6 +557,7 @@ namespace VelreNex
     /// <summary>Wrapper for Geom2dToIGES_Geom2dVector class.</summary>
     public class OCGeom2dToIGES_Geom2dVector : OCGeom2dToIGES_Geom2dEntity
     {
+        public OCGeom2dToIGES_Geom2dVector(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Geom2dToIGES_Geom2dVector* GetHandle()
@@ -554,6 +571,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomCurve class.</summary>
     public class OCGeomToIGES_GeomCurve : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomCurve* GetHandle()
@@ -566,6 +584,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomPoint class.</summary>
     public class OCGeomToIGES_GeomPoint : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomPoint(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomPoint* GetHandle()
@@ -578,6 +597,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomSurface class.</summary>
     public class OCGeomToIGES_GeomSurface : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomSurface* GetHandle()
@@ -591,6 +611,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomVector class.</summary>
     public class OCGeomToIGES_GeomVector : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomVector(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomVector* GetHandle()
@@ -604,6 +625,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepRepr_RepresentationItem class.</summary>
     public class OCStepRepr_RepresentationItem : OCMMgt_TShared
     {
+        public OCStepRepr_RepresentationItem(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepRepr_RepresentationItem* GetHandle()
@@ -617,6 +639,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_GeometricRepresentationItem class.</summary>
     public class OCStepGeom_GeometricRepresentationItem : OCStepRepr_RepresentationItem
     {
+        public OCStepGeom_GeometricRepresentationItem(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_GeometricRepresentationItem* GetHandle()
@@ -656,6 +679,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeAxis1Placement class.</summary>
     public class OCGeomToStep_MakeAxis1Placement : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeAxis1Placement(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeAxis1Placement* GetHandle()
@@ -681,6 +705,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeAxis2Placement2d class.</summary>
     public class OCGeomToStep_MakeAxis2Placement2d : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeAxis2Placement2d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeAxis2Placement2d* GetHandle()
@@ -706,6 +731,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeAxis2Placement3d class.</summary>
     public class OCGeomToStep_MakeAxis2Placement3d : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeAxis2Placement3d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeAxis2Placement3d* GetHandle()
@@ -718,6 +744,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Curve class.</summary>
     public class OCStepGeom_Curve : OCStepGeom_GeometricRepresentationItem
     {
+        public OCStepGeom_Curve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Curve* GetHandle()
@@ -742,6 +769,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBoundedCurve class.</summary>
     public class OCGeomToStep_MakeBoundedCurve : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBoundedCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBoundedCurve* GetHandle()
@@ -754,6 +782,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Surface class.</summary>
     public class OCStepGeom_Surface : OCStepGeom_GeometricRepresentationItem
     {
+        public OCStepGeom_Surface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Surface* GetHandle()
@@ -779,6 +808,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBoundedSurface class.</summary>
     public class OCGeomToStep_MakeBoundedSurface : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBoundedSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBoundedSurface* GetHandle()
@@ -816,6 +846,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBSplineCurveWithKnots class.</summary>
     public class OCGeomToStep_MakeBSplineCurveWithKnots : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBSplineCurveWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBSplineCurveWithKnots* GetHandle()
@@ -841,6 +872,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve class.</summary>
     public class OCGeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve* GetHandle()
@@ -879,6 +911,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBSplineSurfaceWithKnots class.</summary>
     public class OCGeomToStep_MakeBSplineSurfaceWithKnots : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBSplineSurfaceWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBSplineSurfaceWithKnots* GetHandle()

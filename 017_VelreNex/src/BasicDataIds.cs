@@ -547,6 +547,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepBasic_OrganizationAssignment : OCMMgt_TShared
 	{
+		public OCStepBasic_OrganizationAssignment(OCDummy dummy) : base(dummy) { }
 
 
 		/// <summary>
@@ -593,6 +594,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AppliedPersonAndOrganizationAssignment : OCStepBasic_PersonAndOrganizationAssignment
 	{
+		public OCStepAP214_AppliedPersonAndOrganizationAssignment(OCDummy dummy) : base(dummy) { }
 
 
 		/// <summary>
@@ -616,6 +618,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepVisual_PresentedItem : OCMMgt_TShared
 	{
+		public OCStepVisual_PresentedItem(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
 		/// </summary>
@@ -659,6 +662,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AppliedSecurityClassificationAssignment : OCStepBasic_SecurityClassificationAssignment
 	{
+		public OCStepAP214_AppliedSecurityClassificationAssignment(OCDummy dummy) : base(dummy) { }
 
 
 		/// <summary>
@@ -682,6 +686,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignActualDateAndTimeAssignment : OCStepBasic_DateAndTimeAssignment
 	{
+		public OCStepAP214_AutoDesignActualDateAndTimeAssignment(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
 		/// </summary>
@@ -702,6 +707,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignActualDateAssignment : OCStepBasic_DateAssignment
 	{
+		public OCStepAP214_AutoDesignActualDateAssignment(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
 		/// </summary>
@@ -723,6 +729,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignApprovalAssignment : OCStepBasic_ApprovalAssignment
 	{
+		public OCStepAP214_AutoDesignApprovalAssignment(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -745,6 +752,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignDateAndPersonAssignment : OCStepBasic_PersonAndOrganizationAssignment
 	{
+		public OCStepAP214_AutoDesignDateAndPersonAssignment(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -767,6 +775,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignDocumentReference : OCStepBasic_DocumentReference
 	{
+		public OCStepAP214_AutoDesignDocumentReference(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -789,6 +798,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignGroupAssignment : OCStepBasic_GroupAssignment
 	{
+		public OCStepAP214_AutoDesignGroupAssignment(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -812,6 +822,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignNominalDateAndTimeAssignment : OCStepBasic_DateAndTimeAssignment
 	{
+		public OCStepAP214_AutoDesignNominalDateAndTimeAssignment(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
 		/// </summary>
@@ -832,6 +843,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignNominalDateAssignment : OCStepBasic_DateAssignment
 	{
+		public OCStepAP214_AutoDesignNominalDateAssignment(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -875,6 +887,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignPersonAndOrganizationAssignment : OCStepBasic_PersonAndOrganizationAssignment
 	{
+		public OCStepAP214_AutoDesignPersonAndOrganizationAssignment(OCDummy dummy) : base(dummy) { }
 
 
 		/// <summary>
@@ -919,6 +932,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignSecurityClassificationAssignment : OCStepBasic_SecurityClassificationAssignment
 	{
+		public OCStepAP214_AutoDesignSecurityClassificationAssignment(OCDummy dummy) : base(dummy) { }
 
 
 		/// <summary>
@@ -942,6 +956,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepBasic_Group : OCMMgt_TShared
 	{
+		public OCStepBasic_Group(OCDummy dummy) : base(dummy) { }
 
 
 		/// <summary>
@@ -965,6 +980,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_Class : OCStepBasic_Group
 	{
+		public OCStepAP214_Class(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package

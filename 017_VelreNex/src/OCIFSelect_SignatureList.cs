@@ -142,7 +142,7 @@ NativeHandle = (Handle_IFSelect_SignatureList*)0;
 global::Handle_IFSelect_SignatureList* __handle = GetHandle();
 // The handle's first 8 bytes go to cwzt, and the result is read as an int that
 // OCConverter.StandardBooleanToBoolean turns into a bool.
-___retVal = global::VelreNex.OCConverter.StandardBooleanToBoolean((uint)(*((/*Standard_Boolean**/int*)global::Module1.cwzt(*(/*Handle_IFSelect_SignatureList**/long*)__handle))));
+___retVal = OCConverter.StandardBooleanToBoolean((uint)(*((/*Standard_Boolean**/int*)global::Module1.cwzt(*(/*Handle_IFSelect_SignatureList**/long*)__handle))));
 				return ___retVal;
 			}
 			// Writes 1 for true and 0 for false straight into native memory. Nothing is cached on

@@ -20,7 +20,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedDateAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
             }
             catch
@@ -39,7 +39,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedDateAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
             }
             catch

@@ -20,7 +20,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedGroupAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
             }
             catch
@@ -41,7 +41,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedGroupAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
             }
             catch

@@ -19,7 +19,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepBasic_GroupAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
             }
             catch
@@ -38,7 +38,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepBasic_GroupAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
             }
             catch

@@ -20,7 +20,7 @@ namespace VelreNex
             try {
                 // The pointer is dereferenced here, so it must point to a live handle and never be
                 // null. The wrapper then holds a new handle built from it.
-                NativeHandle = new Handle_StepElement_HArray1OfSurfaceSection(*(Handle_StepElement_HArray1OfSurfaceSection*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // The one-argument form always claims ownership. Use the two-argument form with
                 // isOwner false to share the handle instead.
                 _isOwner = true;
@@ -40,7 +40,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray1OfSurfaceSection(*(Handle_StepElement_HArray1OfSurfaceSection*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }

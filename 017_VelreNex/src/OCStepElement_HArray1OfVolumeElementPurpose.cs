@@ -20,7 +20,7 @@ namespace VelreNex
             try {
                 // Dereferences the caller's pointer, which must be non-null and point to a valid
                 // handle. NativeHandle gets a separately constructed handle made from it.
-                NativeHandle = new Handle_StepElement_HArray1OfVolumeElementPurpose(*(Handle_StepElement_HArray1OfVolumeElementPurpose*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
                 initSucceeded = true;
             }
@@ -37,7 +37,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray1OfVolumeElementPurpose(*(Handle_StepElement_HArray1OfVolumeElementPurpose*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // isOwner alone decides ownership. Pass false when the handle stays owned
                 // elsewhere.
                 _isOwner = isOwner;

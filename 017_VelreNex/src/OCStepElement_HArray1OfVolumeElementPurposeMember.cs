@@ -20,7 +20,7 @@ namespace VelreNex
             try {
                 // handle must be a non-null pointer to a valid handle of this exact type, because
                 // it is dereferenced and a new handle is constructed from it.
-                NativeHandle = new Handle_StepElement_HArray1OfVolumeElementPurposeMember(*(Handle_StepElement_HArray1OfVolumeElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // Ownership is always taken here. The two-argument overload lets a caller keep
                 // ownership.
                 _isOwner = true;
@@ -41,7 +41,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray1OfVolumeElementPurposeMember(*(Handle_StepElement_HArray1OfVolumeElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }

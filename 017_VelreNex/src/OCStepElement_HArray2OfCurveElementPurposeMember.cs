@@ -20,7 +20,7 @@ namespace VelreNex
             try {
                 // The cast and dereference need a non-null pointer to a live handle of this type.
                 // The wrapper keeps a newly constructed handle, not the caller's pointer.
-                NativeHandle = new Handle_StepElement_HArray2OfCurveElementPurposeMember(*(Handle_StepElement_HArray2OfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
                 initSucceeded = true;
             }
@@ -37,7 +37,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray2OfCurveElementPurposeMember(*(Handle_StepElement_HArray2OfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // Ownership follows isOwner exactly. False means the wrapper only shares the
                 // handle.
                 _isOwner = isOwner;

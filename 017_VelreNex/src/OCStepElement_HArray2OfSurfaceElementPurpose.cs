@@ -20,7 +20,7 @@ namespace VelreNex
             try {
                 // handle is dereferenced, so it must be non-null and point to a valid handle of
                 // this type. A new handle constructed from it is stored.
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurpose(*(Handle_StepElement_HArray2OfSurfaceElementPurpose*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // This form always makes the wrapper the owner. Call the isOwner overload to share
                 // the handle instead.
                 _isOwner = true;
@@ -41,7 +41,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurpose(*(Handle_StepElement_HArray2OfSurfaceElementPurpose*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }

@@ -20,7 +20,7 @@ namespace VelreNex
             try {
                 // Needs a non-null pointer to a live handle of this type, since it is dereferenced
                 // before the new handle is built from it.
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurposeMember(*(Handle_StepElement_HArray2OfSurfaceElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // Always owner in this overload. Callers that must keep ownership use the isOwner
                 // overload.
                 _isOwner = true;
@@ -39,7 +39,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurposeMember(*(Handle_StepElement_HArray2OfSurfaceElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }

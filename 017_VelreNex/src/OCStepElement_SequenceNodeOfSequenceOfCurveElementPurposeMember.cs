@@ -21,7 +21,7 @@ namespace VelreNex
             try {
                 // The pointer is dereferenced, so it must be non-null and point to a live handle
                 // of this type. The wrapper keeps its own handle built from it.
-                NativeHandle = new Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember(*(Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // The one-argument overload always claims ownership. Pass isOwner false to the
                 // other overload to share the handle.
                 _isOwner = true;
@@ -42,7 +42,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember(*(Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }

@@ -21,7 +21,7 @@ namespace VelreNex
                 // Needs a non-null pointer to a valid handle of this exact type, because it is
                 // dereferenced. NativeHandle then holds a newly constructed handle rather than the
                 // caller's pointer.
-                NativeHandle = new Handle_StepElement_SequenceNodeOfSequenceOfCurveElementSectionDefinition(*(Handle_StepElement_SequenceNodeOfSequenceOfCurveElementSectionDefinition*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
                 initSucceeded = true;
             }
@@ -38,7 +38,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_SequenceNodeOfSequenceOfCurveElementSectionDefinition(*(Handle_StepElement_SequenceNodeOfSequenceOfCurveElementSectionDefinition*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // Ownership follows isOwner. False leaves the wrapper only sharing the handle.
                 _isOwner = isOwner;
                 initSucceeded = true;

@@ -12,6 +12,7 @@ public class OCStepShape_Edge : OCStepShape_TopologicalRepresentationItem{
 #endif
 
 public class OCStepShape_EdgeBlendingAttribute : OCMMgt_TShared{
+    public OCStepShape_EdgeBlendingAttribute(OCDummy dummy) : base(dummy) { }
 }
 
 #if VELRENEX_REPEAT // repeat of class OCStepShape_EdgeCurve; the built copy is in OCStepShape_EdgeCurve.cs
@@ -69,6 +70,7 @@ public class OCStepShape_FaceSurface : OCStepShape_Face{
 /// A select is held here as a shared object with no handle accessor of its own.
 /// </summary>
 public class OCStepShape_GeometricSetSelect : OCMMgt_TShared {
+    public OCStepShape_GeometricSetSelect(OCDummy dummy) : base(dummy) { }
 }
 
 public class OCStepShape_GeometricallyBoundedSurfaceShapeRepresentation : OCStepShape_ShapeRepresentation{

@@ -85,6 +85,7 @@ namespace VelreNex
     /// OCStepShape_OrientedEdge gives the base handle type.
     /// </summary>
     public class OCStepShape_SeamEdge : OCStepShape_OrientedEdge {
+        public OCStepShape_SeamEdge(OCDummy dummy) : base(dummy) { }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe Handle_StepShape_SeamEdge* GetHandle( ){ Handle_StepShape_SeamEdge* intHandle=(Handle_StepShape_SeamEdge*) NativeHandle; return intHandle; }
     }

@@ -26,6 +26,7 @@ namespace VelreNex
   /// </summary>
   public class OCIGESSolid_SpecificModule : OCIGESData_SpecificModule
   {
+      public OCIGESSolid_SpecificModule(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -526,6 +527,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCMoniTool_DataMapNodeOfDataMapOfShapeTransient : OCTCollection_MapNode
 	{
+		public OCMoniTool_DataMapNodeOfDataMapOfShapeTransient(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -538,6 +540,7 @@ namespace VelreNex
 	/// </summary>
   public class OCMoniTool_DataMapNodeOfDataMapOfTimer : OCTCollection_MapNode
   {
+      public OCMoniTool_DataMapNodeOfDataMapOfTimer(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -550,6 +553,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCMoniTool_Element : OCMMgt_TShared
 	{
+		public OCMoniTool_Element(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -563,6 +567,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCMoniTool_SequenceOfElement : OCTCollection_BaseSequence
 	{
+		public OCMoniTool_SequenceOfElement(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -576,6 +581,7 @@ namespace VelreNex
 	/// </summary>
   public class OCMoniTool_HSequenceOfElement : OCMMgt_TShared
   {
+      public OCMoniTool_HSequenceOfElement(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -588,6 +594,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCMoniTool_IndexedDataMapNodeOfIndexedDataMapOfShapeTransient : OCTCollection_MapNode
   {
+      public OCMoniTool_IndexedDataMapNodeOfIndexedDataMapOfShapeTransient(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -600,6 +607,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCMoniTool_IndexedDataMapOfShapeTransient : OCTCollection_BasicMap
 	{
+		public OCMoniTool_IndexedDataMapOfShapeTransient(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -616,6 +624,7 @@ namespace VelreNex
 	/// </summary>
   public class OCMoniTool_IntVal : OCMMgt_TShared
   {
+      public OCMoniTool_IntVal(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -628,6 +637,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCMoniTool_Option : OCMMgt_TShared
   {
+      public OCMoniTool_Option(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -643,6 +653,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCMoniTool_Profile : OCMMgt_TShared
   {
+      public OCMoniTool_Profile(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -659,6 +670,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCMoniTool_RealVal : OCMMgt_TShared
   {
+      public OCMoniTool_RealVal(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -673,6 +685,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCMoniTool_SequenceNodeOfSequenceOfElement : OCTCollection_SeqNode
   {
+      public OCMoniTool_SequenceNodeOfSequenceOfElement(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -685,6 +698,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCMoniTool_SignShape : OCMoniTool_SignText
   {
+      public OCMoniTool_SignShape(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>

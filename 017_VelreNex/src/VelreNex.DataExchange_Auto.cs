@@ -98,6 +98,7 @@ namespace VelreNex {
     /// GetHandle hides the module base version in the same way the entity wrappers do.
     /// </summary>
     public class OCIGESData_DefaultGeneral : OCIGESData_GeneralModule {
+        public OCIGESData_DefaultGeneral(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_DefaultGeneral* GetHandle() {
             global::Handle_IGESData_DefaultGeneral* __ret = (global::Handle_IGESData_DefaultGeneral*)NativeHandle;
@@ -105,6 +106,7 @@ namespace VelreNex {
         }
     } // class OCIGESData_DefaultGeneral
     public class OCIGESData_DefaultSpecific : OCIGESData_SpecificModule {
+        public OCIGESData_DefaultSpecific(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_DefaultSpecific* GetHandle() {
             global::Handle_IGESData_DefaultSpecific* __ret = (global::Handle_IGESData_DefaultSpecific*)NativeHandle;
@@ -117,6 +119,7 @@ namespace VelreNex {
     /// type.
     /// </summary>
     public class OCIGESData_FileProtocol : OCIGESData_Protocol {
+        public OCIGESData_FileProtocol(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_FileProtocol* GetHandle() {
             global::Handle_IGESData_FileProtocol* __ret = (global::Handle_IGESData_FileProtocol*)NativeHandle;
@@ -128,6 +131,7 @@ namespace VelreNex {
     /// comes from the inherited NativeHandle.
     /// </summary>
     public class OCIGESData_FileRecognizer : OCStandard_Transient {
+        public OCIGESData_FileRecognizer(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_FileRecognizer* GetHandle() {
             global::Handle_IGESData_FileRecognizer* __ret = (global::Handle_IGESData_FileRecognizer*)NativeHandle;
@@ -154,6 +158,7 @@ namespace VelreNex {
         }
     } // class OCIGESData_FreeFormatEntity
     public class OCIGESData_GlobalNodeOfSpecificLib : OCStandard_Transient {
+        public OCIGESData_GlobalNodeOfSpecificLib(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_GlobalNodeOfSpecificLib* GetHandle() {
             global::Handle_IGESData_GlobalNodeOfSpecificLib* __ret = (global::Handle_IGESData_GlobalNodeOfSpecificLib*)NativeHandle;
@@ -161,6 +166,7 @@ namespace VelreNex {
         }
     } // class OCIGESData_GlobalNodeOfSpecificLib
     public class OCIGESData_GlobalNodeOfWriterLib : OCStandard_Transient {
+        public OCIGESData_GlobalNodeOfWriterLib(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_GlobalNodeOfWriterLib* GetHandle() {
             global::Handle_IGESData_GlobalNodeOfWriterLib* __ret = (global::Handle_IGESData_GlobalNodeOfWriterLib*)NativeHandle;
@@ -168,6 +174,7 @@ namespace VelreNex {
         }
     } // class OCIGESData_GlobalNodeOfWriterLib
     public class OCInterface_ParamSet : OCMMgt_TShared {
+        public OCInterface_ParamSet(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_Interface_ParamSet* GetHandle() {
             global::Handle_Interface_ParamSet* __ret = (global::Handle_Interface_ParamSet*)NativeHandle;
@@ -214,6 +221,7 @@ namespace VelreNex {
     /// type.
     /// </summary>
     public class OCIGESData_NodeOfSpecificLib : OCMMgt_TShared {
+        public OCIGESData_NodeOfSpecificLib(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_NodeOfSpecificLib* GetHandle() {
             global::Handle_IGESData_NodeOfSpecificLib* __ret = (global::Handle_IGESData_NodeOfSpecificLib*)NativeHandle;
@@ -304,6 +312,7 @@ namespace VelreNex {
         }
     } // class OCIGESDefs_AttributeTable
     public class OCIGESDefs_GeneralModule : OCIGESData_GeneralModule {
+        public OCIGESDefs_GeneralModule(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_GeneralModule* GetHandle() {
             global::Handle_IGESDefs_GeneralModule* __ret = (global::Handle_IGESDefs_GeneralModule*)NativeHandle;
@@ -325,6 +334,7 @@ namespace VelreNex {
         }
     } // class OCIGESDefs_MacroDef
     public class OCIGESDefs_ReadWriteModule : OCIGESData_ReadWriteModule {
+        public OCIGESDefs_ReadWriteModule(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_ReadWriteModule* GetHandle() {
             global::Handle_IGESDefs_ReadWriteModule* __ret = (global::Handle_IGESDefs_ReadWriteModule*)NativeHandle;
@@ -332,6 +342,7 @@ namespace VelreNex {
         }
     } // class OCIGESDefs_ReadWriteModule
     public class OCIGESDefs_SpecificModule : OCIGESData_SpecificModule {
+        public OCIGESDefs_SpecificModule(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_SpecificModule* GetHandle() {
             global::Handle_IGESDefs_SpecificModule* __ret = (global::Handle_IGESDefs_SpecificModule*)NativeHandle;
@@ -346,6 +357,7 @@ namespace VelreNex {
         }
     } // class OCIGESDefs_UnitsData
     public class OCIGESDimen_Protocol : OCIGESData_Protocol {
+        public OCIGESDimen_Protocol(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_Protocol* GetHandle() {
             global::Handle_IGESDimen_Protocol* __ret = (global::Handle_IGESDimen_Protocol*)NativeHandle;
@@ -434,6 +446,7 @@ namespace VelreNex {
     /// exposed here as OCIGESDimen_LeaderArrow wrappers.
     /// </summary>
     public class OCIGESDimen_HArray1OfLeaderArrow : OCMMgt_TShared {
+        public OCIGESDimen_HArray1OfLeaderArrow(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_HArray1OfLeaderArrow* GetHandle() {
             global::Handle_IGESDimen_HArray1OfLeaderArrow* __ret = (global::Handle_IGESDimen_HArray1OfLeaderArrow*)NativeHandle;
@@ -455,6 +468,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_GeneralLabel
     public class OCIGESDimen_GeneralModule : OCIGESData_GeneralModule {
+        public OCIGESDimen_GeneralModule(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_GeneralModule* GetHandle() {
             global::Handle_IGESDimen_GeneralModule* __ret = (global::Handle_IGESDimen_GeneralModule*)NativeHandle;
@@ -466,6 +480,7 @@ namespace VelreNex {
     /// as OCIGESGraph_TextFontDef just below.
     /// </summary>
     public class OCIGESGraph_HArray1OfTextFontDef : OCMMgt_TShared {
+        public OCIGESGraph_HArray1OfTextFontDef(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGraph_HArray1OfTextFontDef* GetHandle() {
             global::Handle_IGESGraph_HArray1OfTextFontDef* __ret = (global::Handle_IGESGraph_HArray1OfTextFontDef*)NativeHandle;
@@ -543,6 +558,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_RadiusDimension
     public class OCIGESDimen_ReadWriteModule : OCIGESData_ReadWriteModule {
+        public OCIGESDimen_ReadWriteModule(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_ReadWriteModule* GetHandle() {
             global::Handle_IGESDimen_ReadWriteModule* __ret = (global::Handle_IGESDimen_ReadWriteModule*)NativeHandle;
@@ -564,6 +580,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_SectionedArea
     public class OCIGESDimen_SpecificModule : OCIGESData_SpecificModule {
+        public OCIGESDimen_SpecificModule(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_SpecificModule* GetHandle() {
             global::Handle_IGESDimen_SpecificModule* __ret = (global::Handle_IGESDimen_SpecificModule*)NativeHandle;
@@ -571,6 +588,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_SpecificModule
     public class OCIGESDraw_Protocol : OCIGESData_Protocol {
+        public OCIGESDraw_Protocol(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDraw_Protocol* GetHandle() {
             global::Handle_IGESDraw_Protocol* __ret = (global::Handle_IGESDraw_Protocol*)NativeHandle;
@@ -589,6 +607,7 @@ namespace VelreNex {
     /// OCIGESData_ViewKindEntity wrapper defined earlier.
     /// </summary>
     public class OCIGESDraw_HArray1OfViewKindEntity : OCMMgt_TShared {
+        public OCIGESDraw_HArray1OfViewKindEntity(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDraw_HArray1OfViewKindEntity* GetHandle() {
             global::Handle_IGESDraw_HArray1OfViewKindEntity* __ret = (global::Handle_IGESDraw_HArray1OfViewKindEntity*)NativeHandle;
@@ -618,6 +637,7 @@ namespace VelreNex {
     /// inherited NativeHandle. No conversion or reference counting takes place on the managed side.
     /// </summary>
     public class OCIGESDraw_GeneralModule : OCIGESData_GeneralModule {
+        public OCIGESDraw_GeneralModule(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDraw_GeneralModule* GetHandle() {
             global::Handle_IGESDraw_GeneralModule* __ret = (global::Handle_IGESDraw_GeneralModule*)NativeHandle;

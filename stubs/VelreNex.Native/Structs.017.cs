@@ -6,6 +6,8 @@ public partial struct BRepToIGESBRep_Entity { }
 public partial struct BRepToIGES_BRShell { }
 public partial struct BRepToIGES_BRSolid { }
 public partial struct BRepToIGES_BRWire { }
+public partial struct Dico_DictionaryOfInteger { }
+public partial struct Dico_DictionaryOfTransient { }
 public partial struct Geom2dToIGES_Geom2dCurve { }
 public partial struct Geom2dToIGES_Geom2dPoint { }
 public partial struct Geom2dToIGES_Geom2dVector { }
@@ -657,6 +659,7 @@ public partial struct IGESCAFControl_Writer { }
 public partial struct IGESData_Array1OfDirPart { }
 public partial struct IGESData_DirChecker { }
 public partial struct IGESData_IGESDumper { }
+public partial struct IGESData_IGESEntity { }
 public partial struct IGESData_IGESReaderTool { }
 public partial struct IGESData_IGESWriter { }
 public partial struct IGESData_LevelListEntity { }
@@ -720,34 +723,47 @@ public partial struct Interface_Array1OfFileParameter { }
 public partial struct Interface_Array1OfHAsciiString { }
 public partial struct Interface_BitMap { }
 public partial struct Interface_Category { }
+public partial struct Interface_Check { }
 public partial struct Interface_CheckIterator { }
 public partial struct Interface_CheckTool { }
 public partial struct Interface_CopyControl { }
 public partial struct Interface_CopyTool { }
 public partial struct Interface_DataMapIteratorOfDataMapOfTransientInteger { }
+public partial struct Interface_DataMapNodeOfDataMapOfTransientInteger { }
 public partial struct Interface_DataMapOfTransientInteger { }
 public partial struct Interface_EntityIterator { }
 public partial struct Interface_EntityList { }
 public partial struct Interface_FileParameter { }
 public partial struct Interface_FloatWriter { }
+public partial struct Interface_GTool { }
 public partial struct Interface_GeneralLib { }
+public partial struct Interface_GeneralModule { }
+public partial struct Interface_GlobalNodeOfGeneralLib { }
 public partial struct Interface_Graph { }
 public partial struct Interface_GraphContent { }
+public partial struct Interface_HSequenceOfCheck { }
 public partial struct Interface_IndexedMapOfAsciiString { }
 public partial struct Interface_IntList { }
+public partial struct Interface_IntVal { }
 public partial struct Interface_InterfaceModel { }
 public partial struct Interface_LineBuffer { }
 public partial struct Interface_MSG { }
 public partial struct Interface_MapAsciiStringHasher { }
+public partial struct Interface_NodeOfGeneralLib { }
 public partial struct Interface_ParamList { }
 public partial struct Interface_Protocol { }
 public partial struct Interface_ReaderLib { }
 public partial struct Interface_ReaderModule { }
+public partial struct Interface_ReportEntity { }
 public partial struct Interface_STAT { }
 public partial struct Interface_SequenceOfCheck { }
 public partial struct Interface_ShareFlags { }
 public partial struct Interface_ShareTool { }
+public partial struct Interface_SignType { }
 public partial struct MMgt_TShared { }
+public partial struct Message_Messenger { }
+public partial struct Message_Printer { }
+public partial struct Message_SequenceNodeOfSequenceOfPrinters { }
 public partial struct MoniTool_AttrList { }
 public partial struct MoniTool_DataInfo { }
 public partial struct MoniTool_DataMapIteratorOfDataMapOfShapeTransient { }
@@ -756,6 +772,7 @@ public partial struct MoniTool_DataMapOfShapeTransient { }
 public partial struct MoniTool_DataMapOfTimer { }
 public partial struct MoniTool_IndexedDataMapOfShapeTransient { }
 public partial struct MoniTool_SequenceOfElement { }
+public partial struct MoniTool_SignText { }
 public partial struct PrsMgr_Presentations { }
 public partial struct RWHeaderSection_RWFileDescription { }
 public partial struct RWHeaderSection_RWFileName { }
@@ -1064,7 +1081,10 @@ public partial struct STEPConstruct_UnitContext { }
 public partial struct STEPConstruct_ValidationProps { }
 public partial struct STEPControl_Writer { }
 public partial struct STEPEdit { }
+public partial struct Standard_DomainError { }
 public partial struct Standard_Failure { }
+public partial struct Standard_OutOfRange { }
+public partial struct Standard_RangeError { }
 public partial struct Standard_Type { }
 public partial struct StepAP203_Array1OfApprovedItem { }
 public partial struct StepAP203_Array1OfCertifiedItem { }
@@ -1136,6 +1156,7 @@ public partial struct StepBasic_ExternalIdentificationAssignment { }
 public partial struct StepBasic_GroupAssignment { }
 public partial struct StepBasic_IdentificationAssignment { }
 public partial struct StepBasic_OrganizationAssignment { }
+public partial struct StepBasic_ProductDefinitionRelationship { }
 public partial struct StepDimTol_Array1OfDatumReference { }
 public partial struct StepElement_Array1OfCurveElementEndReleasePacket { }
 public partial struct StepElement_Array1OfCurveElementSectionDefinition { }
@@ -1296,8 +1317,10 @@ public partial struct StepRepr_PropertyDefinitionRepresentation { }
 public partial struct StepRepr_Representation { }
 public partial struct StepRepr_RepresentationContext { }
 public partial struct StepRepr_RepresentationItem { }
+public partial struct StepRepr_RepresentationMap { }
 public partial struct StepRepr_SequenceOfMaterialPropertyRepresentation { }
 public partial struct StepRepr_SequenceOfRepresentationItem { }
+public partial struct StepRepr_ShapeAspect { }
 public partial struct StepShape_Array1OfConnectedEdgeSet { }
 public partial struct StepShape_Array1OfConnectedFaceSet { }
 public partial struct StepShape_Array1OfEdge { }
@@ -1359,10 +1382,16 @@ public partial struct StlMesh_MeshExplorer { }
 public partial struct StlMesh_SequenceOfMesh { }
 public partial struct StlMesh_SequenceOfMeshDomain { }
 public partial struct StlMesh_SequenceOfMeshTriangle { }
+public partial struct TColStd_SequenceNodeOfSequenceOfInteger { }
+public partial struct TCollection_HAsciiString { }
+public partial struct TCollection_HExtendedString { }
+public partial struct TCollection_MapNode { }
+public partial struct TCollection_SeqNode { }
 public partial struct TDF_AttributeSequence { }
 public partial struct TDF_LabelSequence { }
 public partial struct TopoDSToStep_MakeStepVertex { }
 public partial struct TopoDSToStep_MakeStepWire { }
+public partial struct TopoDSToStep_Root { }
 public partial struct TopoDSToStep_Tool { }
 public partial struct TopoDSToStep_WireframeBuilder { }
 public partial struct Transfer_ActorDispatch { }
@@ -1418,6 +1447,7 @@ public partial struct Vrml_WWWInline { }
 public partial struct XCAFDoc_GraphNodeSequence { }
 public partial struct XSControl_Writer { }
 public partial struct XmlLDrivers_SequenceOfNamespaceDef { }
+public partial struct lj { }
 
 namespace std
 {

@@ -26,6 +26,7 @@ internal unsafe partial class Module1
     internal static void DeleteHandle(void* a0) { NativeMemory.Free(a0); }
     internal static void DeleteNative(void* a0) { NativeMemory.Free(a0); }
     internal static void DestroyHandle(void* a0) { NativeMemory.Free(a0); }
+    internal static void Dispose(void* a0) { }
     internal static void* EncodePointer(void* a0) { return default; }
     internal static void FreeNative(void* a0) { NativeMemory.Free(a0); }
     internal static void* HandleAlloc(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
