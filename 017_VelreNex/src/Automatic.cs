@@ -52,6 +52,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to APIHeaderSection_EditHeader class.</summary>
     public class OCAPIHeaderSection_EditHeader : OCIFSelect_Editor
     {
+        public OCAPIHeaderSection_EditHeader(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_APIHeaderSection_EditHeader* GetHandle()
@@ -136,6 +137,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_AreaDriver class.</summary>
     public class OCBinMXCAFDoc_AreaDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_AreaDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_AreaDriver* GetHandle()
@@ -150,6 +152,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_CentroidDriver class.</summary>
     public class OCBinMXCAFDoc_CentroidDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_CentroidDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_CentroidDriver* GetHandle()
@@ -163,6 +166,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_ColorDriver class.</summary>
     public class OCBinMXCAFDoc_ColorDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_ColorDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_ColorDriver* GetHandle()
@@ -175,6 +179,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_ColorToolDriver class.</summary>
     public class OCBinMXCAFDoc_ColorToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_ColorToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_ColorToolDriver* GetHandle()
@@ -187,6 +192,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DatumDriver class.</summary>
     public class OCBinMXCAFDoc_DatumDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DatumDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DatumDriver* GetHandle()
@@ -199,6 +205,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DimTolDriver class.</summary>
     public class OCBinMXCAFDoc_DimTolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DimTolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DimTolDriver* GetHandle()
@@ -211,6 +218,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DimTolToolDriver class.</summary>
     public class OCBinMXCAFDoc_DimTolToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DimTolToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DimTolToolDriver* GetHandle()
@@ -223,6 +231,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DocumentToolDriver class.</summary>
     public class OCBinMXCAFDoc_DocumentToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DocumentToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DocumentToolDriver* GetHandle()
@@ -235,6 +244,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_GraphNodeDriver class.</summary>
     public class OCBinMXCAFDoc_GraphNodeDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_GraphNodeDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_GraphNodeDriver* GetHandle()
@@ -247,6 +257,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_LayerToolDriver class.</summary>
     public class OCBinMXCAFDoc_LayerToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_LayerToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_LayerToolDriver* GetHandle()
@@ -259,6 +270,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_LocationDriver class.</summary>
     public class OCBinMXCAFDoc_LocationDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_LocationDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_LocationDriver* GetHandle()
@@ -271,6 +283,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_MaterialDriver class.</summary>
     public class OCBinMXCAFDoc_MaterialDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_MaterialDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_MaterialDriver* GetHandle()
@@ -283,6 +296,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_MaterialToolDriver class.</summary>
     public class OCBinMXCAFDoc_MaterialToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_MaterialToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_MaterialToolDriver* GetHandle()
@@ -295,6 +309,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_ShapeToolDriver class.</summary>
     public class OCBinMXCAFDoc_ShapeToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_ShapeToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_ShapeToolDriver* GetHandle()
@@ -307,6 +322,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_VolumeDriver class.</summary>
     public class OCBinMXCAFDoc_VolumeDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_VolumeDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_VolumeDriver* GetHandle()
@@ -319,6 +335,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinXCAFDrivers_DocumentRetrievalDriver class.</summary>
     public class OCBinXCAFDrivers_DocumentRetrievalDriver : OCBinDrivers_DocumentRetrievalDriver
     {
+        public OCBinXCAFDrivers_DocumentRetrievalDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinXCAFDrivers_DocumentRetrievalDriver* GetHandle()
@@ -333,6 +350,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinXCAFDrivers_DocumentStorageDriver class.</summary>
     public class OCBinXCAFDrivers_DocumentStorageDriver : OCBinDrivers_DocumentStorageDriver
     {
+        public OCBinXCAFDrivers_DocumentStorageDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinXCAFDrivers_DocumentStorageDriver* GetHandle()
@@ -360,6 +378,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_Loop class.</summary>
     public class OCIGESSolid_Loop : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_Loop(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_Loop* GetHandle()
@@ -372,6 +391,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_Face class.</summary>
     public class OCIGESSolid_Face : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_Face(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_Face* GetHandle()
@@ -384,6 +404,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_Shell class.</summary>
     public class OCIGESSolid_Shell : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_Shell(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_Shell* GetHandle()
@@ -396,6 +417,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_ManifoldSolid class.</summary>
     public class OCIGESSolid_ManifoldSolid : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_ManifoldSolid(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_ManifoldSolid* GetHandle()
@@ -424,6 +446,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESData_IGESModel class.</summary>
     public class OCIGESData_IGESModel : OCInterface_InterfaceModel
     {
+        public OCIGESData_IGESModel(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESData_IGESModel* GetHandle()
@@ -451,6 +474,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Transfer_FinderProcess class.</summary>
     public class OCTransfer_FinderProcess : OCTransfer_ProcessForFinder
     {
+        public OCTransfer_FinderProcess(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Transfer_FinderProcess* GetHandle()
@@ -519,6 +543,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESGeom_Point class.</summary>
     public class OCIGESGeom_Point : OCIGESData_IGESEntity
     {
+        public OCIGESGeom_Point(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESGeom_Point* GetHandle()
@@ -545,6 +570,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESGeom_Direction class.</summary>
     public class OCIGESGeom_Direction : OCIGESData_IGESEntity
     {
+        public OCIGESGeom_Direction(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESGeom_Direction* GetHandle()
@@ -653,6 +679,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Placement class.</summary>
     public class OCStepGeom_Placement : OCStepGeom_GeometricRepresentationItem
     {
+        public OCStepGeom_Placement(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Placement* GetHandle()
@@ -757,6 +784,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BoundedCurve class.</summary>
     public class OCStepGeom_BoundedCurve : OCStepGeom_Curve
     {
+        public OCStepGeom_BoundedCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BoundedCurve* GetHandle()
@@ -795,6 +823,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BoundedSurface class.</summary>
     public class OCStepGeom_BoundedSurface : OCStepGeom_Surface
     {
+        public OCStepGeom_BoundedSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BoundedSurface* GetHandle()

@@ -571,6 +571,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AppliedOrganizationAssignment : OCStepBasic_OrganizationAssignment
 	{
+		public OCStepAP214_AppliedOrganizationAssignment(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -640,6 +641,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AppliedPresentedItem : OCStepVisual_PresentedItem
 	{
+		public OCStepAP214_AppliedPresentedItem(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -865,6 +867,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignOrganizationAssignment : OCStepBasic_OrganizationAssignment
 	{
+		public OCStepAP214_AutoDesignOrganizationAssignment(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package
@@ -910,6 +913,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCStepAP214_AutoDesignPresentedItem : OCStepVisual_PresentedItem
 	{
+		public OCStepAP214_AutoDesignPresentedItem(OCDummy dummy) : base(dummy) { }
 
 		/// <summary>
 		/// Internal method - mainly for use by code working with the C# bindings in this package

@@ -16,6 +16,7 @@ namespace VelreNex
 
     public partial class OCBRepToIGES_BREntity
     {
+        public unsafe OCBRepToIGES_BREntity(OCDummy dummy) { this.NativeHandle = (void*)0; }
         public void Dispose()
         {
             this.__OCCleanUp__();
@@ -43,6 +44,7 @@ namespace VelreNex
 
     public partial class OCGeom2dToIGES_Geom2dEntity
     {
+        public unsafe OCGeom2dToIGES_Geom2dEntity(OCDummy dummy) { this.NativeHandle = (void*)0; }
         public void Dispose()
         {
             this.__OCCleanUp__();
@@ -52,6 +54,7 @@ namespace VelreNex
 
     public partial class OCGeomToIGES_GeomEntity
     {
+        public unsafe OCGeomToIGES_GeomEntity(OCDummy dummy) { this.NativeHandle = (void*)0; }
         public void Dispose()
         {
             this.__OCCleanUp__();
@@ -63,8 +66,13 @@ namespace VelreNex
     {
         public void Dispose()
         {
-            this.__OCCleanUp__();
+            this.Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            this.__OCCleanUp__();
         }
     }
 
@@ -988,10 +996,16 @@ namespace VelreNex
 
     public partial class OCTopoDSToStep_Root
     {
+        public unsafe OCTopoDSToStep_Root(OCDummy dummy) { this.NativeHandle = (void*)0; }
         public void Dispose()
         {
-            this.__OCCleanUp__();
+            this.Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            this.__OCCleanUp__();
         }
     }
 

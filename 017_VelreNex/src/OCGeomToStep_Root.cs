@@ -7,6 +7,7 @@ namespace VelreNex
 {
     public partial class OCGeomToStep_Root : IDisposable
     {
+        public unsafe OCGeomToStep_Root(OCDummy dummy) { this.NativeHandle = (void*)0; }
         #region Destructor & IDisposable Support
         /// <summary>
         /// Raw pointer to the native object; any code that frees it must check _isOwner.

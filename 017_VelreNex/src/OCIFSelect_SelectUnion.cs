@@ -30,7 +30,7 @@ namespace VelreNex
                     // type must share that layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // This overload always marks the wrapper as owner.
                 _isOwner = true;
             }
@@ -59,7 +59,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SelectUnion*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // Only the ownership flag differs from the one-argument constructor.
                 _isOwner = isOwner;
             }
@@ -81,7 +81,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

@@ -32,7 +32,7 @@ namespace VelreNex
                     // relies on the two handle types sharing one layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // Without an isOwner argument, the wrapper is always marked as owner.
                 _isOwner = true;
             }
@@ -59,7 +59,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SelectUnknownEntities*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // The copy is made exactly as in the one-argument constructor; isOwner is stored
                 // as given.
                 _isOwner = isOwner;
@@ -84,7 +84,7 @@ namespace VelreNex
             try
             {
                 // NativeHandle is left zero here; a derived class must assign it before use.
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

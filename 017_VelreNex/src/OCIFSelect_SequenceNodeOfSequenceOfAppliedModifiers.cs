@@ -26,7 +26,7 @@ namespace VelreNex
                     // types must share one layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // This is the only difference from the two-argument constructor: here the
                 // ownership flag is always set.
                 _isOwner = true;
@@ -48,7 +48,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SequenceNodeOfSequenceOfAppliedModifiers*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 _isOwner = isOwner;
             }
             catch
@@ -64,7 +64,7 @@ namespace VelreNex
             try
             {
                 // NativeHandle stays zero until a derived class assigns it.
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

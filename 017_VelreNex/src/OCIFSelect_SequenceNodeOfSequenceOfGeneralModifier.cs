@@ -25,7 +25,7 @@ namespace VelreNex
                     // handle type to share that layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // Without an isOwner argument, the wrapper is always marked as owner.
                 _isOwner = true;
             }
@@ -46,7 +46,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SequenceNodeOfSequenceOfGeneralModifier*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 _isOwner = isOwner;
             }
             catch
@@ -62,7 +62,7 @@ namespace VelreNex
             try
             {
                 // This stays zero until a derived class sets NativeHandle.
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

@@ -25,7 +25,7 @@ namespace VelreNex
                     // handle types must share one layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // This overload always sets ownership; the two-argument form takes it from the
                 // caller.
                 _isOwner = true;
@@ -47,7 +47,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SequenceNodeOfSequenceOfInterfaceModel*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 _isOwner = isOwner;
             }
             catch
@@ -63,7 +63,7 @@ namespace VelreNex
             try
             {
                 // This is zero until a derived class assigns NativeHandle.
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

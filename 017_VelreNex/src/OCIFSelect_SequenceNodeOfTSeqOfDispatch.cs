@@ -26,7 +26,7 @@ namespace VelreNex
                     // shared handle layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // This overload always marks the wrapper as owner.
                 _isOwner = true;
             }
@@ -47,7 +47,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SequenceNodeOfTSeqOfDispatch*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 _isOwner = isOwner;
             }
             catch
@@ -63,7 +63,7 @@ namespace VelreNex
             try
             {
                 // A derived class must assign NativeHandle; until then it is zero.
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

@@ -25,7 +25,7 @@ namespace VelreNex
                     // types must share one layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // This overload always sets ownership, unlike the two-argument form.
                 _isOwner = true;
             }
@@ -46,7 +46,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SequenceNodeOfTSeqOfSelection*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 _isOwner = isOwner;
             }
             catch
@@ -62,7 +62,7 @@ namespace VelreNex
             try
             {
                 // NativeHandle remains zero until a derived class assigns it.
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

@@ -16,7 +16,7 @@ namespace VelreNex
             try
             {
                 // There is no copy and no null check, so a null handle is stored as zero.
-                NativeHandle = (IntPtr)(handle);
+                NativeHandle = (void*)(handle);
                 _isOwner = true;
             }
             catch
@@ -30,7 +30,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (IntPtr)(handle);
+                NativeHandle = (void*)(handle);
                 _isOwner = isOwner;
             }
             catch
@@ -45,7 +45,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

@@ -17,7 +17,7 @@ namespace VelreNex
             {
                 // The pointer is stored unchanged and without a null check; a null handle becomes
                 // zero.
-                NativeHandle = (IntPtr)(handle);
+                NativeHandle = (void*)(handle);
                 _isOwner = true;
             }
             catch
@@ -31,7 +31,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (IntPtr)(handle);
+                NativeHandle = (void*)(handle);
                 _isOwner = isOwner;
             }
             catch
@@ -46,7 +46,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

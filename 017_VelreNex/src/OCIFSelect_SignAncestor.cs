@@ -33,7 +33,7 @@ namespace VelreNex
                     // handle types must share one layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 _isOwner = true;
             }
             catch
@@ -59,7 +59,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SignAncestor*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // Copying is the same as in the one-argument constructor, which always sets
                 // ownership; here the caller decides.
                 _isOwner = isOwner;
@@ -82,7 +82,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

@@ -30,7 +30,7 @@ namespace VelreNex
                     // handle type to share that layout.
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 // The one-argument form always marks the wrapper as owner.
                 _isOwner = true;
             }
@@ -59,7 +59,7 @@ namespace VelreNex
                     *handleCopy = *(global::Handle_IFSelect_SignType*)handle;
                     global::Module1.cwnp((global::Handle_Standard_Transient*)handleCopy);
                 }
-                NativeHandle = (IntPtr)handleCopy;
+                NativeHandle = (void*)handleCopy;
                 _isOwner = isOwner;
             }
             catch
@@ -82,7 +82,7 @@ namespace VelreNex
             {
                 // A derived class such as OCIFSelect_SignAncestor must set NativeHandle; until
                 // then it is zero.
-                NativeHandle = (IntPtr)((void*)(null));
+                NativeHandle = (void*)((void*)(null));
             }
             catch
             {

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Stores a Handle_StepAP214_AppliedDateAssignment in the inherited NativeHandle, so base
     /// members see this derived handle.
     /// </summary>
-    public class OCStepAP214_AppliedDateAssignment : OCStepBasic_DateAssignment
+    public partial class OCStepAP214_AppliedDateAssignment : OCStepBasic_DateAssignment
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native StepAP214_AppliedDocumentReference through its own handle type, which is
     /// stored in the inherited NativeHandle.
     /// </summary>
-    public class OCStepAP214_AppliedDocumentReference : OCStepBasic_DocumentReference
+    public partial class OCStepAP214_AppliedDocumentReference : OCStepBasic_DocumentReference
     {
 
         /// <summary>

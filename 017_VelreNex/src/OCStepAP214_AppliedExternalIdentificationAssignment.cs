@@ -8,7 +8,7 @@ namespace VelreNex
     /// Third level of the identification wrappers. Its handle replaces the one stored by both base
     /// levels in the shared NativeHandle.
     /// </summary>
-    public class OCStepAP214_AppliedExternalIdentificationAssignment : OCStepBasic_ExternalIdentificationAssignment
+    public partial class OCStepAP214_AppliedExternalIdentificationAssignment : OCStepBasic_ExternalIdentificationAssignment
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Stores a Handle_StepAP214_AppliedGroupAssignment in the inherited NativeHandle, so base
     /// members see this derived handle.
     /// </summary>
-    public class OCStepAP214_AppliedGroupAssignment : OCStepBasic_GroupAssignment
+    public partial class OCStepAP214_AppliedGroupAssignment : OCStepBasic_GroupAssignment
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native StepBasic_DateAssignment through a handle object. Derived wrappers store
     /// their own handle type in the same NativeHandle.
     /// </summary>
-    public class OCStepBasic_DateAssignment : OCMMgt_TShared
+    public partial class OCStepBasic_DateAssignment : OCMMgt_TShared
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Stores a Handle_StepBasic_ExternalIdentificationAssignment in the inherited NativeHandle,
     /// and is itself the base of the AP214 applied variant.
     /// </summary>
-    public class OCStepBasic_ExternalIdentificationAssignment : OCStepBasic_IdentificationAssignment
+    public partial class OCStepBasic_ExternalIdentificationAssignment : OCStepBasic_IdentificationAssignment
     {
 
         /// <summary>

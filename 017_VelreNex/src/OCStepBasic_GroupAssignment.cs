@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native StepBasic_GroupAssignment through a handle object. Derived wrappers store
     /// their own handle type in the same NativeHandle.
     /// </summary>
-    public class OCStepBasic_GroupAssignment : OCMMgt_TShared
+    public partial class OCStepBasic_GroupAssignment : OCMMgt_TShared
     {
 
         /// <summary>

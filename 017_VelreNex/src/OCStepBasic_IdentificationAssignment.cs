@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native StepBasic_IdentificationAssignment through a handle object. It is the base of
     /// the external-identification wrappers, which replace the stored handle.
     /// </summary>
-    public class OCStepBasic_IdentificationAssignment : OCMMgt_TShared
+    public partial class OCStepBasic_IdentificationAssignment : OCMMgt_TShared
     {
 
         /// <summary>

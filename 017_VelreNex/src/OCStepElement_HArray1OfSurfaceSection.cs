@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray1OfSurfaceSection. Every constructor ends with
     /// NativeHandle set, and GetHandle gives it back typed.
     /// </summary>
-    public class OCStepElement_HArray1OfSurfaceSection: OCMMgt_TShared
+    public partial class OCStepElement_HArray1OfSurfaceSection: OCMMgt_TShared
     {
         #region constructors
         /// <summary>

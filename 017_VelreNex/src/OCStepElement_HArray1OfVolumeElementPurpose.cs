@@ -8,7 +8,7 @@ namespace VelreNex
     /// Holds a Handle_StepElement_HArray1OfVolumeElementPurpose for .NET callers. The (OCDummy)null
     /// base call leaves setting NativeHandle to each constructor here.
     /// </summary>
-    public class OCStepElement_HArray1OfVolumeElementPurpose: OCMMgt_TShared
+    public partial class OCStepElement_HArray1OfVolumeElementPurpose: OCMMgt_TShared
     {
         #region constructors
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray1OfVolumeElementPurposeMember. Each constructor
     /// either copies a handle from a pointer or leaves NativeHandle null for a derived class.
     /// </summary>
-    public class OCStepElement_HArray1OfVolumeElementPurposeMember: OCMMgt_TShared
+    public partial class OCStepElement_HArray1OfVolumeElementPurposeMember: OCMMgt_TShared
     {
         #region constructors
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray2OfCurveElementPurposeMember. The base is called
     /// with (OCDummy)null, so NativeHandle is set by these constructors, not by the base.
     /// </summary>
-    public class OCStepElement_HArray2OfCurveElementPurposeMember: OCMMgt_TShared
+    public partial class OCStepElement_HArray2OfCurveElementPurposeMember: OCMMgt_TShared
     {
         #region constructors
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray2OfSurfaceElementPurpose. Every constructor leaves
     /// NativeHandle either holding a newly built handle or null.
     /// </summary>
-    public class OCStepElement_HArray2OfSurfaceElementPurpose: OCMMgt_TShared
+    public partial class OCStepElement_HArray2OfSurfaceElementPurpose: OCMMgt_TShared
     {
         #region constructors
         /// <summary>

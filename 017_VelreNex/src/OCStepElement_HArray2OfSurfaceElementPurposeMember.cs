@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray2OfSurfaceElementPurposeMember. Both pointer
     /// constructors store a newly constructed handle, and the dummy constructor stores null.
     /// </summary>
-    public class OCStepElement_HArray2OfSurfaceElementPurposeMember: OCMMgt_TShared
+    public partial class OCStepElement_HArray2OfSurfaceElementPurposeMember: OCMMgt_TShared
     {
         #region constructors
         /// <summary>

@@ -9,7 +9,7 @@ namespace VelreNex
     /// the sequence wrappers, it stores a newly constructed handle rather than the caller's
     /// pointer.
     /// </summary>
-    public class OCStepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember: OCTCollection_SeqNode
+    public partial class OCStepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember: OCTCollection_SeqNode
     {
         #region constructors
         /// <summary>

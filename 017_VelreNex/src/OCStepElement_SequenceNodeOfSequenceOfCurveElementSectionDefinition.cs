@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_SequenceNodeOfSequenceOfCurveElementSectionDefinition. The
     /// base is called with (OCDummy)null, so NativeHandle is set only by these constructors.
     /// </summary>
-    public class OCStepElement_SequenceNodeOfSequenceOfCurveElementSectionDefinition: OCTCollection_SeqNode
+    public partial class OCStepElement_SequenceNodeOfSequenceOfCurveElementSectionDefinition: OCTCollection_SeqNode
     {
         #region constructors
         /// <summary>

@@ -8,7 +8,7 @@ namespace VelreNex
 /// Wraps a native kernel object held in NativeHandle. GetHandle reinterprets that pointer as this
 /// entity's handle type, so it must come from a handle of this type.
 /// </summary>
-public class OCStepVisual_SurfaceStyleFillArea: OCMMgt_TShared
+public partial class OCStepVisual_SurfaceStyleFillArea: OCMMgt_TShared
 {
 	/// <summary>
 	/// Marks the wrapper as owner of the handle. The null cast selects the base constructor that

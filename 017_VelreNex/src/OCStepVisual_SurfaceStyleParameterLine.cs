@@ -8,7 +8,7 @@ namespace VelreNex
 /// Holds a native kernel object in NativeHandle. GetHandle treats it as this entity's handle type,
 /// so the pointer must match that type.
 /// </summary>
-public class OCStepVisual_SurfaceStyleParameterLine: OCMMgt_TShared
+public partial class OCStepVisual_SurfaceStyleParameterLine: OCMMgt_TShared
 {
 	/// <summary>
 	/// The null cast picks the base constructor overload that takes OCDummy. The wrapper then owns

@@ -8,7 +8,7 @@ namespace VelreNex
 /// NativeHandle holds the native object. GetHandle reads it as this entity's handle, so only
 /// pointers of that type belong here.
 /// </summary>
-public class OCStepVisual_SurfaceStyleSegmentationCurve: OCMMgt_TShared
+public partial class OCStepVisual_SurfaceStyleSegmentationCurve: OCMMgt_TShared
 {
 	/// <summary>
 	/// Owning form. The null cast resolves to the base constructor that takes OCDummy.

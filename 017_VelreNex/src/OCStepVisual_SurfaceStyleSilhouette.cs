@@ -8,7 +8,7 @@ namespace VelreNex
 /// Wraps the native object in NativeHandle. GetHandle reinterprets it as this entity's handle type,
 /// so the pointer must be of that type.
 /// </summary>
-public class OCStepVisual_SurfaceStyleSilhouette: OCMMgt_TShared
+public partial class OCStepVisual_SurfaceStyleSilhouette: OCMMgt_TShared
 {
 	/// <summary>
 	/// Takes ownership. Casting null to OCDummy chooses the matching base constructor.

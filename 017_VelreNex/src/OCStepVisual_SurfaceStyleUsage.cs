@@ -8,7 +8,7 @@ namespace VelreNex
 /// The native object lives in NativeHandle. GetHandle reads it as this entity's handle type, which
 /// the pointer must match.
 /// </summary>
-public class OCStepVisual_SurfaceStyleUsage: OCMMgt_TShared
+public partial class OCStepVisual_SurfaceStyleUsage: OCMMgt_TShared
 {
 	/// <summary>
 	/// The wrapper owns the handle. The null cast targets the base constructor taking OCDummy.

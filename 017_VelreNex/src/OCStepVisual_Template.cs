@@ -8,7 +8,7 @@ namespace VelreNex
 /// A representation wrapper whose NativeHandle must point to this entity's handle type, since
 /// GetHandle reinterprets it.
 /// </summary>
-public class OCStepVisual_Template: OCStepRepr_Representation
+public partial class OCStepVisual_Template: OCStepRepr_Representation
 {
 	/// <summary>
 	/// Owning form. The null cast selects the base constructor that takes OCDummy.

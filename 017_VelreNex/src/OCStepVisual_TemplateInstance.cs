@@ -7,7 +7,7 @@ namespace VelreNex
 /// A mapped-item wrapper. GetHandle reinterprets NativeHandle as this entity's handle, so the
 /// pointer must be of that type.
 /// </summary>
-public class OCStepVisual_TemplateInstance: OCStepRepr_MappedItem
+public partial class OCStepVisual_TemplateInstance: OCStepRepr_MappedItem
 {
 	public unsafe OCStepVisual_TemplateInstance ( void * handle ) : base ( null as OCDummy )
 	{

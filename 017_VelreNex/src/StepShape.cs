@@ -26,6 +26,7 @@ public class OCStepShape_EdgeLoop : OCStepShape_Loop{
 #endif
 
 public class OCStepShape_Ellipse : OCStepGeom_Conic{
+    public OCStepShape_Ellipse(OCDummy dummy) : base(dummy) { }
 }
 
 #if VELRENEX_REPEAT // repeat of class OCStepShape_ExtrudedAreaSolid; the built copy is in OCStepShape_ExtrudedAreaSolid.cs
@@ -39,6 +40,7 @@ public class OCStepShape_ExtrudedFaceSolid : OCStepShape_SweptFaceSolid{
 #endif
 
 public class OCStepShape_ExtrudedFaceSolidAndGeneralSweptSurfaceSolid : OCStepShape_GeneralSweptSurfaceSolid{
+    public OCStepShape_ExtrudedFaceSolidAndGeneralSweptSurfaceSolid(OCDummy dummy) : base(dummy) { }
 }
 	
 /// <summary>
@@ -74,9 +76,11 @@ public class OCStepShape_GeometricSetSelect : OCMMgt_TShared {
 }
 
 public class OCStepShape_GeometricallyBoundedSurfaceShapeRepresentation : OCStepShape_ShapeRepresentation{
+    public OCStepShape_GeometricallyBoundedSurfaceShapeRepresentation(OCDummy dummy) : base(dummy) { }
 }
 
 public class OCStepShape_GeometricallyBoundedWireframeShapeRepresentation : OCStepShape_ShapeRepresentation{
+    public OCStepShape_GeometricallyBoundedWireframeShapeRepresentation(OCDummy dummy) : base(dummy) { }
 }
 
 }

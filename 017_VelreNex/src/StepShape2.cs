@@ -68,14 +68,17 @@ namespace VelreNex
     }
 #endif
     public class OCStepShape_RightAngularWedge : OCStepGeom_GeometricRepresentationItem {
+        public OCStepShape_RightAngularWedge(OCDummy dummy) : base(dummy) { }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe Handle_StepShape_RightAngularWedge* GetHandle( ){ Handle_StepShape_RightAngularWedge* intHandle=(Handle_StepShape_RightAngularWedge*) NativeHandle; return intHandle; }
     }
     public class OCStepShape_RightCircularCone : OCStepGeom_GeometricRepresentationItem {
+        public OCStepShape_RightCircularCone(OCDummy dummy) : base(dummy) { }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe Handle_StepShape_RightCircularCone* GetHandle( ){ Handle_StepShape_RightCircularCone* intHandle=(Handle_StepShape_RightCircularCone*) NativeHandle; return intHandle; }
     }
     public class OCStepShape_RightCircularCylinder : OCStepGeom_GeometricRepresentationItem {
+        public OCStepShape_RightCircularCylinder(OCDummy dummy) : base(dummy) { }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe Handle_StepShape_RightCircularCylinder* GetHandle( ){ Handle_StepShape_RightCircularCylinder* intHandle=(Handle_StepShape_RightCircularCylinder*) NativeHandle; return intHandle; }
     }
@@ -94,10 +97,12 @@ namespace VelreNex
     /// base that the other representation wrappers here use.
     /// </summary>
     public class OCStepShape_ShapeDefinitionRepresentation : OCStepRepr_PropertyDefinitionRepresentation {
+        public OCStepShape_ShapeDefinitionRepresentation(OCDummy dummy) : base(dummy) { }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe Handle_StepShape_ShapeDefinitionRepresentation* GetHandle( ){ Handle_StepShape_ShapeDefinitionRepresentation* intHandle=(Handle_StepShape_ShapeDefinitionRepresentation*) NativeHandle; return intHandle; }
     }
     public class OCStepShape_ShapeDimensionRepresentation : OCStepShape_ShapeRepresentation {
+        public OCStepShape_ShapeDimensionRepresentation(OCDummy dummy) : base(dummy) { }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe Handle_StepShape_ShapeDimensionRepresentation* GetHandle( ){ Handle_StepShape_ShapeDimensionRepresentation* intHandle=(Handle_StepShape_ShapeDimensionRepresentation*) NativeHandle; return intHandle; }
     }

@@ -13,6 +13,7 @@ namespace VelreNex
   /// </summary>
   public class OCIGESSolid_SolidOfRevolution : OCIGESData_IGESEntity
   {
+      public OCIGESSolid_SolidOfRevolution(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -40,6 +41,7 @@ namespace VelreNex
   /// </summary>
   public class OCIGESSolid_Sphere : OCIGESData_IGESEntity
   {
+      public OCIGESSolid_Sphere(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -53,6 +55,7 @@ namespace VelreNex
   /// </summary>
   public class OCIGESSolid_SphericalSurface : OCIGESData_IGESEntity
   {
+      public OCIGESSolid_SphericalSurface(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -66,6 +69,7 @@ namespace VelreNex
   /// </summary>
   public class OCIGESSolid_ToroidalSurface : OCIGESData_IGESEntity
   {
+      public OCIGESSolid_ToroidalSurface(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -79,6 +83,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCIGESSolid_Torus : OCIGESData_IGESEntity
   {
+      public OCIGESSolid_Torus(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -711,6 +716,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCMoniTool_TransientElem : OCMoniTool_Element
   {
+      public OCMoniTool_TransientElem(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -723,6 +729,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCPXCAFDoc_Area : OCPDF_Attribute
   {
+      public OCPXCAFDoc_Area(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -735,6 +742,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCPXCAFDoc_Centroid : OCPDF_Attribute
   {
+      public OCPXCAFDoc_Centroid(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -747,6 +755,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCPXCAFDoc_Color : OCPDF_Attribute
   {
+      public OCPXCAFDoc_Color(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -759,6 +768,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_ColorTool : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_ColorTool(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -771,6 +781,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_Datum : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_Datum(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -783,6 +794,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_DimTol : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_DimTol(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -796,6 +808,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_DimTolTool : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_DimTolTool(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -809,6 +822,7 @@ namespace VelreNex
 	/// </summary>
   public unsafe class OCPXCAFDoc_DocumentTool : OCPDF_Attribute
   {
+      public OCPXCAFDoc_DocumentTool(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -825,6 +839,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_GraphNodeSequence : OCStandard_Persistent
 	{
+		public OCPXCAFDoc_GraphNodeSequence(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -837,6 +852,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_GraphNode : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_GraphNode(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -849,6 +865,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_SeqNodeOfGraphNodeSequence : OCPMMgt_PManaged
 	{
+		public OCPXCAFDoc_SeqNodeOfGraphNodeSequence(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -861,6 +878,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_LayerTool : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_LayerTool(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -873,6 +891,7 @@ namespace VelreNex
 	/// </summary>
   public unsafe class OCPXCAFDoc_Location : OCPDF_Attribute
   {
+      public OCPXCAFDoc_Location(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -886,6 +905,7 @@ namespace VelreNex
   /// </summary>
   public unsafe class OCPXCAFDoc_Material : OCPDF_Attribute
   {
+      public OCPXCAFDoc_Material(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -898,6 +918,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_MaterialTool : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_MaterialTool(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -920,6 +941,7 @@ namespace VelreNex
 	/// </summary>
   public unsafe class OCPXCAFDoc_ShapeTool : OCPDF_Attribute
   {
+      public OCPXCAFDoc_ShapeTool(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -932,6 +954,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCPXCAFDoc_Volume : OCPDF_Attribute
 	{
+		public OCPXCAFDoc_Volume(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>

@@ -80,6 +80,7 @@ namespace VelreNex {
     } // class OCIGESGeom_SplineSurface
 #endif
     public class OCIGESGeom_CopiousData : OCIGESData_IGESEntity {
+        public OCIGESGeom_CopiousData(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGeom_CopiousData* GetHandle() {
             global::Handle_IGESGeom_CopiousData* __ret = (global::Handle_IGESGeom_CopiousData*)NativeHandle;
@@ -87,6 +88,7 @@ namespace VelreNex {
         }
     } // class OCIGESGeom_CopiousData
     public class OCIGESData_ColorEntity : OCIGESData_IGESEntity {
+        public OCIGESData_ColorEntity(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_ColorEntity* GetHandle() {
             global::Handle_IGESData_ColorEntity* __ret = (global::Handle_IGESData_ColorEntity*)NativeHandle;
@@ -139,6 +141,7 @@ namespace VelreNex {
         }
     } // class OCIGESData_FileRecognizer
     public class OCIGESData_UndefinedEntity : OCIGESData_IGESEntity {
+        public OCIGESData_UndefinedEntity(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_UndefinedEntity* GetHandle() {
             global::Handle_IGESData_UndefinedEntity* __ret = (global::Handle_IGESData_UndefinedEntity*)NativeHandle;
@@ -182,6 +185,7 @@ namespace VelreNex {
         }
     } // class OCInterface_ParamSet
     public class OCIGESData_LevelListEntity : OCIGESData_IGESEntity {
+        public OCIGESData_LevelListEntity(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_LevelListEntity* GetHandle() {
             global::Handle_IGESData_LevelListEntity* __ret = (global::Handle_IGESData_LevelListEntity*)NativeHandle;
@@ -189,6 +193,7 @@ namespace VelreNex {
         }
     } // class OCIGESData_LevelListEntity
     public class OCIGESData_ViewKindEntity : OCIGESData_IGESEntity {
+        public OCIGESData_ViewKindEntity(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_ViewKindEntity* GetHandle() {
             global::Handle_IGESData_ViewKindEntity* __ret = (global::Handle_IGESData_ViewKindEntity*)NativeHandle;
@@ -196,6 +201,7 @@ namespace VelreNex {
         }
     } // class OCIGESData_ViewKindEntity
     public class OCIGESData_LabelDisplayEntity : OCIGESData_IGESEntity {
+        public OCIGESData_LabelDisplayEntity(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_LabelDisplayEntity* GetHandle() {
             global::Handle_IGESData_LabelDisplayEntity* __ret = (global::Handle_IGESData_LabelDisplayEntity*)NativeHandle;
@@ -207,6 +213,7 @@ namespace VelreNex {
     /// the reader tool object itself, so callers must not treat it as a reference-counted handle.
     /// </summary>
     public class OCIGESData_IGESReaderTool : OCInterface_FileReaderTool {
+        public OCIGESData_IGESReaderTool(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::IGESData_IGESReaderTool* GetHandle() {
             // Reinterprets NativeHandle as the tool object, which is correct only if the wrapper
@@ -305,6 +312,7 @@ namespace VelreNex {
     } // class OCIGESDefs_AttributeDef
 #endif
     public class OCIGESDefs_AttributeTable : OCIGESData_IGESEntity {
+        public OCIGESDefs_AttributeTable(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_AttributeTable* GetHandle() {
             global::Handle_IGESDefs_AttributeTable* __ret = (global::Handle_IGESDefs_AttributeTable*)NativeHandle;
@@ -320,6 +328,7 @@ namespace VelreNex {
         }
     } // class OCIGESDefs_GeneralModule
     public class OCIGESDefs_GenericData : OCIGESData_IGESEntity {
+        public OCIGESDefs_GenericData(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_GenericData* GetHandle() {
             global::Handle_IGESDefs_GenericData* __ret = (global::Handle_IGESDefs_GenericData*)NativeHandle;
@@ -327,6 +336,7 @@ namespace VelreNex {
         }
     } // class OCIGESDefs_GenericData
     public class OCIGESDefs_MacroDef : OCIGESData_IGESEntity {
+        public OCIGESDefs_MacroDef(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_MacroDef* GetHandle() {
             global::Handle_IGESDefs_MacroDef* __ret = (global::Handle_IGESDefs_MacroDef*)NativeHandle;
@@ -350,6 +360,7 @@ namespace VelreNex {
         }
     } // class OCIGESDefs_SpecificModule
     public class OCIGESDefs_UnitsData : OCIGESData_IGESEntity {
+        public OCIGESDefs_UnitsData(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDefs_UnitsData* GetHandle() {
             global::Handle_IGESDefs_UnitsData* __ret = (global::Handle_IGESDefs_UnitsData*)NativeHandle;
@@ -365,6 +376,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_Protocol
     public class OCIGESDimen_WitnessLine : OCIGESData_IGESEntity {
+        public OCIGESDimen_WitnessLine(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_WitnessLine* GetHandle() {
             global::Handle_IGESDimen_WitnessLine* __ret = (global::Handle_IGESDimen_WitnessLine*)NativeHandle;
@@ -372,6 +384,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_WitnessLine
     public class OCIGESDimen_LeaderArrow : OCIGESData_IGESEntity {
+        public OCIGESDimen_LeaderArrow(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_LeaderArrow* GetHandle() {
             global::Handle_IGESDimen_LeaderArrow* __ret = (global::Handle_IGESDimen_LeaderArrow*)NativeHandle;
@@ -379,6 +392,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_LeaderArrow
     public class OCIGESDimen_AngularDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_AngularDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_AngularDimension* GetHandle() {
             global::Handle_IGESDimen_AngularDimension* __ret = (global::Handle_IGESDimen_AngularDimension*)NativeHandle;
@@ -386,6 +400,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_AngularDimension
     public class OCIGESDimen_BasicDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_BasicDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_BasicDimension* GetHandle() {
             global::Handle_IGESDimen_BasicDimension* __ret = (global::Handle_IGESDimen_BasicDimension*)NativeHandle;
@@ -393,6 +408,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_BasicDimension
     public class OCIGESDimen_CenterLine : OCIGESData_IGESEntity {
+        public OCIGESDimen_CenterLine(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_CenterLine* GetHandle() {
             global::Handle_IGESDimen_CenterLine* __ret = (global::Handle_IGESDimen_CenterLine*)NativeHandle;
@@ -400,6 +416,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_CenterLine
     public class OCIGESDimen_CurveDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_CurveDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_CurveDimension* GetHandle() {
             global::Handle_IGESDimen_CurveDimension* __ret = (global::Handle_IGESDimen_CurveDimension*)NativeHandle;
@@ -407,6 +424,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_CurveDimension
     public class OCIGESDimen_DiameterDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_DiameterDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_DiameterDimension* GetHandle() {
             global::Handle_IGESDimen_DiameterDimension* __ret = (global::Handle_IGESDimen_DiameterDimension*)NativeHandle;
@@ -414,6 +432,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_DiameterDimension
     public class OCIGESDimen_DimensionDisplayData : OCIGESData_IGESEntity {
+        public OCIGESDimen_DimensionDisplayData(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_DimensionDisplayData* GetHandle() {
             global::Handle_IGESDimen_DimensionDisplayData* __ret = (global::Handle_IGESDimen_DimensionDisplayData*)NativeHandle;
@@ -421,6 +440,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_DimensionDisplayData
     public class OCIGESDimen_DimensionedGeometry : OCIGESData_IGESEntity {
+        public OCIGESDimen_DimensionedGeometry(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_DimensionedGeometry* GetHandle() {
             global::Handle_IGESDimen_DimensionedGeometry* __ret = (global::Handle_IGESDimen_DimensionedGeometry*)NativeHandle;
@@ -428,6 +448,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_DimensionedGeometry
     public class OCIGESDimen_DimensionTolerance : OCIGESData_IGESEntity {
+        public OCIGESDimen_DimensionTolerance(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_DimensionTolerance* GetHandle() {
             global::Handle_IGESDimen_DimensionTolerance* __ret = (global::Handle_IGESDimen_DimensionTolerance*)NativeHandle;
@@ -435,6 +456,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_DimensionTolerance
     public class OCIGESDimen_DimensionUnits : OCIGESData_IGESEntity {
+        public OCIGESDimen_DimensionUnits(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_DimensionUnits* GetHandle() {
             global::Handle_IGESDimen_DimensionUnits* __ret = (global::Handle_IGESDimen_DimensionUnits*)NativeHandle;
@@ -454,6 +476,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_HArray1OfLeaderArrow
     public class OCIGESDimen_FlagNote : OCIGESData_IGESEntity {
+        public OCIGESDimen_FlagNote(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_FlagNote* GetHandle() {
             global::Handle_IGESDimen_FlagNote* __ret = (global::Handle_IGESDimen_FlagNote*)NativeHandle;
@@ -461,6 +484,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_FlagNote
     public class OCIGESDimen_GeneralLabel : OCIGESData_IGESEntity {
+        public OCIGESDimen_GeneralLabel(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_GeneralLabel* GetHandle() {
             global::Handle_IGESDimen_GeneralLabel* __ret = (global::Handle_IGESDimen_GeneralLabel*)NativeHandle;
@@ -488,6 +512,7 @@ namespace VelreNex {
         }
     } // class OCIGESGraph_HArray1OfTextFontDef
     public class OCIGESGraph_TextFontDef : OCIGESData_IGESEntity {
+        public OCIGESGraph_TextFontDef(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGraph_TextFontDef* GetHandle() {
             global::Handle_IGESGraph_TextFontDef* __ret = (global::Handle_IGESGraph_TextFontDef*)NativeHandle;
@@ -495,6 +520,7 @@ namespace VelreNex {
         }
     } // class OCIGESGraph_TextFontDef
     public class OCIGESDimen_GeneralSymbol : OCIGESData_IGESEntity {
+        public OCIGESDimen_GeneralSymbol(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_GeneralSymbol* GetHandle() {
             global::Handle_IGESDimen_GeneralSymbol* __ret = (global::Handle_IGESDimen_GeneralSymbol*)NativeHandle;
@@ -502,6 +528,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_GeneralSymbol
     public class OCIGESDimen_LinearDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_LinearDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_LinearDimension* GetHandle() {
             global::Handle_IGESDimen_LinearDimension* __ret = (global::Handle_IGESDimen_LinearDimension*)NativeHandle;
@@ -509,6 +536,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_LinearDimension
     public class OCIGESDimen_NewDimensionedGeometry : OCIGESData_IGESEntity {
+        public OCIGESDimen_NewDimensionedGeometry(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_NewDimensionedGeometry* GetHandle() {
             global::Handle_IGESDimen_NewDimensionedGeometry* __ret = (global::Handle_IGESDimen_NewDimensionedGeometry*)NativeHandle;
@@ -516,6 +544,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_NewDimensionedGeometry
     public class OCIGESDimen_NewGeneralNote : OCIGESData_IGESEntity {
+        public OCIGESDimen_NewGeneralNote(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_NewGeneralNote* GetHandle() {
             global::Handle_IGESDimen_NewGeneralNote* __ret = (global::Handle_IGESDimen_NewGeneralNote*)NativeHandle;
@@ -523,6 +552,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_NewGeneralNote
     public class OCIGESDimen_OrdinateDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_OrdinateDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_OrdinateDimension* GetHandle() {
             global::Handle_IGESDimen_OrdinateDimension* __ret = (global::Handle_IGESDimen_OrdinateDimension*)NativeHandle;
@@ -530,6 +560,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_OrdinateDimension
     public class OCIGESGeom_CircularArc : OCIGESData_IGESEntity {
+        public OCIGESGeom_CircularArc(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGeom_CircularArc* GetHandle() {
             global::Handle_IGESGeom_CircularArc* __ret = (global::Handle_IGESGeom_CircularArc*)NativeHandle;
@@ -537,6 +568,7 @@ namespace VelreNex {
         }
     } // class OCIGESGeom_CircularArc
     public class OCIGESGeom_CompositeCurve : OCIGESData_IGESEntity {
+        public OCIGESGeom_CompositeCurve(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESGeom_CompositeCurve* GetHandle() {
             global::Handle_IGESGeom_CompositeCurve* __ret = (global::Handle_IGESGeom_CompositeCurve*)NativeHandle;
@@ -544,6 +576,7 @@ namespace VelreNex {
         }
     } // class OCIGESGeom_CompositeCurve
     public class OCIGESDimen_PointDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_PointDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_PointDimension* GetHandle() {
             global::Handle_IGESDimen_PointDimension* __ret = (global::Handle_IGESDimen_PointDimension*)NativeHandle;
@@ -551,6 +584,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_PointDimension
     public class OCIGESDimen_RadiusDimension : OCIGESData_IGESEntity {
+        public OCIGESDimen_RadiusDimension(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_RadiusDimension* GetHandle() {
             global::Handle_IGESDimen_RadiusDimension* __ret = (global::Handle_IGESDimen_RadiusDimension*)NativeHandle;
@@ -566,6 +600,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_ReadWriteModule
     public class OCIGESDimen_Section : OCIGESData_IGESEntity {
+        public OCIGESDimen_Section(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_Section* GetHandle() {
             global::Handle_IGESDimen_Section* __ret = (global::Handle_IGESDimen_Section*)NativeHandle;
@@ -573,6 +608,7 @@ namespace VelreNex {
         }
     } // class OCIGESDimen_Section
     public class OCIGESDimen_SectionedArea : OCIGESData_IGESEntity {
+        public OCIGESDimen_SectionedArea(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDimen_SectionedArea* GetHandle() {
             global::Handle_IGESDimen_SectionedArea* __ret = (global::Handle_IGESDimen_SectionedArea*)NativeHandle;
@@ -596,6 +632,7 @@ namespace VelreNex {
         }
     } // class OCIGESDraw_Protocol
     public class OCIGESDraw_CircArraySubfigure : OCIGESData_IGESEntity {
+        public OCIGESDraw_CircArraySubfigure(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDraw_CircArraySubfigure* GetHandle() {
             global::Handle_IGESDraw_CircArraySubfigure* __ret = (global::Handle_IGESDraw_CircArraySubfigure*)NativeHandle;
@@ -615,6 +652,7 @@ namespace VelreNex {
         }
     } // class OCIGESDraw_HArray1OfViewKindEntity
     public class OCIGESDraw_Drawing : OCIGESData_IGESEntity {
+        public OCIGESDraw_Drawing(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDraw_Drawing* GetHandle() {
             global::Handle_IGESDraw_Drawing* __ret = (global::Handle_IGESDraw_Drawing*)NativeHandle;
@@ -626,6 +664,7 @@ namespace VelreNex {
     /// rotation therefore cannot be used where an OCIGESDraw_Drawing wrapper is expected.
     /// </summary>
     public class OCIGESDraw_DrawingWithRotation : OCIGESData_IGESEntity {
+        public OCIGESDraw_DrawingWithRotation(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESDraw_DrawingWithRotation* GetHandle() {
             global::Handle_IGESDraw_DrawingWithRotation* __ret = (global::Handle_IGESDraw_DrawingWithRotation*)NativeHandle;
