@@ -693,6 +693,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Axis1Placement class.</summary>
     public class OCStepGeom_Axis1Placement : OCStepGeom_Placement
     {
+        public OCStepGeom_Axis1Placement(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Axis1Placement* GetHandle()
@@ -719,6 +720,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Axis2Placement2d class.</summary>
     public class OCStepGeom_Axis2Placement2d : OCStepGeom_Placement
     {
+        public OCStepGeom_Axis2Placement2d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Axis2Placement2d* GetHandle()
@@ -745,6 +747,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Axis2Placement3d class.</summary>
     public class OCStepGeom_Axis2Placement3d : OCStepGeom_Placement
     {
+        public OCStepGeom_Axis2Placement3d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Axis2Placement3d* GetHandle()
@@ -850,6 +853,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineCurve class.</summary>
     public class OCStepGeom_BSplineCurve : OCStepGeom_BoundedCurve
     {
+        public OCStepGeom_BSplineCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineCurve* GetHandle()
@@ -862,6 +866,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineCurveWithKnots class.</summary>
     public class OCStepGeom_BSplineCurveWithKnots : OCStepGeom_BSplineCurve
     {
+        public OCStepGeom_BSplineCurveWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineCurveWithKnots* GetHandle()
@@ -888,6 +893,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve class.</summary>
     public class OCStepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve : OCStepGeom_BSplineCurve
     {
+        public OCStepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve* GetHandle()
@@ -914,6 +920,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineSurface class.</summary>
     public class OCStepGeom_BSplineSurface : OCStepGeom_BoundedSurface
     {
+        public OCStepGeom_BSplineSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineSurface* GetHandle()
@@ -927,6 +934,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineSurfaceWithKnots class.</summary>
     public class OCStepGeom_BSplineSurfaceWithKnots : OCStepGeom_BSplineSurface
     {
+        public OCStepGeom_BSplineSurfaceWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineSurfaceWithKnots* GetHandle()
@@ -953,6 +961,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface class.</summary>
     public class OCStepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface : OCStepGeom_BSplineSurface
     {
+        public OCStepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface* GetHandle()

@@ -76,13 +76,13 @@ public struct Handle_IFSelect_Dispatch
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-public struct Handle_IFSelect_EditForm
+public partial struct Handle_IFSelect_EditForm
 {
     private long handle;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-public struct Handle_IFSelect_Editor
+public partial struct Handle_IFSelect_Editor
 {
     private long handle;
 }
@@ -116,7 +116,7 @@ public struct Handle_IFSelect_IntParam
 }
 
 [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-public struct Handle_IFSelect_ListEditor
+public partial struct Handle_IFSelect_ListEditor
 {
     private long handle;
 }

@@ -519,7 +519,7 @@ internal partial class Module1
     internal static unsafe Handle_IFSelect_EditForm* avor(Handle_IFSelect_EditForm* a, Handle_IFSelect_EditForm* aHandle)
     {
         Handle_IFSelect_EditForm* result;
-        Standard_Transient* anItem = aHandle->@object;
+        Standard_Transient* anItem = (Standard_Transient*)aHandle->@object;
         cwno((Handle_Standard_Transient*)a, anItem);
         result = a;
         return result;
@@ -558,7 +558,7 @@ internal partial class Module1
     internal static unsafe Handle_Interface_InterfaceModel* avow(Handle_Interface_InterfaceModel* a, Handle_Interface_InterfaceModel* aHandle)
     {
         Handle_Interface_InterfaceModel* result;
-        Standard_Transient* anItem = aHandle->@object;
+        Standard_Transient* anItem = (Standard_Transient*)aHandle->@object;
         cwno((Handle_Standard_Transient*)a, anItem);
         result = a;
         return result;

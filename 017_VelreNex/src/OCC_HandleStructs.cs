@@ -112,7 +112,7 @@ public struct Handle_Interface_FileReaderData
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_Check
+public partial struct Handle_Interface_Check
 {
 	private long handle;
 }
@@ -144,7 +144,7 @@ public struct Handle_Interface_CopyMap
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_DataMapNodeOfDataMapOfTransientInteger
+public partial struct Handle_Interface_DataMapNodeOfDataMapOfTransientInteger
 {
 	private long handle;
 }
@@ -160,7 +160,7 @@ public struct Handle_Interface_EntityCluster
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_GeneralModule
+public partial struct Handle_Interface_GeneralModule
 {
 	private long handle;
 }
@@ -168,7 +168,7 @@ public struct Handle_Interface_GeneralModule
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_GlobalNodeOfGeneralLib
+public partial struct Handle_Interface_GlobalNodeOfGeneralLib
 {
 	private long handle;
 }
@@ -184,7 +184,7 @@ public struct Handle_Interface_GlobalNodeOfReaderLib
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_GTool
+public partial struct Handle_Interface_GTool
 {
 	private long handle;
 }
@@ -208,7 +208,7 @@ public struct Handle_Interface_HGraph
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_HSequenceOfCheck
+public partial struct Handle_Interface_HSequenceOfCheck
 {
 	private long handle;
 }
@@ -244,7 +244,7 @@ public struct Handle_Interface_InterfaceMismatch
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_InterfaceModel
+public partial struct Handle_Interface_InterfaceModel
 {
 	private long handle;
 }
@@ -252,7 +252,7 @@ public struct Handle_Interface_InterfaceModel
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_IntVal
+public partial struct Handle_Interface_IntVal
 {
 	private long handle;
 }
@@ -260,7 +260,7 @@ public struct Handle_Interface_IntVal
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_NodeOfGeneralLib
+public partial struct Handle_Interface_NodeOfGeneralLib
 {
 	private long handle;
 }
@@ -292,7 +292,7 @@ public struct Handle_Interface_ParamSet
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_Protocol
+public partial struct Handle_Interface_Protocol
 {
 	private long handle;
 }
@@ -308,7 +308,7 @@ public struct Handle_Interface_ReaderModule
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_ReportEntity
+public partial struct Handle_Interface_ReportEntity
 {
 	private long handle;
 }
@@ -332,7 +332,7 @@ public struct Handle_Interface_SignLabel
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_SignType
+public partial struct Handle_Interface_SignType
 {
 	private long handle;
 }
@@ -348,7 +348,7 @@ public struct Handle_Interface_Static
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_Interface_TypedValue
+public partial struct Handle_Interface_TypedValue
 {
 	private long handle;
 }
@@ -507,7 +507,7 @@ internal struct Handle_MDocStd_DocumentStorageDriver
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_MMgt_TShared
+internal partial struct Handle_MMgt_TShared
 {
 	private long handle;
 }
@@ -767,14 +767,14 @@ public struct Handle_MXCAFDoc_VolumeStorageDriver
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_Message_Messenger
+internal partial struct Handle_Message_Messenger
 {
 	private long handle;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_Message_Printer
+internal partial struct Handle_Message_Printer
 {
 	private long handle;
 }
@@ -788,7 +788,7 @@ internal struct Handle_Message_ProgressIndicator
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Handle_Message_SequenceNodeOfSequenceOfPrinters
+internal partial struct Handle_Message_SequenceNodeOfSequenceOfPrinters
 {
 	private long handle;
 }
@@ -902,7 +902,7 @@ public struct Handle_MoniTool_SignShape
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_MoniTool_SignText
+public partial struct Handle_MoniTool_SignText
 {
 	private long handle;
 }
@@ -926,7 +926,7 @@ public struct Handle_MoniTool_TransientElem
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 
-public struct Handle_MoniTool_TypedValue
+public partial struct Handle_MoniTool_TypedValue
 {
 	private long handle;
 }

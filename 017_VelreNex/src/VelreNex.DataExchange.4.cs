@@ -237,6 +237,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCInterface_GlobalNodeOfGeneralLib : OCStandard_Transient
 	{
+		public OCInterface_GlobalNodeOfGeneralLib(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -252,6 +253,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCInterface_GlobalNodeOfReaderLib : OCStandard_Transient
 	{
+		public OCInterface_GlobalNodeOfReaderLib(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -265,6 +267,7 @@ namespace VelreNex
 	/// </summary>
   public class OCInterface_SequenceOfCheck : OCTCollection_BaseSequence
   {
+      public OCInterface_SequenceOfCheck(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -278,6 +281,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCInterface_HSequenceOfCheck : OCMMgt_TShared
 	{
+		public OCInterface_HSequenceOfCheck(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -290,6 +294,7 @@ namespace VelreNex
 	/// </summary>
   public class OCInterface_IndexedMapNodeOfIndexedMapOfAsciiString : OCTCollection_MapNode
   {
+      public OCInterface_IndexedMapNodeOfIndexedMapOfAsciiString(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -302,6 +307,7 @@ namespace VelreNex
   /// </summary>
   public class OCInterface_IndexedMapOfAsciiString : OCTCollection_BasicMap
   {
+      public OCInterface_IndexedMapOfAsciiString(OCDummy dummy) : base(dummy) { }
     /// <summary>
     /// <para>DON'T USE. For internal use only.</para>
     /// </summary>
@@ -314,6 +320,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCInterface_InterfaceMismatch : OCInterface_InterfaceError
 	{
+		public OCInterface_InterfaceMismatch(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -329,6 +336,7 @@ namespace VelreNex
 	/// </summary>
 	public class OCInterface_ReportEntity : OCMMgt_TShared
 	{
+		public OCInterface_ReportEntity(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>
@@ -348,6 +356,7 @@ namespace VelreNex
 	/// </summary>
 	public unsafe class OCInterface_IntVal : OCMMgt_TShared
 	{
+		public OCInterface_IntVal(OCDummy dummy) : base(dummy) { }
 		/// <summary>
 		/// <para>DON'T USE. For internal use only.</para>
 		/// </summary>

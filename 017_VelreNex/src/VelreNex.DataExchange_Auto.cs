@@ -154,6 +154,7 @@ namespace VelreNex {
     /// them.
     /// </summary>
     public class OCIGESData_FreeFormatEntity : OCIGESData_UndefinedEntity {
+        public OCIGESData_FreeFormatEntity(OCDummy dummy) : base(dummy) { }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::Handle_IGESData_FreeFormatEntity* GetHandle() {
             global::Handle_IGESData_FreeFormatEntity* __ret = (global::Handle_IGESData_FreeFormatEntity*)NativeHandle;

@@ -30,7 +30,7 @@ public partial struct GeomToStep_MakeSurfaceOfRevolution { }
 public partial struct GeomToStep_MakeSweptSurface { }
 public partial struct GeomToStep_MakeToroidalSurface { }
 public partial struct GeomToStep_MakeVector { }
-public partial struct Handle_APIHeaderSection_EditHeader { }
+public unsafe partial struct Handle_APIHeaderSection_EditHeader { public APIHeaderSection_EditHeader* @object; }
 public partial struct Handle_BinMXCAFDoc_AreaDriver { }
 public partial struct Handle_BinMXCAFDoc_CentroidDriver { }
 public partial struct Handle_BinMXCAFDoc_ColorDriver { }
@@ -48,6 +48,8 @@ public partial struct Handle_BinMXCAFDoc_ShapeToolDriver { }
 public partial struct Handle_BinMXCAFDoc_VolumeDriver { }
 public partial struct Handle_BinXCAFDrivers_DocumentRetrievalDriver { }
 public partial struct Handle_BinXCAFDrivers_DocumentStorageDriver { }
+public unsafe partial struct Handle_Dico_DictionaryOfInteger { public Dico_DictionaryOfInteger* @object; }
+public unsafe partial struct Handle_Dico_DictionaryOfTransient { public Dico_DictionaryOfTransient* @object; }
 public partial struct Handle_IFSelect_SequenceNodeOfSequenceOfAppliedModifiers { }
 public partial struct Handle_IFSelect_SequenceNodeOfSequenceOfGeneralModifier { }
 public partial struct Handle_IFSelect_SequenceNodeOfSequenceOfInterfaceModel { }
@@ -159,6 +161,11 @@ public partial struct Handle_STEPConstruct_DataMapNodeOfDataMapOfPointTransient 
 public partial struct Handle_STEPControl_ActorRead { }
 public partial struct Handle_STEPEdit_EditContext { }
 public partial struct Handle_STEPEdit_EditSDR { }
+public unsafe partial struct Handle_Standard_DomainError { public Standard_DomainError* @object; }
+public unsafe partial struct Handle_Standard_Failure { public Standard_Failure* @object; }
+public unsafe partial struct Handle_Standard_OutOfRange { public Standard_OutOfRange* @object; }
+public unsafe partial struct Handle_Standard_RangeError { public Standard_RangeError* @object; }
+public unsafe partial struct Handle_Standard_Type { public Standard_Type* @object; }
 public partial struct Handle_StepAP203_CcDesignApproval { }
 public partial struct Handle_StepAP203_CcDesignCertification { }
 public partial struct Handle_StepAP203_CcDesignContract { }
@@ -598,11 +605,24 @@ public partial struct Handle_StlMesh_Mesh { }
 public partial struct Handle_StlMesh_MeshDomain { }
 public partial struct Handle_StlMesh_MeshTriangle { }
 public partial struct Handle_StlMesh_SequenceNodeOfSequenceOfMesh { }
+public unsafe partial struct Handle_TColStd_DataMapNodeOfDataMapOfIntegerTransient { public TColStd_DataMapNodeOfDataMapOfIntegerTransient* @object; }
 public partial struct Handle_TColStd_DataMapNodeOfDataMapOfTransientTransient { }
-public partial struct Handle_TColStd_HArray1OfAsciiString { }
+public unsafe partial struct Handle_TColStd_HArray1OfAsciiString { public TColStd_HArray1OfAsciiString* @object; }
 public partial struct Handle_TColStd_HArray1OfListOfInteger { }
 public partial struct Handle_TColStd_HArray1OfTransient { }
 public partial struct Handle_TColStd_HArray2OfTransient { }
+public unsafe partial struct Handle_TColStd_HSequenceOfAsciiString { public TColStd_HSequenceOfAsciiString* @object; }
+public unsafe partial struct Handle_TColStd_HSequenceOfHAsciiString { public TColStd_HSequenceOfHAsciiString* @object; }
+public unsafe partial struct Handle_TColStd_HSequenceOfInteger { public TColStd_HSequenceOfInteger* @object; }
+public unsafe partial struct Handle_TColStd_HSequenceOfTransient { public TColStd_HSequenceOfTransient* @object; }
+public unsafe partial struct Handle_TColStd_IndexedDataMapNodeOfIndexedDataMapOfTransientTransient { public TColStd_IndexedDataMapNodeOfIndexedDataMapOfTransientTransient* @object; }
+public unsafe partial struct Handle_TColStd_IndexedMapNodeOfIndexedMapOfTransient { public TColStd_IndexedMapNodeOfIndexedMapOfTransient* @object; }
+public unsafe partial struct Handle_TColStd_SequenceNodeOfSequenceOfHAsciiString { public TColStd_SequenceNodeOfSequenceOfHAsciiString* @object; }
+public unsafe partial struct Handle_TColStd_SequenceNodeOfSequenceOfInteger { public TColStd_SequenceNodeOfSequenceOfInteger* @object; }
+public unsafe partial struct Handle_TCollection_HAsciiString { public TCollection_HAsciiString* @object; }
+public unsafe partial struct Handle_TCollection_HExtendedString { public TCollection_HExtendedString* @object; }
+public unsafe partial struct Handle_TCollection_MapNode { public TCollection_MapNode* @object; }
+public unsafe partial struct Handle_TCollection_SeqNode { public TCollection_SeqNode* @object; }
 public partial struct HeaderSection { }
 public partial struct HeaderSection_FileDescription { }
 public partial struct HeaderSection_FileName { }
@@ -628,6 +648,7 @@ public partial struct IFSelect_ContextWrite { }
 public partial struct IFSelect_EditForm { }
 public partial struct IFSelect_Editor { }
 public partial struct IFSelect_Functions { }
+public partial struct IFSelect_ListEditor { }
 public partial struct IFSelect_SelectionIterator { }
 public partial struct IFSelect_SequenceOfAppliedModifiers { }
 public partial struct IFSelect_SequenceOfGeneralModifier { }
@@ -744,7 +765,7 @@ public partial struct Interface_GraphContent { }
 public partial struct Interface_HSequenceOfCheck { }
 public partial struct Interface_IndexedMapOfAsciiString { }
 public partial struct Interface_IntList { }
-public partial struct Interface_IntVal { }
+public unsafe partial struct Interface_IntVal { public int* CValue() { return default; } }
 public partial struct Interface_InterfaceModel { }
 public partial struct Interface_LineBuffer { }
 public partial struct Interface_MSG { }
@@ -760,6 +781,7 @@ public partial struct Interface_SequenceOfCheck { }
 public partial struct Interface_ShareFlags { }
 public partial struct Interface_ShareTool { }
 public partial struct Interface_SignType { }
+public partial struct Interface_TypedValue { }
 public partial struct MMgt_TShared { }
 public partial struct Message_Messenger { }
 public partial struct Message_Printer { }
@@ -773,6 +795,7 @@ public partial struct MoniTool_DataMapOfTimer { }
 public partial struct MoniTool_IndexedDataMapOfShapeTransient { }
 public partial struct MoniTool_SequenceOfElement { }
 public partial struct MoniTool_SignText { }
+public partial struct MoniTool_TypedValue { }
 public partial struct PrsMgr_Presentations { }
 public partial struct RWHeaderSection_RWFileDescription { }
 public partial struct RWHeaderSection_RWFileName { }
@@ -1382,6 +1405,15 @@ public partial struct StlMesh_MeshExplorer { }
 public partial struct StlMesh_SequenceOfMesh { }
 public partial struct StlMesh_SequenceOfMeshDomain { }
 public partial struct StlMesh_SequenceOfMeshTriangle { }
+public partial struct TColStd_DataMapNodeOfDataMapOfIntegerTransient { }
+public partial struct TColStd_HArray1OfAsciiString { }
+public partial struct TColStd_HSequenceOfAsciiString { }
+public partial struct TColStd_HSequenceOfHAsciiString { }
+public partial struct TColStd_HSequenceOfInteger { }
+public partial struct TColStd_HSequenceOfTransient { }
+public partial struct TColStd_IndexedDataMapNodeOfIndexedDataMapOfTransientTransient { }
+public partial struct TColStd_IndexedMapNodeOfIndexedMapOfTransient { }
+public partial struct TColStd_SequenceNodeOfSequenceOfHAsciiString { }
 public partial struct TColStd_SequenceNodeOfSequenceOfInteger { }
 public partial struct TCollection_HAsciiString { }
 public partial struct TCollection_HExtendedString { }
@@ -1451,9 +1483,9 @@ public partial struct lj { }
 
 namespace std
 {
-    public partial struct _Container_base12 { }
+    public unsafe partial struct _Container_base12 { public _Container_proxy* _Myproxy; }
     public partial struct _Container_proxy { }
-    public partial struct _Iterator_base12 { }
+    public unsafe partial struct _Iterator_base12 { public _Container_proxy* _Myproxy; }
     public partial struct _System_error { }
     public partial struct bz { }
     public partial struct ca { }

@@ -226,9 +226,9 @@ internal unsafe partial class Module1
     internal static void cxld(void* a0, void* a1) { }
     internal static void cxle(void* a0, int a1, void* a2) { }
     internal static void cxlf(void* a0, int a1, void* a2) { }
-    internal static void* cydt(void* a0) { return default; }
+    internal static int* cydt(void* a0) { return default; }
     internal static void cydu(void* a0, int a1) { }
-    internal static void* cyuh(long a0) { return default; }
+    internal static int* cyuh(long a0) { return default; }
     internal static void dcje(void* a0) { }
     internal static void ddxb(void* a0, void* a1) { }
     internal static void ddxm(void* a0, void* a1) { }
@@ -258,7 +258,7 @@ internal unsafe partial class Module1
     internal static void dimw(void* a0) { }
     internal static void dinh(void* a0) { }
     internal static void dini(void* a0, void* a1) { }
-    internal static void* diol(void* a0) { return default; }
+    internal static double* diol(void* a0) { return default; }
     internal static void disk(void* a0) { }
     internal static void disl(void* a0, void* a1) { }
     internal static void disz(void* a0) { }
