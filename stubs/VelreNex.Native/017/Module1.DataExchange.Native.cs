@@ -1,7 +1,7 @@
-// Stand-in for the native side of VelreNex (no kernel behind it): the native functions part 017
-// (VelreNex.DataExchange) calls from its namespaced module class, declared from their call sites. Allocation natives hand out zeroed
-// memory (NativeMemory.Alloc), release natives free it (NativeMemory.Free); every other one does
-// nothing and returns the default value.
+// Stand-in for the native side of VelreNex (no kernel behind it): the native functions that part 017's
+// namespaced module class VelreNex.DataExchange.Module1 calls, declared from their call sites.
+// Allocation natives hand out zeroed memory (NativeMemory.Alloc), release natives free it
+// (NativeMemory.Free); every other one does nothing and returns the default value.
 namespace VelreNex.DataExchange
 {
     internal unsafe partial class Module1
