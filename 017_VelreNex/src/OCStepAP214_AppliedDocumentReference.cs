@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native StepAP214_AppliedDocumentReference through its own handle type, which is
     /// stored in the inherited NativeHandle.
     /// </summary>
-    public class OCStepAP214_AppliedDocumentReference : OCStepBasic_DocumentReference
+    public partial class OCStepAP214_AppliedDocumentReference : OCStepBasic_DocumentReference
     {
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedDocumentReference((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
             }
             catch
@@ -41,7 +41,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedDocumentReference((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
             }
             catch

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {
@@ -9,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray1OfVolumeElementPurposeMember. Each constructor
     /// either copies a handle from a pointer or leaves NativeHandle null for a derived class.
     /// </summary>
-    public class OCStepElement_HArray1OfVolumeElementPurposeMember: OCMMgt_TShared
+    public partial class OCStepElement_HArray1OfVolumeElementPurposeMember: OCMMgt_TShared
     {
         #region constructors
         /// <summary>
@@ -21,7 +20,7 @@ namespace VelreNex
             try {
                 // handle must be a non-null pointer to a valid handle of this exact type, because
                 // it is dereferenced and a new handle is constructed from it.
-                NativeHandle = new Handle_StepElement_HArray1OfVolumeElementPurposeMember(*(Handle_StepElement_HArray1OfVolumeElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // Ownership is always taken here. The two-argument overload lets a caller keep
                 // ownership.
                 _isOwner = true;
@@ -42,7 +41,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray1OfVolumeElementPurposeMember(*(Handle_StepElement_HArray1OfVolumeElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }

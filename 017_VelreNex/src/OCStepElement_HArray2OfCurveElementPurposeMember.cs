@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {
@@ -9,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray2OfCurveElementPurposeMember. The base is called
     /// with (OCDummy)null, so NativeHandle is set by these constructors, not by the base.
     /// </summary>
-    public class OCStepElement_HArray2OfCurveElementPurposeMember: OCMMgt_TShared
+    public partial class OCStepElement_HArray2OfCurveElementPurposeMember: OCMMgt_TShared
     {
         #region constructors
         /// <summary>
@@ -21,7 +20,7 @@ namespace VelreNex
             try {
                 // The cast and dereference need a non-null pointer to a live handle of this type.
                 // The wrapper keeps a newly constructed handle, not the caller's pointer.
-                NativeHandle = new Handle_StepElement_HArray2OfCurveElementPurposeMember(*(Handle_StepElement_HArray2OfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
                 initSucceeded = true;
             }
@@ -38,7 +37,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray2OfCurveElementPurposeMember(*(Handle_StepElement_HArray2OfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // Ownership follows isOwner exactly. False means the wrapper only shares the
                 // handle.
                 _isOwner = isOwner;

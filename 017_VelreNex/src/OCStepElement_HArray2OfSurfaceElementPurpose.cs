@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {
@@ -9,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray2OfSurfaceElementPurpose. Every constructor leaves
     /// NativeHandle either holding a newly built handle or null.
     /// </summary>
-    public class OCStepElement_HArray2OfSurfaceElementPurpose: OCMMgt_TShared
+    public partial class OCStepElement_HArray2OfSurfaceElementPurpose: OCMMgt_TShared
     {
         #region constructors
         /// <summary>
@@ -21,7 +20,7 @@ namespace VelreNex
             try {
                 // handle is dereferenced, so it must be non-null and point to a valid handle of
                 // this type. A new handle constructed from it is stored.
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurpose(*(Handle_StepElement_HArray2OfSurfaceElementPurpose*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // This form always makes the wrapper the owner. Call the isOwner overload to share
                 // the handle instead.
                 _isOwner = true;
@@ -42,7 +41,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurpose(*(Handle_StepElement_HArray2OfSurfaceElementPurpose*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }
