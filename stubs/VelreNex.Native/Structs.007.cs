@@ -845,7 +845,7 @@ public partial struct TopoDS_Wire { }
 public partial struct gp_Pnt { }
 public partial struct gp_Pnt2d { }
 public partial struct ls { public partial struct TreeNode { } }
-public partial struct std { public partial struct ll { } }
+namespace std { public partial struct ll { } }
 public partial struct su { }
 public unsafe partial struct ShapeConstruct_ProjectCurveOnSurface
 {
