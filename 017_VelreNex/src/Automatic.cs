@@ -5,6 +5,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IFSelect_Editor class.</summary>
     public class OCIFSelect_Editor : OCMMgt_TShared
     {
+        public OCIFSelect_Editor(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IFSelect_Editor* GetHandle()
@@ -22,6 +23,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IFSelect_EditForm class.</summary>
     public class OCIFSelect_EditForm : OCMMgt_TShared
     {
+        public OCIFSelect_EditForm(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IFSelect_EditForm* GetHandle()
@@ -35,6 +37,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Interface_InterfaceModel class.</summary>
     public class OCInterface_InterfaceModel : OCMMgt_TShared
     {
+        public OCInterface_InterfaceModel(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Interface_InterfaceModel* GetHandle()
@@ -49,6 +52,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to APIHeaderSection_EditHeader class.</summary>
     public class OCAPIHeaderSection_EditHeader : OCIFSelect_Editor
     {
+        public OCAPIHeaderSection_EditHeader(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_APIHeaderSection_EditHeader* GetHandle()
@@ -63,6 +67,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Interface_Protocol class.</summary>
     public class OCInterface_Protocol : OCMMgt_TShared
     {
+        public OCInterface_Protocol(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Interface_Protocol* GetHandle()
@@ -76,6 +81,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to HeaderSection_FileName class.</summary>
     public class OCHeaderSection_FileName : OCMMgt_TShared
     {
+        public OCHeaderSection_FileName(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_HeaderSection_FileName* GetHandle()
@@ -89,6 +95,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Interface_HArray1OfHAsciiString class.</summary>
     public class OCInterface_HArray1OfHAsciiString : OCMMgt_TShared
     {
+        public OCInterface_HArray1OfHAsciiString(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Interface_HArray1OfHAsciiString* GetHandle()
@@ -102,6 +109,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to HeaderSection_FileSchema class.</summary>
     public class OCHeaderSection_FileSchema : OCMMgt_TShared
     {
+        public OCHeaderSection_FileSchema(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_HeaderSection_FileSchema* GetHandle()
@@ -115,6 +123,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to HeaderSection_FileDescription class.</summary>
     public class OCHeaderSection_FileDescription : OCMMgt_TShared
     {
+        public OCHeaderSection_FileDescription(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_HeaderSection_FileDescription* GetHandle()
@@ -128,6 +137,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_AreaDriver class.</summary>
     public class OCBinMXCAFDoc_AreaDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_AreaDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_AreaDriver* GetHandle()
@@ -142,6 +152,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_CentroidDriver class.</summary>
     public class OCBinMXCAFDoc_CentroidDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_CentroidDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_CentroidDriver* GetHandle()
@@ -155,6 +166,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_ColorDriver class.</summary>
     public class OCBinMXCAFDoc_ColorDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_ColorDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_ColorDriver* GetHandle()
@@ -167,6 +179,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_ColorToolDriver class.</summary>
     public class OCBinMXCAFDoc_ColorToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_ColorToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_ColorToolDriver* GetHandle()
@@ -179,6 +192,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DatumDriver class.</summary>
     public class OCBinMXCAFDoc_DatumDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DatumDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DatumDriver* GetHandle()
@@ -191,6 +205,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DimTolDriver class.</summary>
     public class OCBinMXCAFDoc_DimTolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DimTolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DimTolDriver* GetHandle()
@@ -203,6 +218,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DimTolToolDriver class.</summary>
     public class OCBinMXCAFDoc_DimTolToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DimTolToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DimTolToolDriver* GetHandle()
@@ -215,6 +231,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_DocumentToolDriver class.</summary>
     public class OCBinMXCAFDoc_DocumentToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_DocumentToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_DocumentToolDriver* GetHandle()
@@ -227,6 +244,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_GraphNodeDriver class.</summary>
     public class OCBinMXCAFDoc_GraphNodeDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_GraphNodeDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_GraphNodeDriver* GetHandle()
@@ -239,6 +257,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_LayerToolDriver class.</summary>
     public class OCBinMXCAFDoc_LayerToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_LayerToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_LayerToolDriver* GetHandle()
@@ -251,6 +270,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_LocationDriver class.</summary>
     public class OCBinMXCAFDoc_LocationDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_LocationDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_LocationDriver* GetHandle()
@@ -263,6 +283,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_MaterialDriver class.</summary>
     public class OCBinMXCAFDoc_MaterialDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_MaterialDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_MaterialDriver* GetHandle()
@@ -275,6 +296,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_MaterialToolDriver class.</summary>
     public class OCBinMXCAFDoc_MaterialToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_MaterialToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_MaterialToolDriver* GetHandle()
@@ -287,6 +309,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_ShapeToolDriver class.</summary>
     public class OCBinMXCAFDoc_ShapeToolDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_ShapeToolDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_ShapeToolDriver* GetHandle()
@@ -299,6 +322,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinMXCAFDoc_VolumeDriver class.</summary>
     public class OCBinMXCAFDoc_VolumeDriver : OCBinMDF_ADriver
     {
+        public OCBinMXCAFDoc_VolumeDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinMXCAFDoc_VolumeDriver* GetHandle()
@@ -311,6 +335,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinXCAFDrivers_DocumentRetrievalDriver class.</summary>
     public class OCBinXCAFDrivers_DocumentRetrievalDriver : OCBinDrivers_DocumentRetrievalDriver
     {
+        public OCBinXCAFDrivers_DocumentRetrievalDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinXCAFDrivers_DocumentRetrievalDriver* GetHandle()
@@ -325,6 +350,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to BinXCAFDrivers_DocumentStorageDriver class.</summary>
     public class OCBinXCAFDrivers_DocumentStorageDriver : OCBinDrivers_DocumentStorageDriver
     {
+        public OCBinXCAFDrivers_DocumentStorageDriver(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_BinXCAFDrivers_DocumentStorageDriver* GetHandle()
@@ -338,6 +364,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESData_IGESEntity class.</summary>
     public class OCIGESData_IGESEntity : OCMMgt_TShared
     {
+        public OCIGESData_IGESEntity(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESData_IGESEntity* GetHandle()
@@ -351,6 +378,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_Loop class.</summary>
     public class OCIGESSolid_Loop : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_Loop(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_Loop* GetHandle()
@@ -363,6 +391,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_Face class.</summary>
     public class OCIGESSolid_Face : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_Face(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_Face* GetHandle()
@@ -375,6 +404,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_Shell class.</summary>
     public class OCIGESSolid_Shell : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_Shell(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_Shell* GetHandle()
@@ -387,6 +417,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESSolid_ManifoldSolid class.</summary>
     public class OCIGESSolid_ManifoldSolid : OCIGESData_IGESEntity
     {
+        public OCIGESSolid_ManifoldSolid(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESSolid_ManifoldSolid* GetHandle()
@@ -400,6 +431,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGESBRep_Entity class.</summary>
     public class OCBRepToIGESBRep_Entity : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGESBRep_Entity(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGESBRep_Entity* GetHandle()
@@ -414,6 +446,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESData_IGESModel class.</summary>
     public class OCIGESData_IGESModel : OCInterface_InterfaceModel
     {
+        public OCIGESData_IGESModel(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESData_IGESModel* GetHandle()
@@ -427,6 +460,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Transfer_ProcessForFinder class.</summary>
     public class OCTransfer_ProcessForFinder : OCMMgt_TShared
     {
+        public OCTransfer_ProcessForFinder(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Transfer_ProcessForFinder* GetHandle()
@@ -440,6 +474,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to Transfer_FinderProcess class.</summary>
     public class OCTransfer_FinderProcess : OCTransfer_ProcessForFinder
     {
+        public OCTransfer_FinderProcess(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_Transfer_FinderProcess* GetHandle()
@@ -452,6 +487,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGES_BRShell class.</summary>
     public class OCBRepToIGES_BRShell : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGES_BRShell(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGES_BRShell* GetHandle()
@@ -465,6 +501,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGES_BRSolid class.</summary>
     public class OCBRepToIGES_BRSolid : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGES_BRSolid(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGES_BRSolid* GetHandle()
@@ -478,6 +515,7 @@ namespace VelreNex
     /// <summary>Wrapper for BRepToIGES_BRWire class.</summary>
     public class OCBRepToIGES_BRWire : OCBRepToIGES_BREntity
     {
+        public OCBRepToIGES_BRWire(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public BRepToIGES_BRWire* GetHandle()
@@ -491,6 +529,7 @@ namespace VelreNex
     /// <summary>Wrapper for Geom2dToIGES_Geom2dCurve class.</summary>
     public class OCGeom2dToIGES_Geom2dCurve : OCGeom2dToIGES_Geom2dEntity
     {
+        public OCGeom2dToIGES_Geom2dCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Geom2dToIGES_Geom2dCurve* GetHandle()
@@ -504,6 +543,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESGeom_Point class.</summary>
     public class OCIGESGeom_Point : OCIGESData_IGESEntity
     {
+        public OCIGESGeom_Point(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESGeom_Point* GetHandle()
@@ -516,6 +556,7 @@ namespace VelreNex
     /// <summary>Wrapper for Geom2dToIGES_Geom2dPoint class.</summary>
     public class OCGeom2dToIGES_Geom2dPoint : OCGeom2dToIGES_Geom2dEntity
     {
+        public OCGeom2dToIGES_Geom2dPoint(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Geom2dToIGES_Geom2dPoint* GetHandle()
@@ -529,6 +570,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to IGESGeom_Direction class.</summary>
     public class OCIGESGeom_Direction : OCIGESData_IGESEntity
     {
+        public OCIGESGeom_Direction(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_IGESGeom_Direction* GetHandle()
@@ -541,6 +583,7 @@ namespace VelreNex
     /// <summary>Wrapper for Geom2dToIGES_Geom2dVector class.</summary>
     public class OCGeom2dToIGES_Geom2dVector : OCGeom2dToIGES_Geom2dEntity
     {
+        public OCGeom2dToIGES_Geom2dVector(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Geom2dToIGES_Geom2dVector* GetHandle()
@@ -554,6 +597,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomCurve class.</summary>
     public class OCGeomToIGES_GeomCurve : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomCurve* GetHandle()
@@ -566,6 +610,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomPoint class.</summary>
     public class OCGeomToIGES_GeomPoint : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomPoint(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomPoint* GetHandle()
@@ -578,6 +623,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomSurface class.</summary>
     public class OCGeomToIGES_GeomSurface : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomSurface* GetHandle()
@@ -591,6 +637,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToIGES_GeomVector class.</summary>
     public class OCGeomToIGES_GeomVector : OCGeomToIGES_GeomEntity
     {
+        public OCGeomToIGES_GeomVector(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToIGES_GeomVector* GetHandle()
@@ -604,6 +651,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepRepr_RepresentationItem class.</summary>
     public class OCStepRepr_RepresentationItem : OCMMgt_TShared
     {
+        public OCStepRepr_RepresentationItem(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepRepr_RepresentationItem* GetHandle()
@@ -617,6 +665,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_GeometricRepresentationItem class.</summary>
     public class OCStepGeom_GeometricRepresentationItem : OCStepRepr_RepresentationItem
     {
+        public OCStepGeom_GeometricRepresentationItem(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_GeometricRepresentationItem* GetHandle()
@@ -630,6 +679,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Placement class.</summary>
     public class OCStepGeom_Placement : OCStepGeom_GeometricRepresentationItem
     {
+        public OCStepGeom_Placement(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Placement* GetHandle()
@@ -643,6 +693,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Axis1Placement class.</summary>
     public class OCStepGeom_Axis1Placement : OCStepGeom_Placement
     {
+        public OCStepGeom_Axis1Placement(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Axis1Placement* GetHandle()
@@ -656,6 +707,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeAxis1Placement class.</summary>
     public class OCGeomToStep_MakeAxis1Placement : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeAxis1Placement(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeAxis1Placement* GetHandle()
@@ -668,6 +720,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Axis2Placement2d class.</summary>
     public class OCStepGeom_Axis2Placement2d : OCStepGeom_Placement
     {
+        public OCStepGeom_Axis2Placement2d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Axis2Placement2d* GetHandle()
@@ -681,6 +734,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeAxis2Placement2d class.</summary>
     public class OCGeomToStep_MakeAxis2Placement2d : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeAxis2Placement2d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeAxis2Placement2d* GetHandle()
@@ -693,6 +747,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Axis2Placement3d class.</summary>
     public class OCStepGeom_Axis2Placement3d : OCStepGeom_Placement
     {
+        public OCStepGeom_Axis2Placement3d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Axis2Placement3d* GetHandle()
@@ -706,6 +761,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeAxis2Placement3d class.</summary>
     public class OCGeomToStep_MakeAxis2Placement3d : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeAxis2Placement3d(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeAxis2Placement3d* GetHandle()
@@ -718,6 +774,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Curve class.</summary>
     public class OCStepGeom_Curve : OCStepGeom_GeometricRepresentationItem
     {
+        public OCStepGeom_Curve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Curve* GetHandle()
@@ -730,6 +787,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BoundedCurve class.</summary>
     public class OCStepGeom_BoundedCurve : OCStepGeom_Curve
     {
+        public OCStepGeom_BoundedCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BoundedCurve* GetHandle()
@@ -742,6 +800,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBoundedCurve class.</summary>
     public class OCGeomToStep_MakeBoundedCurve : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBoundedCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBoundedCurve* GetHandle()
@@ -754,6 +813,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_Surface class.</summary>
     public class OCStepGeom_Surface : OCStepGeom_GeometricRepresentationItem
     {
+        public OCStepGeom_Surface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_Surface* GetHandle()
@@ -766,6 +826,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BoundedSurface class.</summary>
     public class OCStepGeom_BoundedSurface : OCStepGeom_Surface
     {
+        public OCStepGeom_BoundedSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BoundedSurface* GetHandle()
@@ -779,6 +840,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBoundedSurface class.</summary>
     public class OCGeomToStep_MakeBoundedSurface : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBoundedSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBoundedSurface* GetHandle()
@@ -791,6 +853,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineCurve class.</summary>
     public class OCStepGeom_BSplineCurve : OCStepGeom_BoundedCurve
     {
+        public OCStepGeom_BSplineCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineCurve* GetHandle()
@@ -803,6 +866,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineCurveWithKnots class.</summary>
     public class OCStepGeom_BSplineCurveWithKnots : OCStepGeom_BSplineCurve
     {
+        public OCStepGeom_BSplineCurveWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineCurveWithKnots* GetHandle()
@@ -816,6 +880,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBSplineCurveWithKnots class.</summary>
     public class OCGeomToStep_MakeBSplineCurveWithKnots : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBSplineCurveWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBSplineCurveWithKnots* GetHandle()
@@ -828,6 +893,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve class.</summary>
     public class OCStepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve : OCStepGeom_BSplineCurve
     {
+        public OCStepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineCurveWithKnotsAndRationalBSplineCurve* GetHandle()
@@ -841,6 +907,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve class.</summary>
     public class OCGeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBSplineCurveWithKnotsAndRationalBSplineCurve* GetHandle()
@@ -853,6 +920,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineSurface class.</summary>
     public class OCStepGeom_BSplineSurface : OCStepGeom_BoundedSurface
     {
+        public OCStepGeom_BSplineSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineSurface* GetHandle()
@@ -866,6 +934,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineSurfaceWithKnots class.</summary>
     public class OCStepGeom_BSplineSurfaceWithKnots : OCStepGeom_BSplineSurface
     {
+        public OCStepGeom_BSplineSurfaceWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineSurfaceWithKnots* GetHandle()
@@ -879,6 +948,7 @@ namespace VelreNex
     /// <summary>Wrapper for GeomToStep_MakeBSplineSurfaceWithKnots class.</summary>
     public class OCGeomToStep_MakeBSplineSurfaceWithKnots : OCGeomToStep_Root
     {
+        public OCGeomToStep_MakeBSplineSurfaceWithKnots(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public GeomToStep_MakeBSplineSurfaceWithKnots* GetHandle()
@@ -891,6 +961,7 @@ namespace VelreNex
     /// <summary>Handle (smart pointer) to StepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface class.</summary>
     public class OCStepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface : OCStepGeom_BSplineSurface
     {
+        public OCStepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         unsafe new public Handle_StepGeom_BSplineSurfaceWithKnotsAndRationalBSplineSurface* GetHandle()
