@@ -1,5 +1,6 @@
 // The native functions that the Visualization (020) wrappers call: the native side's stand-in, no kernel
-// behind it. Allocation and release work (NativeMemory); every other function returns the default.
+// behind it. Allocation and release work (NativeMemory), the boolean, string and memcpy helpers convert for
+// real; every other function returns the default.
 internal partial class Module1
 {
     internal static unsafe void AIS_ColoredShape__ChangeSpecular(Handle_AIS_ColoredShape* p0, double p1) { }
@@ -183,7 +184,7 @@ internal partial class Module1
     internal static unsafe void SelectMgr_SequenceOfSelection__Remove_Standard_Integer_Standard_Integer(SelectMgr_SequenceOfSelection* p0, int p1, int p2) { }
     internal static unsafe void SelectMgr_SequenceOfSelection__Split_Standard_Integer_SelectMgr_SequenceOfSelection(SelectMgr_SequenceOfSelection* p0, int p1, SelectMgr_SequenceOfSelection* p2) { }
     internal static unsafe bool StandardBooleanToBoolean(uint p0) { return p0 != 0; }
-    internal static unsafe string StandardCStringToString(sbyte* p0) { return default; }
+    internal static unsafe string StandardCStringToString(sbyte* p0) { return p0 == null ? null : new string(p0); }
     internal static unsafe void V3d_View__At(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
     internal static unsafe void V3d_View__Camera(Handle_V3d_View* p0, Handle_Graphic3d_Camera* p1) { }
     internal static unsafe void V3d_View__Convert(Handle_V3d_View* p0, int p1, int p2, ref double p3, ref double p4) { }
