@@ -166,6 +166,28 @@ namespace VelreNex
             Module1.AIS_InteractiveContext__UpdateCurrentViewer(GetHandle());
         }
 
+        public unsafe OCQuantity_NameOfColor HilightColor()
+        {
+            int result = Module1.AIS_InteractiveContext__HilightColor(GetHandle());
+            return (OCQuantity_NameOfColor) result;
+        }
+
+        public unsafe OCQuantity_NameOfColor SelectionColor()
+        {
+            int result = Module1.AIS_InteractiveContext__SelectionColor(GetHandle());
+            return (OCQuantity_NameOfColor) result;
+        }
+
+        public unsafe void SelectionColor(OCQuantity_NameOfColor aCol)
+        {
+            Module1.AIS_InteractiveContext__SelectionColor(GetHandle(), (int) aCol);
+        }
+
+        public unsafe void SetHilightColor(OCQuantity_NameOfColor aHiCol)
+        {
+            Module1.AIS_InteractiveContext__SetHilightColor(GetHandle(), (int) aHiCol);
+        }
+
         public unsafe bool KeepTemporary(OCAIS_InteractiveObject anIObj, int InWhichLocal)
         {
             return Module1.AIS_InteractiveContext__KeepTemporary(GetHandle(), anIObj.GetHandle(), InWhichLocal);

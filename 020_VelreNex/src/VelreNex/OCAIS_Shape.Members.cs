@@ -22,5 +22,10 @@ namespace VelreNex
             Module1.AIS_Shape__Shape(GetHandle(), result);
             return new OCTopoDS_Shape(result, true);
         }
+
+        public unsafe void SetColor(OCQuantity_NameOfColor aColor)
+        {
+            Module1.AIS_Shape__SetColor(GetHandle(), (int) aColor);
+        }
     }
 }

@@ -8,6 +8,16 @@ namespace VelreNex
             return Module1.V3d_Viewer__AddZLayer(GetHandle(), ref theLayerId);
         }
 
+        public unsafe OCV3d_Viewer(OCGraphic3d_GraphicDriver theDriver, string theName, string theDomain, double theViewSize, OCV3d_TypeOfOrientation theViewProj, OCQuantity_NameOfColor theViewBackground, OCV3d_TypeOfVisualization theVisualization, OCV3d_TypeOfShadingModel theShadingModel, OCV3d_TypeOfUpdate theUpdateMode, bool theComputedMode, bool theDefaultComputedMode, OCV3d_TypeOfSurfaceDetail theSurfaceDetail) : base((OCDummy) null)
+        {
+            StringHelper theName_ = new StringHelper(theName);
+            StringHelper theDomain_ = new StringHelper(theDomain);
+            Handle_V3d_Viewer* handle = (Handle_V3d_Viewer*) Module1.wpu(8ul);
+            Module1.V3d_Viewer__ctor(handle, theDriver.GetHandle(), (sbyte*) theName_, (sbyte*) theDomain_, theViewSize, (int) theViewProj, (int) theViewBackground, (int) theVisualization, (int) theShadingModel, (int) theUpdateMode, theComputedMode, theDefaultComputedMode, (int) theSurfaceDetail);
+            NativeHandle = handle;
+            _isOwner = true;
+        }
+
         public unsafe OCV3d_View CreateView()
         {
             Handle_V3d_View* result = (Handle_V3d_View*) Module1.wpu(8ul);

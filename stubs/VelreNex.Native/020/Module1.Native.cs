@@ -63,16 +63,20 @@ internal partial class Module1
     internal static unsafe void AIS_InteractiveContext__EraseAll(Handle_AIS_InteractiveContext* p0, bool p1) { }
     internal static unsafe bool AIS_InteractiveContext__GetAutoActivateSelection(Handle_AIS_InteractiveContext* p0) { return default; }
     internal static unsafe bool AIS_InteractiveContext__HasOpenedContext(Handle_AIS_InteractiveContext* p0) { return default; }
+    internal static unsafe int AIS_InteractiveContext__HilightColor(Handle_AIS_InteractiveContext* p0) { return default; }
     internal static unsafe bool AIS_InteractiveContext__IsDisplayed(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1) { return default; }
     internal static unsafe bool AIS_InteractiveContext__KeepTemporary(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2) { return default; }
     internal static unsafe void AIS_InteractiveContext__Load(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2, bool p3) { }
     internal static unsafe void AIS_InteractiveContext__Redisplay(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2, bool p3) { }
     internal static unsafe void AIS_InteractiveContext__Remove(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2) { }
     internal static unsafe void AIS_InteractiveContext__RemoveAll(Handle_AIS_InteractiveContext* p0, bool p1) { }
+    internal static unsafe int AIS_InteractiveContext__SelectionColor(Handle_AIS_InteractiveContext* p0) { return default; }
+    internal static unsafe void AIS_InteractiveContext__SelectionColor(Handle_AIS_InteractiveContext* p0, int p1) { }
     internal static unsafe void AIS_InteractiveContext__SetAutoActivateSelection(Handle_AIS_InteractiveContext* p0, bool p1) { }
     internal static unsafe void AIS_InteractiveContext__SetAutomaticHilight(Handle_AIS_InteractiveContext* p0, bool p1) { }
     internal static unsafe void AIS_InteractiveContext__SetDisplayMode(Handle_AIS_InteractiveContext* p0, int p1, bool p2) { }
     internal static unsafe void AIS_InteractiveContext__SetDisplayMode(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2, bool p3) { }
+    internal static unsafe void AIS_InteractiveContext__SetHilightColor(Handle_AIS_InteractiveContext* p0, int p1) { }
     internal static unsafe void AIS_InteractiveContext__SetToHilightSelected(Handle_AIS_InteractiveContext* p0, bool p1) { }
     internal static unsafe void AIS_InteractiveContext__SetTransparency(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, double p2, bool p3) { }
     internal static unsafe void AIS_InteractiveContext__SetZLayer(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2) { }
@@ -102,6 +106,7 @@ internal partial class Module1
     internal static unsafe void AIS_ListOfInteractive__RemoveFirst(AIS_ListOfInteractive* p0) { }
     internal static unsafe void AIS_ListOfInteractive__ctor(AIS_ListOfInteractive* p0) { }
     internal static unsafe void AIS_Shape__Set(Handle_AIS_InteractiveObject* p0, TopoDS_Shape* p1) { }
+    internal static unsafe void AIS_Shape__SetColor(Handle_AIS_InteractiveObject* p0, int p1) { }
     internal static unsafe void AIS_Shape__Shape(Handle_AIS_InteractiveObject* p0, TopoDS_Shape* p1) { }
     internal static unsafe void AIS_Shape__ctor(Handle_AIS_Shape* p0, TopoDS_Shape* p1) { }
     internal static unsafe void* Allocate(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
@@ -185,6 +190,8 @@ internal partial class Module1
     internal static unsafe void SelectMgr_SequenceOfSelection__Split_Standard_Integer_SelectMgr_SequenceOfSelection(SelectMgr_SequenceOfSelection* p0, int p1, SelectMgr_SequenceOfSelection* p2) { }
     internal static unsafe bool StandardBooleanToBoolean(uint p0) { return p0 != 0; }
     internal static unsafe string StandardCStringToString(sbyte* p0) { return p0 == null ? null : new string(p0); }
+    internal static unsafe void V3d_AmbientLight__ctor(Handle_V3d_AmbientLight* p0, Handle_V3d_Viewer* p1, int p2) { }
+    internal static unsafe void V3d_DirectionalLight__ctor(Handle_V3d_DirectionalLight* p0, Handle_V3d_Viewer* p1, int p2, int p3, bool p4) { }
     internal static unsafe void V3d_View__At(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
     internal static unsafe void V3d_View__Camera(Handle_V3d_View* p0, Handle_Graphic3d_Camera* p1) { }
     internal static unsafe void V3d_View__Convert(Handle_V3d_View* p0, int p1, int p2, ref double p3, ref double p4) { }
@@ -222,6 +229,7 @@ internal partial class Module1
     internal static unsafe void V3d_Viewer__SetDefaultTypeOfView(Handle_V3d_Viewer* p0, int p1) { }
     internal static unsafe void V3d_Viewer__SetViewOff(Handle_V3d_Viewer* p0, Handle_V3d_View* p1) { }
     internal static unsafe void V3d_Viewer__SetZBufferManagment(Handle_V3d_Viewer* p0, bool p1) { }
+    internal static unsafe void V3d_Viewer__ctor(Handle_V3d_Viewer* p0, Handle_MMgt_TShared* p1, sbyte* p2, sbyte* p3, double p4, int p5, int p6, int p7, int p8, int p9, bool p10, bool p11, int p12) { }
     internal static unsafe void Visual3d_Layer__AddVertex(Handle_Visual3d_Layer* p0, double p1, double p2, bool p3) { }
     internal static unsafe void Visual3d_Layer__Begin(Handle_Visual3d_Layer* p0) { }
     internal static unsafe void Visual3d_Layer__BeginPolygon(Handle_Visual3d_Layer* p0) { }
@@ -238,6 +246,7 @@ internal partial class Module1
     internal static unsafe void Visual3d_View__ViewManager(Handle_Visual3d_View* p0, Handle_Visual3d_ViewManager* p1) { }
     internal static unsafe bool WNT_Window__IsMapped(Handle_WNT_Window* p0) { return default; }
     internal static unsafe void WNT_Window__Map(Handle_WNT_Window* p0) { }
+    internal static unsafe void WNT_Window__ctor(Handle_WNT_Window* p0, void* p1, int p2) { }
     internal static unsafe void __CxxFree__(void* p0) { NativeMemory.Free((void*)p0); }
     internal static unsafe void* __CxxMalloc__(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe void __IncRef__(Handle_Standard_Transient* p0) { }
