@@ -111,6 +111,7 @@ internal partial class Module1
     internal static unsafe void AIS_Shape__ctor(Handle_AIS_Shape* p0, TopoDS_Shape* p1) { }
     internal static unsafe void* Allocate(ulong p0) { return (void*)NativeMemory.Alloc((ulong)p0); }
     internal static unsafe void Aspect_DisplayConnection__ctor(Handle_Aspect_DisplayConnection* p0) { }
+    internal static unsafe void Aspect_Grid__Activate(Handle_Aspect_Grid* p0) { }
     internal static unsafe void Aspect_Grid__Deactivate(Handle_Aspect_Grid* p0) { }
     internal static unsafe void BeginHandleScope(Handle_Standard_Transient* p0) { }
     internal static unsafe void BeginScope(Handle_Standard_Transient* p0) { }
