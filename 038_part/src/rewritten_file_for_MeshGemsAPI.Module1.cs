@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Security;
 using System.Runtime.InteropServices;
-using s = std;
 using SolviVia_MeshGemsAPI;
 
 
@@ -84,6 +83,7 @@ internal partial class Module1
 	[SecurityCritical]
 	public static unsafe extern void* EncodePointer(void* _Ptr);
 
+#if MESHGEMS_NATIVE_DLL // the native library itself; the stand-in in stubs/MeshGems defines the ones the binding calls
 	/// <summary>
 	/// The creator returned here is passed to the add_constraint calls before
 	/// meshgems_sizemap_creator_generate_sizemap, so constraints go in first and the sizemap is
@@ -553,6 +553,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void** __current_exception();
+#endif
 
 	#endregion
 
