@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Synevan.Data;
+using Synevan.Numeric;
+using Telmeza.Conic;
+using Telmeza.Fem;
+using Telmeza.Transform;
+using Xunit;
+
+namespace SolviVia.Tests.Telmeza
+{
+    public class TransformTests
+    {
+        [Fact]
+        public void MohrCoulombBecomesThePlaneStrainCone()
+        {
+            double c = 10, phi = Math.PI / 6, s0 = 20;
+            var K = new SortedList<object, Dictionary<ECone, Cone>>();
+            var A = new SortedList<object, Dictionary<ECone, CoordList>>();
+            var T = new SortedList<object, Dictionary<ECone, CoordList>>();
+            var RA = new SortedList<object, Dictionary<int, double>>();
+            var RT = new SortedList<object, Dictionary<int, double>>();
+            Transforms.ArrangeTransforms(EFEDofType.Stress, 3, K, A, RA, T, RT);
+            var k = K[EFEDofType.Stress];
+            var nod = new FENode(EFEDofType.Stress, 0);
+            int row = 0;
+            Transforms.TransformMC(k, 2, true, EDimensionality.Two, nod, new Dictionary<string, double> { { "c", c }, { "φ", phi } }, null,
+                                   A[EFEDofType.Stress], RA[EFEDofType.Stress], T[EFEDofType.Stress], RT[EFEDofType.Stress], null, ref row);
+
+            // One free block for (σxx, σyy, σxy) and one cone (c·cosφ - sinφ·(σxx+σyy)/2, (σxx-σyy)/2, σxy).
+            Assert.Equal(new[] { 3 }, k[ECone.F].Con);
+            Assert.Equal(new[] { 3 }, k[ECone.Q].Con);
+            Assert.Equal(3, row);
+            Assert.Equal(c * Math.Cos(phi), RA[EFEDofType.Stress][0], 12);
+
+            // With σxx = σyy = -s0 the largest σxy the cone allows is c·cosφ + s0·sinφ.
+            var a = new CoordList(6, 5);
+            a.Add(A[EFEDofType.Stress][ECone.F].ToSparse(), 0, 0, 0, false, true);
+            a.Add(A[EFEDofType.Stress][ECone.Q].ToSparse(), 0, 3, 0, false, true);
+            a.Add(new double[] { 1, 1 }, 3, 0, 0, 0, true);
+            var b = RA[EFEDofType.Stress].ToVector(3).Concat(new[] { -s0, -s0 }).ToArray();
+            var Kz = ConeExtensions.Init(new Dictionary<ECone, Cone>());
+            Kz[ECone.F].Pos.Add(0);
+            Kz[ECone.F].Con.Add(3);
+            Kz[ECone.Q].Pos.Add(3);
+            Kz[ECone.Q].Con.Add(3);
+            var opt = new Sonic { A = a.ToSparse(), b = b, c = new double[] { 0, 0, -1, 0, 0, 0 }, K = Kz, p = SonicTests.Settings() };
+
+            Assert.True(opt.Solve(null, null, null, true));
+            Assert.Equal(c * Math.Cos(phi) + s0 * Math.Sin(phi), opt.x[2], 5);
+        }
+    }
+}
