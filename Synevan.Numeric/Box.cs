@@ -56,6 +56,26 @@ namespace Synevan.Numeric
 
         public double[] DiagVec => Top.Minus(Bot);
 
+        public double Width => Top[0] - Bot[0];
+
+        public double Height => Top[1] - Bot[1];
+
+        /// <summary>True when the boxes share at least one point.</summary>
+        public bool Overlaps(Box box)
+        {
+            for (int i = 0; i < Bot.Length; i++)
+                if (box.Bot[i] > Top[i] || box.Top[i] < Bot[i]) return false;
+            return true;
+        }
+
+        /// <summary>True when pnt lies inside the box or on its faces.</summary>
+        public bool Contains(double[] pnt)
+        {
+            for (int i = 0; i < Bot.Length; i++)
+                if (pnt[i] < Bot[i] || pnt[i] > Top[i]) return false;
+            return true;
+        }
+
         public double DiagLength => DiagVec.Norm();
 
         /// <summary>The 2^dim corners; bit i of the corner number picks Top in direction i.</summary>

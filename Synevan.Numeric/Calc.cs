@@ -6,7 +6,7 @@ namespace Synevan.Numeric
     public static class Calc
     {
         /// <summary>The dot product of a and b over the entries str .. stp-1 (stp -1: all).</summary>
-        public static double DotProduct(double[] a, double[] b, int str = 0, int stp = -1)
+        public static double DotProduct(this double[] a, double[] b, int str = 0, int stp = -1)
         {
             if (stp < 0) stp = a.Length;
             double s = 0;

@@ -339,5 +339,28 @@ namespace Synevan.Numeric
                 for (int j = 0; j < r.Length; j++) r[j] += are[i] * Crd[i][j];
             return r;
         }
+
+        /// <summary>
+        /// The area (barycentric) coordinates Rs = Ae b of a point of an n-simplex given by its n
+        /// local coordinates b; with last the final coordinate is 1 less the sum of the others.
+        /// </summary>
+        public static double[] Smp(int n, double[] b, double[][] Ae, ref double[] Rs, bool last)
+        {
+            if (Rs == null || Rs.Length != n + 1) Rs = new double[n + 1];
+            double sum = 0;
+            for (int i = 0; i <= n; i++)
+            {
+                if (last && i == n)
+                {
+                    Rs[i] = 1 - sum;
+                    break;
+                }
+                double s = 0;
+                for (int j = 0; j < n; j++) s += Ae[i][j] * b[j];
+                Rs[i] = s;
+                sum += s;
+            }
+            return Rs;
+        }
     }
 }
