@@ -341,25 +341,23 @@ namespace Synevan.Numeric
         }
 
         /// <summary>
-        /// The area (barycentric) coordinates Rs = Ae b of a point of an n-simplex given by its n
-        /// local coordinates b; with last the final coordinate is 1 less the sum of the others.
+        /// The area (barycentric) coordinates of a point of an n-simplex from b = V x, where the
+        /// rows of V are the edge vectors pⱼ - p₀: Ae holds the inverse Gram matrix of V in its
+        /// first n rows and the offsets (pⱼ - p₀)·p₀ in row n, so that Rs[i] = Σⱼ Ae[i][j]·(b[j] - Ae[n][j])
+        /// is the coordinate of node i + 1; with last, Rs[n] = 1 - Σ Rs[i] is that of p₀.
         /// </summary>
         public static double[] Smp(int n, double[] b, double[][] Ae, ref double[] Rs, bool last)
         {
             if (Rs == null || Rs.Length != n + 1) Rs = new double[n + 1];
             double sum = 0;
-            for (int i = 0; i <= n; i++)
+            for (int i = 0; i < n; i++)
             {
-                if (last && i == n)
-                {
-                    Rs[i] = 1 - sum;
-                    break;
-                }
                 double s = 0;
-                for (int j = 0; j < n; j++) s += Ae[i][j] * b[j];
+                for (int j = 0; j < n; j++) s += Ae[i][j] * (b[j] - Ae[n][j]);
                 Rs[i] = s;
                 sum += s;
             }
+            if (last) Rs[n] = 1 - sum;
             return Rs;
         }
     }
