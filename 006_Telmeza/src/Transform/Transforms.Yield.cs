@@ -314,6 +314,14 @@ namespace Telmeza.Transform
             RA.Add(val, AnumRow++, 0, true);
         }
 
+        /// <summary>Rewrites the right-hand side of the row TransformPlane added.</summary>
+        public static void UpdatePlane(Dictionary<ECone, Cone> K, bool replace, double val, Dictionary<EFEDof, double> coef,
+                                       Dictionary<int, double> RA, Dictionary<int, double> RT, Dictionary<ECone, Dictionary<EFEDof, double>> r,
+                                       ref int AnumRow, int str, Dictionary<ECone, int> dev, Dictionary<EFEDof, int> pstn)
+        {
+            RA.Add(val, AnumRow++, 0, true);
+        }
+
         public static void UpdateEPWP(Dictionary<ECone, Cone> K, FENode nod, Dictionary<string, double> yldPar, Dictionary<EFEDof, int> dofMat,
                                       Dictionary<int, double> RA, Dictionary<int, double> RT, ref int AnumRow)
         {
