@@ -1,4 +1,4 @@
-namespace Synevan.Parameters
+namespace Synevan.Data
 {
     public interface IProperty
     {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
+using Synevan.Data;
 
 namespace Synevan.Parameters
 {

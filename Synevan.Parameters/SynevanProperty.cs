@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using Synevan.Data;
 
 namespace Synevan.Parameters
 {

@@ -1,24 +1,34 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace Synevan.Shared.Utilities
 {
     /// <summary>
-    /// Command-line switches: PREFIX name [SUFFIX value] (e.g. /log:run.txt); a bare argument is the
-    /// value of the default argument. Names are compared without regard to case.
+    /// Command-line switches PREFIX name [SUFFIX value] (e.g. /log:run.txt); without a suffix the
+    /// value follows as its own token (e.g. --in file). Parses a command line, where a bare argument
+    /// is the value of the default argument, and builds one. Names are compared without regard to case.
     /// </summary>
     public class ArgumentBuilder
     {
         private readonly string _prefix;
-        private char _suffix = ':';
+        private char? _suffix;
         private string _defaultArg;
+        private readonly List<string> _names = new List<string>();
         private readonly Dictionary<string, string> _args = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         public ArgumentBuilder(string prefix)
         {
             _prefix = prefix;
         }
+
+        /// <summary>
+        /// The program file name of the loaded command line.
+        /// </summary>
+        public string Cmd { get; private set; }
 
         public ArgumentBuilder ArgSuffix(char suffix)
         {
@@ -33,27 +43,48 @@ namespace Synevan.Shared.Utilities
         }
 
         /// <summary>
+        /// Sets a switch; a null value gives a bare switch. Values are written with the invariant culture.
+        /// </summary>
+        public ArgumentBuilder Set(string name, object value = null)
+        {
+            if (!_args.ContainsKey(name))
+                _names.Add(name);
+            _args[name] = value is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : value?.ToString() ?? string.Empty;
+            return this;
+        }
+
+        /// <summary>
+        /// Sets the switch only when the value is not null or empty.
+        /// </summary>
+        public ArgumentBuilder SetOptional(string name, object value)
+        {
+            return string.IsNullOrEmpty(value?.ToString()) ? this : Set(name, value);
+        }
+
+        /// <summary>
         /// Parses a whole command line as Environment.CommandLine gives it: the first token is the
-        /// program itself and is skipped. Double quotes group a token.
+        /// program itself. Double quotes group a token.
         /// </summary>
         public ArgumentBuilder Load(string commandLine)
         {
             var tokens = Split(commandLine);
+            if (tokens.Count > 0)
+                Cmd = Path.GetFileName(tokens[0]);
             for (var i = 1; i < tokens.Count; i++)
             {
                 var token = tokens[i];
                 if (token.StartsWith(_prefix, StringComparison.Ordinal) && token.Length > _prefix.Length)
                 {
                     var body = token.Substring(_prefix.Length);
-                    var at = body.IndexOf(_suffix);
+                    var at = _suffix.HasValue ? body.IndexOf(_suffix.Value) : -1;
                     if (at < 0)
-                        _args[body] = string.Empty;
+                        Set(body);
                     else
-                        _args[body.Substring(0, at)] = body.Substring(at + 1);
+                        Set(body.Substring(0, at), body.Substring(at + 1));
                 }
                 else if (_defaultArg != null && !_args.ContainsKey(_defaultArg))
                 {
-                    _args[_defaultArg] = token;
+                    Set(_defaultArg, token);
                 }
             }
             return this;
@@ -70,6 +101,22 @@ namespace Synevan.Shared.Utilities
         public string Value(string name)
         {
             return _args.TryGetValue(name, out var value) ? value : null;
+        }
+
+        /// <summary>
+        /// The switches in the order set, values quoted when they hold spaces.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.Join(" ", _names.Select(n =>
+            {
+                var value = _args[n];
+                if (value.Length == 0)
+                    return _prefix + n;
+                if (value.Any(char.IsWhiteSpace))
+                    value = "\"" + value + "\"";
+                return _prefix + n + (_suffix.HasValue ? _suffix.Value.ToString() : " ") + value;
+            }));
         }
 
         private static List<string> Split(string commandLine)

@@ -6,9 +6,9 @@ namespace Synevan.Data
     /// The strength-reduction option a member stands for.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Class)]
-    public class AssociatedSROptionAttribute : Attribute
+    public class AssociatedSROption : Attribute
     {
-        public AssociatedSROptionAttribute(ESROption option)
+        public AssociatedSROption(ESROption option)
         {
             SROption = option;
         }
