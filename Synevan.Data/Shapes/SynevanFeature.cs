@@ -1,0 +1,6 @@
+namespace Synevan.Shapes
+{
+    public class SynevanFeature
+    {
+    }
+}
