@@ -167,6 +167,42 @@ namespace Synevan.Numeric
             return S;
         }
 
+        /// <summary>
+        /// The inverse of a square matrix: each block of rows and columns that couple only among
+        /// themselves is inverted on its own as a dense matrix.
+        /// </summary>
+        public Sparse Invert()
+        {
+            var T = Transpose();
+            var blk = new int[NumRow];
+            for (int i = 0; i < NumRow; i++) blk[i] = -1;
+            var crd = new CoordList(NumCol, NumRow);
+            int nb = 0;
+            for (int i0 = 0; i0 < NumRow; i0++)
+            {
+                if (blk[i0] >= 0) continue;
+                var rows = new List<int> { i0 };
+                blk[i0] = nb;
+                for (int r = 0; r < rows.Count; r++)
+                {
+                    int i = rows[r];
+                    foreach (var j in Col.Skip(Idr[i]).Take(Idr[i + 1] - Idr[i]).Concat(T.Col.Skip(T.Idr[i]).Take(T.Idr[i + 1] - T.Idr[i])))
+                        if (blk[j] < 0) { blk[j] = nb; rows.Add(j); }
+                }
+                rows.Sort();
+                var pos = new Dictionary<int, int>();
+                for (int r = 0; r < rows.Count; r++) pos[rows[r]] = r;
+                var D = new double[rows.Count, rows.Count];
+                foreach (int i in rows)
+                    for (int k = Idr[i]; k < Idr[i + 1]; k++) D[pos[i], pos[Col[k]]] += Cmp[k];
+                var I = Dense.Invert(D);
+                for (int r = 0; r < rows.Count; r++)
+                    for (int c = 0; c < rows.Count; c++) crd.Add(I[r, c], rows[r], rows[c], 0, false);
+                nb++;
+            }
+            return crd.ToSparse();
+        }
+
         /// <summary>Every entry times val; the matrix itself is changed and returned.</summary>
         public Sparse Multiply(double val)
         {

@@ -70,5 +70,14 @@ namespace SolviVia.Tests.Numeric
             Assert.Equal(new double[,] { { 2, 0 } }, ToDense(Ar));
             Assert.Equal(new double[] { 10, 30 }, Vec.ReNew(b, S.NumRow));
         }
+    
+        [Fact]
+        public void InvertWorksBlockByBlock()
+        {
+            var M = new double[,] { { 2, 1, 0 }, { 1, 2, 0 }, { 0, 0, 4 } };
+            var P = ToDense(ToSparse(M).Invert().MultM(ToSparse(M)));
+            for (int i = 0; i < 3; i++)
+                for (int j = 0; j < 3; j++) Assert.Equal(i == j ? 1 : 0, P[i, j], 12);
+        }
     }
 }
