@@ -2,12 +2,12 @@ namespace Synevan.Data
 {
     public enum EAnalysisStatus
     {
+        Pending,
         Done,
         DoneWithWarnings,
-        Fail,
-        Failed,
-        Terminated,
         Success,
-        Pending
+        Fail,
+        Failed = Fail,
+        Terminated
     }
 }

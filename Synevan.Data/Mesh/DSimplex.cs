@@ -71,6 +71,51 @@ namespace Synevan.Mesh
         }
 
         /// <summary>
+        /// The signed measure (see Sze), computed from the current nodes.
+        /// </summary>
+        public double Volume() => Measure();
+
+        /// <summary>
+        /// The unit normal of a simplex one level below the space dimension (an edge in the plane,
+        /// a triangle in space), oriented by the node order; a zero vector for other simplices.
+        /// Written into normal, which is made when it is missing or of another size.
+        /// </summary>
+        public double[] Normal(ref double[] normal, double[,] mtx = null)
+        {
+            var dim = Nod[0].Crd.Length;
+            if (normal == null || normal.Length != dim)
+                normal = new double[dim];
+            normal.Init(0.0);
+            if (Lvl == 1 && dim == 2)
+            {
+                var e = Nod[1].Crd.Minus(Nod[0].Crd);
+                normal[0] = e[1];
+                normal[1] = -e[0];
+            }
+            else if (Lvl == 2 && dim == 3)
+            {
+                var a = Nod[1].Crd.Minus(Nod[0].Crd);
+                var b = Nod[2].Crd.Minus(Nod[0].Crd);
+                normal[0] = a[1] * b[2] - a[2] * b[1];
+                normal[1] = a[2] * b[0] - a[0] * b[2];
+                normal[2] = a[0] * b[1] - a[1] * b[0];
+            }
+            var length = normal.Norm();
+            if (length > 0)
+                normal.Multiply(1.0 / length, normal);
+            return normal;
+        }
+
+        /// <summary>
+        /// The normal turned, when needed, to point away from the given point (e.g. the centroid of
+        /// the solid the simplex bounds).
+        /// </summary>
+        public double[] CheckNormal(double[] normal, double[] point)
+        {
+            return Calc.DotProduct(Cnt.Minus(point), normal) < 0 ? normal.Multiply(-1.0, normal) : normal;
+        }
+
+        /// <summary>
         /// The node coordinates, one row per node; written into target when it is given.
         /// </summary>
         public double[][] ToJagged(double[][] target = null)

@@ -1,6 +1,15 @@
 namespace Synevan.Shapes
 {
-    public class SynevanFeature
+    /// <summary>
+    /// Something put on a shape of the model (a support, a structure, a mesh setting, ...).
+    /// </summary>
+    public abstract class SynevanFeature
     {
+        protected SynevanFeature(SynevanShape shape)
+        {
+            Shape = shape;
+        }
+
+        public SynevanShape Shape { get; }
     }
 }

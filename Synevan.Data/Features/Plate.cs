@@ -1,0 +1,12 @@
+using Synevan.Shapes;
+
+namespace Synevan.Data
+{
+    public class Plate : Structural
+    {
+        public Plate(SynevanShape shape)
+            : base(shape)
+        {
+        }
+    }
+}

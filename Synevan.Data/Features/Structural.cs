@@ -1,0 +1,17 @@
+using Synevan.Shapes;
+
+namespace Synevan.Data
+{
+    /// <summary>
+    /// A structural element put on a shape (plate, pile, nail, geogrid, connector), made of a material.
+    /// </summary>
+    public abstract class Structural : SynevanFeature
+    {
+        protected Structural(SynevanShape shape)
+            : base(shape)
+        {
+        }
+
+        public Material Material { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Synevan.Data
+{
+    /// <summary>
+    /// One result quantity with a value per result point.
+    /// </summary>
+    public class ResultVariable
+    {
+        public ResultVariable(string name, EResVarType type)
+        {
+            Name = name;
+            Type = type;
+        }
+
+        public string Name { get; }
+
+        public EResVarType Type { get; }
+
+        public double[] Values { get; set; }
+    }
+}

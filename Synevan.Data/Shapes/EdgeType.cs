@@ -1,0 +1,7 @@
+namespace Synevan.Shapes
+{
+    public enum EdgeType
+    {
+        Linear
+    }
+}

@@ -1,0 +1,8 @@
+namespace Synevan.Shapes
+{
+    public enum FaceType
+    {
+        Internal,
+        Support
+    }
+}
