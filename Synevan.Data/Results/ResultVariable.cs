@@ -16,5 +16,7 @@ namespace Synevan.Data
         public EResVarType Type { get; }
 
         public double[] Values { get; set; }
+
+        public ResultRange Range { get; set; }
     }
 }

@@ -1,0 +1,10 @@
+namespace Synevan.Data
+{
+    /// <summary>The smallest and largest value a result variable takes.</summary>
+    public class ResultRange
+    {
+        public double DataMinimumValue { get; set; }
+
+        public double DataMaximumValue { get; set; }
+    }
+}
