@@ -25,7 +25,10 @@ namespace Synevan.Data
 
         public double Max { get; set; } = double.MaxValue;
 
-        public bool IsConstant => Data.Where(d => d.Key != EMaterialParameterDependency.None).All(d => d.Value.Type == EMaterialParameterType.None);
+        /// <summary>
+        /// True when the base value is a plain number and no other dependency is in use.
+        /// </summary>
+        public bool IsConstant => Data.All(d => d.Value.Type == EMaterialParameterType.None || (d.Key == EMaterialParameterDependency.None && d.Value.Type == EMaterialParameterType.Constant));
 
         public double ConstantValue => Data[EMaterialParameterDependency.None].Value;
 
@@ -35,21 +38,39 @@ namespace Synevan.Data
         }
 
         /// <summary>
-        /// The value at a point: the constant value.
+        /// The value at a point: the base value (constant, profile or map) plus the random field's
+        /// fluctuation when one is built; clamp keeps it within Min and Max.
         /// </summary>
         public double GetValue(double[] point, bool clamp = false)
         {
-            var value = ConstantValue;
+            var value = Data[EMaterialParameterDependency.None].ValueAt(point);
+            var random = Data[EMaterialParameterDependency.RandomField];
+            if (random.Type != EMaterialParameterType.None && random.Random.IsValid && point != null)
+                value += random.Random.ValueAt(point);
             return clamp ? Math.Max(Min, Math.Min(Max, value)) : value;
         }
 
         /// <summary>
-        /// Scales every value by the factor (length-dependent parts are not held here).
+        /// Scales the values by the factor and the profile and map coordinates by the length factor.
         /// </summary>
         public void Scale(double factor, double lengthFactor)
         {
             foreach (var d in Data.Values)
+            {
                 d.Value *= factor;
+                foreach (var table in new MaterialParameterProfile[] { d.Profile, d.Map })
+                {
+                    if (table == null)
+                        continue;
+                    table.Values = table.Values.Select(v => v * factor).ToArray();
+                    foreach (var p in table.Points)
+                        for (var i = 0; i < p.Length; i++)
+                            p[i] *= lengthFactor;
+                }
+                d.Random.Mean *= factor;
+                d.Random.StdDev *= factor;
+                d.Random.CorrelationLength *= lengthFactor;
+            }
         }
 
         /// <summary>
