@@ -29,7 +29,8 @@ namespace Telmeza.Conic
         /// <summary>
         /// Solves the problem. newSolve tells that A or K changed since the last call. Returns true
         /// when the tolerances are met (p.ErrKod 0); otherwise p.ErrKod is 1 (primal infeasible),
-        /// 2 (unbounded) or 3 (stopped without an answer).
+        /// 2 (unbounded) or 3 (stopped without an answer: MaxItr reached, no progress for MaxIdl
+        /// iterations, a failed factorisation or a termination request).
         /// </summary>
         public bool Solve(StreamWriter stream, IAnalysisProgress iterate, IAnalysisProgress progress, bool newSolve)
         {
@@ -49,6 +50,8 @@ namespace Telmeza.Conic
             var APA = new Sparse(m, m, 0);
             double nb = 1 + b.Norm(), nc = 1 + cz.Norm(), deg = lenL + numQ;
             p.ErrKod = 3;
+            double best = double.MaxValue;
+            int idle = 0;
 
             for (int itr = 0; itr < p.MaxItr; itr++)
             {
@@ -66,6 +69,10 @@ namespace Telmeza.Conic
                     p.ErrKod = 0;
                     break;
                 }
+                // Without the largest residual halving for MaxIdl iterations the solve stops.
+                double err = Math.Max(ep, Math.Max(ed, eg));
+                if (err < 0.5 * best) { best = err; idle = 0; }
+                else if (p.MaxIdl > 0 && ++idle > p.MaxIdl) break;
                 if (yz.MaxValAbs() > 1e10 && dobj > 0) { p.ErrKod = 1; break; }
                 if (z.MaxValAbs() > 1e10 && pobj < 0) { p.ErrKod = 2; break; }
 
