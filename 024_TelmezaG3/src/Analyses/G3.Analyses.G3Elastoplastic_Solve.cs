@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Telmeza.G3.Model;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
 using Telmeza.Conic;

@@ -8,9 +8,7 @@ using Synevan.Mesh;
 using Synevan.Data;
 using Synevan.Shared;
 using Synevan.Shared.Enums;
-using Synevan.Correlation;
 using Synevan.Analysis;
-using Synevan.Multiscale;
 
 using Telmeza.Fem;
 using Telmeza.Mesh;
@@ -20,9 +18,6 @@ using Telmeza.G3.Features;
 using Telmeza.G3.Elements;
 
 using WelviRel;
-using WelviRel.Global;
-using WelviRel.Maths;
-using WelviRel.Charting;
 using Synevan.Numeric;
 
 using Numeric = Synevan.Numeric;

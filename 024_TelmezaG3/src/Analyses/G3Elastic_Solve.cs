@@ -8,22 +8,16 @@ using Synevan.Mesh;
 using Synevan.Data;
 using Synevan.Analysis;
 using Synevan.Shared.Enums;
-using Synevan.Graphics;
-using Synevan.Correlation;
 
 using Telmeza.Fem;
 using Telmeza.Extensions;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
 using Telmeza.G3.Elements;
-using Telmeza.G3.FieldValues;
 using Telmeza.Mesh;
 using Telmeza.Mesh.D3;
 
 using WelviRel;
-using WelviRel.Maths;
-using WelviRel.Global;
-using WelviRel.Charting;
 using Synevan.Numeric;
 
 using Numeric = Synevan.Numeric;

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using Synevan.Data;
 using Telmeza.Extensions;
 using Synevan.Numeric;
-using Synevan.Tetgen;
 using Telmeza.Fem;
 using Synevan.Shared;
-using Synevan.Numeric.MathPW;
 using Telmeza.G3;
 using Telmeza.G3.Common;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Results;
-using Synevan.Sparse;
 using System.Runtime.CompilerServices;
 using Sp.Agent.Core.Execution;
 

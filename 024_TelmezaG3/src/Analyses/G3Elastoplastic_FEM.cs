@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Synevan.Data;
-using Synevan.Sparse;
 using Telmeza.G3.Common;
 using Synevan.Localize;
 using Synevan.Localize.Resources;

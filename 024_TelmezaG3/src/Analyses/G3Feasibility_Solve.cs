@@ -1,5 +1,4 @@
 using Telmeza.G3.Common;
-using Telmeza.Viz;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,7 +7,6 @@ using Telmeza.Extensions;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
-using Telmeza.Geom;
 using Telmeza.Mesh;
 using Synevan.Data;
 using Synevan.Localize;

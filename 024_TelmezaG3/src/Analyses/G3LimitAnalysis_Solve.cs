@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Telmeza.Comm;
 using Telmeza.Conic;
 using Telmeza.Extensions;
-using Telmeza.Fea;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
@@ -17,7 +15,6 @@ using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Shared;
-using Synevan.Submesh;
 using Synevan.Localize;
 using Sp.Agent.Core.Execution;
 

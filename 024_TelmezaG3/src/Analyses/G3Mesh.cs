@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Telmeza.Comm;
-using Telmeza.Fea;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
@@ -11,13 +9,9 @@ using Telmeza.Mesh.D2;
 using Telmeza.Mesh.D3;
 using Synevan;
 using Synevan.Data;
-using Synevan.Graphics;
 using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Shared;
-using Synevan.Mpm;
-using Telmeza.Met;
-using Synevan.Submesh;
 
 using SolviVia.Model.Enums;
 using SolviVia.Model.Geometry;

@@ -1,15 +1,12 @@
 using Synevan.Mesh;
 using Synevan.Numeric;
 using Telmeza.Fem;
-using Telmeza.Fea;
-using Telmeza.Comm;
 using Telmeza.Conic;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
 using Synevan.Data;
 using Synevan.Shared;
 using Telmeza.Mesh;
-using Synevan.Submesh;
 using Telmeza.Mesh.D2;
 using Telmeza.Mesh.D3;
 

@@ -14,25 +14,15 @@ using System.Xml.Serialization;
 using System.Xml.Linq;
 using System.IO;
 
-using Synevan.Common.Logging;
-using Synevan.Common.ErrorHandling;
 using Synevan.Common.Extensions;
-using Synevan.Common.Localizing;
-using Synevan.Common.Scripting;
-using Synevan.Common.UndoRedo;
 
 using Synevan.Numeric;
-using Synevan.Drawing;
 using Synevan.Mesh;
 using Synevan.Data;
-using Synevan.Data.DataValues;
 using Synevan.Data.Hooker;
 
 using SolviVia.Model;
-using SolviVia.Defaults;
 
-using WelviRel.Analysis;
-using SynevanGE;
 
 using Telmeza;
 using Telmeza.Fem;

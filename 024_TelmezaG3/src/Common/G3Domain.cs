@@ -5,8 +5,6 @@ using System.ComponentModel;
 
 using Synevan.Common;               // common data and interfaces in Synevan libraries
 using Synevan.Common.Extensions;
-using Synevan.Common.Serializing;
-using Synevan.Common.ErrorHandling;
 
 using Synevan.Mesh;
 using Synevan.Numeric;
@@ -20,7 +18,6 @@ using Telmeza.G3.Common;
 using Telmeza.G3.Features;
 using Telmeza.Fem;
 
-using SynevanGE;
 
 namespace Telmeza.G3.Common
 {

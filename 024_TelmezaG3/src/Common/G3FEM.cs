@@ -1,11 +1,7 @@
 using Telmeza.Extensions;
 using Telmeza.Fem;
-using Telmeza.Fem.Cpl;
-using Telmeza.G3.Cpl;
 using Telmeza.G3.Elements;
 using Telmeza.G3.Features;
-using Telmeza.G3.Nodes;
-using G3Project;
 using Synevan.Common.Extensions;
 using Synevan.Data;
 using Synevan.Mesh;

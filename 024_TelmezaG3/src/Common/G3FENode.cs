@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using System.IO;
 using Synevan.Numeric;
-using Telmeza.Cnc;
 using Telmeza.Fem;
-using Telmeza.Tools;
 using Synevan.Data;
 using SolviVia;
-using ArrayExtensions;
 using SolviVia.Model;
 
 namespace Telmeza.G3.Common {

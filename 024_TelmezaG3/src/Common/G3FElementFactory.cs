@@ -1,5 +1,4 @@
 using Synevan.Data;
-using Synevan.Localization;
 using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Parameters;
@@ -9,8 +8,6 @@ using SolviVia.Model.Loads;
 using SolviVia.Model.Reinforcement;
 using SolviVia.Model.Results;
 using SolviVia.Model.Supports;
-using SolviVia.Optimization;
-using SolviVia.Optimization.Solver;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Synevan.Data;
 using Synevan.Numeric;
-using Telmeza.Cnc;
 using Telmeza.Fem;
-using Telmeza.Tools;
 using Synevan.Parameters;
 
 namespace Telmeza.G3.Common {

@@ -1,17 +1,11 @@
-using Telmeza.FormLib;
-using Synevan.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows;
-using Telmeza.Algo.Mesh;
-using Telmeza.Analysis.Execution.Basic;
 using Telmeza.Conic;
 using Telmeza.Fem;
-using Telmeza.Operators;
-using Telmeza.Tools;
 using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Numeric;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using Synevan.Mesh;
-using Synevan.Common.Array;
 using Synevan.Common.Extensions;
 using Synevan.Shared.Extensions;
 using Synevan.Numeric;

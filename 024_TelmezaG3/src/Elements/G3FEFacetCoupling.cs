@@ -8,10 +8,8 @@ using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Parameters;
-using Synevan.Utils;
 using Telmeza.Fem;
 using Telmeza.G3.Elements;
-using Telmeza.G3.G3Control;
 using Telmeza.G3.Features;
 
 namespace Telmeza.G3.Elements

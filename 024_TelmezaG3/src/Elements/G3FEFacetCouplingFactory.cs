@@ -7,7 +7,6 @@ using Synevan.Data;
 using Synevan.Parameters;
 
 using Telmeza.Fem;
-using Telmeza.Geo;
 using Telmeza.Transform;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;

@@ -9,7 +9,6 @@ using Synevan.Numeric;
 using Synevan.Parameters;
 
 using Telmeza.Fem;
-using Telmeza.Geo;
 using Telmeza.Transform;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;

@@ -6,12 +6,10 @@ namespace Telmeza.G3.Elements
     using Synevan.Numeric;
     using Synevan.Parameters;
     using Synevan.Mesh;
-    using Synevan.Model.G3;
     using Telmeza.G3.Common;
     using System.Runtime.CompilerServices;
     using SolviVia.Model.Attributes;
     using SolviVia.Model.Enums;
-    using Agent.Invocation.Direct;
     using Sp.Agent.Core.Execution;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
-using Telmeza.Graphics;
 using System;
 using System.Collections.Generic;
 using System.Linq;

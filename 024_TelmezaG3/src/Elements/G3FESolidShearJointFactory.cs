@@ -10,7 +10,6 @@ using Telmeza.Common;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
 using Telmeza.Fem;
-using Telmeza.Graphics;
 using Telmeza.Extensions;
 
 namespace Telmeza.G3.Elements

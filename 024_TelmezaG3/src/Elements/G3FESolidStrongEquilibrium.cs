@@ -1,15 +1,12 @@
 using Telmeza.G3.Common;
-using Telmeza.G3.Common.Utilities;
 using SolviVia.Model.Attributes;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Features;
 using SolviVia.Model.Results;
 using Synevan.Data;
-using Synevan.Hydro.Mesh;
 using Synevan.Localize;
 using Synevan.Mesh;
 using Synevan.Numeric;
-using Synevan.Structs.Mesh;
 using System;
 
 namespace Telmeza.G3.Elements

@@ -1,10 +1,8 @@
 using Telmeza.G3.Common;
 using Synevan.Data;
-using Synevan.Hydro.Mesh;
 using Synevan.Localize;
 using Synevan.Mesh;
 using Synevan.Parameters;
-using Synevan.Structs.Mesh;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,24 +5,18 @@ using Synevan.Mesh;
 using Synevan.Data;
 using Telmeza.G3.Common;
 using Synevan;
-using Synevan.Structs.Mesh;
-using Synevan.Hydro.Mesh;
 using Synevan.Numeric;
 using SolviVia.Model.Results;
-using SolviVia.Hydraulic.Features;
 using SolviVia.Model.Enums;
 using Synevan.Parameters;
 using SolviVia.Model.Features.StageProperties;
-using Synevan.Structs.Data;
 using SolviVia.Model.Features;
 using SolviVia.Model.Features.Values;
 using SolviVia.Model.Features.Strongforms;
 using Telmeza.Fem;
 using Synevan.Localize;
 using SolviVia.Model.Features.HydrogeoProperties;
-using Telmeza.Messaging;
 using SolviVia.Model.Features.ShapeFunctions;
-using Telmeza.G3.Common.Utilities;
 
 namespace Telmeza.G3.Elements
 {

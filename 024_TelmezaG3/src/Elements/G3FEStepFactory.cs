@@ -4,17 +4,12 @@ using System.Linq;
 using Synevan.Mesh;
 using Telmeza.G3.Common;
 using Synevan.Data;
-using Synevan.Hydro.Mesh;
-using Synevan.Structs.Mesh;
-using SolviVia.Hydraulic.Features;
 using Synevan.Parameters;
-using Synevan.Error.Exceptions;
 using Synevan.Shared;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Features.Values;
 using SolviVia.Model.Results;
 using Telmeza.Fem;
-using Telmeza.G3.Common.Utilities;
 using Synevan.Localize;
 
 namespace Telmeza.G3.Elements

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Elements;
-using Telmeza.Utils;
 using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Numeric;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
-using Telmeza.Utils;
 using Synevan.Numeric;
 using SolviVia.Model.Attributes;
 

@@ -1,4 +1,3 @@
-using Telmeza.Core.Typologies;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using SolviVia.Model.Attributes;

@@ -1,7 +1,6 @@
 using Telmeza.G3.Common;
 using Synevan.Common.Extensions;
 using Synevan.Data;
-using Synevan.Extensions.Geometry;
 using Synevan.Localize;
 using Synevan.Mesh;
 using Synevan.Numeric;

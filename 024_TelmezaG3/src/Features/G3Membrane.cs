@@ -1,9 +1,7 @@
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Synevan.Data;
-using Telmeza.G3.Interfaces;
 
-using Synevan.Extensions.Geometry;
 using Synevan.Localize;
 using Synevan.Mesh;
 using Synevan.Numeric;

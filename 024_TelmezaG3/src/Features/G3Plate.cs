@@ -1,7 +1,5 @@
 using Telmeza.G3.Common;
 using Telmeza.G3.Elements;
-using Telmeza.G3.Interfaces;
-using Synevan.Extensions.Geometry;
 using Synevan.Localize;
 using Synevan.Shared.Localize;
 using SolviVia.Model.Attributes;

@@ -7,7 +7,6 @@ using Telmeza.G3.Common;
 using SolviVia.Model;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Attributes;
-using Telmeza.G3.G3Control;
 using Synevan.Common.Extensions;
 using Synevan.Data;
 using Synevan.Numeric;

@@ -2,7 +2,6 @@ using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Elements;
 using Synevan.Data;
-using Synevan.Extensions.Geometry;
 using Synevan.Localize;
 using Synevan.Numeric;
 using Synevan.Shared.Extensions;

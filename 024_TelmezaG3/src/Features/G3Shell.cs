@@ -1,8 +1,6 @@
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Elements;
-using Telmeza.G3.Interfaces;
-using Synevan.Extensions.Geometry;
 using Synevan.Localize;
 using Synevan.Mesh;
 using Synevan.Numeric;

@@ -13,7 +13,6 @@ using Synevan.Data;
 using Synevan.Numeric;
 using Synevan.Parameters;
 using Synevan.Shared.Extensions;
-using Synevan.Utils;
 using SolviVia.Model.Attributes;
 using SolviVia.Model.Enums;
 

@@ -2,7 +2,6 @@ using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Elements;
 using Synevan.Data;
-using Telmeza.G3.Interfaces;
 using Synevan.Localize;
 using Synevan.Parameters;
 using Synevan.Shared.Localize;

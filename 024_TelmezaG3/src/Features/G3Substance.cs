@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Linq;
 using Telmeza.G3.Common;
 using Telmeza.G3.Materials;
-using Telmeza.G3.Var;
 using SolviVia.Model.Attributes;
 using Synevan.Common.Extensions;
 using Synevan.Data;

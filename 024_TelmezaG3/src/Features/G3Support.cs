@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
-using Telmeza.G3.Var;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Attributes;
 using Telmeza.Extensions;
@@ -13,7 +12,6 @@ using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Parameters;
 using Synevan.Shared.Extensions;
-using Synevan.Utils;
 using System.Xml.Linq;
 using Synevan.Common;
 

@@ -18,7 +18,6 @@ using static Telmeza.Extensions.Tables;
 using Synevan.Parameters;
 namespace Telmeza.G3.Materials
 {
-    using G3;
     /// <summary>
     /// Mohr-Coulomb soil material. It is always drained, linear-plastic and non-hardening, and it
     /// is linear-elastic unless the hyperbolic parameter set is chosen.

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Synevan.Model.Constructors;
-using Synevan.Model.Forms;
-using Synevan.Model.Pars;
 using Synevan.Localize;
 using Synevan.Data;
 using Synevan.Shared;
@@ -13,7 +10,6 @@ using Telmeza.Conic;
 using Telmeza.Fem;
 using Telmeza.Transform;
 using System.Reflection;
-using Telmeza.Exceptions;
 using SolviVia.Model.Enums;
 using SolviVia.Model.VisualObjects;
 using SolviVia.Model.Constructors;

@@ -8,10 +8,8 @@ using Conic = Telmeza.Conic;
 
 using Synevan.Data;
 using Synevan.Parameters;
-using Synevan.Extensions;
 using Synevan.Numeric;
 
-using SolviViaLocalization;
 using SolviVia.Model.Enums;
 using Sp.Agent.Core.Execution;
 
