@@ -17,12 +17,9 @@ using Telmeza.G3.Common;
 using Telmeza.G3.Features;
 using Telmeza.G3.Elements;
 
-using WelviRel;
 using Synevan.Numeric;
 
 using Numeric = Synevan.Numeric;
-using Graphics = Synevan.Graphics;
-using Charting = Synevan.Charting;
 using Fem = Telmeza.Fem;
 using Mesh = Telmeza.Mesh;
 

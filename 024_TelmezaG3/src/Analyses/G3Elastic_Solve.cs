@@ -17,12 +17,9 @@ using Telmeza.G3.Elements;
 using Telmeza.Mesh;
 using Telmeza.Mesh.D3;
 
-using WelviRel;
 using Synevan.Numeric;
 
 using Numeric = Synevan.Numeric;
-using Graphics = Synevan.Graphics;
-using Charting = Synevan.Charting;
 
 using Sp.Agent.Core.Execution;
 

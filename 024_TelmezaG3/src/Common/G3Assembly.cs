@@ -19,7 +19,6 @@ using Synevan.Common.Extensions;
 using Synevan.Numeric;
 using Synevan.Mesh;
 using Synevan.Data;
-using Synevan.Data.Hooker;
 
 using SolviVia.Model;
 

@@ -13,6 +13,7 @@ using Synevan.Localize;
 using SolviVia.Model.Analyses;
 using SolviVia.Model.Results;
 using SolviVia.Model.Enums;
+using Sp.Agent.Core.Execution;
 
 namespace Telmeza.G3.Common
 {

@@ -204,6 +204,6 @@ namespace Telmeza.G3.Elements
     /// <summary>
     /// Results exist only for elements whose feature is a hinge.
     /// </summary>
-    public override bool HasResults() { return this.Fea is G3Hinge; }
+    public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL) { return this.Fea is G3Hinge; }
   }
 }

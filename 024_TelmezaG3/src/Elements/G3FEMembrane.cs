@@ -370,7 +370,7 @@ namespace Telmeza.G3.Elements {
             return nodVar;
         }
 
-        public override bool HasResults() {
+        public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL) {
             // Results exist only when the feature is a G3Membrane.
             return (Fea as G3Membrane) != null;
         }

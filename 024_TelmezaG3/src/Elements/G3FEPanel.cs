@@ -170,7 +170,7 @@ namespace Telmeza.G3.Elements
             }
         }
 
-        public override bool HasResults()
+        public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL)
         {
             // Results exist only when the feature is a G3Panel.
             return (Fea as G3Panel) != null;

@@ -173,7 +173,7 @@ namespace Telmeza.G3.Elements {
     /// <summary>
     /// Results exist only when the feature is a G3Plate.
     /// </summary>
-    public override bool HasResults() => Fea is G3Plate;
+    public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL) => Fea is G3Plate;
   }
 
   /// <summary>Factory of Finite elements of this type.</summary>

@@ -113,7 +113,7 @@ namespace Telmeza.G3.Elements {
     /// <summary>
     /// Results exist only when the feature is a G3Reo.
     /// </summary>
-    public override bool HasResults() => Fea is Telmeza.G3.Features.G3Reo;
+    public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL) => Fea is Telmeza.G3.Features.G3Reo;
   }
 
   public abstract class G3FEReoFactory : G3FEMembraneFactory {

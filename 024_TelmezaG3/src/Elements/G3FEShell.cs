@@ -246,7 +246,7 @@ namespace Telmeza.G3.Elements
         /// <summary>
         /// Results are reported only when the feature is a shell.
         /// </summary>
-        public override bool HasResults()
+        public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL)
         {
             return Fea is G3F.G3Shell;
         }

@@ -278,6 +278,6 @@ namespace Telmeza.G3.Elements
             }
         }
 
-        public override bool HasResults() => Fea is G3ShearJoint;
+        public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL) => Fea is G3ShearJoint;
     }
 }

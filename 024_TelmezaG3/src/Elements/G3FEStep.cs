@@ -329,7 +329,7 @@ namespace Telmeza.G3.Elements
 		/// <summary>
 		/// Only elements whose feature is a G3Step report results.
 		/// </summary>
-		public override bool HasResults() => Fea is Telmeza.G3.Features.G3Step;
+		public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL) => Fea is Telmeza.G3.Features.G3Step;
 
 	}
 }

@@ -12,6 +12,6 @@ namespace Telmeza.G3.Features
     [AssociatedG3ResultGroup(EG3ResultGroup.MSH)]
     public class G3FixedDistributedLoad : G3DistributedLoad
     {
-        public G3FixedDistributedLoad(G3Common.G3Domain dom) : base(dom) { Option = ELoadOption.BodyLoad; }
+        public G3FixedDistributedLoad(Common.G3Domain dom) : base(dom) { Option = ELoadOption.BodyLoad; }
     }
 }

@@ -12,6 +12,6 @@ namespace Telmeza.G3.Features
     [AssociatedG3ResultGroup(EG3ResultGroup.MSH)]
     public class G3FixedLineLoad : G3LineLoad
     {
-        public G3FixedLineLoad(G3Common.G3Domain dom) : base(dom) { Option = ELoadOption.BodyLoad; }
+        public G3FixedLineLoad(Common.G3Domain dom) : base(dom) { Option = ELoadOption.BodyLoad; }
     }
 }

@@ -12,6 +12,6 @@ namespace Telmeza.G3.Features
     [AssociatedG3ResultGroup(EG3ResultGroup.MSH)]
     public class G3FixedPointLoad : G3PointLoad
     {
-        public G3FixedPointLoad(G3Common.G3Domain dom) : base(dom) { Option = ELoadOption.BodyLoad; }
+        public G3FixedPointLoad(Common.G3Domain dom) : base(dom) { Option = ELoadOption.BodyLoad; }
     }
 }

@@ -12,6 +12,6 @@ namespace Telmeza.G3.Features
     [AssociatedG3ResultGroup(EG3ResultGroup.MSH)]
     public class G3MultiplierBodyLoad : G3BodyLoad
     {
-        public G3MultiplierBodyLoad(G3Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
+        public G3MultiplierBodyLoad(Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
     }
 }

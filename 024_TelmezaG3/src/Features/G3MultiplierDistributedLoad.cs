@@ -12,6 +12,6 @@ namespace Telmeza.G3.Features
     [AssociatedG3ResultGroup(EG3ResultGroup.MSH)]
     public class G3MultiplierDistributedLoad : G3DistributedLoad
     {
-        public G3MultiplierDistributedLoad(G3Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
+        public G3MultiplierDistributedLoad(Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
     }
 }

@@ -12,6 +12,6 @@ namespace Telmeza.G3.Features
     [AssociatedG3ResultGroup(EG3ResultGroup.MSH)]
     public class G3MultiplierLineLoad : G3LineLoad
     {
-        public G3MultiplierLineLoad(G3Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
+        public G3MultiplierLineLoad(Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
     }
 }

@@ -12,6 +12,6 @@ namespace Telmeza.G3.Features
     [AssociatedG3ResultGroup(EG3ResultGroup.MSH)]
     public class G3MultiplierPointLoad : G3PointLoad
     {
-        public G3MultiplierPointLoad(G3Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
+        public G3MultiplierPointLoad(Common.G3Domain dom) : base(dom) { Option = ELoadOption.Magnitude; }
     }
 }
