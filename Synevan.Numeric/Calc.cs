@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Synevan.Numeric
 {
@@ -12,6 +13,15 @@ namespace Synevan.Numeric
             double s = 0;
             for (int i = str; i < stp; i++) s += a[i] * b[i];
             return s;
+        }
+
+        /// <summary>The indices 0 .. dim-1 not in idx, in rising order (into res, made anew when its length differs).</summary>
+        public static int[] ExcludeIndex(int[] idx, int dim, ref int[] res)
+        {
+            var rest = Enumerable.Range(0, dim).Except(idx).ToArray();
+            if (res == null || res.Length != rest.Length) res = new int[rest.Length];
+            rest.CopyTo(res, 0);
+            return res;
         }
 
         public static double Factorial(int n)

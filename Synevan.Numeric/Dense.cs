@@ -98,6 +98,44 @@ namespace Synevan.Numeric
             return C;
         }
 
+        /// <summary>r = A x over the rows str .. stp-1 of A (stp -1: all); with trans r = Aᵀ x over those rows.</summary>
+        public static double[] MatMul(double[][] A, double[] x, ref double[] r, int str = 0, int stp = -1, bool trans = false)
+        {
+            if (stp < 0) stp = A.Length;
+            int n = trans ? A[str].Length : stp - str;
+            if (r == null || r.Length != n) r = new double[n];
+            else r.Init(0);
+            for (int i = str; i < stp; i++)
+                for (int j = 0; j < A[i].Length; j++)
+                {
+                    if (trans) r[j] += A[i][j] * x[i];
+                    else r[i - str] += A[i][j] * x[j];
+                }
+            return r;
+        }
+
+        /// <summary>
+        /// C = A B for the rows r0 .. r1-1 of A (trans: of Aᵀ) and the columns c0 .. c1-1 of B (-1: to the end).
+        /// </summary>
+        public static double[,] MatMul(double[][] A, double[,] B, ref double[,] C, int r0 = 0, int r1 = -1, int c0 = 0, int c1 = -1, bool trans = false)
+        {
+            int m = trans ? A[0].Length : A.Length;
+            if (r1 < 0) r1 = m;
+            if (c1 < 0) c1 = B.GetLength(1);
+            int l = B.GetLength(0);
+            var R = new double[r1 - r0, c1 - c0];
+            for (int i = r0; i < r1; i++)
+                for (int k = 0; k < l; k++)
+                {
+                    double a = trans ? A[k][i] : A[i][k];
+                    if (a == 0) continue;
+                    for (int j = c0; j < c1; j++) R[i - r0, j - c0] += a * B[k, j];
+                }
+            C = Fit(C, r1 - r0, c1 - c0);
+            Array.Copy(R, C, R.Length);
+            return C;
+        }
+
         /// <summary>A new matrix A B over the rows str .. stp-1 of A (stp -1: all).</summary>
         public static double[,] MatMul(double[,] A, Sparse B, int str = 0, int stp = -1)
         {

@@ -15,6 +15,12 @@ namespace Synevan.Numeric
             return a;
         }
 
+        public static int[] Init(this int[] a, int val)
+        {
+            for (int i = 0; i < a.Length; i++) a[i] = val;
+            return a;
+        }
+
         /// <summary>
         /// Copies a[str .. stp-1] (stp -1: to the end) into b at index i + shf, times fct; values
         /// whose magnitude is below tol are copied as zero. A null or short b is made anew.
