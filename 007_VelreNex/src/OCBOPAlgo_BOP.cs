@@ -2,14 +2,12 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.Foundation;
-using VelreNex.ModelingData;
 namespace VelreNex{
 /// <summary>
 /// Wraps a native boolean-operation object. The base is built through its dummy path, so the handle
 /// is set only here.
 /// </summary>
-public unsafe class OCBOPAlgo_BOP : VelreNex.OCBOPAlgo_Builder{
+public unsafe partial class OCBOPAlgo_BOP : VelreNex.OCBOPAlgo_Builder{
 /// <summary>
 /// constructor used internally to create .Net object from pointer
 /// </summary>

@@ -206,11 +206,13 @@ namespace VelreNex
         public unsafe void* NativeHandle;
         protected Boolean _isOwner;
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator..ctor; the built copy is in OCTransfer_TransferIterator.cs
         public unsafe OCTransfer_TransferIterator (void* handle)
         {
             this.NativeHandle = handle;
             this._isOwner = true;
         }
+#endif
 
         public unsafe OCTransfer_TransferIterator (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
@@ -224,8 +226,10 @@ namespace VelreNex
 
     public partial class OCTransfer_TransferInput : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferInput.NativeHandle; the built copy is in OCTransfer_TransferInput.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCTransfer_TransferInput (void* handle)
@@ -234,11 +238,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferInput..ctor; the built copy is in OCTransfer_TransferInput.cs
         public unsafe OCTransfer_TransferInput (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -246,8 +252,10 @@ namespace VelreNex
 
     public partial class OCTransfer_TransferOutput : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferOutput.NativeHandle; the built copy is in OCTransfer_TransferOutput.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCTransfer_TransferOutput (void* handle)
@@ -256,11 +264,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferOutput..ctor; the built copy is in OCTransfer_TransferOutput.cs
         public unsafe OCTransfer_TransferOutput (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -272,8 +282,10 @@ namespace VelreNex
         /// This wrapper also follows the same rules. Passing a zero handle is accepted at
         /// construction.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCUnitsMethods.NativeHandle; the built copy is in OCUnitsMethods.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCUnitsMethods (void* handle)
@@ -282,11 +294,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCUnitsMethods..ctor; the built copy is in OCUnitsMethods.cs
         public unsafe OCUnitsMethods (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -299,8 +313,10 @@ namespace VelreNex
         /// hidden from IntelliSense and a protected ownership flag, which is true by default and
         /// otherwise taken as given.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI.NativeHandle; the built copy is in OCVrmlAPI.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlAPI (void* handle)
@@ -309,11 +325,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI..ctor; the built copy is in OCVrmlAPI.cs
         public unsafe OCVrmlAPI (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -325,8 +343,10 @@ namespace VelreNex
         /// A writer built from a handle it does not own must be created with isOwner false. The
         /// one-argument form would claim it.
         /// </summary>
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI_Writer.NativeHandle; the built copy is in OCVrmlAPI_Writer.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlAPI_Writer (void* handle)
@@ -335,11 +355,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlAPI_Writer..ctor; the built copy is in OCVrmlAPI_Writer.cs
         public unsafe OCVrmlAPI_Writer (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -347,8 +369,10 @@ namespace VelreNex
 
     public partial class OCVrmlConverter_Curve : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_Curve.NativeHandle; the built copy is in OCVrmlConverter_Curve.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlConverter_Curve (void* handle)
@@ -357,11 +381,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_Curve..ctor; the built copy is in OCVrmlConverter_Curve.cs
         public unsafe OCVrmlConverter_Curve (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 
@@ -369,8 +395,10 @@ namespace VelreNex
 
     public partial class OCVrmlConverter_DeflectionCurve : System.IDisposable
     {
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_DeflectionCurve.NativeHandle; the built copy is in OCVrmlConverter_DeflectionCurve.cs
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;
+#endif
         protected Boolean _isOwner;
 
         public unsafe OCVrmlConverter_DeflectionCurve (void* handle)
@@ -379,11 +407,13 @@ namespace VelreNex
             this._isOwner = true;
         }
 
+#if VELRENEX_REPEAT // repeat of OCVrmlConverter_DeflectionCurve..ctor; the built copy is in OCVrmlConverter_DeflectionCurve.cs
         public unsafe OCVrmlConverter_DeflectionCurve (void* handle, [MarshalAs(UnmanagedType.U1)]Boolean isOwner)
         {
             this.NativeHandle = handle;
             this._isOwner = isOwner;
         }
+#endif
     }
     #endregion
 

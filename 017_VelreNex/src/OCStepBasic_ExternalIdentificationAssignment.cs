@@ -8,7 +8,7 @@ namespace VelreNex
     /// Stores a Handle_StepBasic_ExternalIdentificationAssignment in the inherited NativeHandle,
     /// and is itself the base of the AP214 applied variant.
     /// </summary>
-    public class OCStepBasic_ExternalIdentificationAssignment : OCStepBasic_IdentificationAssignment
+    public partial class OCStepBasic_ExternalIdentificationAssignment : OCStepBasic_IdentificationAssignment
     {
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepBasic_ExternalIdentificationAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
             }
             catch
@@ -41,7 +41,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepBasic_ExternalIdentificationAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
             }
             catch
