@@ -50,5 +50,22 @@ namespace SolviVia.Tests.Telmeza
             Assert.True(opt.Solve(null, null, null, true));
             Assert.Equal(c * Math.Cos(phi) + s0 * Math.Sin(phi), opt.x[2], 5);
         }
+    
+        [Fact]
+        public void MultiplierOfANodeIsTheNormOfItsConeBody()
+        {
+            var K = ConeExtensions.Init(new Dictionary<ECone, Cone>());
+            var A = ((ECone[])Enum.GetValues(typeof(ECone))).Distinct().ToDictionary(c => c, c => new CoordList(0, 0));
+            var T = ((ECone[])Enum.GetValues(typeof(ECone))).Distinct().ToDictionary(c => c, c => new CoordList(0, 3));
+            var nod = new FENode(EFEDofType.Stress, 0);
+            Transforms.NodCon = new Dictionary<FENode, Dictionary<ECone, List<int>>> { { nod, new Dictionary<ECone, List<int>>() } };
+            Transforms.NodPos = new Dictionary<FENode, Dictionary<ECone, List<int>>> { { nod, new Dictionary<ECone, List<int>>() } };
+            int row = 0;
+            Transforms.TransformTS(K, 2, true, EDimensionality.Two, nod, new Dictionary<string, double> { { "su", 5 } }, null,
+                                   A, new Dictionary<int, double>(), T, new Dictionary<int, double>(), ref row);
+
+            // The cone (t, u, v) sits at Q position 0; the head t is left out: √(3² + 4²) = 5.
+            Assert.Equal(5, nod.GetMultiplier(new double[] { 100, 3, 4 }), 12);
+        }
     }
 }

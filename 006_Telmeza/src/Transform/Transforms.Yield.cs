@@ -33,7 +33,12 @@ namespace Telmeza.Transform
             {
                 if (!NodCon[nod].ContainsKey(c)) NodCon[nod][c] = new List<int>();
                 if (!NodPos[nod].ContainsKey(c)) NodPos[nod][c] = new List<int>();
-                if (NodCon[nod][c].Count == 0) NodStr[nod][c] = pos;
+                if (NodCon[nod][c].Count == 0)
+                {
+                    if (NodStr == null) NodStr = new Dictionary<FENode, Dictionary<ECone, int>>();
+                    if (!NodStr.ContainsKey(nod)) NodStr[nod] = new Dictionary<ECone, int>();
+                    NodStr[nod][c] = pos;
+                }
                 NodCon[nod][c].Add(len);
                 NodPos[nod][c].Add(pos);
             }
