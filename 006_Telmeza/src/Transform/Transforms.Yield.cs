@@ -33,7 +33,12 @@ namespace Telmeza.Transform
             {
                 if (!NodCon[nod].ContainsKey(c)) NodCon[nod][c] = new List<int>();
                 if (!NodPos[nod].ContainsKey(c)) NodPos[nod][c] = new List<int>();
-                if (NodCon[nod][c].Count == 0) NodStr[nod][c] = pos;
+                if (NodCon[nod][c].Count == 0)
+                {
+                    if (NodStr == null) NodStr = new Dictionary<FENode, Dictionary<ECone, int>>();
+                    if (!NodStr.ContainsKey(nod)) NodStr[nod] = new Dictionary<ECone, int>();
+                    NodStr[nod][c] = pos;
+                }
                 NodCon[nod][c].Add(len);
                 NodPos[nod][c].Add(pos);
             }
@@ -311,6 +316,14 @@ namespace Telmeza.Transform
             else
                 foreach (var c in coef) A[ECone.F].Add(c.Value, AnumRow, NodStr[nod][ECone.F] + pstn[c.Key], 0, true);
             A[ECone.L].Add(1, AnumRow, l, 0, true);
+            RA.Add(val, AnumRow++, 0, true);
+        }
+
+        /// <summary>Rewrites the right-hand side of the row TransformPlane added.</summary>
+        public static void UpdatePlane(Dictionary<ECone, Cone> K, bool replace, double val, Dictionary<EFEDof, double> coef,
+                                       Dictionary<int, double> RA, Dictionary<int, double> RT, Dictionary<ECone, Dictionary<EFEDof, double>> r,
+                                       ref int AnumRow, int str, Dictionary<ECone, int> dev, Dictionary<EFEDof, int> pstn)
+        {
             RA.Add(val, AnumRow++, 0, true);
         }
 
