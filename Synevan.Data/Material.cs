@@ -18,7 +18,7 @@ namespace Synevan.Data
 
         public MaterialTypeName MaterialTypeName { get; set; }
 
-        public SynevanParameters Parameters { get; set; }
+        public MaterialType Parameters { get; set; }
 
         public MaterialParameter E => Parameters?.GetValue<MaterialParameter>(nameof(E), null);
 
@@ -46,7 +46,7 @@ namespace Synevan.Data
         public virtual object Clone()
         {
             var copy = (Material)MemberwiseClone();
-            copy.Parameters = (SynevanParameters)Parameters?.Clone();
+            copy.Parameters = (MaterialType)Parameters?.Clone();
             return copy;
         }
 

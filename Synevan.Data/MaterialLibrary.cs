@@ -33,7 +33,7 @@ namespace Synevan.Data
                     Name = node.Element("Name")?.Value,
                     MaterialTypeName = new MaterialTypeName(typeName),
                     Category = (node.Element("Category")?.Value).ToEnum(type?.MaterialCategory ?? default(EMaterialCategory)),
-                    Parameters = type != null ? (SynevanParameters)type.Clone() : new SynevanParameters(),
+                    Parameters = type != null ? (MaterialType)type.Clone() : new MaterialType { Name = typeName },
                 };
                 var color = node.Element("Color")?.Value;
                 if (!string.IsNullOrEmpty(color))

@@ -16,6 +16,11 @@ namespace Synevan.Data
             CurrentValue = value;
         }
 
+        public ValueOrEnum(T member)
+        {
+            CurrentValue = member;
+        }
+
         public object CurrentValue
         {
             get => _current;
@@ -32,16 +37,14 @@ namespace Synevan.Data
         public double LastValue { get; private set; }
 
         /// <summary>
-        /// A member name of T, or an invariant-culture number.
+        /// Sets the current value from a member name of T or an invariant-culture number.
         /// </summary>
-        public static ValueOrEnum<T> Parse(string text)
+        public void Parse(string text)
         {
-            var result = new ValueOrEnum<T>(0);
-            if (Enum.TryParse<T>(text, true, out var member) && !double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out _))
-                result.CurrentValue = member;
+            if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out var number))
+                CurrentValue = number;
             else
-                result.CurrentValue = double.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
-            return result;
+                CurrentValue = (T)Enum.Parse(typeof(T), text, true);
         }
 
         public object Clone()

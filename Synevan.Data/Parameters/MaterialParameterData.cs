@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using Synevan.Numeric;
 
 namespace Synevan.Data
 {
@@ -52,19 +53,37 @@ namespace Synevan.Data
                 values);
         }
 
-        public double MaxValue()
+        /// <summary>
+        /// The largest value, over the profile or map points inside the region when one is given.
+        /// </summary>
+        public double MaxValue(Box region = null)
         {
+            MaterialParameterProfile table = null;
             switch (Type)
             {
                 case EMaterialParameterType.Profile:
                 case EMaterialParameterType.Function2D:
-                    return Profile?.Values.Max() ?? Value;
+                    table = Profile;
+                    break;
                 case EMaterialParameterType.Map:
                 case EMaterialParameterType.Function3D:
-                    return Map?.Values.Max() ?? Value;
-                default:
-                    return Value;
+                    table = Map;
+                    break;
             }
+            if (table == null)
+                return Value;
+            var values = Enumerable.Range(0, table.Values.Length)
+                .Where(i => region == null || Inside(region, table.Points[i]))
+                .Select(i => table.Values[i]).ToList();
+            return values.Count > 0 ? values.Max() : Value;
+        }
+
+        private static bool Inside(Box region, double[] point)
+        {
+            for (var a = 0; a < point.Length && a < region.Bot.Length; a++)
+                if (point[a] < region.Bot[a] || point[a] > region.Top[a])
+                    return false;
+            return true;
         }
 
         /// <summary>

@@ -119,6 +119,17 @@ namespace Synevan.Shared.Utilities
             }));
         }
 
+        /// <summary>
+        /// The value converted to T with the invariant culture; default(T) when not set or empty.
+        /// </summary>
+        public T Value<T>(string name)
+        {
+            var text = Value(name);
+            if (string.IsNullOrEmpty(text))
+                return default(T);
+            return (T)Convert.ChangeType(text, typeof(T), CultureInfo.InvariantCulture);
+        }
+
         private static List<string> Split(string commandLine)
         {
             var tokens = new List<string>();
