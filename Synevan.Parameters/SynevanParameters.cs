@@ -122,6 +122,15 @@ namespace Synevan.Parameters
         }
 
         /// <summary>
+        /// Makes this set hold copies of the descriptor set's parameters, with their values, in
+        /// place of its own.
+        /// </summary>
+        public void LoadParametersFromTypeDescriptor(SynevanParameters descriptor)
+        {
+            _properties = descriptor._properties.Select(p => p.Clone(this)).ToList();
+        }
+
+        /// <summary>
         /// Adds the parameters of the other set that this one does not have.
         /// </summary>
         public void MergeFrom(SynevanParameters other)

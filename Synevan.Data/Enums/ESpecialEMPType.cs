@@ -1,7 +1,0 @@
-namespace Synevan.Data
-{
-    public enum ESpecialEMPType
-    {
-        Constant
-    }
-}
