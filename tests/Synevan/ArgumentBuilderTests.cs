@@ -18,5 +18,13 @@ namespace SolviVia.Tests.Synevan
             Assert.False(args.IsSet("pipe"));
             Assert.Null(args.Value("pipe"));
         }
+
+        [Fact]
+        public void BuildsCommandLineInOrderSkippingEmptyOptional()
+        {
+            var args = new ArgumentBuilder("--").Set("verbose", 10).Set("force").Set("in", "a b.mesh").SetOptional("key", "");
+
+            Assert.Equal("--verbose 10 --force --in \"a b.mesh\"", args.ToString());
+        }
     }
 }
