@@ -8,7 +8,7 @@ namespace VelreNex
     /// Stores a Handle_StepAP214_AppliedDateAssignment in the inherited NativeHandle, so base
     /// members see this derived handle.
     /// </summary>
-    public class OCStepAP214_AppliedDateAssignment : OCStepBasic_DateAssignment
+    public partial class OCStepAP214_AppliedDateAssignment : OCStepBasic_DateAssignment
     {
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedDateAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
             }
             catch
@@ -39,7 +39,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepAP214_AppliedDateAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
             }
             catch

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {
@@ -9,7 +8,7 @@ namespace VelreNex
     /// Wraps a native Handle_StepElement_HArray2OfSurfaceElementPurposeMember. Both pointer
     /// constructors store a newly constructed handle, and the dummy constructor stores null.
     /// </summary>
-    public class OCStepElement_HArray2OfSurfaceElementPurposeMember: OCMMgt_TShared
+    public partial class OCStepElement_HArray2OfSurfaceElementPurposeMember: OCMMgt_TShared
     {
         #region constructors
         /// <summary>
@@ -21,7 +20,7 @@ namespace VelreNex
             try {
                 // Needs a non-null pointer to a live handle of this type, since it is dereferenced
                 // before the new handle is built from it.
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurposeMember(*(Handle_StepElement_HArray2OfSurfaceElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // Always owner in this overload. Callers that must keep ownership use the isOwner
                 // overload.
                 _isOwner = true;
@@ -40,7 +39,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_HArray2OfSurfaceElementPurposeMember(*(Handle_StepElement_HArray2OfSurfaceElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }
