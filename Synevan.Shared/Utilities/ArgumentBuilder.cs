@@ -10,7 +10,7 @@ namespace Synevan.Shared.Utilities
     /// <summary>
     /// Command-line switches PREFIX name [SUFFIX value] (e.g. /log:run.txt); without a suffix the
     /// value follows as its own token (e.g. --in file). Parses a command line, where a bare argument
-    /// is the value of the default argument, and builds one. Names are compared without regard to case.
+    /// (or a path starting with the prefix) is the value of the default argument, and builds one. Names are compared without regard to case.
     /// </summary>
     public class ArgumentBuilder
     {
@@ -73,14 +73,16 @@ namespace Synevan.Shared.Utilities
             for (var i = 1; i < tokens.Count; i++)
             {
                 var token = tokens[i];
-                if (token.StartsWith(_prefix, StringComparison.Ordinal) && token.Length > _prefix.Length)
+                var body = token.Length > _prefix.Length && token.StartsWith(_prefix, StringComparison.Ordinal) ? token.Substring(_prefix.Length) : null;
+                var at = body != null && _suffix.HasValue ? body.IndexOf(_suffix.Value) : -1;
+                var name = at < 0 ? body : body.Substring(0, at);
+                // A name holding the prefix again (e.g. /home/p/dam.g3x) is a path, not a switch.
+                if (name != null && !name.Contains(_prefix))
                 {
-                    var body = token.Substring(_prefix.Length);
-                    var at = _suffix.HasValue ? body.IndexOf(_suffix.Value) : -1;
                     if (at < 0)
                         Set(body);
                     else
-                        Set(body.Substring(0, at), body.Substring(at + 1));
+                        Set(name, body.Substring(at + 1));
                 }
                 else if (_defaultArg != null && !_args.ContainsKey(_defaultArg))
                 {

@@ -9,9 +9,9 @@ namespace SolviVia.Tests.Synevan
         public void SwitchesValuesAndBareDefaultArgument()
         {
             var args = new ArgumentBuilder("/").ArgSuffix(':').SetDefaultArg("project")
-                .Load("SolviviaCmd.exe \"my dam.g3x\" /verbose /log:C:\\run.txt");
+                .Load("SolviviaCmd.exe \"/data/my dam.g3x\" /verbose /log:C:\\run.txt");
 
-            Assert.Equal("my dam.g3x", args.Value("project"));
+            Assert.Equal("/data/my dam.g3x", args.Value("project"));
             Assert.True(args.IsSet("verbose"));
             Assert.Equal("", args.Value("verbose"));
             Assert.Equal("C:\\run.txt", args.Value("log"));
