@@ -38,6 +38,8 @@ namespace Synevan.Data
 
         public EInterfaceSR InterfaceSROption => Parameters?.GetValue(nameof(InterfaceSROption), default(EInterfaceSR)) ?? default(EInterfaceSR);
 
+        public EYesNo ReducibleStrength => Parameters?.GetValue(nameof(ReducibleStrength), EYesNo.Yes) ?? EYesNo.Yes;
+
         public EYesNo UseTensionCutOff => Parameters?.GetValue(nameof(UseTensionCutOff), EYesNo.No) ?? EYesNo.No;
 
         /// <summary>
