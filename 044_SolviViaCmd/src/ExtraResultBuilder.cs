@@ -1,6 +1,6 @@
 using Telmeza.G3.Common;
 using SolviVia;
-using SolviVia.Cmd.HookersHandlers;
+using SolviVia.Cmd.HookerHandlers;
 using SolviVia.Model;
 using SolviVia.Model.ResultExtension;
 using System;
@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using static SolviVia.Cmd.HookersHandlers.ExtraResultHooker;
+using static SolviVia.Cmd.HookerHandlers.ExtraResultHooker;
 
 namespace SolviVia.Cmd
 {

@@ -1,4 +1,4 @@
-using Synevan.Data.Hooker;
+using static Synevan.Data.Hooker;
 
 namespace SolviVia.Cmd
 {

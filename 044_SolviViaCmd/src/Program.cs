@@ -1,4 +1,5 @@
 using SolviVia.Cmd.AnalysisServiceClient;
+using Telmeza.G3.Common;
 using SolviVia.Data;
 using SolviVia.Cmd;
 using Synevan;

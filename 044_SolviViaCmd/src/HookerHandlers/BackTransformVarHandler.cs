@@ -1,4 +1,4 @@
-using Synevan.Data.Hooker;
+using static Synevan.Data.Hooker;
 using Synevan.Common.Collections;
 using SolviVia.Model;
 using SolviVia.Model.Results;

@@ -8,7 +8,7 @@ using Synevan;
 using Synevan.Common.Extensions;
 using Synevan.Numeric;
 using Synevan.Data;
-using Synevan.Data.Hooker;
+using static Synevan.Data.Hooker;
 
 namespace SolviVia.Cmd.HookerHandlers
 {

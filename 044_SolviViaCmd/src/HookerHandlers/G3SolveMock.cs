@@ -10,7 +10,7 @@ using Telmeza.Transform;
 using Synevan;
 using Synevan.Common.Extensions;
 using Synevan.Data;
-using Synevan.Data.Hooker;
+using static Synevan.Data.Hooker;
 using Synevan.Numeric;
 using Synevan.Parameters;
 using Synevan.Shared;

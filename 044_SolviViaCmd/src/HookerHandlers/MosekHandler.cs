@@ -1,5 +1,5 @@
 using Synevan.Data;
-using Synevan.Data.Hooker;
+using static Synevan.Data.Hooker;
 using Synevan.Shared;
 
 namespace SolviVia.Cmd.HookerHandlers

@@ -1,5 +1,5 @@
 using System;
-using Synevan.Data.Hooker;
+using static Synevan.Data.Hooker;
 using Synevan.Data;
 using System.Reflection;
 using Telmeza.Mesh.D3;
