@@ -198,23 +198,16 @@ namespace SolviVia.Cmd
 
         public void UpdateRunFlag(string stageID, ERunFlag runFlag)
         {
-            UpdateStageStatus(Guid.Parse(stageID), runFlag.ToString());
-        }
-
-        public void UpdateRunFlag(Guid stageId, SolviVia.Model.RunFlag runFlag)
-        {
-            _projectQuery.FindStageById(stageId).RunFlag = runFlag;
-            UpdateStageStatus(stageId, runFlag.ToString());
+            _dataService.UpdateStageStatus(Guid.Parse(stageID), (RunFlag)(int)runFlag);
         }
 
         /// <summary>
-        /// The wire knows the flags by name; a flag it does not name goes as None.
+        /// The wire flags carry the values of the model's own flags (None, Run, Done, Stop, Fail).
         /// </summary>
-        private void UpdateStageStatus(Guid stageId, string flag)
+        public void UpdateRunFlag(Guid stageId, SolviVia.Model.RunFlag runFlag)
         {
-            RunFlag wire;
-            if (!Enum.TryParse(flag, out wire)) wire = RunFlag.None;
-            _dataService.UpdateStageStatus(stageId, wire);
+            _projectQuery.FindStageById(stageId).RunFlag = runFlag;
+            _dataService.UpdateStageStatus(stageId, (RunFlag)(int)runFlag);
         }
 
         /// <summary>

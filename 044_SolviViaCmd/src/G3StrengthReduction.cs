@@ -8,7 +8,6 @@ using Synevan;
 using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Numeric;
-using Synevan.Numeric.Fp;
 using Synevan.Shared.Utilities;
 using SolviVia.Cmd.Mocks;
 using SolviVia.Common.Extensions;

@@ -1,14 +1,11 @@
 using static Synevan.Data.Hooker;
-using Synevan.Common.Collections;
 using SolviVia.Model;
 using SolviVia.Model.Results;
 using Synevan.Shared;
 using SolviVia.Data;
 using Synevan.Numeric;
 using Telmeza.G3.Common;
-using Telmeza.Common;
 using Sp.Agent;
-using SolviVia.Model.Results.Messages;
 using Synevan.Data;
 
 namespace SolviVia.Cmd.HookerHandlers

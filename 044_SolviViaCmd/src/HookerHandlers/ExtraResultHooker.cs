@@ -5,19 +5,9 @@ using System.Windows.Forms;
 using Synevan.Shared.Utilities;
 using Synevan;
 using Telmeza.G3.Common;
-using Telmeza.Common;
 using Synevan.Shared;
 using SolviVia.Model.Interfaces;
 using SolviVia.Model;
-using G3;
-using G3.IPM;
-using G3.FEM;
-using C = SolviVia.Model.Constants;
-using Synevan.String;
-using Synevan.CLang;
-using Synevan.CLang.Reference;
-using Synevan.CLang.Token;
-using Synevan.CLang.Statement;
 
 
 namespace SolviVia.Cmd.HookerHandlers

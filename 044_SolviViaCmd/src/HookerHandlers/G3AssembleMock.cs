@@ -4,11 +4,8 @@ using Synevan.Numeric;
 using SolviVia.Model;
 using SolviVia.Model.Meshing;
 using System.Collections.Generic;
-using SolviVia.Model.Results.Combinatorics;
 using SolviVia.Model.Results;
-using SolviVia.Model.Results.Messages;
 using Synevan.Shared;
-using Synevan.Shared.SpecificExtensions;
 using Synevan;
 
 namespace SolviVia.Cmd.HookerHandlers

@@ -3,11 +3,8 @@ using Synevan.Data;
 using Synevan.Numeric;
 using SolviVia.Model;
 using SolviVia.Model.Meshing;
-using SolviVia.Model.Results.Combinatorics;
 using SolviVia.Model.Results;
-using SolviVia.Model.Results.Messages;
 using Synevan.Shared;
-using Synevan.Shared.SpecificExtensions;
 using Synevan;
 
 namespace SolviVia.Cmd.HookerHandlers

@@ -6,7 +6,6 @@ using Telmeza.Mesh.D3;
 
 using Telmeza.G3.Common;
 using Telmeza.G3.Analyses;
-using static Synevan.Shared.ConsoleOutUtility;
 
 namespace SolviVia.Cmd.HookerHandlers
 {

@@ -1,7 +1,6 @@
 using Synevan.Data;
 using Synevan.Numeric;
 using Synevan.Shared;
-using Synevan.Shared.SpecificExtensions;
 using SolviVia.Data;
 using SolviVia.Model;
 using SolviVia.Model.Meshing;
