@@ -135,7 +135,7 @@ namespace SolviVia.Cmd
                 message = HookerHandler.EPLogCorrection.CorrectMessage(message);
                 if (message == null) return;
             }
-            _logger.Info(new Message { Code = page.ToString(), Text = message });
+            _logger.Info(new AnalysisServiceClient.Message { Code = page.ToString(), Text = message });
         }
 
         public void ShowPage(EProgressPage page)

@@ -5,6 +5,7 @@ using Synevan.Shared;
 using SolviVia.Cmd.AnalysisServiceClient;
 using SolviVia.Data;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using SolviVia.Model.Interfaces;
 using SolviVia.Model.Results;
 using System.Collections.Generic;

@@ -4,6 +4,7 @@ namespace SolviVia.Cmd
     using Synevan.Data;
     using Synevan.Localize;
     using SolviVia.Model;
+    using Stage = SolviVia.Model.Stage;
     using SolviVia.Model.Enums;
     using System;
 

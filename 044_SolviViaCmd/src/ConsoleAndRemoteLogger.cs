@@ -7,6 +7,9 @@ using System.IO;
 
 namespace SolviVia.Cmd
 {
+    // The VelreNex native stand-in declares a global struct Message; the contract's Message is meant.
+    using Message = AnalysisServiceClient.Message;
+
     public class ConsoleAndRemoteLogger : ILogger
     {
         readonly IAnalysisDataService _remoteService;

@@ -12,6 +12,7 @@ using Synevan.Shared.Utilities;
 using SolviVia.Cmd.Mocks;
 using SolviVia.Common.Extensions;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Features;
 using SolviVia.Model.Geometry;

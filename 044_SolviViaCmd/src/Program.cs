@@ -12,7 +12,6 @@ using System.Reflection;
 using SolviVia.App;
 using Synevan.Common.Extensions;
 using SolviVia.Model.Meshing;
-using SolviVia.Data.Interfaces;
 using SolviVia.Common.Interfaces;
 using SolviVia.Model.Interfaces;
 using System.ServiceModel;

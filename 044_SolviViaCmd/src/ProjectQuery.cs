@@ -2,6 +2,7 @@ using Synevan.Data;
 using Synevan.Parameters;
 using SolviVia.Data;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using SolviVia.Model.Interfaces;
 using System;
 using System.Linq;

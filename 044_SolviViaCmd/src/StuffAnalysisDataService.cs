@@ -9,6 +9,9 @@ using System.Xml.Linq;
 
 namespace SolviVia.Cmd
 {
+    // The VelreNex native stand-in declares a global struct Message; the contract's Message is meant.
+    using Message = AnalysisServiceClient.Message;
+
     public class StuffAnalysisDataService : IAnalysisDataService
     {
         readonly Synevan.Shared.ILogger _logger;

@@ -9,6 +9,8 @@ using Xunit;
 
 namespace SolviVia.Tests.SolviVia.Cmd
 {
+    using Message = global::SolviVia.Cmd.AnalysisServiceClient.Message;
+
     /// <summary>
     /// Pipe mode without the pipe (Mono has no duplex named-pipe WCF): the callback and the
     /// data-service side of the logger, progress and processor are called directly.

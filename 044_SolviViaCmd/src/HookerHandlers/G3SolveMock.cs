@@ -17,6 +17,7 @@ using Synevan.Shared;
 using SolviVia.Common.Extensions;
 using SolviVia.Data;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using SolviVia.Model.Features;
 using SolviVia.Model.Geometry;
 using SolviVia.Model.Interfaces;
