@@ -67,5 +67,33 @@ namespace SolviVia.Tests.Telmeza
             // The cone (t, u, v) sits at Q position 0; the head t is left out: √(3² + 4²) = 5.
             Assert.Equal(5, nod.GetMultiplier(new double[] { 100, 3, 4 }), 12);
         }
+    
+        [Fact]
+        public void JohansenShiftedConeCapsTheTwistingMoment()
+        {
+            // (mp - mx)(mp - my) >= mxy²: with mx = my = 0 the largest mxy is mp.
+            double mp = 2, r2 = Math.Sqrt(2);
+            var K = ConeExtensions.Init(new Dictionary<ECone, Cone>());
+            var A = ((ECone[])Enum.GetValues(typeof(ECone))).Distinct().ToDictionary(c => c, c => new CoordList(0, 0));
+            var T = ((ECone[])Enum.GetValues(typeof(ECone))).Distinct().ToDictionary(c => c, c => new CoordList(0, 3));
+            var RA = new Dictionary<int, double>();
+            int row = 0;
+            Transforms.TransformShiftedCone(K, 2, true, EDimensionality.Two, new FENode(EFEDofType.Stress, 0), 3, ECone.SOC, new[] { -r2, -r2, 1 }, new[] { mp, mp, 0 },
+                                            A, RA, T, new Dictionary<int, double>(), null, null, null, ref row, 0, new Dictionary<ECone, int>(), null);
+
+            var a = new CoordList(6, 5);
+            a.Add(A[ECone.F].ToSparse(), 0, 0, 0, false, true);
+            a.Add(A[ECone.R].ToSparse(), 0, 3, 0, false, true);
+            a.Add(new double[] { 1, 1 }, 3, 0, 0, 0, true);
+            var Kz = ConeExtensions.Init(new Dictionary<ECone, Cone>());
+            Kz[ECone.F].Pos.Add(0);
+            Kz[ECone.F].Con.Add(3);
+            Kz[ECone.R].Pos.Add(3);
+            Kz[ECone.R].Con.Add(3);
+            var opt = new Sonic { A = a.ToSparse(), b = RA.ToVector(5), c = new double[] { 0, 0, -1, 0, 0, 0 }, K = Kz, p = SonicTests.Settings() };
+
+            Assert.True(opt.Solve(null, null, null, true));
+            Assert.Equal(mp, opt.x[2], 5);
+        }
     }
 }

@@ -295,8 +295,9 @@ namespace Telmeza.Transform
 
         /// <summary>
         /// The plane Σ coef[e]·σ[str + pstn[e]] ≤ val (pstn: local index of each entry) with a
-        /// linear slack s: Σ coef·σ + s = val. With replace the entries named in coef are linked
-        /// through T to a new free block; without it the free block recorded for the node is used.
+        /// linear slack s: Σ coef·σ + s = val. When an earlier cone of the node kept its free block
+        /// in dev[ECone.F], that block is used; else with replace the entries named in coef are
+        /// linked through T to a new free block, and without it the block in NodStr is used.
         /// </summary>
         public static void TransformPlane(Dictionary<ECone, Cone> K, bool replace, FENode nod, double val, Dictionary<EFEDof, double> coef,
                                           Dictionary<ECone, CoordList> A, Dictionary<int, double> RA, Dictionary<ECone, CoordList> T, Dictionary<int, double> RT,
@@ -304,7 +305,9 @@ namespace Telmeza.Transform
                                           ref int AnumRow, int str, Dictionary<ECone, int> dev, Dictionary<EFEDof, int> pstn)
         {
             int l = NewBlock(K, nod, ECone.L, 1);
-            if (replace)
+            if (dev != null && dev.ContainsKey(ECone.F))
+                foreach (var c in coef) A[ECone.F].Add(c.Value, AnumRow, dev[ECone.F] + pstn[c.Key], 0, true);
+            else if (replace)
             {
                 int f = NewBlock(K, nod, ECone.F, coef.Count);
                 foreach (var c in coef)
