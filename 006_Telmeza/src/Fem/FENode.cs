@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Synevan.Data;
+using Synevan.Mesh;
 
 namespace Telmeza.Fem
 {
@@ -26,10 +27,11 @@ namespace Telmeza.Fem
         }
     }
 
-    /// <summary>A finite element: its coordinates (one row per vertex), its nodes by kind and its material.</summary>
+    /// <summary>A finite element: its simplex, coordinates (one row per vertex), nodes by kind and material.</summary>
     public class FElement
     {
         public int ID;
+        public DSimplex Smp;
         public double[][] Crd;
         public Dictionary<EFEDofType, FENode[]> Nod = new Dictionary<EFEDofType, FENode[]>();
         public Material Mat;
@@ -37,6 +39,19 @@ namespace Telmeza.Fem
         public FElement(int lvl, double[][] crd)
         {
             Crd = crd;
+        }
+    }
+
+    /// <summary>A boundary of an element: the element and the simplex the boundary lies on (at first the element's own).</summary>
+    public class FEBoundary
+    {
+        public FElement Elt;
+        public DSimplex Smp;
+
+        public FEBoundary(FElement elt)
+        {
+            Elt = elt;
+            Smp = elt.Smp;
         }
     }
 
