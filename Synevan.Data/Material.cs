@@ -18,7 +18,7 @@ namespace Synevan.Data
 
         public MaterialTypeName MaterialTypeName { get; set; }
 
-        public SynevanParameters Parameters { get; set; }
+        public MaterialType Parameters { get; set; }
 
         public MaterialParameter E => Parameters?.GetValue<MaterialParameter>(nameof(E), null);
 
@@ -38,6 +38,8 @@ namespace Synevan.Data
 
         public EInterfaceSR InterfaceSROption => Parameters?.GetValue(nameof(InterfaceSROption), default(EInterfaceSR)) ?? default(EInterfaceSR);
 
+        public EYesNo ReducibleStrength => Parameters?.GetValue(nameof(ReducibleStrength), EYesNo.Yes) ?? EYesNo.Yes;
+
         public EYesNo UseTensionCutOff => Parameters?.GetValue(nameof(UseTensionCutOff), EYesNo.No) ?? EYesNo.No;
 
         /// <summary>
@@ -46,7 +48,7 @@ namespace Synevan.Data
         public virtual object Clone()
         {
             var copy = (Material)MemberwiseClone();
-            copy.Parameters = (SynevanParameters)Parameters?.Clone();
+            copy.Parameters = (MaterialType)Parameters?.Clone();
             return copy;
         }
 
