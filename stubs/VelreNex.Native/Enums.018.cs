@@ -3,3 +3,4 @@
 public enum TDataStd_RealEnum { }
 public enum TDataXtd_ConstraintEnum { }
 public enum TDataXtd_GeometryEnum { }
+public enum TopAbs_Orientation { }
