@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
 
-using BELTETRA.Utils.Templates;
 
 using Microsoft.Win32;
 

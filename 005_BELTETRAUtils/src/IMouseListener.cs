@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using VelreNex.Visualization;
 
 using BELTETRA.Utils;
 

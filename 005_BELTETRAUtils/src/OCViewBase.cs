@@ -878,7 +878,7 @@ namespace BELTETRA.Utils
             
         }
 
-        protected override void WndProc(ref Message m)
+        protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             base.WndProc(ref m);
         }

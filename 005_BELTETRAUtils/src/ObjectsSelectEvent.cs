@@ -1,4 +1,3 @@
-using VelreNex.Visualization;
 using VelreNex.Foundation;
 
 namespace BELTETRA.Utils
