@@ -824,7 +824,7 @@ namespace VelreNex{
  /// Base wrapper for grids. Derived grid wrappers reuse its NativeHandle field through the OCDummy
  /// overload.
  /// </summary>
- public class OCAspect_Grid : OCMMgt_TShared
+ public partial class OCAspect_Grid : OCMMgt_TShared
  {
   public unsafe OCAspect_Grid(void* handle) : base((OCDummy) null)
   {
@@ -1257,7 +1257,7 @@ namespace VelreNex{
  /// Derives from OCStandard_Transient rather than OCMMgt_TShared, but takes, counts and releases
  /// its handle the same way as the other wrappers.
  /// </summary>
- public class OCAspect_DisplayConnection : OCStandard_Transient 
+ public partial class OCAspect_DisplayConnection : OCStandard_Transient 
  {
   public unsafe OCAspect_DisplayConnection(void* handle) : base((OCDummy) null)
   {
