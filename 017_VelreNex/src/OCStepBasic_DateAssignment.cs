@@ -8,7 +8,7 @@ namespace VelreNex
     /// Wraps a native StepBasic_DateAssignment through a handle object. Derived wrappers store
     /// their own handle type in the same NativeHandle.
     /// </summary>
-    public class OCStepBasic_DateAssignment : OCMMgt_TShared
+    public partial class OCStepBasic_DateAssignment : OCMMgt_TShared
     {
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepBasic_DateAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = true;
             }
             catch
@@ -39,7 +39,7 @@ namespace VelreNex
         {
             try
             {
-                NativeHandle = (void*)(new Handle_StepBasic_DateAssignment((void*)handle));
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
             }
             catch

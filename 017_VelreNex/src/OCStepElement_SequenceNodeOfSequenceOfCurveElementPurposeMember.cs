@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using VelreNex;
-using VelreNex.ModelingData;
 
 namespace VelreNex
 {
@@ -10,7 +9,7 @@ namespace VelreNex
     /// the sequence wrappers, it stores a newly constructed handle rather than the caller's
     /// pointer.
     /// </summary>
-    public class OCStepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember: OCTCollection_SeqNode
+    public partial class OCStepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember: OCTCollection_SeqNode
     {
         #region constructors
         /// <summary>
@@ -22,7 +21,7 @@ namespace VelreNex
             try {
                 // The pointer is dereferenced, so it must be non-null and point to a live handle
                 // of this type. The wrapper keeps its own handle built from it.
-                NativeHandle = new Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember(*(Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 // The one-argument overload always claims ownership. Pass isOwner false to the
                 // other overload to share the handle.
                 _isOwner = true;
@@ -43,7 +42,7 @@ namespace VelreNex
         {
             var initSucceeded = false;
             try {
-                NativeHandle = new Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember(*(Handle_StepElement_SequenceNodeOfSequenceOfCurveElementPurposeMember*)handle);
+                NativeHandle = __CreateObject__((void*)handle);
                 _isOwner = isOwner;
                 initSucceeded = true;
             }

@@ -7,10 +7,14 @@ namespace VelreNex {
 	using System.Runtime.InteropServices;	
 
 	public partial class OCTransfer_TransferIterator : IDisposable {
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator.NativeHandle; the built copy is in Handles.cs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe void* NativeHandle;
+#endif
 
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator._isOwner; the built copy is in Handles.cs
 		protected bool _isOwner;
+#endif
 
 		/// <summary>
 		/// Initializes OCTransfer_TransferIterator from its pointer
@@ -24,10 +28,12 @@ namespace VelreNex {
 		/// <summary>
 		/// Initializes OCTransfer_TransferIterator from its pointer with already known data ownership
 		/// </summary>
+#if VELRENEX_REPEAT // repeat of OCTransfer_TransferIterator..ctor; the built copy is in Handles.cs
 		public unsafe OCTransfer_TransferIterator( void* handle , [MarshalAs(UnmanagedType.U1)] bool isOwner ) {
 			NativeHandle = handle;
 			_isOwner = isOwner;
 		}
+#endif
 
 		/// <summary>
 		/// A dummy constructor to call a base class constructor only.
