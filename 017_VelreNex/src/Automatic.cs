@@ -35,7 +35,7 @@ namespace VelreNex
         }
     }
     /// <summary>Handle (smart pointer) to Interface_InterfaceModel class.</summary>
-    public class OCInterface_InterfaceModel : OCMMgt_TShared
+    public partial class OCInterface_InterfaceModel : OCMMgt_TShared
     {
         public OCInterface_InterfaceModel(OCDummy dummy) : base(dummy) { }
         /// <summary>Do not use.</summary>

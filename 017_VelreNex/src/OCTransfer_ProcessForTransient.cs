@@ -7,7 +7,7 @@ namespace VelreNex
     /// Wraps a Handle_Transfer_ProcessForTransient kept in its own 8-byte slot rather than in the
     /// caller's handle pointer, so the caller's handle can go away independently.
     /// </summary>
-    public class OCTransfer_ProcessForTransient : OCMMgt_TShared
+    public partial class OCTransfer_ProcessForTransient : OCMMgt_TShared
     {
         public unsafe OCTransfer_ProcessForTransient(void * handle) : base((OCDummy)null)
         {

@@ -8,7 +8,7 @@ namespace VelreNex
     /// This class represents a Label sequence.
     /// <br />See also (C++ type): TDF_LabelSequence
     /// </summary>
-    public unsafe class OCTDF_LabelSequence : OCTCollection_BaseSequence
+    public unsafe partial class OCTDF_LabelSequence : OCTCollection_BaseSequence
     {
         /// <summary>
         /// Internal constructor wrapping the given native handle.

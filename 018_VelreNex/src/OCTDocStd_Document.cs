@@ -5,7 +5,7 @@ namespace VelreNex {
   /// <summary>
   /// Document wrapper keeping its own 8-byte copy of a reference-counted native handle.
   /// </summary>
-  public class OCTDocStd_Document : OCCDM_Document {
+  public partial class OCTDocStd_Document : OCCDM_Document {
     public unsafe OCTDocStd_Document(void* handle) : base((OCDummy)null) {
       try {
         // Eight bytes for one handle, matching the 64-bit copy below.

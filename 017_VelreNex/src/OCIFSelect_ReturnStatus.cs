@@ -1,0 +1,11 @@
+namespace VelreNex
+{
+    public enum OCIFSelect_ReturnStatus
+    {
+        IFSelect_RetVoid = 0,
+        IFSelect_RetDone = 1,
+        IFSelect_RetError = 2,
+        IFSelect_RetFail = 3,
+        IFSelect_RetStop = 4,
+    }
+}
