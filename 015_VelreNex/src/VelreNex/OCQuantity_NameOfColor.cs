@@ -1,8 +1,8 @@
 namespace VelreNex
 {
     /// <summary>
-    /// Named colours; only the names the program uses are declared (White is the spelling some
-    /// callers use for Quantity_NOC_WHITE).
+    /// The named colors that callers use. Their native ordinals are not in the files, so the
+    /// members are numbered in the order given here; White is an alias of Quantity_NOC_WHITE.
     /// </summary>
     public enum OCQuantity_NameOfColor
     {
