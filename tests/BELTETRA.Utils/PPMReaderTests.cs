@@ -8,6 +8,9 @@ namespace SolviVia.Tests.BELTETRAUtils
 {
     public class PPMReaderTests
     {
+        // the header the kernel's pixmap writes: size, maximum value, then one comment line
+        private const string Header = "P6\n2 1\n255\n# image\n";
+
         private static string WritePpm(string header, params byte[] pixels)
         {
             string file = Path.GetTempFileName();
@@ -23,7 +26,7 @@ namespace SolviVia.Tests.BELTETRAUtils
         [Fact]
         public void CreateBitmapReadsRgbRowByRow()
         {
-            string file = WritePpm("P6\n2 1\n255\n", 255, 0, 0, 0, 0, 255);
+            string file = WritePpm(Header, 255, 0, 0, 0, 0, 255);
             try
             {
                 Bitmap bm = PPMReader.CreateBitmap(file);
@@ -38,7 +41,7 @@ namespace SolviVia.Tests.BELTETRAUtils
         [Fact]
         public void ReadBitmapPlacesPixelsAtOffsetAndDropsThoseOutside()
         {
-            string file = WritePpm("P6\n2 1\n255\n", 10, 20, 30, 40, 50, 60);
+            string file = WritePpm(Header, 10, 20, 30, 40, 50, 60);
             try
             {
                 var target = new Bitmap(2, 2);

@@ -57,5 +57,20 @@ namespace VelreNex
             Module1.wpv(result);
             return ret;
         }
+
+        public unsafe void SetColor(OCAIS_InteractiveObject aniobj, OCQuantity_Color aColor, bool updateviewer)
+        {
+            Module1.AIS_InteractiveContext__SetColor(GetHandle(), aniobj.GetHandle(), aColor.GetHandle(), updateviewer);
+        }
+
+        public unsafe void SetSelectionMode(OCAIS_InteractiveObject aniobj, int aMode)
+        {
+            Module1.AIS_InteractiveContext__SetSelectionMode(GetHandle(), aniobj.GetHandle(), aMode);
+        }
+
+        public unsafe void Update(OCAIS_InteractiveObject anIobj, bool updateviewer)
+        {
+            Module1.AIS_InteractiveContext__Update(GetHandle(), anIobj.GetHandle(), updateviewer);
+        }
     }
 }

@@ -1,4 +1,4 @@
-// The natives behind the Visualization (020) wrapper members that BELTETRA.Utils' View3D calls: the
+// The natives behind the Visualization (020) wrapper members that BELTETRA.Utils (View3D, VisualNode) calls: the
 // native side's stand-in, no kernel behind it. Every function returns the default.
 internal partial class Module1
 {
@@ -11,4 +11,7 @@ internal partial class Module1
     internal static unsafe bool AIS_InteractiveContext__MoreSelected(Handle_AIS_InteractiveContext* p0) { return default; }
     internal static unsafe void AIS_InteractiveContext__NextSelected(Handle_AIS_InteractiveContext* p0) { }
     internal static unsafe void AIS_InteractiveContext__SelectedInteractive(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1) { }
+    internal static unsafe void AIS_InteractiveContext__SetColor(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, Quantity_Color* p2, bool p3) { }
+    internal static unsafe void AIS_InteractiveContext__SetSelectionMode(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2) { }
+    internal static unsafe void AIS_InteractiveContext__Update(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2) { }
 }
