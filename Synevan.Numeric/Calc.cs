@@ -1,17 +1,27 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Synevan.Numeric
 {
     public static class Calc
     {
         /// <summary>The dot product of a and b over the entries str .. stp-1 (stp -1: all).</summary>
-        public static double DotProduct(double[] a, double[] b, int str = 0, int stp = -1)
+        public static double DotProduct(this double[] a, double[] b, int str = 0, int stp = -1)
         {
             if (stp < 0) stp = a.Length;
             double s = 0;
             for (int i = str; i < stp; i++) s += a[i] * b[i];
             return s;
+        }
+
+        /// <summary>The indices 0 .. dim-1 not in idx, in rising order (into res, made anew when its length differs).</summary>
+        public static int[] ExcludeIndex(int[] idx, int dim, ref int[] res)
+        {
+            var rest = Enumerable.Range(0, dim).Except(idx).ToArray();
+            if (res == null || res.Length != rest.Length) res = new int[rest.Length];
+            rest.CopyTo(res, 0);
+            return res;
         }
 
         public static double Factorial(int n)
