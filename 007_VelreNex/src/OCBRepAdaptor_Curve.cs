@@ -4,35 +4,27 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 namespace VelreNex
 {
-    public partial class OCBRepAdaptor_Curve : IDisposable
+    public partial class OCBRepAdaptor_Curve : OCAdaptor3d_Curve
     {
-        /// <summary>
-        /// Should not be used.
-        /// Only public due to standard design.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe void* NativeHandle;
-        protected bool _isOwner;
-
-        public unsafe OCBRepAdaptor_Curve(void* handle)
+        public unsafe OCBRepAdaptor_Curve(void* handle) : base((OCDummy) null)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
 
-        public unsafe OCBRepAdaptor_Curve(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+        public unsafe OCBRepAdaptor_Curve(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy) null)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
 
-        public unsafe OCBRepAdaptor_Curve(OCDummy dummy)
+        public unsafe OCBRepAdaptor_Curve(OCDummy dummy) : base(dummy)
         {
             NativeHandle = (void*) 0;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe BRepAdaptor_Curve* GetHandle()
+        public new unsafe BRepAdaptor_Curve* GetHandle()
         {
             return (BRepAdaptor_Curve*) NativeHandle;
         }
@@ -40,7 +32,7 @@ namespace VelreNex
         /// <summary>
         /// Releases the native object when this wrapper owns it, then clears NativeHandle.
         /// </summary>
-        protected unsafe void __OCCleanUp__()
+        protected new unsafe void __OCCleanUp__()
         {
             if (_isOwner && NativeHandle != null)
             {
@@ -51,15 +43,9 @@ namespace VelreNex
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             __OCCleanUp__();
-        }
-
-        public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
         }
 
         ~OCBRepAdaptor_Curve()
@@ -67,7 +53,7 @@ namespace VelreNex
             Dispose(false);
         }
 
-        public unsafe OCBRepAdaptor_Curve(OCTopoDS_Edge E)
+        public unsafe OCBRepAdaptor_Curve(OCTopoDS_Edge E) : base((OCDummy) null)
         {
             BRepAdaptor_Curve* obj = (BRepAdaptor_Curve*) Module1.bzye((ulong) sizeof(BRepAdaptor_Curve));
             Module1.BRepAdaptor_Curve__ctor(obj, E.GetHandle());

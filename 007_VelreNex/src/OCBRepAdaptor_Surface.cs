@@ -4,35 +4,27 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 namespace VelreNex
 {
-    public partial class OCBRepAdaptor_Surface : IDisposable
+    public partial class OCBRepAdaptor_Surface : OCAdaptor3d_Surface
     {
-        /// <summary>
-        /// Should not be used.
-        /// Only public due to standard design.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe void* NativeHandle;
-        protected bool _isOwner;
-
-        public unsafe OCBRepAdaptor_Surface(void* handle)
+        public unsafe OCBRepAdaptor_Surface(void* handle) : base((OCDummy) null)
         {
             NativeHandle = handle;
             _isOwner = true;
         }
 
-        public unsafe OCBRepAdaptor_Surface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner)
+        public unsafe OCBRepAdaptor_Surface(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy) null)
         {
             NativeHandle = handle;
             _isOwner = isOwner;
         }
 
-        public unsafe OCBRepAdaptor_Surface(OCDummy dummy)
+        public unsafe OCBRepAdaptor_Surface(OCDummy dummy) : base(dummy)
         {
             NativeHandle = (void*) 0;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe BRepAdaptor_Surface* GetHandle()
+        public new unsafe BRepAdaptor_Surface* GetHandle()
         {
             return (BRepAdaptor_Surface*) NativeHandle;
         }
@@ -40,7 +32,7 @@ namespace VelreNex
         /// <summary>
         /// Releases the native object when this wrapper owns it, then clears NativeHandle.
         /// </summary>
-        protected unsafe void __OCCleanUp__()
+        protected new unsafe void __OCCleanUp__()
         {
             if (_isOwner && NativeHandle != null)
             {
@@ -51,15 +43,9 @@ namespace VelreNex
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             __OCCleanUp__();
-        }
-
-        public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
         }
 
         ~OCBRepAdaptor_Surface()
@@ -67,7 +53,7 @@ namespace VelreNex
             Dispose(false);
         }
 
-        public unsafe OCBRepAdaptor_Surface(OCTopoDS_Face F)
+        public unsafe OCBRepAdaptor_Surface(OCTopoDS_Face F) : base((OCDummy) null)
         {
             BRepAdaptor_Surface* obj = (BRepAdaptor_Surface*) Module1.bzye((ulong) sizeof(BRepAdaptor_Surface));
             Module1.BRepAdaptor_Surface__ctor(obj, F.GetHandle());
@@ -75,7 +61,7 @@ namespace VelreNex
             _isOwner = true;
         }
 
-        public unsafe OCBRepAdaptor_Surface(OCTopoDS_Face F, bool R)
+        public unsafe OCBRepAdaptor_Surface(OCTopoDS_Face F, bool R) : base((OCDummy) null)
         {
             BRepAdaptor_Surface* obj = (BRepAdaptor_Surface*) Module1.bzye((ulong) sizeof(BRepAdaptor_Surface));
             Module1.BRepAdaptor_Surface__ctor(obj, F.GetHandle(), R);
@@ -86,6 +72,11 @@ namespace VelreNex
         public unsafe OCGeomAbs_SurfaceType GetType()
         {
             return (OCGeomAbs_SurfaceType) Module1.BRepAdaptor_Surface__GetType(NativeHandle);
+        }
+
+        public unsafe OCGeomAdaptor_Surface Surface()
+        {
+            return new OCGeomAdaptor_Surface(Module1.BRepAdaptor_Surface__Surface(NativeHandle), false);
         }
     }
 }

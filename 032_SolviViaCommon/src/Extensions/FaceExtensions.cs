@@ -335,7 +335,7 @@ namespace SolviVia.Common.Extensions
 
             // Each vertex of this face must match some vertex of the other. Counts are equal, but
             // a match in the reverse direction is not checked.
-            bool identicalWires = verticesMe.All(i => verticesHer.Exists(j => j.IsIdentical(i)));
+            bool identicalWires = verticesMe.All(i => verticesHer.Any(j => j.IsIdentical(i)));
 
             return identicalWires;
         }

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security;
 using System.Security.Permissions;
-using Exception = Synevan.Shared.Exception;
 
 namespace SolviVia.Common.Extensions
 {

@@ -1,5 +1,4 @@
 using VelreNex;
-using VelreNex.ModelingData.Enties;
 using System;
 
 namespace SolviVia.Common.Extensions

@@ -4,7 +4,6 @@ using SolviVia.Model.Geometry;
 using VelreNex;
 using SolviVia.Common;
 using SolviVia.Common.Extensions;
-using SolviVia.Model.Features.Serializing;
 
 namespace SolviVia.Model.Features
 {

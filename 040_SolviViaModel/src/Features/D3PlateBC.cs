@@ -2,6 +2,7 @@ using VelreNex;
 using Synevan.Localize;
 using Synevan.Numeric;
 using Synevan.Shared;
+using Localizer = Synevan.Shared.Localizer;
 using SolviVia.Common;
 using SolviVia.Common.Extensions;
 using Synevan.Data;

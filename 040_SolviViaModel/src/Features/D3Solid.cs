@@ -6,7 +6,6 @@ using SolviVia.Model.Geometry;
 namespace SolviVia.Model.Features
 {
     using Synevan.Data;
-    using Wrappers;
 
     /// <summary>
     /// The solid.

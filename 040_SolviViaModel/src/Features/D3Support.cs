@@ -11,7 +11,7 @@ namespace SolviVia.Model.Features
     using SolviVia.Common;
     using SolviVia.Model.Attributes;
     using SolviVia.Model.Geometry;
-    using Numeric;
+    using Synevan.Numeric;
 
     /// <summary>
     /// The support.

@@ -11,7 +11,6 @@ namespace SolviVia.Model.Features
     using Synevan.Data;
     using Synevan.Localize;
     using Synevan.Numeric;
-    using Common.Extensions;
 
     using SolviVia.Common;
     using OcExtensions = SolviVia.Common.Extensions.OcExtensions;

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using SolviVia.Model.Geometry;
+using SolviVia.Model.Meshing;
+using SolviVia.Model.Results;
+using Synevan.Data;
+using Synevan.Parameters;
+
+namespace SolviVia.Model
+{
+	/// <summary>
+	/// One stage of a project: its shapes with their features, its analysis and what the analysis
+	/// gave (mesh, results, run flag)
+	/// </summary>
+	public class Stage
+	{
+		/// <summary>
+		/// The design approaches the resources offer
+		/// </summary>
+		public static List<DesignApproach> DesignApproaches { get; set; } = new List<DesignApproach>();
+
+		public Stage(Project project)
+		{
+			Project = project;
+		}
+
+		public Project Project { get; }
+
+		public Guid GUID { get; set; } = Guid.NewGuid();
+
+		public string Name { get; set; }
+
+		public Shapes Shapes { get; set; } = new Shapes();
+
+		public EAnalysisType AnalysisType { get; set; }
+
+		public SynevanParameters Parameters { get; set; } = new SynevanParameters();
+
+		public RunFlag RunFlag { get; set; }
+
+		/// <summary>
+		/// The stage was read with its discrete model (mesh-level data) rather than its shapes
+		/// </summary>
+		public bool IsDiscrete { get; set; }
+
+		public DesignApproach DesignApproach { get; set; }
+
+		/// <summary>
+		/// The stage whose final state this one starts from; null for a stage starting afresh
+		/// </summary>
+		public Stage StartFrom { get; set; }
+
+		/// <summary>
+		/// Another stage starts from this one
+		/// </summary>
+		public bool IsFollowed { get; set; }
+
+		public MeshResult Mesh { get; set; }
+
+		public G3StageResults Results { get; set; }
+	}
+}
