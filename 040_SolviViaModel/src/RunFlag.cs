@@ -28,6 +28,21 @@ namespace SolviVia.Model
 		/// <summary>
 		/// Fail
 		/// </summary>
-		Fail
+		Fail,
+
+		Inactive = None,
+		NotRun = None,
+		Skip = None,
+		Active = Run,
+		WillRun = Run,
+		Do = Run,
+		Recalc = Run,
+		Passed = Done,
+		Success = Done,
+		FinishedSuccess = Done,
+		Override = Done,
+		Terminated = Stop,
+		WillRunLater = Stop,
+		Failed = Fail
 	}
 }

@@ -13,6 +13,8 @@ namespace SolviVia.Model
 		/// <summary>
 		/// Stop and perform a graceful shutdown output and so forth
 		/// </summary>
-		Easy
+		Easy,
+
+		CollapseOrBigDisp = Hard
 	}
 }

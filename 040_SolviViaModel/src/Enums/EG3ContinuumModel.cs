@@ -28,5 +28,16 @@ namespace SolviVia.Model.Enums
 		/// Rigid
 		/// </summary>
 		Rigid,
+
+		ElasticPlastic = ElastoPlastic,
+		Plastic = RigidPlastic,
+		All = ElastoPlastic,
+		Linear = Elastic,
+		MohrCoulomb = RigidPlastic,
+		Duncan = 4,
+		BOTH = ElastoPlastic,
+		EE = Elastic,
+		FE = RigidPlastic,
+		EFFL = 5
 	}
 }

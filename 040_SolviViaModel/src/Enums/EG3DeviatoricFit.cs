@@ -35,6 +35,12 @@ namespace SolviVia.Model.Enums
 		/// Iterative fit
 		/// </summary>
 		[Description("MC Iterative")]
-		MCIterative = 5
+		MCIterative = 5,
+
+		MohrCoulomb = MCInternal,
+		Compression = MCCompression,
+		Extended = MCExtension,
+		Blended = MCHalf,
+		KappaDriven = MCIterative
 	}
 }

@@ -54,6 +54,10 @@ namespace SolviVia.Model.Enums
 		/// Interface equilibrium
 		/// </summary>
 		[Description("Interface Equilibrium")]
-		InterfaceEquilibrium = 7
+		InterfaceEquilibrium = 7,
+
+		Default = None,
+		Strain = 8,
+		TriLinear = 9
 	}
 }

@@ -23,6 +23,9 @@ namespace SolviVia.Model.Enums
 		/// <summary>
 		/// Half-Gauss quadrature
 		/// </summary>
-		Morten = 3
+		Morten = 3,
+
+		Linear = 4,
+		Undefined = -1
 	}
 }

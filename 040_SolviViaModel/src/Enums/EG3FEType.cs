@@ -24,6 +24,10 @@ namespace SolviVia.Model.Enums
 		/// The mixed
 		/// </summary>
 		[Description("Mixed")]
-		Mixed = 2
+		Mixed = 2,
+
+		UpperBound = Upper,
+		lower = Lower,
+		mixed = Mixed
 	}
 }

@@ -32,6 +32,9 @@ namespace SolviVia.Model.Enums
 		/// The Drucker Prager membrane
 		/// </summary>
 		[Description("Drucker-Prager")]
-		DruckerPrager = 4
+		DruckerPrager = 4,
+
+		RCw_Wood_Armer = 5,
+		RCw_Bar_Wise = 6
 	}
 }

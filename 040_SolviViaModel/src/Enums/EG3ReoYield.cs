@@ -13,6 +13,8 @@ namespace SolviVia.Model.Enums
 		/// <summary>
 		/// The Mises
 		/// </summary>
-		Mises = 1
+		Mises = 1,
+
+		Rankine = 2
 	}
 }

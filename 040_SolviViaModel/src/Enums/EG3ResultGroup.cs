@@ -33,6 +33,20 @@ namespace SolviVia.Model.Enums
 		/// <summary>
 		/// For XY plotting
 		/// </summary>
-		XYplots = 4
+		XYplots = 4,
+
+		Solid = Solids,
+		G3FESolid = Solids,
+		Plasticity = Solids,
+		Interface = Shells,
+		Surface = Shells,
+		Elastoplastic = Shells,
+		PlasticPoints = Shells,
+		SteadyState_WorkDualized = Shells,
+		Anything = None,
+		External = None,
+		MSH = None,
+		All = None,
+		Simulation = None
 	}
 }

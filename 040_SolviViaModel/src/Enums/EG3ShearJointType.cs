@@ -23,6 +23,11 @@ namespace SolviVia.Model.Enums
 		/// Quadratic patch
 		/// </summary>
 		[Description("Quadratic Patch")]
-		QuadraticPatch = 2
+		QuadraticPatch = 2,
+
+		Spring = Springs,
+		Linear = LinearPatch,
+		Quadratic = QuadraticPatch,
+		None = -1
 	}
 }

@@ -18,6 +18,8 @@ namespace SolviVia.Model.Enums
 		/// <summary>
 		/// The Nielsen
 		/// </summary>
-		Nielsen = 2
+		Nielsen = 2,
+
+		Limits = 3
 	}
 }

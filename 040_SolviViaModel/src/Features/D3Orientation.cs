@@ -18,6 +18,8 @@ namespace SolviVia.Model.Features
 		/// <summary>
 		/// The internal
 		/// </summary>
-		Internal = 2
+		Internal = 2,
+
+		Default = Forward
 	}
 }
