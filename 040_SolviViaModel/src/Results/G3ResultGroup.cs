@@ -19,6 +19,11 @@ namespace SolviVia.Model.Results
 
 		public int[] Indexes { get; set; }
 
+		/// <summary>
+		/// The scale of the drawn deformation, in percent
+		/// </summary>
+		public double DeformationPercentage { get; set; }
+
 		public G3ResultVariable StageDeformationVectors { get; set; }
 
 		public G3ResultVariable TotalDeformationVectors { get; set; }
@@ -89,6 +94,7 @@ namespace SolviVia.Model.Results
 
 	public class G3ResultRange
 	{
+		public double AverageValue { get; set; }
 		public double DataMaximumValue { get; set; }
 		public double DataMinimumValue { get; set; }
 		public bool IsExtended { get; set; }
