@@ -42,14 +42,14 @@ namespace SolviVia.Cmd {
 
         public override G3Output Run(int run) {
             var fMap = new FieldMap(progress)
-                .Config("c", excludeZeros: false)
-                .Config("Phi", excludeZeros: true)
-                .Config("k", excludeZeros: false)
-                .Config("M", excludeZeros: false)
-                .Config("suc", excludeZeros: false)
-                .Config("cu", excludeZeros: false)
-                .Config("sue", excludeZeros: false)
-                .Config("Phi_tc", excludeZeros: false);
+                .Config("c", isAngle: false)
+                .Config("Phi", isAngle: true)
+                .Config("k", isAngle: false)
+                .Config("M", isAngle: false)
+                .Config("suc", isAngle: false)
+                .Config("cu", isAngle: false)
+                .Config("sue", isAngle: false)
+                .Config("Phi_tc", isAngle: false);
 
             using (fMap) {
                 logger.WriteBeginStage(stage);

@@ -7,6 +7,7 @@ using Telmeza.G3.Common;
 using Synevan.Data;
 using Synevan;
 using SolviVia.Model.Interfaces;
+using SolviVia.Model.Meshing;
 using Telmeza.Mesh.D3;
 using Telmeza.Mesh;
 
@@ -125,7 +126,7 @@ namespace SolviVia.Cmd.HookerHandlers
                 case "Trace":
                     break;
                 case "Current_Analysis_Stage":
-                    PlotDataWriter.Singleton.SetCurrentStage(e.Text);
+                    PlotDataWriter.Singleton.SetCurrentStage((G3Stage)e.Text);
                     break;
                 case "G3Solve":
                     break;
