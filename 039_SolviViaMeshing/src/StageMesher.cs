@@ -1,5 +1,4 @@
 using VelreNex;
-using Telmeza.Mesh;
 using SolviVia.Common;
 using SolviVia.Common.Extensions;
 using SolviVia.Meshing.MeshGems;
@@ -12,7 +11,6 @@ using Synevan.Shared;
 using Synevan.Shared.Utilities;
 using Shape = SolviVia.Model.Geometry.Shape;
 using SolviVia.Common.Interfaces;
-using BELTETRA.Utils.Helpers;
 
 using System;
 using System.Reflection;

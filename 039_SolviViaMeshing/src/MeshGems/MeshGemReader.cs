@@ -5,7 +5,6 @@ using System.IO;
 using SolviVia.Common;
 using SolviVia.Model.Meshing;
 using SolviVia.Model.Geometry;
-using static SolviVia.Model.Meshing.Utils;
 
 
 namespace SolviVia.Meshing.MeshGems

@@ -1,4 +1,3 @@
-using Telmeza.Mesh;
 using Synevan;
 using SolviVia.Common.Interfaces;
 using SolviVia.Model.Meshing;

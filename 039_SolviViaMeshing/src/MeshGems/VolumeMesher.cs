@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using SolviVia.Common.Interfaces;
 using SolviVia.Model.Meshing;
-using Telmeza.Mesh;
 using Synevan;
 using Synevan.Shared;
 using Synevan.Shared.Utilities;
