@@ -525,7 +525,7 @@ namespace SolviVia.Data
                     var dic = new Dictionary<OCTopoDS_Shape, double[]>();
                     // The vector is the comma-joined list written by Serialize. Items that cannot
                     // be parsed become 0, and a missing Vector element makes this return null.
-                    dic.Add(topo, _vec.Split(",").Select(i => i.ToDouble(0)).ToArray());
+                    dic.Add(topo, _vec.Split(',').Select(i => i.ToDouble(0)).ToArray());
                     return dic;
                 }
                 return null;

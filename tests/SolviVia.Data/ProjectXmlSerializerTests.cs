@@ -1,0 +1,63 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+using SolviVia.Data;
+using SolviVia.Data.Migration;
+using Synevan.Data;
+using Synevan.Shared;
+using Xunit;
+
+namespace SolviVia.Tests.Data
+{
+    public class ProjectXmlSerializerTests
+    {
+        // A project saved by file version 1.4: one material, one stage without geometry.
+        private const string Version14 =
+            "<Project GUID='6f1c2a53-9a43-4c1e-9a55-0d3f4c1b7e21' Name='Dam' FileVersion='1.4' SaveResults='No'>" +
+            "<Materials><Material ID='1'><Name>Clay</Name><Category>Solid</Category><Type>Mohr-Coulomb</Type>" +
+            "<Parameters><c>12</c></Parameters></Material></Materials>" +
+            "<Stages><Stage GUID='0b8e4d7a-1f2c-4e3b-8a6d-5c9e2f1a3b4d' Name='Stage 1' AnalysisType='LimitAnalysis' RunFlag='Passed' DesignApproach='Unity'>" +
+            "<Parameters><LoadCategory>SelfWeight</LoadCategory><MeshScaling>2</MeshScaling></Parameters>" +
+            "<Features><Feature Type='SolviVia.Model.Features.D3DistributedLoad' LoadOption='Fixed'/></Features>" +
+            "<MeshResult/><Results/></Stage></Stages></Project>";
+
+        [Fact]
+        public void MigrationsBringA14FileToTheCurrentVersion()
+        {
+            var node = XElement.Parse(Version14);
+
+            new MigrationManager("1.5.5").Process(null, node);
+
+            Assert.Equal("6f1c2a53-9a43-4c1e-9a55-0d3f4c1b7e21", (string)node.Attribute("GUID"));
+            Assert.Equal("Yes", (string)node.Attribute("SaveResults"));
+            Assert.Equal("ExternalFiles", (string)node.Attribute("ResultLocation"));
+            var stage = node.Element("Stages").Element("Stage");
+            Assert.Equal("Passed", (string)stage.Element("Results").Attribute("Status"));
+            Assert.Equal("D3FixedDistributedLoad", (string)stage.Element("Features").Element("Feature").Attribute("Type"));
+            Assert.Null(stage.Element("MeshResult"));
+            Assert.Null(stage.Element("Parameters").Element("LoadCategory"));
+            Assert.NotNull(stage.Element("Parameters").Element("MeshScaling"));
+        }
+
+        [Fact]
+        public void DeserializeMigratesAndFillsParametersFromTheEmbeddedSettings()
+        {
+            var locator = new SimpleServiceLocator();
+            locator.Register(() => new ResourceProvider());
+            var file = Version14.Replace("<Features><Feature Type='SolviVia.Model.Features.D3DistributedLoad' LoadOption='Fixed'/></Features>", "")
+                .Replace("<MeshResult/><Results/>", "");
+
+            var project = new ProjectXmlSerializer(locator).Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(file)));
+
+            Assert.Equal(EYesNo.Yes, project.SaveResults);
+            Assert.Equal(EResultLocation.ExternalFiles, project.ResultLocation);
+            Assert.Equal(12.0, project.Materials[1].Parameters.GetValue("c"));
+            var stage = project.Stages.Single();
+            Assert.Equal(EAnalysisType.LimitAnalysis, stage.AnalysisType);
+            Assert.Equal(2.0, stage.Parameters.GetValue("MeshScaling"));
+            Assert.Equal(1000, stage.Parameters.GetValue("StartElements"));
+            Assert.Equal("Unity", stage.DesignApproach.Name);
+        }
+    }
+}
