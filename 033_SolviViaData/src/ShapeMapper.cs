@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using VelreNex;
 using Synevan;
+using Synevan.Common.Extensions;
 using Synevan.Shared.Utilities;
 using SolviVia.Common.Extensions;
 using SolviVia.Model;
@@ -158,7 +159,7 @@ namespace SolviVia.Data
         /// <returns>The shape</returns>
         public OCTopoDS_Shape FindShape(Type type, int key)
         {
-            var kind = type.ResolveKind();
+            var kind = ShapeKindHelper.ResolveKind(type);
             return _containers[kind].First(i => i.Id == key).Topo;
         }
 
