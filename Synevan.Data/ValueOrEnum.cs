@@ -58,5 +58,14 @@ namespace Synevan.Data
         {
             return _current is double d ? d.ToString("R", CultureInfo.InvariantCulture) : _current?.ToString();
         }
+
+        /// <summary>
+        /// The text of the current value, a number in the current culture when localized, else as
+        /// ToString() gives it (the form Parse reads back).
+        /// </summary>
+        public string ToString(bool localized)
+        {
+            return localized && _current is double d ? d.ToString(CultureInfo.CurrentCulture) : ToString();
+        }
     }
 }

@@ -369,7 +369,7 @@ namespace SolviVia.Data
       // must match the flattening done when writing.
       var chunked = all.Split(domain.Lvl + 1);
 
-      domain.Smp = chunked.Select(i => new Synevan.Numeric.TreeSimplex(0, null, null) { Nod = i }).ToList();
+      domain.Smp = chunked.Select(i => new Synevan.Numeric.TreeSimplex(0) { Nod = i }).ToList();
     }
 
     private void ReadXml(Dictionary<string, CriticalValue> criticalResults, XElement criticalNode)

@@ -24,6 +24,14 @@ namespace Synevan.Shared.Extensions
         }
 
         /// <summary>
+        /// The enum member named by the text (any case); throws when there is none.
+        /// </summary>
+        public static T ToEnum<T>(this string text) where T : struct
+        {
+            return (T)Enum.Parse(typeof(T), text, true);
+        }
+
+        /// <summary>
         /// The numbers joined by the separator, e.g. "3 7 12".
         /// </summary>
         public static string ToDelimText(this int[] values, char separator)
