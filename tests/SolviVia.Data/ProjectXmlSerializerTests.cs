@@ -12,9 +12,9 @@ namespace SolviVia.Tests.Data
 {
     public class ProjectXmlSerializerTests
     {
-        // A project saved by file version 1.4: one material, one stage without geometry.
-        private const string Version14 =
-            "<Project GUID='6f1c2a53-9a43-4c1e-9a55-0d3f4c1b7e21' Name='Dam' FileVersion='1.4' SaveResults='No'>" +
+        // A project saved by file version 1.3: one material, one stage without geometry.
+        private const string Version13 =
+            "<Project GUID='6f1c2a53-9a43-4c1e-9a55-0d3f4c1b7e21' Name='Dam' FileVersion='1.3' SaveResults='No'>" +
             "<Materials><Material ID='1'><Name>Clay</Name><Category>Solid</Category><Type>Mohr-Coulomb</Type>" +
             "<Parameters><c>12</c></Parameters></Material></Materials>" +
             "<Stages><Stage GUID='0b8e4d7a-1f2c-4e3b-8a6d-5c9e2f1a3b4d' Name='Stage 1' AnalysisType='LimitAnalysis' RunFlag='Passed' DesignApproach='Unity'>" +
@@ -23,9 +23,9 @@ namespace SolviVia.Tests.Data
             "<MeshResult/><Results/></Stage></Stages></Project>";
 
         [Fact]
-        public void MigrationsBringA14FileToTheCurrentVersion()
+        public void MigrationsBringA13FileToTheCurrentVersion()
         {
-            var node = XElement.Parse(Version14);
+            var node = XElement.Parse(Version13);
 
             new MigrationManager("1.5.5").Process(null, node);
 
@@ -45,7 +45,7 @@ namespace SolviVia.Tests.Data
         {
             var locator = new SimpleServiceLocator();
             locator.Register(() => new ResourceProvider());
-            var file = Version14.Replace("<Features><Feature Type='SolviVia.Model.Features.D3DistributedLoad' LoadOption='Fixed'/></Features>", "")
+            var file = Version13.Replace("<Features><Feature Type='SolviVia.Model.Features.D3DistributedLoad' LoadOption='Fixed'/></Features>", "")
                 .Replace("<MeshResult/><Results/>", "");
 
             var project = new ProjectXmlSerializer(locator).Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(file)));
