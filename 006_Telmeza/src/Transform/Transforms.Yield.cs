@@ -33,7 +33,12 @@ namespace Telmeza.Transform
             {
                 if (!NodCon[nod].ContainsKey(c)) NodCon[nod][c] = new List<int>();
                 if (!NodPos[nod].ContainsKey(c)) NodPos[nod][c] = new List<int>();
-                if (NodCon[nod][c].Count == 0) NodStr[nod][c] = pos;
+                if (NodCon[nod][c].Count == 0)
+                {
+                    if (NodStr == null) NodStr = new Dictionary<FENode, Dictionary<ECone, int>>();
+                    if (!NodStr.ContainsKey(nod)) NodStr[nod] = new Dictionary<ECone, int>();
+                    NodStr[nod][c] = pos;
+                }
                 NodCon[nod][c].Add(len);
                 NodPos[nod][c].Add(pos);
             }
@@ -290,8 +295,9 @@ namespace Telmeza.Transform
 
         /// <summary>
         /// The plane Σ coef[e]·σ[str + pstn[e]] ≤ val (pstn: local index of each entry) with a
-        /// linear slack s: Σ coef·σ + s = val. With replace the entries named in coef are linked
-        /// through T to a new free block; without it the free block recorded for the node is used.
+        /// linear slack s: Σ coef·σ + s = val. When an earlier cone of the node kept its free block
+        /// in dev[ECone.F], that block is used; else with replace the entries named in coef are
+        /// linked through T to a new free block, and without it the block in NodStr is used.
         /// </summary>
         public static void TransformPlane(Dictionary<ECone, Cone> K, bool replace, FENode nod, double val, Dictionary<EFEDof, double> coef,
                                           Dictionary<ECone, CoordList> A, Dictionary<int, double> RA, Dictionary<ECone, CoordList> T, Dictionary<int, double> RT,
@@ -299,7 +305,9 @@ namespace Telmeza.Transform
                                           ref int AnumRow, int str, Dictionary<ECone, int> dev, Dictionary<EFEDof, int> pstn)
         {
             int l = NewBlock(K, nod, ECone.L, 1);
-            if (replace)
+            if (dev != null && dev.ContainsKey(ECone.F))
+                foreach (var c in coef) A[ECone.F].Add(c.Value, AnumRow, dev[ECone.F] + pstn[c.Key], 0, true);
+            else if (replace)
             {
                 int f = NewBlock(K, nod, ECone.F, coef.Count);
                 foreach (var c in coef)
@@ -311,6 +319,14 @@ namespace Telmeza.Transform
             else
                 foreach (var c in coef) A[ECone.F].Add(c.Value, AnumRow, NodStr[nod][ECone.F] + pstn[c.Key], 0, true);
             A[ECone.L].Add(1, AnumRow, l, 0, true);
+            RA.Add(val, AnumRow++, 0, true);
+        }
+
+        /// <summary>Rewrites the right-hand side of the row TransformPlane added.</summary>
+        public static void UpdatePlane(Dictionary<ECone, Cone> K, bool replace, double val, Dictionary<EFEDof, double> coef,
+                                       Dictionary<int, double> RA, Dictionary<int, double> RT, Dictionary<ECone, Dictionary<EFEDof, double>> r,
+                                       ref int AnumRow, int str, Dictionary<ECone, int> dev, Dictionary<EFEDof, int> pstn)
+        {
             RA.Add(val, AnumRow++, 0, true);
         }
 

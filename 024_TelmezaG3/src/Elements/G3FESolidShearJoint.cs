@@ -1,7 +1,6 @@
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
-using Telmeza.Graphics;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -279,6 +278,6 @@ namespace Telmeza.G3.Elements
             }
         }
 
-        public override bool HasResults() => Fea is G3ShearJoint;
+        public override bool HasResults(EFEDofType dofTyp = EFEDofType.ALL) => Fea is G3ShearJoint;
     }
 }
