@@ -10,6 +10,7 @@ using Synevan.Numeric;
 using Synevan.Shared.Extensions;
 using SolviVia.Common.Extensions;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using SolviVia.Model.Attributes;
 using SolviVia.Model.Extensions;
 using SolviVia.Model.Features;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.IO;
 using System.Xml.Linq;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using SolviVia.Model.Extensions;
 using Synevan;
 using Synevan.Data;

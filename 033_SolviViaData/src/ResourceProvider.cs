@@ -5,6 +5,7 @@ using System.IO;
 
 using System.Xml;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using SolviVia.Model.Interfaces;
 using Synevan.Data;
 using Synevan.Parameters;
