@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
+using Synevan.Data;
 
 namespace Synevan.Parameters
 {
@@ -118,6 +119,15 @@ namespace Synevan.Parameters
         {
             foreach (var p in _properties)
                 writer.WriteElementString(p.Name, p.ValueToString());
+        }
+
+        /// <summary>
+        /// Makes this set hold copies of the descriptor set's parameters, with their values, in
+        /// place of its own.
+        /// </summary>
+        public void LoadParametersFromTypeDescriptor(SynevanParameters descriptor)
+        {
+            _properties = descriptor._properties.Select(p => p.Clone(this)).ToList();
         }
 
         /// <summary>
