@@ -13,6 +13,7 @@ using Synevan.Shared;
 using Synevan.Shared.Utilities;
 using VelreNex;
 using Xunit;
+using Stage = SolviVia.Model.Stage;
 
 namespace SolviVia.Tests.Meshing
 {
