@@ -1,6 +1,7 @@
 using SolviVia.Cmd.HookerHandlers;
 using SolviVia.Model;
 using Synevan.Data;
+using Synevan;
 using Synevan.Shared;
 using Telmeza.Extensions;
 using System;

@@ -5,6 +5,8 @@ using SolviVia.Cmd;
 using Synevan;
 using Synevan.Shared.Utilities;
 using Synevan.Shared;
+using Synevan.Data;
+using Stage = SolviVia.Model.Stage;
 using System;
 using System.IO;
 using Synevan.Parameters;

@@ -159,7 +159,7 @@ namespace SolviVia.Cmd.HookerHandlers
 
                 if (Var.ContainsKey("f(σ′)"))
                 {
-                    Var["f(σ′)"][nod.ID] = mat.GetYield(nod, fem, info, Par, Var, EDimensionality.D3, v, redFct, SclFct, dlT: false);
+                    Var["f(σ′)"][nod.ID] = mat.GetYield(nod, fem, info, Par, Var, EDimensionality.D3, v, redFct, SclFct, scaled: false);
                 }
 
                 // The plastic multiplier is skipped once the analysis is flagged to terminate.
