@@ -7,8 +7,6 @@ using System.Runtime.CompilerServices;
 using Synevan.Mesh;
 using Synevan.Data;
 using Synevan.Shared;
-using Synevan.Shared.Enums;
-using Synevan.Analysis;
 
 using Telmeza.Fem;
 using Telmeza.Mesh;

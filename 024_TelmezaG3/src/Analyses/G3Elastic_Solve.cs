@@ -6,8 +6,6 @@ using System.Runtime.CompilerServices;
 
 using Synevan.Mesh;
 using Synevan.Data;
-using Synevan.Analysis;
-using Synevan.Shared.Enums;
 
 using Telmeza.Fem;
 using Telmeza.Extensions;

@@ -8,7 +8,6 @@ using Telmeza.G3.Common;
 using Synevan.Localize;
 using Synevan.Localize.Resources;
 using SolviVia.Model.Results;
-using SolviVia.Model.Tables;
 using Synevan.Numeric;
 using SolviVia.Model;
 using SolviVia.Model.Enums;

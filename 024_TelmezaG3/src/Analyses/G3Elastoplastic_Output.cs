@@ -8,9 +8,7 @@ using Synevan.Localize;
 using Telmeza.G3.Common;
 using Synevan.Numeric;
 using SolviVia.Model.Results;
-using SolviVia.Model.Tables;
 using SolviVia.Model.Enums;
-using SolviVia.Model.FeElements;
 using SolviVia.Model;
 using Sp.Agent.Core.Execution;
 

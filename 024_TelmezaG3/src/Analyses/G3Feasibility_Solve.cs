@@ -5,7 +5,6 @@ using System.Linq;
 using Telmeza.Mesh;
 using SolviVia.Model;
 using Telmeza.Extensions;
-using static Telmeza.G3.Visual.Out;
 using Telmeza.Fem;
 using Synevan.Numeric;
 using SolviVia.Model.Enums;

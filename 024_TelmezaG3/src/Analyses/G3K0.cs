@@ -14,9 +14,6 @@ using Synevan.Numeric;
 using SolviVia.Model;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Extensions;
-using SolviVia.Model.Geom;
-using static Telmeza.Extensions.StochasticExtensions;
-using static Telmeza.G3.Common.G3Solver;
 
 namespace Telmeza.G3.Analyses
 {

@@ -16,11 +16,8 @@ using Synevan.Shared;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Geometry;
 using SolviVia.Model;
-using SolviVia.Model.FEM;
 using SolviVia.Model.Results;
-using SolviVia.Model.Backgrounds;
 using SolviVia.Model.Attributes;
-using SolviVia.Model.Utilities;
 
 using Synevan.Localize;
 using Sp.Agent.Core.Execution;

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using SolviVia.Model.Utilities;
 using Telmeza.Mesh.D3;
 using Synevan.Data;
 using Synevan.Numeric;

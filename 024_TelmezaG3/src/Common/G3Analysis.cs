@@ -5,7 +5,6 @@ using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Parameters;
-using Telmeza.Common;
 using Telmeza.Extensions;
 using System.IO;
 using System.Diagnostics;

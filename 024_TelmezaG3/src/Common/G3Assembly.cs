@@ -33,7 +33,7 @@ namespace Telmeza.G3.Common
 	/// <summary>
 	/// Abstract G3 G3Assembles
 	/// </summary>
-    public abstract class G3Assemble 
+    public abstract partial class G3Assemble 
     {
         // data
         internal G3Analysis Analysis;

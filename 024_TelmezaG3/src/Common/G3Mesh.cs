@@ -12,7 +12,6 @@ using Synevan.Numeric;
 using Sp.Agent.Core.Execution;
 using SolviVia.Model;
 using Telmeza.Mesh.D3;
-using Synevan.Shared.Math.Decomposition;
 
 namespace Telmeza.G3.Common {
 	public class G3Mesh : D3Mesh {

@@ -10,7 +10,6 @@ using Synevan.Mesh;
 using Telmeza.G3.Features;
 using SolviVia.Model.Attributes;
 using Synevan.Localize;
-using SolviVia.Model.Analyses;
 using SolviVia.Model.Results;
 using SolviVia.Model.Enums;
 using Sp.Agent.Core.Execution;

@@ -17,8 +17,6 @@ using Synevan.Numeric;
 using SolviVia.Model;
 using SolviVia.Model.Meshing;
 using SolviVia.Model.Interfaces;
-using SolviVia.Model.Fem;
-using SolviVia.Model.Fem2d;
 using Synevan.Localize;
 using Synevan.Localize.Resources;
 using Telmeza.Fem;

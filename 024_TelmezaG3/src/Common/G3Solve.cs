@@ -13,7 +13,6 @@ using Telmeza.Conic;
 using Synevan.Localize.Resources;
 using Telmeza.Fem;
 using Telmeza.Transform;
-using Synevan.Shared.Mathematics;
 using Telmeza.Extensions;
 using Sp.Agent.Core.Execution;
 // ReSharper disable PossibleNullReferenceException

@@ -1,5 +1,6 @@
 using System;
 using Synevan.Data;
+using SolviVia.Model;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Meshing;
 using SolviVia.Model.Results;

@@ -12,8 +12,6 @@ using SolviVia.Model.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SolviVia.Model.Constitutive;
-using Synevan.Shared.Common.ExceptionHandling;
 
 namespace Telmeza.G3.Elements
 {

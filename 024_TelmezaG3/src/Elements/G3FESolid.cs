@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Telmeza.Common.SimplexMatrices;
 using Telmeza.Fem;
 using Telmeza.G3.Common;
 using Telmeza.Transform;
@@ -15,7 +14,6 @@ using SolviVia.Model.Enums;
 using SolviVia.Model.Results;
 using Sp.Agent;
 using Sp.Agent.Core.Execution;
-using Distributions = Telmeza.Common.Distributions.Distributions;
 
 namespace Telmeza.G3.Elements
 {

@@ -6,7 +6,6 @@ using Synevan.Numeric;
 using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Parameters;
-using Telmeza.Common;
 using Telmeza.G3.Common;
 using Telmeza.G3.Features;
 using Telmeza.Fem;

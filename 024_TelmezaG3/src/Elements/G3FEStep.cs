@@ -9,14 +9,9 @@ using Synevan.Numeric;
 using SolviVia.Model.Results;
 using SolviVia.Model.Enums;
 using Synevan.Parameters;
-using SolviVia.Model.Features.StageProperties;
 using SolviVia.Model.Features;
-using SolviVia.Model.Features.Values;
-using SolviVia.Model.Features.Strongforms;
 using Telmeza.Fem;
 using Synevan.Localize;
-using SolviVia.Model.Features.HydrogeoProperties;
-using SolviVia.Model.Features.ShapeFunctions;
 
 namespace Telmeza.G3.Elements
 {

@@ -7,7 +7,6 @@ using Synevan.Data;
 using Synevan.Parameters;
 using Synevan.Shared;
 using SolviVia.Model.Enums;
-using SolviVia.Model.Features.Values;
 using SolviVia.Model.Results;
 using Telmeza.Fem;
 using Synevan.Localize;

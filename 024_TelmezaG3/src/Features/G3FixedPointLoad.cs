@@ -4,7 +4,6 @@ namespace Telmeza.G3.Features
 {
     using SolviVia.Model.Attributes;
     using SolviVia.Model.Enums;
-    using SolviVia.Model.Localization;
 
     /// <summary>
     /// Fixed point load, with option BodyLoad, grouped with the mesh results.

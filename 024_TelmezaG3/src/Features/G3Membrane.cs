@@ -5,7 +5,6 @@ using Synevan.Data;
 using Synevan.Localize;
 using Synevan.Mesh;
 using Synevan.Numeric;
-using Synevan.Shared.Localize;
 using SolviVia.Model.Attributes;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Extensions;

@@ -1,7 +1,6 @@
 using Telmeza.G3.Common;
 using Telmeza.G3.Elements;
 using Synevan.Localize;
-using Synevan.Shared.Localize;
 using SolviVia.Model.Attributes;
 using SolviVia.Model.Enums;
 using System;

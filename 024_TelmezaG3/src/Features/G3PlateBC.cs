@@ -7,7 +7,6 @@ using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Parameters;
 using Synevan.Shared.Extensions;
-using Synevan.Shared.Localize;
 using SolviVia.Model.Attributes;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Extensions;

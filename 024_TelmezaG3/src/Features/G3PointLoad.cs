@@ -10,7 +10,6 @@ using SolviVia.Model.Attributes;
 using Synevan.Common.Extensions;
 using Synevan.Data;
 using Synevan.Numeric;
-using SolviVia.Model.Shared.Units;
 
 namespace Telmeza.G3.Features
 {

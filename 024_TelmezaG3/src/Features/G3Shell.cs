@@ -4,7 +4,6 @@ using Telmeza.G3.Elements;
 using Synevan.Localize;
 using Synevan.Mesh;
 using Synevan.Numeric;
-using Synevan.Shared.Localize;
 using SolviVia.Model.Attributes;
 using SolviVia.Model.Enums;
 using System;

@@ -13,7 +13,6 @@ using Synevan.Data;
 using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Parameters;
-using Synevan.Shared.CommonTable;
 using Synevan.Shared.Extensions;
 
 namespace Telmeza.G3.Features

@@ -6,7 +6,6 @@ using Synevan.Data;
 using Synevan.Parameters;
 using Synevan.Shared;
 using Synevan.Localize;
-using G3 = Telmeza.G3.Common.G3Extensions;
 using Telmeza.G3.Common;
 using Telmeza.Fem;
 using Telmeza.Conic;

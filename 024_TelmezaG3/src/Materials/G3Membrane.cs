@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Telmeza.Common;
 using System.Runtime.CompilerServices;
 using Telmeza.Extensions;
 using Telmeza.Transform;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Synevan.Data;
 using Sp.Agent.Core;
 using Sp.Agent.Core.Execution;
-using Telmeza.Common;
 using Telmeza.G3.Common;
 using Telmeza.Conic;
 using Telmeza.Transform;
@@ -13,7 +12,6 @@ using Telmeza.Fem;
 using Synevan.Numeric;
 using static System.Math;
 using static Telmeza.Fem.Stress;
-using static Telmeza.Fem.Strain;
 using static Telmeza.Extensions.Tables;
 using Synevan.Parameters;
 namespace Telmeza.G3.Materials

@@ -11,8 +11,6 @@ using Telmeza.Fem;
 using Telmeza.Transform;
 using System.Reflection;
 using SolviVia.Model.Enums;
-using SolviVia.Model.VisualObjects;
-using SolviVia.Model.Constructors;
 using System.Xml.Linq;
 using System.Runtime.CompilerServices;
 using Telmeza.G3.Common;

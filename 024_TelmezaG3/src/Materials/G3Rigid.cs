@@ -10,7 +10,6 @@ namespace Telmeza.G3.Materials {
   using Synevan.Data;
   using Synevan.Parameters;
 
-  using Telmeza.Common;
   using Telmeza.Conic;
   using Telmeza.Fem;
   using Telmeza.G3.Common;
