@@ -13,6 +13,8 @@ namespace Telmeza.Fem
     {
         /// <summary>Per material and kind of unknown, the local index of each unknown of a node.</summary>
         public static Dictionary<Material, Dictionary<EFEDofType, Dictionary<EFEDof, int>>> MatDof;
+        /// <summary>The material variable name of each material-specific unknown.</summary>
+        public static Dictionary<EFEDof, string> MatVar;
 
         public int ID;
         public EFEDofType Typ;
@@ -35,6 +37,10 @@ namespace Telmeza.Fem
         public double[][] Crd;
         public Dictionary<EFEDofType, FENode[]> Nod = new Dictionary<EFEDofType, FENode[]>();
         public Material Mat;
+        /// <summary>The mesh domain the element discretises.</summary>
+        public DDomain Dom;
+        /// <summary>The element this one refers to (e.g. the supporting element of a joint).</summary>
+        public FElement Ref;
 
         public FElement(int lvl, double[][] crd)
         {

@@ -53,7 +53,7 @@ namespace Telmeza.G3.Common
         /// empty slot): when the value turns back on the last step it is replaced by the mean of
         /// the value and the previous one. The history is shifted and takes the returned value.
         /// </summary>
-        public static double Damp(double value, double[] history, bool reset)
+        public static double Damp(this double value, double[] history, bool reset = false)
         {
             if (reset) Vec.Init(history, double.MinValue);
             var ret = value;
@@ -68,7 +68,7 @@ namespace Telmeza.G3.Common
         /// <summary>
         /// The reinforcement element type for a membrane element choice (Gauss when undefined).
         /// </summary>
-        public static Type GetFemReoType(G3Feature feature, EG3FEMembraneType type)
+        public static Type GetFemReoType(this G3Feature feature, EG3FEMembraneType type)
         {
             switch (type)
             {
@@ -82,7 +82,7 @@ namespace Telmeza.G3.Common
         /// <summary>
         /// The membrane element type for a membrane element choice (Gauss when undefined).
         /// </summary>
-        public static Type GetFemMembraneType(G3Feature feature, EG3FEMembraneType type)
+        public static Type GetFemMembraneType(this G3Feature feature, EG3FEMembraneType type)
         {
             switch (type)
             {

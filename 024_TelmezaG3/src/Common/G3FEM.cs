@@ -178,7 +178,7 @@ namespace Telmeza.G3.Common
         }
 
         
-        public G3FElementFactory ResolveFactory(Type femTyp, Dictionary<string, Type> subTypes)
+        public G3FElementFactory ResolveFactory(Type femTyp, Dictionary<string, Type> subTypes = null)
         {
             Hooker.Trace(new object[] { femTyp, subTypes });
             // Factories are found by naming convention, the element type's full name plus

@@ -77,7 +77,7 @@ namespace Telmeza.G3.Common {
 					if ((category == null || inf.Category.Contains(category)) && inf.PropertyType == typeof(MaterialParameter)) {
 						var par = inf.GetValue(inf.Name) as MaterialParameter;
 						if (par              != null && 
-							par.Data [EMaterialParameterDependency.None].Type != ESpecialEMPType.Constant) return false;
+							par.Data [EMaterialParameterDependency.None].Type != EMaterialParameterType.Constant) return false;
 					}
 				}
 			}

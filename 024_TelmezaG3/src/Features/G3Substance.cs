@@ -101,7 +101,7 @@ namespace Telmeza.G3.Features
 		/// <param name="femTyp"></param>
 		/// <param name="supTyp"></param>
 		/// <param name="subTypes"></param>
-		public void Discretize(G3FEM fem, Type femTyp, Type supTyp, Dictionary<string, Type> subTypes)
+		public void Discretize(G3FEM fem, Type femTyp, Type supTyp, Dictionary<string, Type> subTypes = null)
 		{
 			G3FElementFactory factory = fem.ResolveFactory(femTyp, subTypes);
 			factory.Initialize(this, supTyp);

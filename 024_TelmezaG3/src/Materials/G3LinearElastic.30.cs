@@ -17,6 +17,7 @@ using Synevan.Shared;
 using Telmeza.Conic;
 using Telmeza.Transform;
 using Sp.Agent.Core;
+using Execution = Sp.Agent.Core.Execution;
 
 namespace Telmeza.G3.Materials
 {

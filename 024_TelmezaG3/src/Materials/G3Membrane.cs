@@ -471,7 +471,7 @@ namespace Telmeza.G3.Materials
             foreach (ECone key in D.Keys) D[key].Clear();
             Dictionary<ECone, Dictionary<EFEDof, double>> Rs = Transforms.R[this];
             foreach (ECone key in Rs.Keys) Rs[key].Clear();
-            Dictionary<ECone, Dictionary<EFEDof, int>> Is = Transforms.I[this];
+            Dictionary<ECone, Dictionary<EFEDof, double>> Is = Transforms.I[this];
             foreach (ECone key in Is.Keys) Is[key].Clear();
             // Get dof
             Dictionary<EFEDof, int> dof = Dof[eltT][EFEDofType.DISPLACEMENT];
