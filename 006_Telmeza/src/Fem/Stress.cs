@@ -7,7 +7,7 @@ namespace Telmeza.Fem
     /// Stress invariants of a stress (or strain) vector: normal entries first (xx, yy[, zz]),
     /// then shear entries. Six or four entries hold three normal ones, three entries two.
     /// </summary>
-    public static class Stress
+    public static partial class Stress
     {
         private static int NumNormal(int len) => len == 3 ? 2 : Math.Min(3, len);
 

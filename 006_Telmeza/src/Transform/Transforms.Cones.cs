@@ -223,20 +223,20 @@ namespace Telmeza.Transform
         };
 
         /// <summary>Huber-Hencky-Mises in plane stress: √(σx² + σy² - σx·σy + 3τ²) ≤ s.</summary>
-        public static void TransformHHM(Dictionary<ECone, Cone> K, int prbDim, bool replace, EDimensionality prbSts, FENode nod, int numSts, double s,
+        public static void TransformHHM(Dictionary<ECone, Cone> K, int prbDim, bool replace, EDimensionality prbSts, FENode nod, int numSts, double sigma0,
                                         Dictionary<ECone, CoordList> A, Dictionary<int, double> RA, Dictionary<ECone, CoordList> T, Dictionary<int, double> RT,
-                                        Dictionary<ECone, Dictionary<EFEDof, Dictionary<int, double>>> d, Dictionary<ECone, Dictionary<EFEDof, double>> r,
-                                        Dictionary<ECone, Dictionary<EFEDof, double>> i, ref int AnumRow, int row, Dictionary<ECone, int> dev, Dictionary<EFEDof, int> dof)
+                                        Dictionary<ECone, Dictionary<EFEDof, Dictionary<int, double>>> D, Dictionary<ECone, Dictionary<EFEDof, double>> R,
+                                        Dictionary<ECone, Dictionary<EFEDof, double>> H, ref int AnumRow, int Str, Dictionary<ECone, int> k2aRow, Dictionary<EFEDof, int> m_sts)
         {
-            int f = PlaneBlock(K, T, nod, 3, row, dev, dof);
-            QuadCone(K, nod, A, RA, f, s, new double[3], MisesRows, ref AnumRow);
+            int f = PlaneBlock(K, T, nod, 3, Str, k2aRow, m_sts);
+            QuadCone(K, nod, A, RA, f, sigma0, new double[3], MisesRows, ref AnumRow);
         }
 
-        public static void UpdateHHM(Dictionary<ECone, Cone> K, int prbDim, bool replace, EDimensionality prbSts, FENode nod, int numSts, double s,
-                                     Dictionary<int, double> RA, Dictionary<int, double> RT, Dictionary<ECone, Dictionary<EFEDof, double>> r, ref int AnumRow, int row,
-                                     Dictionary<ECone, int> dev, Dictionary<EFEDof, int> dof)
+        public static void UpdateHHM(Dictionary<ECone, Cone> K, int prbDim, bool replace, EDimensionality prbSts, FENode nod, int numSts, double sigma0,
+                                     Dictionary<int, double> RA, Dictionary<int, double> RT, Dictionary<ECone, Dictionary<EFEDof, double>> R, ref int AnumRow, int Str,
+                                     Dictionary<ECone, int> k2aRow, Dictionary<EFEDof, int> m_sts)
         {
-            UpdateQuadCone(s, 3, RA, ref AnumRow);
+            UpdateQuadCone(sigma0, 3, RA, ref AnumRow);
         }
 
         /// <summary>Mohr-Coulomb in plane stress: √(((σx - σy)/2)² + τ²) ≤ m - n·(σx + σy)/2.</summary>
