@@ -1,7 +1,8 @@
 using System;
 using Synevan.Data;
+using Telmeza.Fem;
 
-namespace Telmeza.Fem
+namespace Telmeza
 {
     /// <summary>
     /// Yield function values of the yield criteria (tension positive): a positive value means

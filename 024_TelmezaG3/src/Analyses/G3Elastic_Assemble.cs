@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Synevan.Data;
 using Synevan.Numeric;
+using Telmeza.Extensions;
 using Telmeza.G3.Common;
 
 namespace Telmeza.G3.Analyses

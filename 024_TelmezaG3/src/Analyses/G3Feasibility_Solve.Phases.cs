@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using Synevan.Data;
+using Synevan.Numeric;
+using Telmeza.Conic;
 using Telmeza.G3.Common;
 
 namespace Telmeza.G3.Analyses
@@ -30,6 +32,18 @@ namespace Telmeza.G3.Analyses
                 Val["∫p·∆uᶦᵗʳ²"] = 0;
             }
             return true;
+        }
+
+        /// <summary>
+        /// Composes the cone program of the feasibility problem from the cones, constraints and
+        /// transforms: the common pre-composition, the objective and the primal program.
+        /// </summary>
+        internal bool Compose(SortedList<object, Dictionary<ECone, Cone>> KC, SortedList<object, Dictionary<ECone, CoordList>> AC, SortedList<object, Dictionary<int, double>> RA,
+                              SortedList<object, Dictionary<ECone, CoordList>> TC, SortedList<object, Dictionary<int, double>> RT, int option = 0)
+        {
+            PreCompose(KC, AC, RA, TC, RT, option);
+            FormObjective();
+            return ComposeOpt(option);
         }
 
         /// <summary>

@@ -198,7 +198,7 @@ namespace Telmeza.G3.Analyses
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal bool Compose(SortedList<EFEDofType, Dictionary<ECone, Cone>> KC, SortedList<EFEDofType, Dictionary<ECone, CoordList>> AC, SortedList<EFEDofType, Dictionary<int, double>> RA, SortedList<EFEDofType, Dictionary<ECone, CoordList>> TC, SortedList<EFEDofType, Dictionary<int, double>> RT, int option = 0) {
+        internal bool Compose(SortedList<object, Dictionary<ECone, Cone>> KC, SortedList<object, Dictionary<ECone, CoordList>> AC, SortedList<object, Dictionary<int, double>> RA, SortedList<object, Dictionary<ECone, CoordList>> TC, SortedList<object, Dictionary<int, double>> RT, int option = 0) {
             var args = new object[] { KC, AC, RA, TC, RT, option };
             return (bool)PermutedExecutionServices2.ExecuteMethod(this, "dc2977723a4d43f5bc142d1ac59325ff", "<permutation-id>", args, null, null);
         }

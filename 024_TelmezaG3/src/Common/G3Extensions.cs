@@ -164,5 +164,25 @@ namespace Telmeza.G3.Common
             }
             return result;
         }
+
+        /// <summary>
+        /// The range of a result variable over its values (NaN left out): data minimum and
+        /// maximum, the shown bounds and the average. Non-averaged values are taken at the given
+        /// indexes only, when there are any.
+        /// </summary>
+        public static void FormRange(this G3ResultVariable variable, bool averaged, int[] indexes)
+        {
+            if (variable.Values == null) return;
+            IEnumerable<double> values = !averaged && indexes != null && indexes.Length > 0
+                ? indexes.Where(i => i >= 0 && i < variable.Values.Length).Select(i => variable.Values[i])
+                : variable.Values;
+            var list = values.Where(v => !double.IsNaN(v)).ToList();
+            if (list.Count == 0) return;
+            var range = variable.Range;
+            range.DataMinimumValue = range.MinimumValue = range.LowerValue = list.Min();
+            range.DataMaximumValue = range.MaximumValue = range.UpperValue = list.Max();
+            range.AverageValue = list.Average();
+            range.IsUpdated = true;
+        }
     }
 }

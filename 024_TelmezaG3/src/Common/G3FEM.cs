@@ -18,6 +18,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Xml.Linq;
+using static Telmeza.G3.Common.G3Project;
 
 
 namespace Telmeza.G3.Common
@@ -25,7 +26,7 @@ namespace Telmeza.G3.Common
     /// <summary>
     /// The finite element model of a mesh.
     /// </summary>
-    public abstract class G3FEM
+    public abstract partial class G3FEM
     {
         /// <summary>
         /// Number of degrees of freedom for each node if the specified dof.

@@ -26,7 +26,7 @@ namespace Telmeza.G3.Common
     /// G3 Element.  An element created from a given mesh simplex (Smp) with a feature (Fea) of
     /// type FElementFeature without children.
     /// </summary>
-    public abstract class G3FElement : FElement, IComparable
+    public abstract partial class G3FElement : FElement, IComparable
     {
         /// <summary>
         /// Feature

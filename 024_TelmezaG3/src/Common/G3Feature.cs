@@ -24,7 +24,7 @@ namespace Telmeza.G3.Common
     /// Features sort by type, then by creation order; equality instead compares type and domain, so
     /// CompareTo and Equals do not agree for two features of the same type on the same domain.
     /// </summary>
-    public abstract class G3Feature : IComparable
+    public abstract partial class G3Feature : IComparable
     {
         /// <summary>
         /// Total number of features that have been created

@@ -13,6 +13,7 @@ using Synevan.Localize;
 using SolviVia.Model.Results;
 using SolviVia.Model.Enums;
 using Sp.Agent.Core.Execution;
+using G3ResultVariableDictionary = System.Collections.Generic.Dictionary<int, SolviVia.Model.Results.G3ResultVariable>;
 
 namespace Telmeza.G3.Common
 {
