@@ -50,6 +50,23 @@ namespace Synevan.Numeric
         }
 
         /// <summary>
+        /// Adds fct times the entries of the sparse vector v (key: index) from (row, col): dir 1
+        /// along the row, 2 down the column, 0 on the diagonal; -1 puts the i-th entry in row
+        /// row + i at column col + key, -2 in column col + i at row row + key.
+        /// </summary>
+        public void Add(Dictionary<int, double> v, int row, int col, double tol, int dir, double fct, bool expand = true)
+        {
+            int i = 0;
+            foreach (var kv in v)
+            {
+                int r = dir == 1 ? row : dir == -1 ? row + i : row + kv.Key;
+                int c = dir == 2 ? col : dir == -2 ? col + i : col + kv.Key;
+                Add(fct * kv.Value, r, c, tol, expand);
+                i++;
+            }
+        }
+
+        /// <summary>
         /// Adds val times M (transA: times its transpose) with its first entry at (row, col);
         /// transC writes each entry at the mirrored position.
         /// </summary>

@@ -5,7 +5,7 @@ namespace Synevan.Numeric
     /// <summary>Small dense matrix helpers on double[,] (row, column).</summary>
     public static class Dense
     {
-        public static double[,] Init(double[,] A, double val)
+        public static double[,] Init(this double[,] A, double val = 0)
         {
             for (int i = 0; i < A.GetLength(0); i++)
                 for (int j = 0; j < A.GetLength(1); j++) A[i, j] = val;
@@ -13,7 +13,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>A[row + i, col + j] += fct * B[i, j]; A is changed and returned.</summary>
-        public static double[,] Plus(double[,] A, double[,] B, int row = 0, int col = 0, double fct = 1)
+        public static double[,] Plus(this double[,] A, double[,] B, int row = 0, int col = 0, double fct = 1)
         {
             for (int i = 0; i < B.GetLength(0); i++)
                 for (int j = 0; j < B.GetLength(1); j++) A[row + i, col + j] += fct * B[i, j];
@@ -21,7 +21,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>Adds v to A from (row, col): dir 1 along the row, 2 down the column.</summary>
-        public static double[,] Plus(double[,] A, double[] v, int row, int col, int dir)
+        public static double[,] Plus(this double[,] A, double[] v, int row, int col, int dir)
         {
             for (int i = 0; i < v.Length; i++)
             {
@@ -32,7 +32,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>A[row + i, col + j] += B[i, j] (trans: B[j, i]) where the magnitude is at least tol.</summary>
-        public static double[,] Add(double[,] A, double[,] B, int row, int col, double tol = 0, bool trans = false)
+        public static double[,] Add(this double[,] A, double[,] B, int row, int col, double tol = 0, bool trans = false)
         {
             int m = B.GetLength(trans ? 1 : 0), n = B.GetLength(trans ? 0 : 1);
             for (int i = 0; i < m; i++)
@@ -45,7 +45,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>A times f, in place.</summary>
-        public static double[,] Multiply(double[,] A, double f)
+        public static double[,] Multiply(this double[,] A, double f)
         {
             for (int i = 0; i < A.GetLength(0); i++)
                 for (int j = 0; j < A.GetLength(1); j++) A[i, j] *= f;
@@ -53,7 +53,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>R = f * A (R made anew when null or of another size).</summary>
-        public static double[,] Multiply(double[,] A, double f, ref double[,] R)
+        public static double[,] Multiply(this double[,] A, double f, ref double[,] R)
         {
             R = Fit(R, A.GetLength(0), A.GetLength(1));
             for (int i = 0; i < A.GetLength(0); i++)
@@ -62,14 +62,14 @@ namespace Synevan.Numeric
         }
 
         /// <summary>A new matrix A / f.</summary>
-        public static double[,] Divide(double[,] A, double f)
+        public static double[,] Divide(this double[,] A, double f)
         {
             double[,] R = null;
             return Multiply(A, 1 / f, ref R);
         }
 
         /// <summary>r = A x.</summary>
-        public static double[] MatMul(double[,] A, double[] x, ref double[] r)
+        public static double[] MatMul(this double[,] A, double[] x, ref double[] r)
         {
             if (r == null || r.Length != A.GetLength(0)) r = new double[A.GetLength(0)];
             for (int i = 0; i < A.GetLength(0); i++)
@@ -82,7 +82,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>C = A B.</summary>
-        public static double[,] MatMul(double[,] A, double[,] B, ref double[,] C)
+        public static double[,] MatMul(this double[,] A, double[,] B, ref double[,] C)
         {
             int m = A.GetLength(0), n = B.GetLength(1), l = A.GetLength(1);
             var R = new double[m, n];
@@ -99,7 +99,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>r = A x over the rows str .. stp-1 of A (stp -1: all); with trans r = Aᵀ x over those rows.</summary>
-        public static double[] MatMul(double[][] A, double[] x, ref double[] r, int str = 0, int stp = -1, bool trans = false)
+        public static double[] MatMul(this double[][] A, double[] x, ref double[] r, int str = 0, int stp = -1, bool trans = false)
         {
             if (stp < 0) stp = A.Length;
             int n = trans ? A[str].Length : stp - str;
@@ -117,7 +117,7 @@ namespace Synevan.Numeric
         /// <summary>
         /// C = A B for the rows r0 .. r1-1 of A (trans: of Aᵀ) and the columns c0 .. c1-1 of B (-1: to the end).
         /// </summary>
-        public static double[,] MatMul(double[][] A, double[,] B, ref double[,] C, int r0 = 0, int r1 = -1, int c0 = 0, int c1 = -1, bool trans = false)
+        public static double[,] MatMul(this double[][] A, double[,] B, ref double[,] C, int r0 = 0, int r1 = -1, int c0 = 0, int c1 = -1, bool trans = false)
         {
             int m = trans ? A[0].Length : A.Length;
             if (r1 < 0) r1 = m;
@@ -137,7 +137,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>A new matrix A B over the rows str .. stp-1 of A (stp -1: all).</summary>
-        public static double[,] MatMul(double[,] A, Sparse B, int str = 0, int stp = -1)
+        public static double[,] MatMul(this double[,] A, Sparse B, int str = 0, int stp = -1)
         {
             if (stp < 0) stp = A.GetLength(0);
             var C = new double[stp - str, B.NumCol];
@@ -152,7 +152,7 @@ namespace Synevan.Numeric
         }
 
         /// <summary>Copies the rows r0 .. r1-1 and columns c0 .. c1-1 of A (-1: to the end) into B (trans: transposed).</summary>
-        public static double[,] CopyTo(double[,] A, ref double[,] B, int r0 = 0, int r1 = -1, int c0 = 0, int c1 = -1, bool trans = false)
+        public static double[,] CopyTo(this double[,] A, ref double[,] B, int r0 = 0, int r1 = -1, int c0 = 0, int c1 = -1, bool trans = false)
         {
             if (r1 < 0) r1 = A.GetLength(0);
             if (c1 < 0) c1 = A.GetLength(1);
@@ -179,7 +179,7 @@ namespace Synevan.Numeric
         /// symmetric positive definite and is inverted through its Cholesky factor). With
         /// inPlace A itself is overwritten.
         /// </summary>
-        public static double[,] Invert(double[,] A, bool inPlace = false, bool sym = false)
+        public static double[,] Invert(this double[,] A, bool inPlace = false, bool sym = false)
         {
             int n = A.GetLength(0);
             double[,] R;
@@ -226,7 +226,7 @@ namespace Synevan.Numeric
         /// The Cholesky factor of the symmetric positive definite A: L with A = L Lᵀ (lower), or
         /// U = Lᵀ otherwise; with invert its inverse. With inPlace A itself is overwritten.
         /// </summary>
-        public static double[,] Cholesky(double[,] A, bool lower = true, bool inPlace = false, bool invert = false)
+        public static double[,] Cholesky(this double[,] A, bool lower = true, bool inPlace = false, bool invert = false)
         {
             int n = A.GetLength(0);
             var L = new double[n, n];
@@ -266,7 +266,7 @@ namespace Synevan.Numeric
             return A;
         }
 
-        public static double[,] SwapRows(double[,] A, int i, int j)
+        public static double[,] SwapRows(this double[,] A, int i, int j)
         {
             if (i == j) return A;
             for (int k = 0; k < A.GetLength(1); k++)

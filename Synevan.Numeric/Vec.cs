@@ -9,7 +9,7 @@ namespace Synevan.Numeric
     /// <summary>Vector helpers on double arrays and on sparse vectors kept as index-value dictionaries.</summary>
     public static class Vec
     {
-        public static double[] Init(this double[] a, double val)
+        public static double[] Init(this double[] a, double val = 0)
         {
             for (int i = 0; i < a.Length; i++) a[i] = val;
             return a;

@@ -16,5 +16,14 @@ namespace Synevan.Mesh
         }
 
         public override string ToString() => "Node " + ID;
+
+        /// <summary>The node's ID and coordinates as one line; written to the stream when finish.</summary>
+        public string Write(System.IO.StreamWriter stream, bool finish = true)
+        {
+            var line = $"Nod:{ID,6:G}, ";
+            for (var i = 0; i < Crd.Length; i++) line += $"   Crd{i,1:G}: {Crd[i],24:0.0000000000000000E+00}";
+            if (finish) stream.WriteLine(line);
+            return line;
+        }
     }
 }

@@ -46,6 +46,18 @@ namespace Telmeza.Fem
         {
             Crd = crd;
         }
+
+        /// <summary>
+        /// The element's ID and the IDs of its nodes by kind as one line; written to the stream
+        /// when finish.
+        /// </summary>
+        public string Write(System.IO.StreamWriter stream, bool finish = true)
+        {
+            var line = $"Elt:{ID,6:G}";
+            foreach (var kv in Nod) line += $", {kv.Key}: " + string.Join(" ", System.Linq.Enumerable.Select(kv.Value, n => n.ID));
+            if (finish) stream.WriteLine(line);
+            return line;
+        }
     }
 
     /// <summary>A boundary of an element: the element and the simplex the boundary lies on (at first the element's own).</summary>

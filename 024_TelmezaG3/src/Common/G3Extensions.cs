@@ -184,5 +184,25 @@ namespace Telmeza.G3.Common
             range.AverageValue = list.Average();
             range.IsUpdated = true;
         }
+
+        /// <summary>
+        /// The largest nodal displacement in u: with norm the length of each node's displacement
+        /// vector (dim entries from the node's storage position), else the largest entry; abs
+        /// takes magnitudes.
+        /// </summary>
+        public static double FindMaxDisplacement(this double[] u, G3FEM fem, bool norm, bool abs)
+        {
+            var max = 0.0;
+            var dim = fem.Mesh.Dim;
+            foreach (var typ in fem.Nod.Keys.Where(t => fem.Nod[t].ContainsKey(EFEDofType.Displacement)))
+                foreach (var nod in fem.Nod[typ][EFEDofType.Displacement].Where(n => n.Str >= 0 && n.Str + dim <= u.Length))
+                {
+                    var val = 0.0;
+                    for (int k = 0; k < dim; k++)
+                        val = norm ? val + u[nod.Str + k] * u[nod.Str + k] : Math.Max(val, abs ? Math.Abs(u[nod.Str + k]) : u[nod.Str + k]);
+                    max = Math.Max(max, norm ? Math.Sqrt(val) : val);
+                }
+            return max;
+        }
     }
 }

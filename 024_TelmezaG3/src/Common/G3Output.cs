@@ -7,6 +7,7 @@ using Telmeza.Mesh.D3;
 using Synevan.Data;
 using Synevan.Numeric;
 using Synevan.Mesh;
+using Synevan.Common.Extensions;
 using Telmeza.G3.Features;
 using SolviVia.Model.Attributes;
 using Synevan.Localize;
