@@ -81,6 +81,26 @@ namespace Synevan.Numeric
             return r;
         }
 
+        /// <summary>
+        /// r = A·x over the rows str .. stp (stp -1: all rows); with trans r = Aᵀ·x over those
+        /// rows of A (x indexed by row).
+        /// </summary>
+        public static double[] MatMul(this double[,] A, double[] x, ref double[] r, int str, int stp, bool trans)
+        {
+            int m = A.GetLength(0), n = A.GetLength(1);
+            int end = stp < 0 ? m : Math.Min(stp, m);
+            int len = trans ? n : end - str;
+            if (r == null || r.Length != len) r = new double[len];
+            r.Init(0.0);
+            for (int i = str; i < end; i++)
+                for (int j = 0; j < n; j++)
+                {
+                    if (trans) r[j] += A[i, j] * x[i];
+                    else r[i - str] += A[i, j] * x[j];
+                }
+            return r;
+        }
+
         /// <summary>C = A B.</summary>
         public static double[,] MatMul(this double[,] A, double[,] B, ref double[,] C)
         {
@@ -367,7 +387,7 @@ namespace Synevan.Numeric
         }
     }
 
-    public static class Lagrange
+    public static partial class Lagrange
     {
         /// <summary>The point with area (barycentric) coordinates are in the simplex with vertex rows Crd.</summary>
         public static double[] GetGlobalCrd(double[][] Crd, double[] are)

@@ -10,7 +10,7 @@ namespace Synevan.Numeric
     /// Sparse matrix in compressed row form: row i owns the entries Idr[i] .. Idr[i+1]-1 of Col
     /// (column index) and Cmp (value).
     /// </summary>
-    public class Sparse
+    public partial class Sparse
     {
         public int NumRow;
         public int NumCol;

@@ -92,6 +92,19 @@ namespace Synevan.Numeric
             return a;
         }
 
+        /// <summary>
+        /// The values of a column-indexed vector moved to the rows of M: each row takes the value
+        /// of the first of its columns that col holds.
+        /// </summary>
+        public static Dictionary<int, double> SyncWith(Dictionary<int, double> col, Sparse M)
+        {
+            var row = new Dictionary<int, double>();
+            for (int i = 0; i < M.NumRow; i++)
+                for (int k = M.Idr[i]; k < M.Idr[i + 1]; k++)
+                    if (col.TryGetValue(M.Col[k], out var v)) { row[i] = v; break; }
+            return row;
+        }
+
         /// <summary>a[key] += val (replace: a[key] = val) where |val| is at least tol.</summary>
         public static Dictionary<int, double> Add(this Dictionary<int, double> a, double val, int key = 0, double tol = 0, bool replace = false)
         {

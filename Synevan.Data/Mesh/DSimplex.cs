@@ -10,7 +10,7 @@ namespace Synevan.Mesh
     /// superior simplices (Sup), faces (Fce) and domain. Sze is its measure: signed when the level
     /// equals the space dimension (negative for inverted node order), else the plain length/area.
     /// </summary>
-    public class DSimplex
+    public partial class DSimplex
     {
         /// <summary>
         /// Height of the regular simplex of unit edge per level, from SetSimplexFactors.

@@ -6,6 +6,7 @@ using Synevan.Mesh;
 using Synevan.Numeric;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Results;
+using Telmeza.Fem;
 using Telmeza.Mesh.D3;
 using Telmeza.G3.Analyses;
 using Telmeza.G3.Elements;
@@ -149,7 +150,8 @@ namespace Telmeza.G3.Common
 
         /// <summary>
         /// Result values at a mesh node that no finite element covers: each variable of the set
-        /// whose name is a stored variable gives that variable's value at the node, others NaN.
+        /// whose name is a stored variable gives that variable's value at the node, the mesh size
+        /// that of the background mesh, others NaN.
         /// </summary>
         public static double[] FillResultSets(DSimplex smp, D3Back bck, EG3ResultGroup resTyp, G3ResultSet resSet, int nod, double[] point,
             Dictionary<string, double[]> Var, Dictionary<string, int> VarKey)
@@ -160,6 +162,8 @@ namespace Telmeza.G3.Common
             {
                 if (Var != null && Var.ContainsKey(variable.Name) && nod >= 0 && nod < Var[variable.Name].Length)
                     result[i] = Var[variable.Name][nod];
+                else if (variable.Name == "Mesh Size" && bck?.NodSze != null && nod >= 0 && nod < bck.NodSze.Length)
+                    result[i] = bck.NodSze[nod];
                 i++;
             }
             return result;
@@ -203,6 +207,62 @@ namespace Telmeza.G3.Common
                     max = Math.Max(max, norm ? Math.Sqrt(val) : val);
                 }
             return max;
+        }
+
+        /// <summary>
+        /// The first element of the given type (any element when null) built on the simplex; null
+        /// when there is none.
+        /// </summary>
+        public static G3FElement GetElement(this Dictionary<DSimplex, List<FElement>> smpDic, DSimplex smp, Type typ = null)
+        {
+            if (smp == null || !smpDic.ContainsKey(smp)) return null;
+            return smpDic[smp].OfType<G3FElement>().FirstOrDefault(e => typ == null || typ.IsInstanceOfType(e));
+        }
+
+        /// <summary>
+        /// The first element of the given type (any element when null) built on a superior
+        /// simplex of smp; null when there is none.
+        /// </summary>
+        public static G3FElement GetSuper(this Dictionary<DSimplex, List<FElement>> smpDic, DSimplex smp, Type typ = null)
+        {
+            return smp?.Sup.Select(s => smpDic.GetElement(s, typ)).FirstOrDefault(e => e != null);
+        }
+
+        /// <summary>
+        /// The local index of a node of the element among its nodes of the dof type: the node
+        /// itself, or (node null) the node nearest to crd; -1 when there is none.
+        /// </summary>
+        public static int GetNode(this FElement elt, EFEDofType dofTyp, double[] crd, FENode node, bool local)
+        {
+            if (!elt.Nod.ContainsKey(dofTyp)) return -1;
+            var nodes = elt.Nod[dofTyp];
+            if (node != null) return Array.IndexOf(nodes, node);
+            if (crd == null) return -1;
+            int best = -1; double dist = double.MaxValue;
+            for (int i = 0; i < nodes.Length; i++)
+            {
+                var c = (nodes[i] as G3FENode)?.Crd;
+                if (c == null) continue;
+                var d = c.Minus(crd).Norm();
+                if (d < dist) { dist = d; best = i; }
+            }
+            return best;
+        }
+
+        /// <summary>
+        /// Forms the result set named dofClue (e.g. "Mesh Size") of the mesh: one scalar variable
+        /// of that name in category ctgClue, scaled as a length.
+        /// </summary>
+        public static void FormResultSets(this DSimplex smp, int numNod, string dofClue, string setClue, string ctgClue,
+            Dictionary<string, G3ResultSet> results, Dictionary<string, CriticalValue> criticalResults, Dictionary<string, List<G3ResultVariable>> varScl)
+        {
+            if (results.ContainsKey(dofClue)) return;
+            var set = new G3ResultSet(dofClue) { Averaged = true };
+            var variable = new G3ResultVariable(dofClue, EG3ResultsVariableType.Scalar, null, ctgClue);
+            set.Variables[0] = variable;
+            results[dofClue] = set;
+            if (!varScl.ContainsKey("Length")) varScl["Length"] = new List<G3ResultVariable>();
+            varScl["Length"].Add(variable);
         }
     }
 }

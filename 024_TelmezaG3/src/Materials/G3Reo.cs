@@ -670,10 +670,10 @@ namespace Telmeza.G3.Materials
             else if (yldPar.ContainsKey("Limits"))
             {
                 // Bounds cone
-                Transforms.TransformBounds(K, replace, nod, nod.Str,   -yldPar["σ0c"], yldPar["σ0t"], A, RA, T, RT, ref AnumRow, false);
+                Transforms.TransformBounds(K, replace, nod, nod.Str,   -yldPar["σ0c"], yldPar["σ0t"], A, RA, T, RT, ref AnumRow);
                 // Each of the two stress rows at Str and Str+1 is bound by minus the compression
                 // limit below and the tension limit above, so σ0c is given as a positive number.
-                Transforms.TransformBounds(K, replace, nod, nod.Str+1, -yldPar["σ0c"], yldPar["σ0t"], A, RA, T, RT, ref AnumRow, false);
+                Transforms.TransformBounds(K, replace, nod, nod.Str+1, -yldPar["σ0c"], yldPar["σ0t"], A, RA, T, RT, ref AnumRow);
             }
         }
 

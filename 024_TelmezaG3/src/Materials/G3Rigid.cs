@@ -151,7 +151,7 @@ namespace Telmeza.G3.Materials {
         // dividing by its global scaling factor.
         switch (parName) {
           case "WeightType": return Par[parName];
-          case "Gamma": unscaled = 1.0 / Extensions.Tables.SclFct["Gamma"];
+          case "Gamma": unscaled = 1.0 / Telmeza.Extensions.Tables.SclFct["Gamma"];
             break;
         }
 

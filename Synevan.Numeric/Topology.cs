@@ -1,10 +1,28 @@
 using System.Collections.Generic;
 using System.Linq;
 
-namespace Synevan.Mesh
+namespace Synevan.Numeric
 {
     public static class Topology
     {
+        /// <summary>
+        /// The strain components of a dim-dimensional body by the axes they couple: the normal
+        /// components first (k, k), then the shear components xy, yz, zx (for dim 2: xy).
+        /// </summary>
+        public static int[,] SetDfm(int dim)
+        {
+            int num = dim + dim * (dim - 1) / 2;
+            var dfm = new int[num, 2];
+            for (int k = 0; k < dim; k++) { dfm[k, 0] = k; dfm[k, 1] = k; }
+            for (int k = dim; k < num; k++)
+            {
+                int a = k - dim;
+                dfm[k, 0] = a;
+                dfm[k, 1] = (a + 1) % dim;
+            }
+            return dfm;
+        }
+
         /// <summary>
         /// Laplacian smoothing: itr times, every free node moves the fraction fct of the way to the
         /// (wgh-weighted, else plain) mean of its neighbours nbr. Nodes numbered below numFix,
