@@ -9,7 +9,7 @@ namespace Synevan.Numeric
     /// <summary>Vector helpers on double arrays and on sparse vectors kept as index-value dictionaries.</summary>
     public static class Vec
     {
-        public static double[] Init(this double[] a, double val)
+        public static double[] Init(this double[] a, double val = 0)
         {
             for (int i = 0; i < a.Length; i++) a[i] = val;
             return a;
@@ -90,6 +90,19 @@ namespace Synevan.Numeric
                 a[pos + i] = replace ? v : a[pos + i] + v;
             }
             return a;
+        }
+
+        /// <summary>
+        /// The values of a column-indexed vector moved to the rows of M: each row takes the value
+        /// of the first of its columns that col holds.
+        /// </summary>
+        public static Dictionary<int, double> SyncWith(Dictionary<int, double> col, Sparse M)
+        {
+            var row = new Dictionary<int, double>();
+            for (int i = 0; i < M.NumRow; i++)
+                for (int k = M.Idr[i]; k < M.Idr[i + 1]; k++)
+                    if (col.TryGetValue(M.Col[k], out var v)) { row[i] = v; break; }
+            return row;
         }
 
         /// <summary>a[key] += val (replace: a[key] = val) where |val| is at least tol.</summary>

@@ -7,13 +7,14 @@ using Telmeza.Mesh.D3;
 using Synevan.Data;
 using Synevan.Numeric;
 using Synevan.Mesh;
+using Synevan.Common.Extensions;
 using Telmeza.G3.Features;
 using SolviVia.Model.Attributes;
 using Synevan.Localize;
-using SolviVia.Model.Analyses;
 using SolviVia.Model.Results;
 using SolviVia.Model.Enums;
 using Sp.Agent.Core.Execution;
+using G3ResultVariableDictionary = System.Collections.Generic.Dictionary<int, SolviVia.Model.Results.G3ResultVariable>;
 
 namespace Telmeza.G3.Common
 {

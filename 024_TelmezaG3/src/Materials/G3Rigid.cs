@@ -10,7 +10,6 @@ namespace Telmeza.G3.Materials {
   using Synevan.Data;
   using Synevan.Parameters;
 
-  using Telmeza.Common;
   using Telmeza.Conic;
   using Telmeza.Fem;
   using Telmeza.G3.Common;
@@ -152,7 +151,7 @@ namespace Telmeza.G3.Materials {
         // dividing by its global scaling factor.
         switch (parName) {
           case "WeightType": return Par[parName];
-          case "Gamma": unscaled = 1.0 / Extensions.Tables.SclFct["Gamma"];
+          case "Gamma": unscaled = 1.0 / Telmeza.Extensions.Tables.SclFct["Gamma"];
             break;
         }
 
