@@ -7,7 +7,7 @@ using global::SolviVia.Cmd;
 using global::SolviVia.Cmd.AnalysisServiceClient;
 using Xunit;
 
-namespace SolviVia.Tests.SolviVia.Cmd
+namespace SolviVia.Tests.Cmd
 {
     using Message = global::SolviVia.Cmd.AnalysisServiceClient.Message;
 
