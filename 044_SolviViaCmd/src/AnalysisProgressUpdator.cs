@@ -27,6 +27,7 @@ namespace SolviVia.Cmd
 
         private int _currentStep;
         private double _stageProgress;
+        private double _solverProgress;
         private string _stageName;
         private string _analysisName;
 
@@ -60,7 +61,17 @@ namespace SolviVia.Cmd
 
         public bool MustTerminate { get; set; }
 
-        public double SolverProgress { set => ReportProgress(); }
+        /// <summary>
+        /// The solver's own progress in the running step (0..1); only the verbose line shows it.
+        /// </summary>
+        public double SolverProgress
+        {
+            set
+            {
+                _solverProgress = value;
+                ReportProgress();
+            }
+        }
 
         /// <summary>
         /// Percent of all steps done, the running step counted by its stage progress (0..1).
@@ -104,6 +115,7 @@ namespace SolviVia.Cmd
             TotalSteps = 0;
             _currentStep = 0;
             _stageProgress = 0;
+            _solverProgress = 0;
             _stageName = null;
             _analysisName = null;
             LastStageName = null;
@@ -115,7 +127,7 @@ namespace SolviVia.Cmd
             var info = string.Join(" - ", new[] { _analysisName, _stageName }.Where(i => !string.IsNullOrEmpty(i)));
             var percent = TotalProgress;
             if (IsVerbose)
-                Console.WriteLine($"{percent:0.0}% {info}");
+                Console.WriteLine($"{percent:0.0}% {info} (solver {100 * _solverProgress:0}%)");
             _dataService.UpdateProgress(new ProgressInfo { PercentComplete = (float)percent, Info = info });
         }
 
