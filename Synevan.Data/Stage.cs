@@ -4,7 +4,7 @@ namespace Synevan.Data
     /// A stage of a plane (2-D) project. The mesh's results refer to it; its members come with
     /// the callers that read them.
     /// </summary>
-    public class Stage
+    public partial class Stage
     {
     }
 }

@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Synevan.Fe;
 using Telmeza;
 using Synevan.Data;
-using Synevan.Graph;
 using Synevan.Parameters;
 using Synevan.Shapes;
 using Synevan.Numeric;
-using Synevan.Geometry;
-using Synevan.DataAttribute;
 using Telmeza.Fem;
 
 namespace Synevan.Analysis.G2 {

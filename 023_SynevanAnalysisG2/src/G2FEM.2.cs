@@ -19,7 +19,7 @@ namespace Synevan.Analysis.G2
 {
     // Contains the finite element mapping functions which map new to istart points from an older fem
     //
-    public class G2FEM
+    public partial class G2FEM
     {
         internal G2Analysis Analysis;
 

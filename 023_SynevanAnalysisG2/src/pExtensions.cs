@@ -4,8 +4,6 @@ namespace Synevan.Analysis.G2
     using System.Linq;
     using Shared;
     using Data;
-    using Monitor;
-    using Synevan.Analysis.Common;
 
     using Synevan.Numeric;
 

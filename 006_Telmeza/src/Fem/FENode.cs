@@ -9,7 +9,7 @@ namespace Telmeza.Fem
     /// first unknown in the global vector of that kind (Str). Elt and Lcl give the element the
     /// node belongs to and its local number there.
     /// </summary>
-    public class FENode
+    public partial class FENode
     {
         /// <summary>Per material and kind of unknown, the local index of each unknown of a node.</summary>
         public static Dictionary<Material, Dictionary<EFEDofType, Dictionary<EFEDof, int>>> MatDof;
@@ -30,7 +30,7 @@ namespace Telmeza.Fem
     }
 
     /// <summary>A finite element: its simplex, coordinates (one row per vertex), nodes by kind and material.</summary>
-    public class FElement
+    public partial class FElement
     {
         public int ID;
         public DSimplex Smp;

@@ -4,15 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Synevan.Analysis.Common;
-using Synevan.Analysis.Common.API;
 using Synevan.Data;
-using Synevan.Data.Import;
-using Synevan.Data.Import.ExistenceElastoplasticImport;
-using Synevan.Data.Results;
 using Synevan.Shared;
 using Synevan.Shapes;
-using Synevan.Shared.Solver;
 using Function = Synevan.Data.Solid;
 
 #endregion

@@ -1,0 +1,9 @@
+namespace Synevan.Data
+{
+    /// <summary>
+    /// A phase of an analysis run.
+    /// </summary>
+    public enum EAnalysisPhase
+    {
+    }
+}
