@@ -6,7 +6,7 @@ namespace Synevan.Licensing
     /// The product licence as the application sees it: whether there is one, its title, and the
     /// features and quotas it grants.
     /// </summary>
-    public interface ILicenseService
+    public partial interface ILicenseService
     {
         event EventHandler Changed;
 

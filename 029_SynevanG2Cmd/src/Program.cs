@@ -18,7 +18,7 @@ namespace Synevan.G2Cmd
             G2Tracer.Boot( new Synevan.App.Data.AppContext() );
 
             // implementation for localized resources
-            Localizer.Default = new DefaultLocalizer();
+            Synevan.Shared.Localizer.Default = new DefaultLocalizer();
 
             string error;
             var parser = new CommandParser();

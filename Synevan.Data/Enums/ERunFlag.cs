@@ -2,6 +2,10 @@ namespace Synevan.Data
 {
     public enum ERunFlag
     {
-
+        DontRun,
+        Run,
+        eSolverOK,
+        eSolverStopped,
+        eSolverFailed
     }
 }

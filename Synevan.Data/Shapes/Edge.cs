@@ -8,7 +8,7 @@ namespace Synevan.Shapes
     /// A line of the model from NodBgn to NodEnd through its inner points. Creating it registers it
     /// with both nodes.
     /// </summary>
-    public class Edge : SynevanShape
+    public partial class Edge : SynevanShape
     {
         public Edge(EdgeType type, Node nodBgn, Node nodEnd, List<Point> points, bool isConnector)
         {

@@ -8,7 +8,7 @@ namespace Synevan.Shapes
     /// A region of the model bounded by a closed run of edges (counter-clockwise). A support plate
     /// face may lie in a parent face.
     /// </summary>
-    public class Face : SynevanShape
+    public partial class Face : SynevanShape
     {
         public Face(FaceType type, IEnumerable<EdgeKey> edges, Face prnFace = null)
         {

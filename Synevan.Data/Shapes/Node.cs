@@ -6,7 +6,7 @@ namespace Synevan.Shapes
     /// <summary>
     /// A point of the model and the edges meeting there.
     /// </summary>
-    public class Node : SynevanShape
+    public partial class Node : SynevanShape
     {
         public Node(Point position, bool isModelNode)
         {

@@ -6,7 +6,7 @@ namespace Synevan.Localize.Resources
     /// <summary>
     /// Strings of the Apl.resx resource, looked up for the current UI culture.
     /// </summary>
-    public class Apl
+    public partial class Apl
     {
         private static ResourceManager resourceMan;
 

@@ -1,0 +1,4 @@
+using System.Reflection;
+
+// The product code AppInfo.ProductCode reads.
+[assembly: AssemblyMetadata("ProductCode", "SybeLix")]

@@ -1,0 +1,15 @@
+namespace Synevan.Data
+{
+    /// <summary>
+    /// The XML resources a project is read and written with.
+    /// </summary>
+    public enum EXmlResource
+    {
+        DesignApproach,
+        DefaultScenarios,
+        ProjectSettings,
+        StageSettings,
+        MaterialTypes,
+        StressPoints
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+
+namespace Synevan.Data
+{
+    public partial class Stage : INotifyPropertyChanged
+    {
+        private ERunFlag runFlag;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public Guid GUID { get; set; } = Guid.NewGuid();
+
+        public string Name { get; set; }
+
+        public ERunFlag RunFlag
+        {
+            get { return runFlag; }
+            set
+            {
+                if (runFlag == value) return;
+                runFlag = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(RunFlag)));
+            }
+        }
+    }
+}
