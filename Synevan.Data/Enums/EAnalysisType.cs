@@ -10,6 +10,16 @@ namespace Synevan.Data
         Initial,
         LimitAnalysis,
         StrengthReduction,
-        SF
+        SF,
+        AccSeismic,
+        Acceleration,
+        Consolidation,
+        ElastoplasticitySrm,
+        FENTON,
+        GENERAL,
+        SLOPE,
+        SRM,
+        SXI,
+        WaterFlow
     }
 }

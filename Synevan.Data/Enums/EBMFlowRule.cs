@@ -2,6 +2,6 @@ namespace Synevan.Data
 {
     public enum EBMFlowRule
     {
-
+        Associated
     }
 }

@@ -9,6 +9,8 @@ namespace Synevan.Data
         Critical,
         Loads,
         Resistances,
-        Materials
+        Materials,
+        EigenCode,
+        Standard
     }
 }

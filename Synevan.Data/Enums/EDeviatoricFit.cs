@@ -2,6 +2,7 @@ namespace Synevan.Data
 {
     public enum EDeviatoricFit
     {
-
+        Coulomb,
+        VonMises
     }
 }

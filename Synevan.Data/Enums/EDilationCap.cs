@@ -6,6 +6,7 @@ namespace Synevan.Data
         VolumetricStrainCap,
         ShearStrainCap,
         Isotropic,
-        Yes
+        Yes,
+        Active
     }
 }

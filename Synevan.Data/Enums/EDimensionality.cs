@@ -14,6 +14,16 @@ namespace Synevan.Data
         ThreeDimensional,
         D3,
         AX,
-        D2
+        D2,
+        Axisym = Axisymmetric,
+        Axisymm1,
+        Cylindrical,
+        Plane1,
+        Plane2,
+        PlaneStrain,
+        PlaneStress,
+        Solid,
+        Spatial,
+        Uniaxial
     }
 }

@@ -53,6 +53,17 @@ namespace Synevan.Data
         Nodal,
         ALL,
         Strain,
-        Temperature
+        Temperature,
+        DSP = Displacement,
+        HEA,
+        INT,
+        ROT = Rotation,
+        RotationalDisplacement,
+        Rotx,
+        STR,
+        SUP,
+        SlopePhi,
+        Solid,
+        uX
     }
 }

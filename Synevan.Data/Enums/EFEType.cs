@@ -5,6 +5,26 @@ namespace Synevan.Data
         Mechanical,
         PlaneStress,
         Stress,
-        Strength
+        Strength,
+        BND_CNT,
+        BND_CNT_INT,
+        BND_CNT_JNT,
+        BND_DSP_LNE,
+        BND_DSP_PNT,
+        BND_FLT_PNT,
+        BND_PRS_INT,
+        BND_PRS_JNT,
+        BND_RIG_PLN,
+        BND_RIG_PNT,
+        FLT,
+        GeoGrid,
+        Hinge,
+        JointFlow,
+        JointSolid,
+        Nail,
+        Pile,
+        Plate,
+        SLD,
+        SLD_JNT
     }
 }

@@ -3,6 +3,7 @@ namespace Synevan.Data
     public enum EFlowRule
     {
         Associated,
-        NonAssociated
+        NonAssociated,
+        NonAssT = NonAssociated
     }
 }

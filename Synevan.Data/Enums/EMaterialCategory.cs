@@ -7,6 +7,10 @@ namespace Synevan.Data
         Solid,
         Bar,
         Geogrid,
-        Soil_and_rock
+        Soil_and_rock,
+        Concrete,
+        MixedSoilModels,
+        RockModels,
+        Soil
     }
 }

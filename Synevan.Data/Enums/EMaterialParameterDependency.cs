@@ -13,6 +13,8 @@ namespace Synevan.Data
         Fixed,
         Stage,
         Strength,
-        RandomField
+        RandomField,
+        X,
+        XZS
     }
 }

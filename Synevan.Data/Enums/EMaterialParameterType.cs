@@ -7,6 +7,7 @@ namespace Synevan.Data
         Function2D,
         Function3D,
         Map,
-        Profile
+        Profile,
+        Function
     }
 }

@@ -2,6 +2,8 @@ namespace Synevan.Data
 {
     public enum EParSetGSK
     {
-
+        Friction,
+        Id,
+        Phi12c
     }
 }

@@ -2,6 +2,9 @@ namespace Synevan.Data
 {
     public enum EParSetPile
     {
-
+        Area,
+        Default,
+        Tube,
+        Wall
     }
 }

@@ -23,6 +23,7 @@ namespace Synevan.Data
         Message,
         Solving,
         EError,
-        AnalysisProgress
+        AnalysisProgress,
+        Diagnostics = Diagnose
     }
 }

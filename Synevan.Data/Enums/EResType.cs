@@ -4,6 +4,7 @@ namespace Synevan.Data
     {
         Plate,
         Beam,
-        Line
+        Line,
+        eInitial
     }
 }

@@ -8,6 +8,7 @@ namespace Synevan.Data
         TopToBottom,
         Down,
         MultiplyBy,
-        Solution
+        Solution,
+        Setup
     }
 }
