@@ -1,16 +1,15 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using Synevan.Data;
-using Synevan.Mesh;
-using Synevan.Numeric;
-using Synevan.Shapes;
-using Telmeza.Fem;
-using Telmeza.Mesh.D2;
 
 namespace Synevan.Analysis.G2
 {
+    /// <summary>
+    /// What a finite-element model is made for: the analysis type, the element code and the
+    /// dimensionality of the problem.
+    /// </summary>
     public class FEInfo
     {
+        public EAnalysisType AnalysisType;
+        public EFECode ElementCode;
+        public EDimensionality Dimensionality;
     }
 }

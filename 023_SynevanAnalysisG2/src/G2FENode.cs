@@ -1,16 +1,16 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using Synevan.Data;
-using Synevan.Mesh;
-using Synevan.Numeric;
-using Synevan.Shapes;
 using Telmeza.Fem;
-using Telmeza.Mesh.D2;
 
 namespace Synevan.Analysis.G2
 {
+    /// <summary>
+    /// A node of the plane finite-element model.
+    /// </summary>
     public class G2FENode : FENode
     {
+        public G2FENode(EFEDofType typ, int id)
+            : base(typ, id)
+        {
+        }
     }
 }

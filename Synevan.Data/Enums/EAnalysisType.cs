@@ -11,6 +11,7 @@ namespace Synevan.Data
         LimitAnalysis,
         StrengthReduction,
         SF,
+        WaterFlow,
         AccSeismic,
         Acceleration,
         Consolidation,
@@ -19,7 +20,6 @@ namespace Synevan.Data
         GENERAL,
         SLOPE,
         SRM,
-        SXI,
-        WaterFlow
+        SXI
     }
 }
