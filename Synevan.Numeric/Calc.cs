@@ -54,7 +54,7 @@ namespace Synevan.Numeric
         }
     }
 
-    public static class Jag
+    public static partial class Jag
     {
         public static double[][] NewDoubleJagged(int n, int m)
         {

@@ -7,7 +7,7 @@ using System.Linq;
 namespace Synevan.Numeric
 {
     /// <summary>Vector helpers on double arrays and on sparse vectors kept as index-value dictionaries.</summary>
-    public static class Vec
+    public static partial class Vec
     {
         public static double[] Init(this double[] a, double val = 0)
         {

@@ -1,0 +1,13 @@
+namespace Synevan.Data
+{
+    /// <summary>
+    /// The unit system of the project: metric (Factor 1) or US customary (IsUs, with the factor
+    /// that turns its values into the engine's units).
+    /// </summary>
+    public static class Metrics
+    {
+        public static bool IsUs { get; set; }
+
+        public static double Factor { get; set; } = 1;
+    }
+}
