@@ -6,7 +6,7 @@ namespace Synevan.Data
     /// <summary>
     /// A material of a project: identity, type, category, colour and its parameter values.
     /// </summary>
-    public class Material : ICloneable
+    public partial class Material : ICloneable
     {
         public int ID { get; set; }
 

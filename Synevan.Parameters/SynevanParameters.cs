@@ -13,7 +13,7 @@ namespace Synevan.Parameters
     /// &lt;Property Name="MeshScaling" Type="System.Double" Category="Mesh" Value="1" Min="0" Max="10"/&gt;,
     /// or are added in code; values are read and written by name.
     /// </summary>
-    public class SynevanParameters : ICloneable
+    public partial class SynevanParameters : ICloneable
     {
         private List<SynevanProperty> _properties = new List<SynevanProperty>();
 

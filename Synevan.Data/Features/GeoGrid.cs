@@ -2,7 +2,7 @@ using Synevan.Shapes;
 
 namespace Synevan.Data
 {
-    public class GeoGrid : Structural
+    public partial class GeoGrid : Structural
     {
         public GeoGrid(SynevanShape shape)
             : base(shape)

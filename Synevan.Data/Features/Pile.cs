@@ -2,7 +2,7 @@ using Synevan.Shapes;
 
 namespace Synevan.Data
 {
-    public class Pile : Structural
+    public partial class Pile : Structural
     {
         public Pile(SynevanShape shape)
             : base(shape)

@@ -2,7 +2,7 @@ using Synevan.Shapes;
 
 namespace Synevan.Data
 {
-    public class Plate : Structural
+    public partial class Plate : Structural
     {
         public Plate(SynevanShape shape)
             : base(shape)

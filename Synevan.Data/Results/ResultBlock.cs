@@ -7,7 +7,7 @@ namespace Synevan.Data
     /// <summary>
     /// The results of one kind (plate, beam, ...): result points, per-shape simplices and the result sets.
     /// </summary>
-    public class ResultBlock
+    public partial class ResultBlock
     {
         public Dictionary<SynevanShape, ShapeResults> ShapeResults { get; } = new Dictionary<SynevanShape, ShapeResults>();
 

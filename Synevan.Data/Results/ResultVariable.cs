@@ -3,7 +3,7 @@ namespace Synevan.Data
     /// <summary>
     /// One result quantity with a value per result point.
     /// </summary>
-    public class ResultVariable
+    public partial class ResultVariable
     {
         public ResultVariable(string name, EResVarType type)
         {

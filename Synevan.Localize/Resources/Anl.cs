@@ -6,7 +6,7 @@ namespace Synevan.Localize.Resources
     /// <summary>
     /// Strings of the Anl.resx resource, looked up for the current UI culture.
     /// </summary>
-    public class Anl
+    public partial class Anl
     {
         private static ResourceManager resourceMan;
 

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Synevan.Shapes;
+
+namespace Synevan.Data
+{
+    public partial class Stage
+    {
+        public EAnalysisType AnalysisType { get; set; }
+
+        /// <summary>The model of the stage.</summary>
+        public StageData Data { get; set; } = new StageData();
+
+        /// <summary>The results of the stage by result type.</summary>
+        public StageResults Result { get; set; } = new StageResults();
+    }
+
+    /// <summary>The model of a stage: its faces, edges and nodes.</summary>
+    public class StageData
+    {
+        public List<Face> Faces { get; } = new List<Face>();
+
+        public List<Edge> Edges { get; } = new List<Edge>();
+
+        public List<Node> Nodes { get; } = new List<Node>();
+    }
+}
