@@ -3,7 +3,7 @@ using System;
 namespace Synevan.Numeric
 {
     /// <summary>Small dense matrix helpers on double[,] (row, column).</summary>
-    public static class Dense
+    public static partial class Dense
     {
         public static double[,] Init(this double[,] A, double val = 0)
         {

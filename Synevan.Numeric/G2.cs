@@ -73,3 +73,29 @@ namespace Synevan.Numeric
         public static readonly double Sqrt3 = Math.Sqrt(3);
     }
 }
+
+namespace Synevan.Numeric
+{
+    public static partial class Dense
+    {
+        /// <summary>Swaps rows i and j of the jagged array.</summary>
+        public static double[][] SwapRows(double[][] A, int i, int j)
+        {
+            var t = A[i];
+            A[i] = A[j];
+            A[j] = t;
+            return A;
+        }
+
+        /// <summary>A + B (B placed at row, col) into C (a copy of A when C is null).</summary>
+        public static double[,] Plus(double[,] A, double[,] B, ref double[,] C, int row, int col)
+        {
+            C = C ?? (double[,])A.Clone();
+            if (B == null) return C;
+            for (int i = 0; i < B.GetLength(0) && row + i < C.GetLength(0); i++)
+                for (int j = 0; j < B.GetLength(1) && col + j < C.GetLength(1); j++)
+                    C[row + i, col + j] = A[row + i, col + j] + B[i, j];
+            return C;
+        }
+    }
+}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Synevan.Data;
-using Synevan.Mesh;
 using Synevan.Numeric;
 using Synevan.Shapes;
 using Telmeza.Fem;
@@ -10,7 +9,157 @@ using Telmeza.Mesh.D2;
 
 namespace Synevan.Analysis.G2
 {
+    /// <summary>
+    /// The variables of a finite-element model kept per shape at the model's nodes, averaged over
+    /// the nodes at the same place, with the elements as simplices over those points to map the
+    /// values onto another model.
+    /// </summary>
     public class Store
     {
+        /// <summary>Per kind of unknown, the variables kept and their number of values per node.</summary>
+        internal Dictionary<EFEDofType, Dictionary<string, int>> VarLst;
+
+        /// <summary>Per shape, its points and simplices.</summary>
+        internal Dictionary<SynevanShape, StoreShape> ShpVar = new Dictionary<SynevanShape, StoreShape>();
+
+        /// <summary>Per shape, output element type and kind of unknown, the values of each variable at the points.</summary>
+        internal Dictionary<SynevanShape, Dictionary<EFEType, Dictionary<EFEDofType, Dictionary<string, double[]>>>> VarSet =
+            new Dictionary<SynevanShape, Dictionary<EFEType, Dictionary<EFEDofType, Dictionary<string, double[]>>>>();
+
+        /// <summary>The scale factor of the model the values come from.</summary>
+        internal double SclFct = 1;
+
+        /// <summary>
+        /// Keeps the variables of varLst of the model fem from var, each averaged over the nodes at
+        /// the same place; num values are kept per node when the list gives none.
+        /// </summary>
+        internal Store StoreVarAveraged(G2FEM fem, Dictionary<string, double[]> var, Dictionary<EFEDofType, Dictionary<string, int>> varLst, int num)
+        {
+            VarLst = varLst;
+            SclFct = fem.Mesh.SclFct;
+            var sums = new Dictionary<SynevanShape, Dictionary<EFEType, Dictionary<EFEDofType, Dictionary<string, List<double>>>>>();
+            var counts = new Dictionary<SynevanShape, List<int>>();
+            foreach (D2Domain dom in fem.Elt.Keys)
+            {
+                SynevanShape shp = dom.Shp;
+                if (!ShpVar.ContainsKey(shp))
+                {
+                    ShpVar[shp] = new StoreShape();
+                    sums[shp] = new Dictionary<EFEType, Dictionary<EFEDofType, Dictionary<string, List<double>>>>();
+                    counts[shp] = new List<int>();
+                }
+                StoreShape store = ShpVar[shp];
+                foreach (EFEType typ in fem.Elt[dom].Keys)
+                {
+                    EFEType typ_o = FElement.TypMap.ContainsKey(typ) ? FElement.TypMap[typ] : typ;
+                    if (!sums[shp].ContainsKey(typ_o)) sums[shp][typ_o] = new Dictionary<EFEDofType, Dictionary<string, List<double>>>();
+                    foreach (G2FElement elt in fem.Elt[dom][typ])
+                    {
+                        foreach (EFEDofType dof in elt.Nod.Keys.Where(varLst.ContainsKey))
+                        {
+                            if (!sums[shp][typ_o].ContainsKey(dof)) sums[shp][typ_o][dof] = varLst[dof].Keys.ToDictionary(v => v, v => new List<double>());
+                            var smp = new TreeSimplex(elt.Nod[dof].Length);
+                            for (int n = 0; n < elt.Nod[dof].Length; n++)
+                            {
+                                FENode nod = elt.Nod[dof][n];
+                                int pnt = store.PointOf(nod.Crd);
+                                smp.Nod[n] = pnt;
+                                while (counts[shp].Count <= pnt) counts[shp].Add(0);
+                                counts[shp][pnt]++;
+                                foreach (string v in varLst[dof].Keys.Where(var.ContainsKey))
+                                {
+                                    int size = varLst[dof][v] > 0 ? varLst[dof][v] : num;
+                                    List<double> sum = sums[shp][typ_o][dof][v];
+                                    while (sum.Count < (pnt + 1) * size) sum.Add(0);
+                                    for (int p = 0; p < size; p++) sum[pnt * size + p] += var[v][nod.Str + p];
+                                }
+                            }
+                            store.Trees.Add(smp);
+                        }
+                    }
+                }
+            }
+            foreach (SynevanShape shp in sums.Keys)
+            {
+                VarSet[shp] = new Dictionary<EFEType, Dictionary<EFEDofType, Dictionary<string, double[]>>>();
+                foreach (EFEType typ_o in sums[shp].Keys)
+                {
+                    VarSet[shp][typ_o] = new Dictionary<EFEDofType, Dictionary<string, double[]>>();
+                    foreach (EFEDofType dof in sums[shp][typ_o].Keys)
+                    {
+                        VarSet[shp][typ_o][dof] = new Dictionary<string, double[]>();
+                        foreach (string v in sums[shp][typ_o][dof].Keys)
+                        {
+                            int size = varLst[dof][v] > 0 ? varLst[dof][v] : num;
+                            double[] avg = sums[shp][typ_o][dof][v].ToArray();
+                            for (int i = 0; i < avg.Length; i++) avg[i] /= Math.Max(1, counts[shp][i / size]);
+                            VarSet[shp][typ_o][dof][v] = avg;
+                        }
+                    }
+                }
+                ShpVar[shp].TreePoints = ShpVar[shp].Points.ToArray();
+            }
+            return this;
+        }
+
+        /// <summary>The points and simplices of one shape.</summary>
+        internal class StoreShape
+        {
+            internal readonly List<double[]> Points = new List<double[]>();
+            private readonly Dictionary<long, int> index = new Dictionary<long, int>();
+            internal double[][] TreePoints;
+            internal StoreTree Trees = new StoreTree();
+
+            /// <summary>The index of the point at crd, added when new.</summary>
+            internal int PointOf(double[] crd)
+            {
+                long hash = crd.GetArrayHashCode();
+                if (!index.ContainsKey(hash))
+                {
+                    index[hash] = Points.Count;
+                    Points.Add(crd);
+                }
+                return index[hash];
+            }
+        }
+
+        /// <summary>The simplices of a shape, searched for the one holding a point.</summary>
+        internal class StoreTree : List<TreeSimplex>
+        {
+            /// <summary>
+            /// The simplex holding pnt (or, when none does, the one whose centre is nearest), with
+            /// xi the local coordinates of pnt in it and dis the distance to its centre. The hint
+            /// is used when pnt lies on a simplex boundary: the simplex holding the hint wins.
+            /// </summary>
+            internal TreeSimplex FindSimplex(double[] pnt, ref double[] xi, double[][] points, ref double dis, object unused, double[] hnt)
+            {
+                TreeSimplex best = null;
+                foreach (TreeSimplex smp in this.Where(s => s.Nod.Length == 3))
+                {
+                    double[] lcl = Local(smp, points, hnt ?? pnt);
+                    double[] cnt = new double[2];
+                    foreach (int n in smp.Nod) { cnt[0] += points[n][0] / 3; cnt[1] += points[n][1] / 3; }
+                    double d = Math.Sqrt((cnt[0] - pnt[0]) * (cnt[0] - pnt[0]) + (cnt[1] - pnt[1]) * (cnt[1] - pnt[1]));
+                    bool inside = lcl[0] >= -1e-9 && lcl[1] >= -1e-9 && lcl[0] + lcl[1] <= 1 + 1e-9;
+                    if (inside || (best == null || d < dis) && dis != 0)
+                    {
+                        best = smp;
+                        xi = Local(smp, points, pnt);
+                        dis = inside ? 0 : d;
+                        if (inside) break;
+                    }
+                }
+                return best;
+            }
+
+            private static double[] Local(TreeSimplex smp, double[][] points, double[] p)
+            {
+                double[] a = points[smp.Nod[0]], b = points[smp.Nod[1]], c = points[smp.Nod[2]];
+                double det = (b[0] - a[0]) * (c[1] - a[1]) - (c[0] - a[0]) * (b[1] - a[1]);
+                double x = ((p[0] - a[0]) * (c[1] - a[1]) - (c[0] - a[0]) * (p[1] - a[1])) / det;
+                double y = ((b[0] - a[0]) * (p[1] - a[1]) - (p[0] - a[0]) * (b[1] - a[1])) / det;
+                return new[] { x, y };
+            }
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace Synevan.Data
         /// <summary>The radius of a circular elastic zone.</summary>
         public double ElasticRadius { get; set; }
 
-        public bool IsEmbedded { get; set; }
+        public EYesNo IsEmbedded { get; set; }
 
         public EPileBaseLocation BaseLocation { get; set; }
     }

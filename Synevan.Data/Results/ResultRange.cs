@@ -1,7 +1,7 @@
 namespace Synevan.Data
 {
     /// <summary>The smallest and largest value a result variable takes.</summary>
-    public class ResultRange
+    public partial class ResultRange
     {
         public double DataMinimumValue { get; set; }
 

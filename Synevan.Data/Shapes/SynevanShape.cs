@@ -10,7 +10,7 @@ namespace Synevan.Shapes
     /// A primitive of the plane model graph (node, edge or face) and the features put on it, one per
     /// feature type.
     /// </summary>
-    public abstract class SynevanShape
+    public abstract partial class SynevanShape
     {
         public Dictionary<Type, SynevanFeature> Features { get; } = new Dictionary<Type, SynevanFeature>();
 

@@ -30,7 +30,7 @@ namespace WelviRel
         {
             EAnalysisType type = stage.AnalysisType;
 
-            List<object> objects = stage.Data.Faces.SelectMany(i => i.Features.Values).ToList();
+            List<object> objects = stage.Data.Faces.SelectMany(i => i.Features.Values).ToList<object>();
             objects.AddRange(stage.Data.Edges.SelectMany(i => i.Features.Values));
             objects.AddRange(stage.Data.Nodes.SelectMany(i => i.Features.Values));
             // Only Solid features carry a material; Distinct avoids checking a material once per

@@ -12,7 +12,7 @@ namespace Telmeza.Mesh.D2
     /// Its children are the domains of the shape's boundary, its nodes and simplices the mesh
     /// on it; MaxSze bounds the size of its elements.
     /// </summary>
-    public class D2Domain : DDomain
+    public partial class D2Domain : DDomain
     {
         public SynevanShape Shp;
         public List<D2Node> Nod = new List<D2Node>();
