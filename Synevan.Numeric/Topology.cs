@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Synevan.Numeric
 {
-    public static class Topology
+    public static partial class Topology
     {
         /// <summary>
         /// The strain components of a dim-dimensional body by the axes they couple: the normal

@@ -3,7 +3,7 @@ namespace SolviVia.Common
     /// <summary>
     /// A point or vector in model space
     /// </summary>
-    public class Point3D
+    public partial class Point3D
     {
         public Point3D()
         {

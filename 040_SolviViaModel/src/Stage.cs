@@ -12,7 +12,7 @@ namespace SolviVia.Model
 	/// One stage of a project: its shapes with their features, its analysis and what the analysis
 	/// gave (mesh, results, run flag)
 	/// </summary>
-	public class Stage
+	public partial class Stage
 	{
 		/// <summary>
 		/// The design approaches the resources offer

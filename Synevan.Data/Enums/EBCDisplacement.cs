@@ -4,6 +4,9 @@ namespace Synevan.Data
     {
         Fixed,
         Free,
-        Restraint
+        Restraint,
+        Support,
+        Prescribed,
+        Undefined
     }
 }

@@ -7,6 +7,11 @@ namespace Synevan.Data
         Solid,
         Bar,
         Geogrid,
-        Soil_and_rock
+        Soil_and_rock,
+        Concrete,
+        Panels,
+        Shell,
+        Plates,
+        Plane
     }
 }

@@ -4,6 +4,8 @@ namespace Synevan.Data
     {
         RollerZCartX,
         RollerZCartY,
-        BallJoint
+        BallJoint,
+        FixedXZ,
+        Flow
     }
 }

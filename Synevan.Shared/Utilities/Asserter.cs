@@ -6,7 +6,7 @@ namespace Synevan.Shared.Utilities
     /// <summary>
     /// Checks of conditions the code relies on; a failed check throws with the given message.
     /// </summary>
-    public static class Asserter
+    public static partial class Asserter
     {
         public static void True(bool condition, string message = "Input is not true")
         {

@@ -86,7 +86,7 @@ namespace SolviVia.Common.Helpers
             return box.Shape();
         }
 
-        public static OCTopoDS_Shape CreateSphere(Point3D center, double r)
+        public static OCTopoDS_Shape CreateSphere(this Point3D center, double r)
         {
             var sphere = new OCBRepPrimAPI_MakeSphere(center.Convert(), r);
             sphere.Build();
@@ -94,7 +94,7 @@ namespace SolviVia.Common.Helpers
             return sphere.Shape();
         }
 
-        public static OCTopoDS_Shape CreateCylinder(Point3D position, double r, double h)
+        public static OCTopoDS_Shape CreateCylinder(this Point3D position, double r, double h)
         {
             // A default axis has its main direction along +Z, so only the location is moved and
             // the cylinder always grows along +Z from position.
@@ -114,7 +114,7 @@ namespace SolviVia.Common.Helpers
             return cylinder.Shape();
         }
 
-        public static OCTopoDS_Shape CreateCone(Point3D position, double r1, double r2, double h)
+        public static OCTopoDS_Shape CreateCone(this Point3D position, double r1, double r2, double h)
         {
             // As for the cylinder, the cone axis stays along +Z; r1 is the radius at position and
             // r2 the radius at height h.
@@ -165,7 +165,7 @@ namespace SolviVia.Common.Helpers
         /// <param name="pts">The list of points.</param>
         /// <param name="doClose">Whether or not this is a closed wire.</param>
         /// <returns>A wire that goes through all the points in 'pts'.</returns>
-        public static OCTopoDS_Wire MakeWire(IEnumerable<OCgp_Pnt> pts, Boolean doClose = false)
+        public static OCTopoDS_Wire MakeWire(this IEnumerable<OCgp_Pnt> pts, Boolean doClose = false)
         {
             var points = new List<OCgp_Pnt>(pts);
             var wire = new OCBRepBuilderAPI_MakeWire();
@@ -254,7 +254,7 @@ namespace SolviVia.Common.Helpers
             return FaceFromWires(wires);
         }
 
-        public static OCTopoDS_Face MakeFace(IEnumerable<OCgp_Pnt> points)
+        public static OCTopoDS_Face MakeFace(this IEnumerable<OCgp_Pnt> points)
         {
             var pts = points.ToArray();
 
@@ -633,7 +633,7 @@ namespace SolviVia.Common.Helpers
         /// <param name="shape"></param>
         /// <param name="line"></param>
         /// <returns></returns>
-        public static KeyValuePair<Point3D, double> Closest(OCTopoDS_Shape shape, OCgp_Lin line)
+        public static KeyValuePair<Point3D, double> Closest(this OCTopoDS_Shape shape, OCgp_Lin line)
         {
             var ext = new OCBRepExtrema_DistShapeShape(shape, line.Convert(), OCExtrema_ExtFlag.MIN);
 

@@ -7,7 +7,6 @@ using SolviVia.Drawing.Results;
 using SolviVia.Common;
 using SolviVia.Drawing.Controls;
 using VelreNex;
-using SolviVia.Drawing.Lib;
 using Synevan;
 using SolviVia.Drawing.Extensions;
 

@@ -1,3 +1,4 @@
+using Synevan.Common.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -219,6 +220,32 @@ namespace SolviVia.Drawing.Controllers
             }
             return theColl;
         }
+        /// <summary>
+        /// A face with a Join edge is Join and one bounded only by straight In edges is In; any
+        /// other face is classified by its mesh triangles.
+        /// </summary>
+        private JoinInfoCollection DetectFaces(MRect rect, JoinInfoCollection edges)
+        {
+            var faces = _render.InteractiveShapes.SelectMany(i => i.Faces).ToArray();
+            var faceCollection = new JoinInfoCollection();
+            foreach (var face in faces)
+            {
+                var faceEdges = face.Edges.Select(e => edges[e]).ToArray();
+                MJoin status;
+                if (faceEdges.Any(e => e.Status == MJoin.Join))
+                    status = MJoin.Join;
+                else if (faceEdges.Length > 0 && faceEdges.All(e => e.Status == MJoin.In && e.EdgeKind == EdgeKind.Line))
+                    status = MJoin.In;
+                else
+                    status = DetectFaceUsingTriangular(face, rect);
+                faceCollection.Add(new JoinInfo
+                {
+                    Element = face,
+                    Status = status
+                });
+            }
+            return faceCollection;
+        }
         private JoinInfoCollection DetectEdges(MRect rect)
         {
             var edges = _render.InteractiveShapes.SelectMany(i => i.Edges).ToArray();
@@ -382,7 +409,7 @@ namespace SolviVia.Drawing.Controllers
 
             public IEnumerable<JoinInfo> Filter(params MJoin[] status)
             {
-                return this.Where(i => i.Status.In(status));
+                return this.Where(i => status.Contains(i.Status));
             }
         }
         enum EdgeKind

@@ -69,6 +69,14 @@ namespace SolviVia.Drawing.Controllers
             this._view = view;
         }
 
+        /// <summary>
+        /// The marker drawn at a snapped point, in the given colour.
+        /// </summary>
+        private OCPrs3d_PointAspect CreatePointSnap(string imagePath, G3Color color)
+        {
+            return new OCPrs3d_PointAspect(OCAspect_TypeOfMarker.Aspect_TOM_X, color.OcColor, 8);
+        }
+
         public void EnableSnap()
         {
             // Clearing before enabling means callers must register snap targets after this call;

@@ -1,3 +1,4 @@
+using SolviVia.Common;
 using VelreNex;
 using BELTETRA.Utils;
 using Synevan;

@@ -1,13 +1,7 @@
-using BELTETRA.NUtils.Events;
 using VelreNex;
 using SolviVia.Common;
 using SolviVia.Common.Extensions;
 using SolviVia.Common.Interfaces;
-using SolviVia.Common.Geometry;
-using SolviVia.Common.Geometry.Bricks;
-using SolviVia.Common.IO;
-using SolviVia.Common.Ocd;
-using SolviVia.Common.Service;
 using SolviVia.Data;
 using SolviVia.Drawing.Common;
 using SolviVia.Drawing.Visuals;
@@ -18,7 +12,6 @@ using System.Windows.Forms;
 using SolviVia.Model.Interfaces;
 using SolviVia.Model;
 using Synevan;
-using Synevan.Data.Extensions;
 using Synevan.Shared;
 
 namespace SolviVia.Drawing.Controllers

@@ -10,7 +10,6 @@ using VelreNex;
 using SolviVia.Drawing.Common;
 using SolviVia.Drawing.Controls;
 using SolviVia.Drawing.Utils;
-using SolviVia.Drawing.Utils.Extensions;
 using SolviVia.Drawing.Visuals;
 
 namespace SolviVia.Drawing.Controllers {
@@ -91,7 +90,7 @@ namespace SolviVia.Drawing.Controllers {
         public void MoveToSelectedFace() {
             Asserter.Equals(_appContext.Selection.Length, 1);
             var face = _appContext.Selection.First().Topo.As<OCTopoDS_Face>(true);
-            var isBacward = face.Orientation() != TopAbs_Orientation.TopAbs_FORWARD;
+            var isBacward = face.Orientation() != OCTopAbs_Orientation.OCTopAbs_FORWARD;
             var midpnt2d = face.MidUVPoint2d();
             var props = face.GetBRepLProp(midpnt2d.X(), midpnt2d.Y());
             var normal = props.Normal();

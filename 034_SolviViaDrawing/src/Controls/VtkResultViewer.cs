@@ -18,6 +18,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
+using Box = SolviVia.Common.Box;
 namespace SolviVia.Drawing.Controls
 {
    public partial class VtkResultViewer : UserControl

@@ -36,12 +36,12 @@ namespace SolviVia.Drawing.Extensions
         /// Projects through the viewer to control coordinates, then shifts those to screen
         /// coordinates with the Control overload.
         /// </summary>
-        public static Point ToScreenPoint(this Common.Point3D point, Viewer3D viewer)
+        public static Point ToScreenPoint(this SolviVia.Common.Point3D point, Viewer3D viewer)
         {
             var ctl = point.ToControlPoint(viewer);
             return ctl.ToScreenPoint(viewer);
         }
-        public static Point ToControlPoint(this Common.Point3D point, Viewer3D viewer)
+        public static Point ToControlPoint(this SolviVia.Common.Point3D point, Viewer3D viewer)
         {
             return viewer.GetProjectionPoint(point);
         }

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System;
 
+using Box = SolviVia.Common.Box;
 namespace SolviVia.Drawing.Results {
   public class GeometryRender : IRender {
 

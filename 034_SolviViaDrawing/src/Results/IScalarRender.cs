@@ -4,7 +4,6 @@ using System.Drawing;
 using Synevan;
 using Synevan.Data;
 using SolviVia.Common.Extensions;
-using SolviVia.Common.Color;
 using Kitware.VTK;
 
 namespace SolviVia.Drawing.Results

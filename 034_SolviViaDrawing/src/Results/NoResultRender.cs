@@ -1,18 +1,10 @@
 using Kitware.VTK;
-using BELTETRA.NUTL.Misc;
 using Synevan.Shared;
 using SolviVia.Drawing.Controls;
 using SolviVia.Drawing.Utils;
 using System.Drawing;
-using GraphicsApi=SolviVia.Drawing.GraphicsApi;
-using ES=SolviVia.Drawing.Extrusions.ExtrusionStructs;
 using System.Windows.Forms;
-using SolviVia.Drawing.FormGraphics;
 using FormsColor=System.Drawing.Color;
-using SolviVia.Drawing.Widgets;
-using TextStyle=Synevan.Shared.TextStyle;
-using Synevan.Data.Tables;
-using SolviVia.Data.Plugins.LabTest;
 
 namespace SolviVia.Drawing.Results
 {

@@ -202,7 +202,7 @@ namespace SolviVia.Drawing.Results
                 cellArray.InsertNextCell(cell);
             }
 
-            grid.SetCells(cellType.ResolveCellType(), cellArray);
+            grid.SetCells((int)cellType.ResolveCellType(), cellArray);
 
             var pointData = grid.GetPointData();
             {
@@ -270,7 +270,7 @@ namespace SolviVia.Drawing.Results
                 cellArray.InsertNextCell(cell);
             }
 
-            grid.SetCells(cellType.ResolveCellType(), cellArray);
+            grid.SetCells((int)cellType.ResolveCellType(), cellArray);
 
             var pointData = grid.GetPointData();
             {

@@ -17,6 +17,7 @@ namespace SolviVia.Drawing.Results
         VTK_PIXEL = 8,
         VTK_QUAD = 9,
         VTK_TETRA = 10,
+        Tetra = VTK_TETRA,
         VTK_VOXEL = 11,
         VTK_HEXAHEDRON = 12,
         VTK_WEDGE = 13,

@@ -1,3 +1,4 @@
+using SolviVia.Common.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -5,8 +6,6 @@ using System.Linq;
 using Synevan.Shared;
 using SolviVia.Common;
 using VelreNex;
-using SolviVia.Common.Data;
-using SolviVia.Common.Exceptions;
 using SolviVia.Common.Extensions;
 using SolviVia.Drawing.Commands;
 using SolviVia.Drawing.Common;

@@ -6,13 +6,10 @@ using System.Reflection;
 using Synevan;
 using Synevan.Data;
 using Synevan.Shared;
-using Synevan.Shared.Interface.Presenter;
-using SolviVia.Data.Project;
 using SolviVia.Drawing.Commands;
 using SolviVia.Drawing.Common;
 using SolviVia.Drawing.Controllers;
 using SolviVia.Drawing.Extensions;
-using SolviVia.Localization;
 using SolviVia.Model;
 using SolviVia.Model.Features;
 
@@ -110,7 +107,7 @@ namespace SolviVia.Drawing.Tools {
         public static SelectionItem[] FilterSelection(Type type, SelectionItem[] input) {
             // The set of scopes comes from the ScopeFilter attributes on the tool type; a type
             // with none keeps no items unless Scope.Generic is present.
-            var scopes = type.GetCustomAttributes<ScopeFilterAttribute>().Select(i => i.Scope).ToHashSet();
+            var scopes = Enumerable.ToHashSet(type.GetCustomAttributes<ScopeFilterAttribute>().Select(i => i.Scope));
             var generic = scopes.Contains(Scope.Generic);
             // Scope.Generic accepts every item. Any kind that is not vertex, edge or face is
             // treated as a solid.

@@ -4,16 +4,13 @@ using System.ComponentModel;
 using System.Linq;
 using Synevan.Numeric;
 using SolviVia.Common;
-using SolviVia.Common.Data;
 using SolviVia.Common.Extensions;
 using SolviVia.Common.Helpers;
 using SolviVia.Drawing.Common;
 using SolviVia.Drawing.Controllers;
 using SolviVia.Drawing.Controls;
 using SolviVia.Drawing.Utils;
-using SolviVia.Localization;
 using SolviVia.Model;
-using SolviVia.Model.Data;
 using SolviVia.Model.Extensions;
 using SolviVia.Model.Features;
 using SolviVia.Model.Geometry;
@@ -22,6 +19,7 @@ using BELTETRA.Utils;
 using Synevan.Data;
 using Synevan.Shared;
 
+using Box = Synevan.Numeric.Box;
 namespace SolviVia.Drawing.Tools
 {
     /// <summary>
@@ -39,6 +37,8 @@ namespace SolviVia.Drawing.Tools
         {
             _stage = locator.Resolve<Stage>();
         }
+
+        protected override D3Feature CreateFeature(OCTopoDS_Shape topo, Shape shape) => null;
 
         protected override D3Feature[] MakeFeatures()
         {

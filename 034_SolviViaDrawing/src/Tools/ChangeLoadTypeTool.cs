@@ -3,7 +3,6 @@ using Synevan.Data;
 using Synevan.Numeric;
 using Synevan.Shared;
 using SolviVia.Drawing.Commands;
-using SolviVia.Localization;
 using SolviVia.Model.Features;
 
 namespace SolviVia.Drawing.Tools {

@@ -1,3 +1,4 @@
+using Synevan.Common.Extensions;
 using VelreNex;
 using Synevan;
 using SolviVia.Common.Extensions;

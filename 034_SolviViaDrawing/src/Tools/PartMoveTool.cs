@@ -17,9 +17,7 @@ using SolviVia.Drawing.Visuals;
 using SolviVia.Drawing.Extensions;
 using System.Runtime.ExceptionServices;
 using SolviVia.Model;
-using SolviVia.Common.Model;
 using Synevan;
-using AppContext = SolviVia.Drawing.Common.AppContext;
 using SolviVia.Model.Geometry;
 namespace SolviVia.Drawing.Tools
 {

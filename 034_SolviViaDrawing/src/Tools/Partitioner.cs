@@ -1,3 +1,4 @@
+using Synevan.Common.Extensions;
 using VelreNex;
 using SolviVia.Drawing.Utils;
 using SolviVia.Model;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BELTETRA.Utils;
-using Synevan.Base;
 using Synevan.Shared;
 using SolviVia.Common;
 using SolviVia.Drawing.Common;

@@ -116,6 +116,11 @@ namespace SolviVia.Drawing.Utils
 
         public static double DefaultZoomFactor = 7.8;
 
+        /// <summary>
+        /// Length below which two points count as the same.
+        /// </summary>
+        public static double Tol = 1e-7;
+
         public static G3Color GridTenthColor = G3Color.From(Color.Red);
         public static G3Color GridColor = G3Color.From(Color.Red);
         

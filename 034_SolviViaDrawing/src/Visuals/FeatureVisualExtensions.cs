@@ -118,7 +118,7 @@ namespace SolviVia.Drawing.Visuals
 			return com;
 		}
 
-		public static OCTopoDS_Shape CreatePin(double r1, double r2, double r3, double h1, double h2)
+		public static OCTopoDS_Shape CreatePin(this double r1, double r2, double r3, double h1, double h2)
 		{
 			// The 45° cone has a height equal to r1. The shaft fills h1 - c1 - h2 and the cap sits
 			// on top, so the total length is h1. This needs h1 > r1 + h2; in SupportVisual, 1.2 >
@@ -151,7 +151,7 @@ namespace SolviVia.Drawing.Visuals
 			return com;
 		}
 
-		public static OCTopoDS_Shape CreateStick(double r, double l, double s)
+		public static OCTopoDS_Shape CreateStick(this double r, double l, double s)
 		{
 			OCgp_Ax2 ax = new OCgp_Ax2();
 			// The stick is centred on z = 0 along its length and offset by s along x.

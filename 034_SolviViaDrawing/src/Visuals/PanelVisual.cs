@@ -1,5 +1,4 @@
 using SolviVia.Drawing.Controllers;
-using SolviVia.Drawing.Models;
 using SolviVia.Model;
 using SolviVia.Model.Features;
 

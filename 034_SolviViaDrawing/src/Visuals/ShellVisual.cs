@@ -1,12 +1,7 @@
-using BELTETRA.NUtils.Graphics.Renderers;
 using SolviVia.Drawing.Controllers;
-using UTILS = BELTETRA.NUtils.Functions;
-using DATA = SolviViaDb.Data;
 using SolviVia.Model;
 using SolviVia.Drawing;
 using SolviVia.Model.Features;
-using SolviVia.Drawing.Arrows;
-using SolviVia.Drawing.VectorGrids;
 using SolviVia.Common.Helpers;
 
 namespace SolviVia.Drawing.Visuals

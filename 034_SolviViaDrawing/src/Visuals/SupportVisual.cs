@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using SolviVia.Common.Geometry;
 using SolviVia.Common.Extensions;
 using SolviVia.Model.Features;
 using SolviVia.Drawing.Controllers;

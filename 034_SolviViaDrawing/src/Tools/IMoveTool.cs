@@ -1,0 +1,6 @@
+namespace SolviVia.Drawing.Tools
+{
+    public interface IMoveTool : ICreatorTool
+    {
+    }
+}
