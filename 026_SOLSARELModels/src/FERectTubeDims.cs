@@ -1,10 +1,6 @@
 using VelreNex;
-using VelreNex.Corelib;
-using GMH.Cad.CCUtils;
-using GMH.Cad.CoreLib;
-using VelreNex.Graphics;
+using BELTETRA.Utils;
 
-using SOLSAREL.AppFrameWork;
 using SOLSAREL.Models;
 using WindMill.Archive;
 namespace SOLSAREL.Models

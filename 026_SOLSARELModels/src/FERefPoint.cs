@@ -1,13 +1,11 @@
 using VelreNex;
-using VelreNex.Foundation.Shapes;
-using GMH.Cad.CCUtils;
-using SOLSAREL.AppFrameWork;
+using BELTETRA.Utils;
 using SOLSAREL.Models;
 using System.Drawing;
 using WindMill.Archive;
-using CompareExtensions = GMH.Cad.CCUtils.CompareExtensions;
-using OCSerialize = GMH.Cad.CCUtils.OCSerialize;
-using TopoCast = GMH.Cad.CCUtils.TopoCast;
+using CompareExtensions = BELTETRA.Utils.CompareExtensions;
+using OCSerialize = BELTETRA.Utils.OCSerialize;
+using TopoCast = BELTETRA.Utils.TopoCast;
 
 namespace SOLSAREL.Models
 {
@@ -52,14 +50,14 @@ namespace SOLSAREL.Models
             base.LoadFromArchive(folder, context);
             var dict = folder.LoadDataDictionary(nameof(FERefPoint));
             // Going through the setter rebuilds the vertex shape from the loaded point.
-            Point = OCSerialize.GetPoint(dict, nameof(Point));
+            Point = new OCgp_Pnt(OCSerialize.GetPointFromDataDicTionary(dict, nameof(Point)));
         }
 
         public override void StoreToArchive(IFolder folder, ISerializeContext context)
         {
             base.StoreToArchive(folder, context);
             var dict = new DataDictionary();
-            OCSerialize.AddPoint(dict, nameof(Point), this.Point);
+            OCSerialize.AddPointToDataDicTionary(dict, nameof(Point), this.Point.XYZ());
             folder.StoreDataDictionary(nameof(FERefPoint), dict);
         }
 

@@ -1,16 +1,10 @@
 using VelreNex;
-using VelreNex.Corelib;
-using GMH.Cad.CCUtils;
-using GMH.Cad.CoreLib;
-using SOLSAREL.AppFrameWork;
-using SOLSAREL.Config;
+using BELTETRA.Utils;
 using SOLSAREL.Models;
-using SOLSAREL.Units;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using WindMill.Archive;
-using static SOLSAREL.PlasmaTech.PlasmaTorch;
 
 namespace SOLSAREL.Models
 {

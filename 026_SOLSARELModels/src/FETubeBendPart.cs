@@ -1,17 +1,11 @@
 using VelreNex;
-using VelreNex.Corelib;
-using GMH.Cad.CCUtils;
-using GMH.Cad.CoreLib;
-using VelreNex.Graphics;
-using VelreNex.Foundation.Shapes;
-using SOLSAREL.AppFrameWork;
+using BELTETRA.Utils;
 using SOLSAREL.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using WindMill.Archive;
-using VelreNex.ModelingData.Mesh;
 namespace SOLSAREL.Models
 {
     public class FETubeBendPart : FEConnectionPart
@@ -96,7 +90,7 @@ namespace SOLSAREL.Models
             Radius = dict.GetDouble(nameof(Radius));
             if (dict.Contains(nameof(AxisOnCenter)))
             {
-                AxisOnCenter = OCSerialize.GetAx2(dict, nameof(AxisOnCenter));
+                AxisOnCenter = OCSerialize.GetAx2FromDataDicTionary(dict, nameof(AxisOnCenter));
             }
 
             var context2 = context as ItemSerializeContext;
@@ -129,7 +123,7 @@ namespace SOLSAREL.Models
 
             var dict = new DataDictionary();
             dict.AddValue(nameof(Radius), Radius);
-            OCSerialize.AddAx2(dict, nameof(AxisOnCenter), this.AxisOnCenter);
+            OCSerialize.AddAx2ToDataDicTionary(dict, nameof(AxisOnCenter), this.AxisOnCenter);
          
             if (this.BendTool != null)
             {
@@ -222,7 +216,7 @@ namespace SOLSAREL.Models
 
         public override OCTopoDS_Wire GetCenterWire()
         {
-            return OCCBuilder.WireFromEdge(GetCenterLineEdge());
+            return new OCBRepBuilderAPI_MakeWire(GetCenterLineEdge()).Wire();
         }
 
         public override OCTopoDS_Edge GetCenterLineEdge()
@@ -271,13 +265,13 @@ namespace SOLSAREL.Models
             // 将弧线，xoy分割为离散点
             var param = CalclationParameters.Default.MakeSegmentParam();
 
-            var polypoints = WindingMaker.GetSegementatedWire(wire, param);
+            var polypoints = OCUtils.SegmentWire(wire, param);
 
             var rotatedPoints = new List<OCgp_Pnt>();
 
             var axis = StartDirection();
             var mainAxis = AxisOnCenter;
-            var surface = new OCgp_Pln(OCGP.To3D(mainAxis));
+            var surface = new OCgp_Pln(new OCgp_Ax3(mainAxis));
             var factor = this.StretchFactor;
             var radius = Radius;
             foreach( var p in polypoints)

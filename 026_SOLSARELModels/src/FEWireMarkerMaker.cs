@@ -1,8 +1,5 @@
 using VelreNex;
-using VelreNex.Corelib;
-using VelreNex.Foundation.Shapes;
-using GMH.Cad.CCUtils;
-using GMH.Cad.CoreLib;
+using BELTETRA.Utils;
 using SOLSAREL.Models;
 using System;
 using System.Collections.Generic;
@@ -119,7 +116,7 @@ namespace SOLSAREL.Models
 
                 if (diag.SectionIsDone)
                 {
-                    var edges = OCIt.Edges(sectionBuilder.SectionEdges()).ToList();
+                    var edges = OCIt.Edges(sectionBuilder.SectionEdges().CreateCompoundShape()).ToList();
                     diag.SectionEdgeCount = edges.Count;
                     // Wires are mapped back with ctx before they are returned, so callers only
                     // ever see global coordinates.

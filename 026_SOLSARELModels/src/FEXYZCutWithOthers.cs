@@ -1,9 +1,7 @@
 using VelreNex;
-using VelreNex.Foundation.Shapes;
-using GMH.Cad.CCUtils;
+using BELTETRA.Utils;
 using System.Collections.Generic;
 using System.Linq;
-using VelreNex.Corelib;
 namespace SOLSAREL.Models
 {
     /// <summary>
