@@ -10,6 +10,16 @@ namespace Synevan.Data
         Initial,
         LimitAnalysis,
         StrengthReduction,
-        SF
+        SF,
+        Meshing,
+        Flow,
+        LTPre,
+        LTElastic,
+        LTMLLimit,
+        LTSTRED,
+        LTPlastic,
+        LTMLPlastic,
+        Consolidation,
+        LTHyperFrac
     }
 }

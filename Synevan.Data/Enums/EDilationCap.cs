@@ -6,6 +6,9 @@ namespace Synevan.Data
         VolumetricStrainCap,
         ShearStrainCap,
         Isotropic,
-        Yes
+        Yes,
+        No = ConstantDilationAngle,
+        Volumetric = VolumetricStrainCap,
+        Shear = ShearStrainCap
     }
 }

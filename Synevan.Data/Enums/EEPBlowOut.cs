@@ -4,6 +4,9 @@ namespace Synevan.Data
     {
         No,
         Tension,
-        Span
+        Span,
+        Linear,
+        Con,
+        None = No
     }
 }

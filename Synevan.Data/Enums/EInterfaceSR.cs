@@ -6,6 +6,8 @@ namespace Synevan.Data
         ReduceFromAll,
         None,
         LinearlyReduced,
-        TangentiallyReduced
+        TangentiallyReduced,
+        Phi,
+        TanPhi
     }
 }

@@ -3,6 +3,8 @@ namespace Synevan.Data
     public enum ELoadCategory
     {
         StandardLoad,
-        SelfWeight
+        SelfWeight,
+        ForceMultiplier,
+        GravityMultiplier
     }
 }

@@ -7,6 +7,16 @@ namespace Synevan.Data
         Solid,
         Bar,
         Geogrid,
-        Soil_and_rock
+        Soil_and_rock,
+        Fluids,
+        Plates,
+        Connectors,
+        Hinges,
+        PileRows,
+        NailRows,
+        Shells,
+        Panels,
+        Solids = Solid,
+        Geogrids = Geogrid
     }
 }

@@ -7,6 +7,9 @@ namespace Synevan.Data
         Function2D,
         Function3D,
         Map,
-        Profile
+        Profile,
+        Function,
+        DelaunayCoor,
+        Value = Constant
     }
 }

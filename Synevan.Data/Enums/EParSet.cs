@@ -16,6 +16,10 @@ namespace Synevan.Data
         Isotropic,
         Shear,
         Rigid,
-        Bulk
+        Bulk,
+        ParSetA,
+        ParSetB,
+        ParSetNonlinear,
+        ParSetGrahamHoulsby
     }
 }

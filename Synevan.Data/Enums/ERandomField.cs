@@ -2,6 +2,7 @@ namespace Synevan.Data
 {
     public enum ERandomField
     {
-        GaussianRandomFieldCovExp
+        GaussianRandomFieldCovExp,
+        KarhunenLoeve
     }
 }

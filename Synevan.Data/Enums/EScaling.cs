@@ -5,6 +5,10 @@ namespace Synevan.Data
         Automatic,
         None,
         Prototype,
-        Model
+        Model,
+        Unit,
+        Scheme1,
+        Scheme2,
+        Auto = Automatic
     }
 }

@@ -3,6 +3,8 @@ namespace Synevan.Data
     public enum ETSOption
     {
         SingleValue,
-        DoubleValue
+        DoubleValue,
+        Standard,
+        Generalised
     }
 }

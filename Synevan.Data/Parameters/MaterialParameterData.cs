@@ -13,7 +13,7 @@ namespace Synevan.Data
     /// whose lines hold the coordinates (one for a profile, three for a map) and then value columns;
     /// FirstColumn..LastColumn (1-based, inclusive) choose the value columns, one per run.
     /// </summary>
-    public class MaterialParameterData : ICloneable
+    public partial class MaterialParameterData : ICloneable
     {
         private double[][] _linkedPoints;
         private List<double[]> _linkedColumns;

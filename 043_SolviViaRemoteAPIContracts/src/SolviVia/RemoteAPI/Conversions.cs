@@ -377,7 +377,7 @@ namespace SolviVia.RemoteAPI
             return result;
         }
 
-        public static SolviVia.RemoteAPI.Contracts.MaterialProfile Convert(this Delaunay me)
+        public static SolviVia.RemoteAPI.Contracts.MaterialProfile Convert(this MaterialParameterProfile me)
         {
             return new SolviVia.RemoteAPI.Contracts.MaterialProfile
             {

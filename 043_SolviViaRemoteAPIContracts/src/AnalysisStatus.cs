@@ -1,0 +1,10 @@
+namespace SolviVia.RemoteAPI.Contracts
+{
+    public enum AnalysisStatus
+    {
+        None,
+        Success,
+        Error,
+        Terminated
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolviVia.RemoteAPI.Contracts
+{
+    public class Domain
+    {
+        public SimplexCollection Simplexes;
+    }
+}

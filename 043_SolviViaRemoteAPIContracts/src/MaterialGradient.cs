@@ -1,0 +1,9 @@
+namespace SolviVia.RemoteAPI.Contracts
+{
+    public class MaterialGradient
+    {
+        public double[] Grad;
+        public double[] Point;
+        public double Value;
+    }
+}

@@ -1,0 +1,6 @@
+namespace SolviVia.RemoteAPI.Contracts
+{
+    public class RenderResultRequest
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace SolviVia.RemoteAPI.Contracts
+{
+    public class ResultSet
+    {
+        public string Name;
+        public ResultVariableCollection Variables;
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolviVia.RemoteAPI.Contracts
+{
+    public class ResultVariableCollection : ICollection<ResultVariable>
+    {
+        public ResultVariable[] Items { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Synevan.Data
+{
+    public enum EEffectiveStress
+    {
+        Terzaghi,
+        Bishop
+    }
+}

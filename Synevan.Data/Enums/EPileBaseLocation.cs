@@ -1,0 +1,9 @@
+namespace Synevan.Data
+{
+    public enum EPileBaseLocation
+    {
+        None,
+        Bgn,
+        End
+    }
+}
