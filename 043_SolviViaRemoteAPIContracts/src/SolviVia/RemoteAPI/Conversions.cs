@@ -4,7 +4,6 @@ using Synevan.Numeric;
 using SolviVia.Common;
 using SolviVia.Common.Extensions;
 using SolviVia.Drawing.Common;
-using SolviVia.Drawing.GeometryEngine;
 using SolviVia.Model;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Results;
