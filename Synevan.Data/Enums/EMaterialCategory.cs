@@ -8,15 +8,18 @@ namespace Synevan.Data
         Bar,
         Geogrid,
         Soil_and_rock,
-        Fluids,
+        Concrete,
+        Panels,
+        Shell,
         Plates,
+        Plane,
+        Fluids,
         Connectors,
         Hinges,
         PileRows,
         NailRows,
-        Shells,
-        Panels,
         Solids = Solid,
-        Geogrids = Geogrid
+        Geogrids = Geogrid,
+        Shells = Shell
     }
 }
