@@ -8,6 +8,7 @@ namespace Synevan.Data
         Success,
         Fail,
         Failed = Fail,
-        Terminated
+        Terminated,
+        Error = Fail
     }
 }

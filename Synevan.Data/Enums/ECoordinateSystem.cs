@@ -3,6 +3,7 @@ namespace Synevan.Data
     public enum ECoordinateSystem
     {
         Global,
-        Local
+        Local,
+        Cartesian = Global
     }
 }

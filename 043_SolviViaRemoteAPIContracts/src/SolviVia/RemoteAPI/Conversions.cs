@@ -261,7 +261,7 @@ namespace SolviVia.RemoteAPI
             var type = SolviVia.RemoteAPI.Contracts.DisplacementType.Custom;
             var value = 0.0;
 
-            if (me.IsEnum)
+            if (!me.IsValue)
             {
                 type = (EBCDisplacement)me.CurrentValue == EBCDisplacement.Fixed ? SolviVia.RemoteAPI.Contracts.DisplacementType.Fixed : SolviVia.RemoteAPI.Contracts.DisplacementType.Free;
             }
@@ -323,7 +323,7 @@ namespace SolviVia.RemoteAPI
         {
             // Each channel is cast unchecked to byte, so values outside 0 to 255 wrap around. For
             // example, 256 becomes 0.
-            return new ARGB { A = (byte)me.A, R = (byte)me.R, G = (byte)me.G, B = (byte)me.B };
+            return new ARGB((byte)me.A, (byte)me.R, (byte)me.G, (byte)me.B);
         }
 
         /// <summary>
