@@ -12,6 +12,14 @@ namespace Synevan.Data
         Panels,
         Shell,
         Plates,
-        Plane
+        Plane,
+        Fluids,
+        Connectors,
+        Hinges,
+        PileRows,
+        NailRows,
+        Solids = Solid,
+        Geogrids = Geogrid,
+        Shells = Shell
     }
 }

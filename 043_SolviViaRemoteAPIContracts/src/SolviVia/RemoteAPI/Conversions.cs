@@ -4,7 +4,6 @@ using Synevan.Numeric;
 using SolviVia.Common;
 using SolviVia.Common.Extensions;
 using SolviVia.Drawing.Common;
-using SolviVia.Drawing.GeometryEngine;
 using SolviVia.Model;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Results;
@@ -262,7 +261,7 @@ namespace SolviVia.RemoteAPI
             var type = SolviVia.RemoteAPI.Contracts.DisplacementType.Custom;
             var value = 0.0;
 
-            if (me.IsEnum)
+            if (!me.IsValue)
             {
                 type = (EBCDisplacement)me.CurrentValue == EBCDisplacement.Fixed ? SolviVia.RemoteAPI.Contracts.DisplacementType.Fixed : SolviVia.RemoteAPI.Contracts.DisplacementType.Free;
             }
@@ -324,7 +323,7 @@ namespace SolviVia.RemoteAPI
         {
             // Each channel is cast unchecked to byte, so values outside 0 to 255 wrap around. For
             // example, 256 becomes 0.
-            return new ARGB { A = (byte)me.A, R = (byte)me.R, G = (byte)me.G, B = (byte)me.B };
+            return new ARGB((byte)me.A, (byte)me.R, (byte)me.G, (byte)me.B);
         }
 
         /// <summary>
@@ -377,7 +376,7 @@ namespace SolviVia.RemoteAPI
             return result;
         }
 
-        public static SolviVia.RemoteAPI.Contracts.MaterialProfile Convert(this Delaunay me)
+        public static SolviVia.RemoteAPI.Contracts.MaterialProfile Convert(this MaterialParameterProfile me)
         {
             return new SolviVia.RemoteAPI.Contracts.MaterialProfile
             {
