@@ -7,6 +7,9 @@ namespace Synevan.Data
         ShearStrainCap,
         Isotropic,
         Yes,
+        No = ConstantDilationAngle,
+        Volumetric = VolumetricStrainCap,
+        Shear = ShearStrainCap,
         Active
     }
 }

@@ -7,6 +7,8 @@ namespace Synevan.Data
         None,
         LinearlyReduced,
         TangentiallyReduced,
+        Phi,
+        TanPhi,
         Linear = LinearlyReduced,
         Algebraical = TangentiallyReduced
     }

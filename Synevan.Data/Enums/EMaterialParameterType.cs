@@ -8,6 +8,8 @@ namespace Synevan.Data
         Function3D,
         Map,
         Profile,
-        Function
+        Function,
+        DelaunayCoor,
+        Value = Constant
     }
 }

@@ -4,6 +4,8 @@ namespace Synevan.Data
     {
         SingleValue,
         DoubleValue,
+        Standard,
+        Generalised,
         MaximumShearStrength,
         Unconfined
     }

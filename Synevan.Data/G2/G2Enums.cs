@@ -31,12 +31,4 @@ namespace Synevan.Data
         eFixedHead,
         eFixedPressure
     }
-
-    /// <summary>Where the base of a pile is.</summary>
-    public enum EPileBaseLocation
-    {
-        None,
-        Bottom,
-        Top
-    }
 }

@@ -1,0 +1,10 @@
+namespace Synevan.Data
+{
+    public enum EPileBaseLocation
+    {
+        None,
+        Bgn,
+        End,
+        Bottom = Bgn
+    }
+}
