@@ -15,15 +15,14 @@ namespace Telmeza.Fem
         /// The undrained strengths of Mohr-Coulomb (cohesion c, friction sinPhi/cosPhi) at the first
         /// invariant I1, times fct: s = c·cosφ + p·sinφ with p = -I1/n (n = 2 in plane strain, else
         /// 3). Plane strain gives s[u] = s; otherwise compression s[uc] = 3s/(3 - sinφ) and
-        /// extension s[ue] = 3s/(3 + sinφ). A negative strength counts as 0; a saturation above 0
-        /// scales it. sig is not used.
+        /// extension s[ue] = 3s/(3 + sinφ). A negative strength counts as 0. sig and saturation
+        /// are not used.
         /// </summary>
         public static void GetSuMC(this Yield yld, Dictionary<string, double> sus, EDimensionality dim, double I1, double sig, double c,
             double sinPhi, double cosPhi, double saturation, double fct)
         {
             double n = IsPlane(dim) ? 2 : 3;
             double s = Math.Max(0, fct * (c * cosPhi - I1 / n * sinPhi));
-            if (saturation > 0) s *= saturation;
             if (IsPlane(dim))
                 sus["s[u]"] = s;
             else
@@ -35,13 +34,12 @@ namespace Telmeza.Fem
 
         /// <summary>
         /// The undrained strengths of Drucker-Prager (√J2 = k - M·I1/n): s = k - M·I1/n, the same in
-        /// compression and extension, floored at 0 and scaled by a saturation above 0.
+        /// compression and extension, floored at 0. saturation is not used.
         /// </summary>
         public static void GetSuDP(this Yield yld, Dictionary<string, double> sus, EDimensionality dim, double I1, double k, double M, double saturation)
         {
             double n = IsPlane(dim) ? 2 : 3;
             double s = Math.Max(0, k - M * I1 / n);
-            if (saturation > 0) s *= saturation;
             if (IsPlane(dim))
                 sus["s[u]"] = s;
             else
