@@ -1,7 +1,5 @@
 using System;
 using Sp.Agent.Activation;
-using Sp.Agent.Configuration;
-using Sp.Agent.Storage;
 
 namespace Sp.Agent
 {

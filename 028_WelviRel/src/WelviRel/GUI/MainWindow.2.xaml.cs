@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using Synevan.App;
-using Synevan.Shared.Dom;
 using Synevan.Shared.Extensions;
 
 namespace WelviRel.GUI

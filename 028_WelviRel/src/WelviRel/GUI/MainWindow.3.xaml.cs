@@ -27,21 +27,12 @@ using AvalonDock;
 using Synevan;
 using Synevan.App;
 using Synevan.App.Data;
-using Synevan.Appearance;
 using Synevan.Common;
 using Synevan.GUI;
-using Synevan.GUI.DataIO;
-using Synevan.GUI.Gmsh;
-using Synevan.GUI.Tabs;
 using Synevan.Data;
-using Synevan.Common.Data;
 using WelviRel.Data;
 using Synevan.Shapes;
-using Synevan.StageData;
-using Synevan.Conversions;
-using Synevan.Conversions.Local;
 using Synevan.Shared;
-using Synevan.Common.Extensions.Parse;
 
 namespace WelviRel.GUI
 {

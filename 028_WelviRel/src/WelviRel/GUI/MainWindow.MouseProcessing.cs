@@ -1,13 +1,10 @@
 using AvalonDock;
-using AvalonDock.Controls;
-using AvalonDock.Layout;
 using Synevan.Data;
 using Synevan.GUI;
 using Synevan.Localize;
 using Synevan.Localize.Resources;
 using Synevan.Numeric;
 using Synevan.Shapes;
-using Synevan.Utils;
 using WelviRel.Data;
 using System;
 using System.Collections.Generic;

@@ -33,7 +33,6 @@ using MessageBox = System.Windows.MessageBox;
 using Synevan.App;
 using Synevan.Licensing;
 using Synevan.Localize;
-using Synevan.Utils;
 using static Microsoft.Win32.Registry;
 using static System.Convert;
 using static System.Environment;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;
 using Synevan.App;
-using Synevan.Converters;
 using Synevan.Data;
 using Synevan.GUI;
 using Synevan.Localize.Resources;

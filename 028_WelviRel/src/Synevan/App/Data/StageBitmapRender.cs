@@ -20,9 +20,6 @@ using System.Windows.Media.Imaging;
 using AvalonDock;
 using System.Windows.Controls;
 using Synevan.Localize;
-using Synevan.Debug;
-using Synevan.Data.Settings;
-using AvalonDock.Layout;
 using System.Windows.Input;
 using System.Windows.Resources;
 using System.Media;
@@ -32,9 +29,6 @@ using Microsoft.Win32;
 using System.Windows.Media.Media3D;
 using System.Windows.Interop;
 using System.Windows.Automation.Peers;
-using Synevan.Data.IO;
-using Synevan.Data.IO.StageFormat;
-using Synevan.Data.IO.GeometryFormat;
 
 #endregion
 
