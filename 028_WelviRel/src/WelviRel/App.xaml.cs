@@ -32,6 +32,7 @@ using Synevan.Licensing;
 using MessageBox = System.Windows.MessageBox;
 using OneInstanceApp = Synevan.Shared.OneInstanceApp;
 using SplashWindow = Synevan.GUI.SplashWindow;
+using AppContext = Synevan.App.Data.AppContext;
 
 namespace WelviRel
 {

@@ -22,11 +22,8 @@ namespace WelviRel.GUI
     using Synevan.GUI.PropertyGrid;
     using Synevan.Localize;
     using Synevan.Numeric;
-    using Synevan.Utils;
     using WelviRel.Data;
-    using AvalonDock.Controls;
     using AvalonDock;
-    using Synevan.Numeric.Primitives;
     using Point = System.Windows.Point;
 
     public sealed partial class MainWindow : IDisposable

@@ -25,8 +25,6 @@ using System.Xml.Serialization;
 using System.Diagnostics.Contracts;
 using System.ComponentModel.Design;
 using System.Data;
-using Menu = Synevan.Data.Menu;
-using Parameters = Synevan.Data.Parameters;
 
 namespace WelviRel.GUI
 {
