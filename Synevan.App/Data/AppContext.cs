@@ -1,9 +1,10 @@
 namespace Synevan.App.Data
 {
     /// <summary>
-    /// The running program as the tracer and the error dialog see it
+    /// The context an application boots its tracer with: the application's name.
     /// </summary>
-    public class AppContext
+    public partial class AppContext
     {
+        public string AppName => SynevanAppContext.AppName;
     }
 }

@@ -16,7 +16,7 @@ namespace Synevan.App
     /// What the shared Synevan layer needs from the running desktop program: its settings and state,
     /// and the main window's services. Each program derives its own context and sets Current at start.
     /// </summary>
-    public abstract class SynevanAppContext
+    public abstract partial class SynevanAppContext
     {
         public static SynevanAppContext Current { get; set; }
 
