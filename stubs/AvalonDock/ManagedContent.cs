@@ -28,6 +28,12 @@ namespace AvalonDock
             IsSelected = true;
         }
 
+        /// <summary>Removes the content from its pane.</summary>
+        public void Close()
+        {
+            ContainerPane?.Items.Remove(this);
+        }
+
         protected override void OnSelected(RoutedEventArgs e)
         {
             base.OnSelected(e);

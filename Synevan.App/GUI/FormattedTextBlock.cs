@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace Synevan.GUI
+{
+    /// <summary>
+    /// A text block showing marked-up text (the critical results)
+    /// </summary>
+    public class FormattedTextBlock : TextBlock
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace Synevan.GUI.PropertyGrid
+{
+    /// <summary>
+    /// The properties of one category of a property grid
+    /// </summary>
+    public class CategorizedCollection : System.Collections.ObjectModel.ObservableCollection<object>
+    {
+        public CategorizedCollection(string category, SynevanPropertyGrid grid)
+        {
+            Category = category;
+            Grid = grid;
+        }
+
+        public string Category { get; }
+
+        public SynevanPropertyGrid Grid { get; }
+    }
+}
