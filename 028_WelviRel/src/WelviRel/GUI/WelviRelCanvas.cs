@@ -1,0 +1,40 @@
+using Synevan.Data;
+using Synevan.GUI;
+using Synevan.Shapes;
+
+namespace WelviRel.GUI
+{
+    /// <summary>
+    /// The canvas of one stage: its shapes, and its results drawn by the result renderer. The stage
+    /// is the canvas's DataContext.
+    /// </summary>
+    public class WelviRelCanvas : SynevanCanvasBase
+    {
+        public WelviRelCanvas(double width, double height)
+        {
+            Width = width;
+            Height = height;
+            ResultRenderer = new ResultRenderer();
+            Children.Add(ResultRenderer);
+        }
+
+        public ResultRenderer ResultRenderer { get; }
+
+        public override Stage Stage => DataContext as Stage;
+
+        public override EResultView ResultView { get; set; }
+
+        public override void SelectResultShape(SynevanShape shape)
+        {
+            ResultRenderer.SelectedShape = shape;
+        }
+
+        public override void Refresh(bool geometry, bool results)
+        {
+            if (geometry)
+                InvalidateVisual();
+            if (results)
+                ResultRenderer.InvalidateVisual();
+        }
+    }
+}
