@@ -1,9 +1,11 @@
+using System.Collections.Generic;
+
 namespace Synevan.GUI.PropertyGrid
 {
     /// <summary>
     /// The properties of one category of a property grid
     /// </summary>
-    public class CategorizedCollection : System.Collections.ObjectModel.ObservableCollection<object>
+    public class CategorizedCollection : PropertyGridItem
     {
         public CategorizedCollection(string category, SynevanPropertyGrid grid)
         {
@@ -14,5 +16,7 @@ namespace Synevan.GUI.PropertyGrid
         public string Category { get; }
 
         public SynevanPropertyGrid Grid { get; }
+
+        public List<PropertyGridItem> Items { get; } = new List<PropertyGridItem>();
     }
 }
