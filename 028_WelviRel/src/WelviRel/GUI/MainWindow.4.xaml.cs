@@ -512,7 +512,7 @@ namespace WelviRel.GUI
         /// graph visuals are reverted. Building points, the adorner, ortho cues and the drag start
         /// point are always cleared.
         /// </summary>
-        private void FinishDragging(WelviRelCanvas canvas, bool rollback)
+        private void FinishDragging(WelviRelCanvas canvas, bool rollback = false)
         {
             // clean up the drawing process, remove any temporary dynamic visuals in progress*****************
 
