@@ -7,5 +7,12 @@ namespace Synevan.GUI
     /// </summary>
     public class SettingsPropertyTab : UserControl
     {
+        public SettingsPropertyTab()
+        {
+            SettingsPropertyGrid = new SynevanPropertyGrid();
+            Content = SettingsPropertyGrid;
+        }
+
+        public SynevanPropertyGrid SettingsPropertyGrid { get; }
     }
 }
