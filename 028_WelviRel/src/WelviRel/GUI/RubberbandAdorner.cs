@@ -1,21 +1,90 @@
 using System.Windows;
 using System.Windows.Documents;
+using System.Windows.Media;
 
 namespace WelviRel.GUI
 {
     /// <summary>
-    /// The rubber band drawn from the start point while a shape is drawn with a tool
+    /// The rubber band drawn from the start point to the cursor while a shape is drawn or shapes are
+    /// moved, scaled or rotated with a tool: a rectangle for the rectangle tool, a circle for the
+    /// circle tool, else a line. It places itself on the canvas's adorner layer.
     /// </summary>
     public class RubberbandAdorner : Adorner
     {
+        private static readonly Pen RubberPen = CreatePen();
+
         public RubberbandAdorner(WelviRelCanvas canvas, Point start, ETool tool) : base(canvas)
         {
             Start = start;
+            End = start;
             Tool = tool;
+            IsHitTestVisible = false;
+            AdornerLayer.GetAdornerLayer(canvas)?.Add(this);
         }
 
-        public Point Start { get; }
+        public Point Start { get; private set; }
+
+        public Point End { get; private set; }
 
         public ETool Tool { get; }
+
+        /// <summary>The point ortho lines are measured from, when set</summary>
+        public Point? OrthoOrigin { get; set; }
+
+        /// <summary>The point a shifted line keeps its axes from, when set</summary>
+        public Point? StartOrigin { get; set; }
+
+        public void ChangeStartPoint(Point start)
+        {
+            Start = start;
+            InvalidateVisual();
+        }
+
+        public void UpdateEndPoint(Point end)
+        {
+            End = end;
+            InvalidateVisual();
+        }
+
+        /// <summary>Draws the band again to the last end point</summary>
+        public void UpdateLastEndPoint()
+        {
+            InvalidateVisual();
+        }
+
+        /// <summary>
+        /// The first line of the band, from the start to the end point; false for the rectangle,
+        /// which has no such line
+        /// </summary>
+        public bool GetFirstRubberLinePoints(out Point origin, out Point end)
+        {
+            origin = Start;
+            end = End;
+            return Tool != ETool.Rectangle;
+        }
+
+        protected override void OnRender(DrawingContext drawingContext)
+        {
+            switch (Tool)
+            {
+                case ETool.Rectangle:
+                    drawingContext.DrawRectangle(null, RubberPen, new Rect(Start, End));
+                    break;
+                case ETool.Circle:
+                    double radius = (End - Start).Length;
+                    drawingContext.DrawEllipse(null, RubberPen, Start, radius, radius);
+                    break;
+                default:
+                    drawingContext.DrawLine(RubberPen, Start, End);
+                    break;
+            }
+        }
+
+        private static Pen CreatePen()
+        {
+            var pen = new Pen(Brushes.Gray, 1) { DashStyle = DashStyles.Dash };
+            pen.Freeze();
+            return pen;
+        }
     }
 }
