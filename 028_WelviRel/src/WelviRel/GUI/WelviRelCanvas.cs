@@ -5,8 +5,8 @@ using Synevan.Shapes;
 namespace WelviRel.GUI
 {
     /// <summary>
-    /// The canvas of one stage: its shapes, and its results drawn by the result renderer. The stage
-    /// is the canvas's DataContext.
+    /// The canvas of one stage: the design grid, its shapes, and its results drawn by the result
+    /// renderer. The stage is the canvas's DataContext.
     /// </summary>
     public class WelviRelCanvas : SynevanCanvasBase
     {
@@ -14,9 +14,14 @@ namespace WelviRel.GUI
         {
             Width = width;
             Height = height;
+            TheGrid = new CanvasGrid(this);
+            Children.Add(TheGrid);
             ResultRenderer = new ResultRenderer();
             Children.Add(ResultRenderer);
         }
+
+        /// <summary>The design grid drawn under the shapes</summary>
+        public CanvasGrid TheGrid { get; }
 
         public ResultRenderer ResultRenderer { get; }
 
