@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Documents;
 using System.Windows.Media;
+using Synevan.Shapes;
 
 namespace WelviRel.GUI
 {
@@ -21,6 +23,17 @@ namespace WelviRel.GUI
             IsHitTestVisible = false;
             AdornerLayer.GetAdornerLayer(canvas)?.Add(this);
         }
+
+        /// <summary>
+        /// A band for a drag of shapes: the participants are the dragged shapes (with the node each
+        /// one is dragged by)
+        /// </summary>
+        public RubberbandAdorner(WelviRelCanvas canvas, Point start, Dictionary<SynevanShape, Node> participants, ETool tool) : this(canvas, start, tool)
+        {
+            Participants = participants;
+        }
+
+        public Dictionary<SynevanShape, Node> Participants { get; }
 
         public Point Start { get; private set; }
 
