@@ -5,7 +5,7 @@ namespace Synevan.Numeric
     /// <summary>
     /// Plane vectors (System.Windows.Vector) from and to arrays, and their rotation.
     /// </summary>
-    public static class Extensions
+    public static partial class Extensions
     {
         /// <summary>The first two entries of a as a vector (v is the caller's template value).</summary>
         public static Vector ToVector(double[] a, Vector v) => new Vector(a[0], a.Length > 1 ? a[1] : 0);
