@@ -12,6 +12,9 @@ namespace Synevan.Data
         Panels,
         Shell,
         Plates,
-        Plane
+        Plane,
+        MixedSoilModels,
+        RockModels,
+        Soil
     }
 }

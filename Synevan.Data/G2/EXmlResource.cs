@@ -1,17 +1,17 @@
 namespace Synevan.Data
 {
     /// <summary>
-    /// The XML resources a project is built from
+    /// The XML resources a project is read and written with.
     /// </summary>
     public enum EXmlResource
     {
-        DefaultScenarios,
         DesignApproach,
         DesignApproachFactors = DesignApproach,
-        MaterialTypes,
+        DefaultScenarios,
         ProjectSettings,
         StageSettings,
-        StandardMaterials,
-        StressPoints
+        MaterialTypes,
+        StressPoints,
+        StandardMaterials
     }
 }

@@ -4,15 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Synevan.Analysis.Common;
-using Synevan.Analysis.Common.API;
 using Synevan.Data;
-using Synevan.Data.Import;
-using Synevan.Data.Import.ExistenceElastoplasticImport;
-using Synevan.Data.Results;
 using Synevan.Shared;
 using Synevan.Shapes;
-using Synevan.Shared.Solver;
 using Function = Synevan.Data.Solid;
 
 #endregion
@@ -36,7 +30,7 @@ namespace WelviRel
         {
             EAnalysisType type = stage.AnalysisType;
 
-            List<object> objects = stage.Data.Faces.SelectMany(i => i.Features.Values).ToList();
+            List<object> objects = stage.Data.Faces.SelectMany(i => i.Features.Values).ToList<object>();
             objects.AddRange(stage.Data.Edges.SelectMany(i => i.Features.Values));
             objects.AddRange(stage.Data.Nodes.SelectMany(i => i.Features.Values));
             // Only Solid features carry a material; Distinct avoids checking a material once per
