@@ -12,11 +12,11 @@ namespace Synevan.Licensing
     {
         private readonly Dispatcher dispatcher;
         private readonly SimpleStore store;
-        private readonly Func<SynevanWebClient> webClient;
+        private readonly Func<IDownloader> webClient;
         private readonly string productKey;
         private readonly ILogger logger;
 
-        public LicenseService(Dispatcher dispatcher, SimpleStore store, Func<SynevanWebClient> webClient, string productKey, ILogger logger)
+        public LicenseService(Dispatcher dispatcher, SimpleStore store, Func<IDownloader> webClient, string productKey, ILogger logger)
         {
             this.dispatcher = dispatcher;
             this.store = store;

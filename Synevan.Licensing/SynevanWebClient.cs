@@ -7,7 +7,7 @@ namespace Synevan.Licensing
     /// A web client that names the product (code, version, file version, company) and any extra
     /// fields in its request headers.
     /// </summary>
-    public class SynevanWebClient : WebClient
+    public class SynevanWebClient : WebClient, IDownloader
     {
         public SynevanWebClient(string productCode, string productVersion, string fileVersion, string company, Dictionary<string, string> fields)
         {
