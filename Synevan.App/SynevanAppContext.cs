@@ -33,8 +33,22 @@ namespace Synevan.App
         public Type ToolType { get; set; }
         public SynevanCustomSettings CurrentSettings { get; set; }
         public IEnumerable<Type> Features { get; set; }
-        public BitmapSource BrandImage { get; set; }
-        public BitmapSource IconImage { get; set; }
+        // The images are kept in fields of type object: the command-line programs read the static
+        // members of this class under Mono, which has no WPF to load a BitmapSource field type from.
+        private object brandImage;
+        private object iconImage;
+
+        public BitmapSource BrandImage
+        {
+            get => (BitmapSource)brandImage;
+            set => brandImage = value;
+        }
+
+        public BitmapSource IconImage
+        {
+            get => (BitmapSource)iconImage;
+            set => iconImage = value;
+        }
         public List<string> ProjectExamples { get; set; }
         public List<string> ManualFiles { get; set; }
         public Dictionary<string, string> VideoFiles { get; set; }
