@@ -18,11 +18,11 @@ namespace Synevan.Data
         Hinges,
         PileRows,
         NailRows,
-        Solids = Solid,
-        Geogrids = Geogrid,
-        Shells = Shell,
         MixedSoilModels,
         RockModels,
-        Soil
+        Soil,
+        Solids = Solid,
+        Geogrids = Geogrid,
+        Shells = Shell
     }
 }

@@ -6,10 +6,12 @@ namespace Synevan.Data
     public enum EXmlResource
     {
         DesignApproach,
+        DesignApproachFactors = DesignApproach,
         DefaultScenarios,
         ProjectSettings,
         StageSettings,
         MaterialTypes,
-        StressPoints
+        StressPoints,
+        StandardMaterials
     }
 }

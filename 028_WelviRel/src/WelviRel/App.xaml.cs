@@ -12,7 +12,6 @@ using Sp.Agent;
 using Sp.Agent.Distributor;
 using Synevan;
 using Synevan.Data;
-using Synevan.Descriptors;
 using Synevan.GUI;
 using Synevan.Localize;
 using Synevan.Localize.Resources;
@@ -28,12 +27,12 @@ using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using JetBrains.Annotations;
 using Synevan.App;
-using Synevan.App.Analysis;
 using Synevan.App.Data;
 using Synevan.Licensing;
 using MessageBox = System.Windows.MessageBox;
 using OneInstanceApp = Synevan.Shared.OneInstanceApp;
 using SplashWindow = Synevan.GUI.SplashWindow;
+using AppContext = Synevan.App.Data.AppContext;
 
 namespace WelviRel
 {

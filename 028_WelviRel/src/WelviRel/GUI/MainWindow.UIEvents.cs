@@ -1,14 +1,7 @@
 using AvalonDock;
-using AvalonDock.Layout;
 using Synevan;
-using Synevan.Agent;
 using Synevan.App;
 using Synevan.Data;
-using Synevan.Drawing;
-using Synevan.Drawing.Repair;
-using Synevan.Extensions.Lasso;
-using Synevan.Extensions.YieldSurface;
-using Synevan.Forms;
 using Synevan.GUI;
 using Synevan.Localize;
 using Synevan.Numeric;
@@ -29,12 +22,9 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 using System.Xml.Serialization;
-using Synevan.Logging;
 using System.Diagnostics.Contracts;
 using System.ComponentModel.Design;
 using System.Data;
-using Menu = Synevan.Data.Menu;
-using Parameters = Synevan.Data.Parameters;
 
 namespace WelviRel.GUI
 {

@@ -1,0 +1,45 @@
+using Synevan.Data;
+using Synevan.GUI;
+using Synevan.Shapes;
+
+namespace WelviRel.GUI
+{
+    /// <summary>
+    /// The canvas of one stage: the design grid, its shapes, and its results drawn by the result
+    /// renderer. The stage is the canvas's DataContext.
+    /// </summary>
+    public class WelviRelCanvas : SynevanCanvasBase
+    {
+        public WelviRelCanvas(double width, double height)
+        {
+            Width = width;
+            Height = height;
+            TheGrid = new CanvasGrid(this);
+            Children.Add(TheGrid);
+            ResultRenderer = new ResultRenderer();
+            Children.Add(ResultRenderer);
+        }
+
+        /// <summary>The design grid drawn under the shapes</summary>
+        public CanvasGrid TheGrid { get; }
+
+        public ResultRenderer ResultRenderer { get; }
+
+        public override Stage Stage => DataContext as Stage;
+
+        public override EResultView ResultView { get; set; }
+
+        public override void SelectResultShape(SynevanShape shape)
+        {
+            ResultRenderer.SelectedShape = shape;
+        }
+
+        public override void Refresh(bool geometry, bool results)
+        {
+            if (geometry)
+                InvalidateVisual();
+            if (results)
+                ResultRenderer.InvalidateVisual();
+        }
+    }
+}
