@@ -7,9 +7,9 @@ namespace Synevan.Data
         ShearStrainCap,
         Isotropic,
         Yes,
+        Active,
         No = ConstantDilationAngle,
         Volumetric = VolumetricStrainCap,
-        Shear = ShearStrainCap,
-        Active
+        Shear = ShearStrainCap
     }
 }

@@ -15,7 +15,6 @@ namespace Synevan.Data
         D3,
         AX,
         D2,
-        Axisym = Axisymmetric,
         Axisymm1,
         Cylindrical,
         Plane1,
@@ -24,6 +23,7 @@ namespace Synevan.Data
         PlaneStress,
         Solid,
         Spatial,
-        Uniaxial
+        Uniaxial,
+        Axisym = Axisymmetric
     }
 }

@@ -146,10 +146,10 @@ namespace Synevan.Data
         meqP,
         mstrPDev,
         mySigCup,
+        xRot,
+        yRot,
         uX = Ux,
         uY = Uy,
-        uZ = Uz,
-        xRot,
-        yRot
+        uZ = Uz
     }
 }

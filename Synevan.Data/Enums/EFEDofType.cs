@@ -54,16 +54,16 @@ namespace Synevan.Data
         ALL,
         Strain,
         Temperature,
-        DSP = Displacement,
         HEA,
         INT,
-        ROT = Rotation,
         RotationalDisplacement,
         Rotx,
         STR,
         SUP,
         SlopePhi,
         Solid,
-        uX
+        uX,
+        DSP = Displacement,
+        ROT = Rotation
     }
 }
