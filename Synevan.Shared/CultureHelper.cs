@@ -3,7 +3,7 @@ using System.Threading;
 
 namespace Synevan.Shared
 {
-    public static class CultureHelper
+    public static partial class CultureHelper
     {
         /// <summary>
         /// Makes the named culture the current (UI) culture of this thread and of threads started

@@ -5,7 +5,7 @@ namespace Synevan.Shared
     /// <summary>
     /// The run log collected as text, shared by the process.
     /// </summary>
-    public class LogTextBuilder
+    public partial class LogTextBuilder
     {
         private readonly StringBuilder _text = new StringBuilder();
 

@@ -81,7 +81,7 @@ namespace SolviVia.Analysis
                 var caller = new ProcessCaller
                 {
                     FileName = file,
-                    Arguments = argBuilder.Build(),
+                    Arguments = argBuilder.ToString(),
                 };
                 
                 // start the caller

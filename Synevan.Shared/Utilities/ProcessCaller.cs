@@ -22,7 +22,7 @@ namespace Synevan.Shared.Utilities
     {
         private readonly SynchronizationContext _context;
 
-        public ProcessCaller(SynchronizationContext context)
+        public ProcessCaller(SynchronizationContext context = null)
         {
             _context = context;
         }

@@ -1,6 +1,7 @@
 using Synevan.Data;
 using Synevan.Shared;
 using SolviVia.Model;
+using Stage = SolviVia.Model.Stage;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;

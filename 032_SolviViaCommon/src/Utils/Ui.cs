@@ -13,12 +13,12 @@ namespace SolviVia.Common.Utils
         /// Run action on Ui-thread
         /// </summary>
         /// <param name="action">action to run</param>
-        /// <param name="sync">synchronized</param>
-        public static void Run(Action action, bool sync = false)
+        /// <param name="wait">synchronized</param>
+        public static void Run(Action action, bool wait = false)
         { 
             // Instance must be assigned before the first call, or this throws a
-            // NullReferenceException; sync is passed through unchanged to the implementation.
-            Instance.Run(action, sync);
+            // NullReferenceException; wait is passed through unchanged to the implementation.
+            Instance.Run(action, wait);
         }
     }
 }
