@@ -7,7 +7,7 @@ namespace Synevan.Shared
     /// Lazy service container: each registered factory runs on the first Resolve of its type and the
     /// instance it built is handed back from then on. A type not registered here is asked of the parent.
     /// </summary>
-    public class SimpleServiceLocator : IServiceLocator
+    public partial class SimpleServiceLocator : IServiceLocator
     {
         private readonly IServiceLocator _parent;
         private readonly Dictionary<Type, Func<object>> _factories = new Dictionary<Type, Func<object>>();
