@@ -110,7 +110,3 @@ namespace Xceed.Wpf.AvalonDock.Controls
     {
     }
 }
-
-namespace Xceed.Wpf.AvalonDock.Themes
-{
-}

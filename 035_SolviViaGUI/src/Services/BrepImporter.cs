@@ -1,7 +1,5 @@
 using VelreNex;
 using BELTETRA.Utils;
-using ModelSchema;
-using SynevanCoreSchema;
 using SolviVia.Common.Extensions;
 using SolviVia.Drawing;
 using SolviVia.Drawing.Extensions;
@@ -9,15 +7,12 @@ using SolviVia.Drawing.Model;
 using SolviVia.Drawing.Model.Models;
 using SolviVia.Drawing.Services;
 using SolviVia.Drawing.Utils;
-using SolviVia.GUI.UserData;
 using SolviVia.Model.Features;
 using SolviVia.Model.Geometry;
 using SolviVia.Model.Interfaces;
-using SolviVia.Studio.Dtos;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ViewSchema;
 
 namespace SolviVia.GUI.Services {
     public class BrepImporter : IFileImporter {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Xml;
 using Synevan;
 using Synevan.Data;
-using Synevan.Data.Materials;
 using SolviVia.Model.Features;
 using SolviVia.Model.Interfaces;
 using Synevan.Common.Extensions;

@@ -1,4 +1,3 @@
-using Synevan.Base;
 using Synevan.Common.Extensions;
 using Synevan.Data;
 using SolviVia.Common.Utils;

@@ -1,9 +1,6 @@
 using SolviVia.Drawing.Common.Extensions;
-using BELTETRA.NMath.Units;
 using Synevan;
-using Synevan.PropertyGrid;
 using SolviVia.Common.Extensions;
-using SolviVia.Common.Geometry;
 using SolviVia.Common.Interfaces;
 using SolviVia.Data;
 using SolviVia.Drawing;
@@ -24,7 +21,6 @@ using SolviVia.Model.Features;
 using SolviVia.Model.Interfaces;
 using Synevan.Localize;
 using Synevan.Shared;
-using Synevan.Shared.Utils;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -33,19 +29,12 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Controls;
 using System.Windows.Input;
-using BELTETRA.Utils.Helpers;
 using System.Windows;
 using SolviVia.Common.Helpers;
 using SolviVia.GUI.ViewModels;
 using SolviVia.GUI.Views;
-using SolviVia.Data.Models;
 
-using SolviVia.Model.IO;
-using SolviVia.Analysis.Geomechanics;
 using SolviVia.Analysis;
-using SolviVia.Analysis.EquationSolving;
-using SolviVia.Analysis.Reduction;
-using SolviVia.Model.Calculus;
 
 namespace SolviVia.GUI.ViewModels
 {

@@ -1,15 +1,8 @@
-using Synevan.App.Windows;
-using Synevan.Base;
 using Synevan.Data;
 using Synevan.Shared;
 using Synevan.Shared.Extensions;
 using SolviVia.GUI.Common;
-using SolviVia.GUI.Constants;
 using SolviVia.GUI.Controllers;
-using SolviVia.GUI.Forms.VectorCalculator;
-using SolviVia.GUI.Forms.Visualization;
-using SolviVia.GUI.Settings;
-using SolviVia.GUI.Windows;
 using SolviVia.Model;
 using SolviVia.Model.Enums;
 using SolviVia.Model.Interfaces;
@@ -18,9 +11,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Fluent;
-using SolviVia.GUI.Managers;
 using SolviVia.Model.Results;
-using SolviVia.Data.Exchange;
 
 namespace SolviVia.GUI.ViewModels
 {

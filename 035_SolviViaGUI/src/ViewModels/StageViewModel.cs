@@ -1,6 +1,5 @@
 using Synevan.Data;
 using Synevan.Shared;
-using Synevan.Shared.Attributes;
 using SolviVia.Data;
 using SolviVia.GUI.Common;
 using SolviVia.Model;

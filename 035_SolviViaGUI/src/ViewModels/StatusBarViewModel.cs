@@ -13,7 +13,6 @@ using SolviVia.Model;
 using SolviVia.GUI.Controllers;
 using SolviVia.Common;
 using SolviVia.GUI.Views;
-using SolviVia.Licensing.Models.Interfaces;
 using SolviVia.Drawing.DisplayData;
 using SolviVia.Drawing.Extensions;
 using BELTETRA.Utils;
@@ -21,13 +20,9 @@ using SolviVia.Drawing.Model;
 using System.Windows;
 using SolviVia.Drawing.Controls;
 using SolviVia.Drawing.Common.Rendering;
-using SolviVia.Common.Settings;
 using SolviVia.Drawing;
-using SolviVia.GUI.Licensing;
 using HelixToolkit.Wpf;
 using SolviVia.Drawing.Services;
-using Synevan.Shared.Serialization;
-using SolviVia.GUI.UserData;
 using SolviVia.Drawing.Model.Models;
 
 namespace SolviVia.GUI.ViewModels {

@@ -1,6 +1,5 @@
 using System.Windows;
 using SolviVia.GUI.Extensions;
-using SolviVia.Localization;
 using SolviVia.Model.Interfaces;
 using Synevan.Common.Extensions;
 

@@ -1,8 +1,5 @@
 using SolviVia.GUI.Common;
-using SolviVia.Localization;
-using SolviVia.DotNetInterface.Utils;
 using SolviVia.Model.Interfaces;
-using SolviVia.Utils;
 using System;
 using System.Linq;
 using System.Windows;

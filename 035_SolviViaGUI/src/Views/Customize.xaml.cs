@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Synevan;
-using Synevan.Converters;
 using Synevan.Data;
 using SolviVia.Common.Extensions;
 using SolviVia.Drawing.Utils;
@@ -14,8 +13,6 @@ using SolviVia.GUI.Controllers;
 using SolviVia.GUI.Extensions;
 using SolviVia.Model;
 using SolviVia.Model.Interfaces;
-using SolviVia.Plugins.GUI;
-using SynevanSettings;
 using Synevan.Common.Extensions;
 
 namespace SolviVia.GUI.Views

@@ -1,4 +1,3 @@
-using SolviVia.GUI.Models;
 using SolviVia.Model.Interfaces;
 using SolviVia.GUI.Extensions;
 using Synevan;

@@ -17,7 +17,6 @@ using SolviVia.GUI.Extensions;
 using SolviVia.GUI.ViewModels;
 using SolviVia.Model;
 using SolviVia.Model.Interfaces;
-using SolviVia.RemoteAPI.Utils;
 using Xceed.Wpf.AvalonDock.Layout;
 
 namespace SolviVia.GUI.Views

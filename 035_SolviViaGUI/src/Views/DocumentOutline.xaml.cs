@@ -1,5 +1,4 @@
 using Synevan.GUI;
-using Synevan.PropertyGrid.Attributes;
 using SolviVia.Data;
 using SolviVia.Drawing.Controllers;
 using SolviVia.GUI.Extensions;

@@ -13,7 +13,6 @@ using SolviVia.GUI.Extensions;
 using SolviVia.GUI.ViewModels;
 using SolviVia.Model;
 using SolviVia.Model.Interfaces;
-using Xceed.Wpf.AvalonDock.Themes;
 using Synevan;
 using Synevan.Licensing;
 using Synevan.Common.Extensions;

@@ -3,21 +3,13 @@ using System.Windows.Controls;
 
 using SolviVia.Common;
 using SolviVia.Data;
-using SolviVia.Data.Servers;
 using SolviVia.Drawing;
 using SolviVia.Drawing.Controls;
 using SolviVia.Model;
 using SolviVia.Analysis;
-using SolviVia.GUI.Wizard;
-using SolviVia.GUI.Admin;
-using SolviVia.GUI.Other;
-using SolviVia.GUI.Series;
 using Synevan.Shared;
-using Synevan.Data.Parameters;
 using Synevan.Shared.Extensions;
 using Synevan.Data;
-using Synevan.PropertyGrid;
-using Synevan.PropertyGrid.Attributes;
 
 using SolviVia.Drawing.Results;
 

@@ -4,7 +4,6 @@ using SolviVia.GUI.ViewModels;
 using SolviVia.Model;
 using SolviVia.GUI.Extensions;
 using SolviVia.Model.Interfaces;
-using SolviVia.GUI.CommonDialog;
 using Synevan.Common.Extensions;
 
 namespace SolviVia.GUI.Views

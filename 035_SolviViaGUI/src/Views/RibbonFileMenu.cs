@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SolviVia.GUI.Common.Extensions;
 using SolviVia.GUI.Extensions;
 using SolviVia.Model.Interfaces;
 using Application = System.Windows.Application;
