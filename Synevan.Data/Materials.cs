@@ -3,7 +3,7 @@ namespace Synevan.Data
     /// <summary>
     /// Names of material types the program treats specially.
     /// </summary>
-    public static class Materials
+    public static partial class Materials
     {
         public static class FASD
         {

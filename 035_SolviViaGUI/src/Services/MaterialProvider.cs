@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml;
 using Synevan;
 using Synevan.Data;
+using static Synevan.Data.Materials;
 using SolviVia.Model.Features;
 using SolviVia.Model.Interfaces;
 using Synevan.Common.Extensions;

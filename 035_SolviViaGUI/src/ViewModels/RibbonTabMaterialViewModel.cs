@@ -7,6 +7,7 @@ using SolviVia.GUI.Extensions;
 using SolviVia.Model.Interfaces;
 using Synevan;
 using Synevan.Data;
+using static Synevan.Data.Materials;
 using Synevan.GUI;
 using Synevan.Shared;
 using System;

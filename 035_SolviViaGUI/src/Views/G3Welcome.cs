@@ -2,6 +2,7 @@ using System;
 using Synevan;
 using Synevan.Common.Extensions;
 using Synevan.Licensing;
+using Synevan.Shared.Controls;
 using SolviVia.Common.Interfaces;
 using SolviVia.GUI.Services;
 using SolviVia.GUI.ViewModels;

@@ -8,6 +8,7 @@ using SolviVia.Drawing.Controls;
 using SolviVia.Model;
 using SolviVia.Analysis;
 using Synevan.Shared;
+using Synevan.Data.Parameters;
 using Synevan.Shared.Extensions;
 using Synevan.Data;
 
