@@ -6,6 +6,11 @@ namespace Synevan.Shared
     public interface ITracer
     {
         void Trace(string tag, object data = null);
+
+        /// <summary>
+        /// Writes out what is held back.
+        /// </summary>
+        void Sync();
     }
 
     /// <summary>

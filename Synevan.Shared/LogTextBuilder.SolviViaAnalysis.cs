@@ -41,16 +41,4 @@ namespace Synevan.Shared
         Warning,
         Error
     }
-
-    /// <summary>
-    /// Traces what the program does (actions, selections, analysis calls) for the trace file.
-    /// </summary>
-    public interface ITracer
-    {
-        void Trace(string text);
-
-        void Trace(string category, object data);
-
-        void Sync();
-    }
 }

@@ -39,14 +39,9 @@ namespace Synevan.Shared.Trace
             return data?.ToString() ?? "NULL";
         }
 
-        public void Trace(string text)
+        public void Trace(string tag, object data = null)
         {
-            Add(text);
-        }
-
-        public void Trace(string category, object data)
-        {
-            Add(category + ": " + DumpObject(data));
+            Add(data == null ? tag : tag + ": " + DumpObject(data));
         }
 
         /// <summary>

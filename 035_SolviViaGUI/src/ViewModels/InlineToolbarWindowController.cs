@@ -4,7 +4,6 @@ using Synevan.Shared;
 using SolviVia.Common;
 using SolviVia.Drawing.Controllers;
 using SolviVia.Drawing.Controls;
-using SolviVia.Drawing.Handles;
 using SolviVia.GUI;
 using SolviVia.GUI.Common;
 using SolviVia.GUI.Controllers;
@@ -26,14 +25,11 @@ using SolviVia.Model.Geometry;
 using SolviVia.Model.Interfaces;
 using System.ComponentModel.Design;
 using SolviVia.Model.Attributes;
-using SolviVia.Drawing.Assets;
 using Synevan.Shared.Extensions;
 using Synevan.Localize;
 using Synevan.Properties;
 using System.Windows.Controls;
-using SolviVia.Drawing.Tools.SupportingTypes;
 using System.Windows.Media.Animation;
-using SolviVia.Drawing.VisualResult;
 
 namespace SolviVia.GUI.ViewModels
 {

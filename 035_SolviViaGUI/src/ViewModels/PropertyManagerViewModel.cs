@@ -26,14 +26,11 @@ using SolviVia.Model.Interfaces;
 using SolviVia.GUI.Views;
 using System.ComponentModel.Design;
 using SolviVia.Model.Attributes;
-using SolviVia.Drawing.Assets;
 using Synevan.Shared.Extensions;
 using Synevan.Localize;
 using Synevan.Properties;
 using System.Windows.Controls;
-using SolviVia.Drawing.Tools.SupportingTypes;
 using System.Windows.Media.Animation;
-using SolviVia.Drawing.VisualResult;
 
 namespace SolviVia.GUI.ViewModels
 {

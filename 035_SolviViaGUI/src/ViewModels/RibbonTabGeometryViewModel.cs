@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Input;
+using ICommand = System.Windows.Input.ICommand;
 using Synevan.Shared;
 using Synevan.Shared.Extensions;
 using SolviVia.Common.Interfaces;

@@ -13,17 +13,12 @@ using SolviVia.Model;
 using SolviVia.GUI.Controllers;
 using SolviVia.Common;
 using SolviVia.GUI.Views;
-using SolviVia.Drawing.DisplayData;
 using SolviVia.Drawing.Extensions;
 using BELTETRA.Utils;
-using SolviVia.Drawing.Model;
 using System.Windows;
 using SolviVia.Drawing.Controls;
-using SolviVia.Drawing.Common.Rendering;
 using SolviVia.Drawing;
 using HelixToolkit.Wpf;
-using SolviVia.Drawing.Services;
-using SolviVia.Drawing.Model.Models;
 
 namespace SolviVia.GUI.ViewModels {
     public class StatusBarViewModel : ViewModelBase
