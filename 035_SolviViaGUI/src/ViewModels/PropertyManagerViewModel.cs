@@ -28,7 +28,6 @@ using System.ComponentModel.Design;
 using SolviVia.Model.Attributes;
 using Synevan.Shared.Extensions;
 using Synevan.Localize;
-using Synevan.Properties;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 

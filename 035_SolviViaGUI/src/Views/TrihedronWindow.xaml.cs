@@ -13,7 +13,6 @@ using SolviVia.Drawing.Utils;
 using SolviVia.Drawing.Common;
 using System.Windows.Media;
 using SolviVia.Common.Extensions;
-using CT = VelreNex.Common.CodeTimer;
 
 namespace SolviVia.GUI.Views
 {
