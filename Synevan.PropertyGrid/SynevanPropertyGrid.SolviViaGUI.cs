@@ -13,48 +13,33 @@ namespace Synevan.GUI
     /// type descriptor registered for its type), filtered by the formatter; an edit made through
     /// the grid raises ComponentChanged.
     /// </summary>
-    public partial class SynevanPropertyGrid : ItemsControl
+    public partial class SynevanPropertyGrid
     {
-        private static readonly Dictionary<Type, Type> _descriptors = new Dictionary<Type, Type>();
-        private object _selectedObject;
+        private readonly ItemsControl _items = new ItemsControl();
 
-        /// <summary>
-        /// Describes objects of the type with the descriptor type, which takes the object in its
-        /// constructor.
-        /// </summary>
-        public static void RegisterTypeDescriptor(Type type, Type descriptor)
+        public SynevanPropertyGrid()
         {
-            _descriptors[type] = descriptor;
-        }
-
-        public object SelectedObject
-        {
-            get => _selectedObject;
-            set
-            {
-                _selectedObject = value;
-                ReloadItems();
-            }
+            SelectionChanged += (s, a) => ReloadItems();
         }
 
         public IPropertyGridFormatter PropertyFormatter { get; set; }
-
-        public event ComponentChangedEventHandler ComponentChanged;
 
         /// <summary>
         /// Builds the items again from the selected object's current properties.
         /// </summary>
         public void ReloadItems()
         {
-            IEnumerable<PropertyGridItem> items = _selectedObject == null
+            var selected = SelectedObject;
+            IEnumerable<PropertyGridItem> items = selected == null
                 ? Enumerable.Empty<PropertyGridItem>()
-                : Describe(_selectedObject).GetProperties().Cast<PropertyDescriptor>()
+                : Describe(selected).GetProperties().Cast<PropertyDescriptor>()
                     .Where(p => p.IsBrowsable)
                     .GroupBy(p => p.Category)
-                    .Select(g => new CategorizedCollection(g.Key, g.Select(p => (PropertyGridItem)new SimpleProperty(_selectedObject, p))));
+                    .Select(g => Collect(g.Key, this, g.Select(p => (PropertyGridItem)new SimpleProperty(selected, p))));
             if (PropertyFormatter != null)
                 items = PropertyFormatter.Filter(items);
-            ItemsSource = items.ToList();
+            _items.ItemsSource = items.ToList();
+            Content = _items;
         }
 
         /// <summary>
@@ -62,14 +47,21 @@ namespace Synevan.GUI
         /// </summary>
         public void SetValue(SimpleProperty property, object value)
         {
-            var old = property.Value;
-            property.Value = value;
+            var old = property.Property.GetValue(property.Component);
+            property.Property.SetValue(property.Component, value);
             ComponentChanged?.Invoke(this, new ComponentChangedEventArgs(property.Component, property.Property, old, value));
+        }
+
+        internal static CategorizedCollection Collect(string category, SynevanPropertyGrid grid, IEnumerable<PropertyGridItem> items)
+        {
+            var collection = new CategorizedCollection(category, grid);
+            collection.Items.AddRange(items);
+            return collection;
         }
 
         private static ICustomTypeDescriptor Describe(object obj)
         {
-            return _descriptors.TryGetValue(obj.GetType(), out var descriptor)
+            return typeDescriptors.TryGetValue(obj.GetType(), out var descriptor)
                 ? (ICustomTypeDescriptor)Activator.CreateInstance(descriptor, obj)
                 : TypeDescriptor.GetProvider(obj).GetTypeDescriptor(obj);
         }
@@ -86,51 +78,6 @@ namespace Synevan.GUI.PropertyGrid
         IEnumerable<PropertyGridItem> Filter(IEnumerable<PropertyGridItem> input);
 
         CategoryStates GetCategoryState();
-    }
-
-    /// <summary>
-    /// Expanded state by category name.
-    /// </summary>
-    public class CategoryStates : Dictionary<string, bool>
-    {
-    }
-
-    public abstract class PropertyGridItem
-    {
-    }
-
-    public class CategorizedCollection : PropertyGridItem
-    {
-        public CategorizedCollection(string category, IEnumerable<PropertyGridItem> items)
-        {
-            Category = category;
-            Items = items.ToList();
-        }
-
-        public string Category { get; }
-
-        public List<PropertyGridItem> Items { get; }
-    }
-
-    public class SimpleProperty : PropertyGridItem
-    {
-        public SimpleProperty(object component, PropertyDescriptor property)
-        {
-            Component = component;
-            Property = property;
-        }
-
-        public object Component { get; }
-
-        public PropertyDescriptor Property { get; }
-
-        public string Category => Property.Category;
-
-        public object Value
-        {
-            get => Property.GetValue(Component);
-            set => Property.SetValue(Component, value);
-        }
     }
 }
 
@@ -181,7 +128,7 @@ namespace Synevan.GUI.PropertyGrid
             var items = value == null
                 ? Enumerable.Empty<PropertyGridItem>()
                 : TypeDescriptor.GetProperties(value).Cast<PropertyDescriptor>().Select(p => (PropertyGridItem)new SimpleProperty(value, p));
-            Collection = new CategorizedCollection(property.Category, items);
+            Collection = SynevanPropertyGrid.Collect(property.Category, null, items);
         }
 
         public CategorizedCollection Collection { get; }
