@@ -1,5 +1,7 @@
 using Synevan.Common.Extensions;
 using Synevan.Data;
+using Synevan.Shared;
+using Material = Synevan.Data.Material;
 using SolviVia.Common.Utils;
 using SolviVia.Drawing.Commands;
 using SolviVia.Drawing.Controllers;
@@ -408,18 +410,18 @@ namespace SolviVia.GUI.Services
             });
         }
 
-        private Common.Point3D ToPoint(XYZ p)
+        private SolviVia.Common.Point3D ToPoint(XYZ p)
         {
-            return new Common.Point3D(p.X, p.Y, p.Z);
+            return new SolviVia.Common.Point3D(p.X, p.Y, p.Z);
         }
 
         /// <summary>
         /// Carries the direction components Xv, Yv and Zv into a Point3D, which is used as a plane
         /// normal.
         /// </summary>
-        private Common.Point3D ToPoint(RemoteAPI.Contracts.Direction p)
+        private SolviVia.Common.Point3D ToPoint(RemoteAPI.Contracts.Direction p)
         {
-            return new Common.Point3D(p.Xv, p.Yv, p.Zv);
+            return new SolviVia.Common.Point3D(p.Xv, p.Yv, p.Zv);
         }
 
         public void ClearClipSlice()
