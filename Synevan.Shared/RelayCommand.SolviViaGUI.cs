@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Input;
 
-namespace SolviVia.GUI.Common
+namespace Synevan.Shared
 {
     /// <summary>
     /// A command that runs the given action; an exception it throws goes to the error handler
