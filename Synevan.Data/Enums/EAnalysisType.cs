@@ -20,6 +20,7 @@ namespace Synevan.Data
         LTPlastic,
         LTMLPlastic,
         Consolidation,
-        LTHyperFrac
+        LTHyperFrac,
+        FiniteElement = FEA
     }
 }

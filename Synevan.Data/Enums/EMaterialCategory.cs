@@ -20,6 +20,7 @@ namespace Synevan.Data
         NailRows,
         Solids = Solid,
         Geogrids = Geogrid,
-        Shells = Shell
+        Shells = Shell,
+        Soil = Soil_and_rock
     }
 }

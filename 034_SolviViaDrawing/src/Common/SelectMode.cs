@@ -12,6 +12,8 @@ namespace SolviVia.Drawing.Common
         Composition = 0x01,
         Vertex = 0x02,
         Edge = 0x04,
-        Face = 0x08
+        Face = 0x08,
+        Solid = Composition,
+        Shape = Composition
     }
 }

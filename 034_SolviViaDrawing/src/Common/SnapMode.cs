@@ -11,6 +11,7 @@ namespace SolviVia.Drawing.Common
         None = 0x00, 
         Grid = 0x01,
         Shapes = 0x02,
-        Ortho = 0x04
+        Ortho = 0x04,
+        Shape = Shapes
     }
 }

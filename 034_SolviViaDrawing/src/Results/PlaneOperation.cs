@@ -2,6 +2,8 @@ namespace SolviVia.Drawing.Results
 {
     public enum PlaneOperation
     {
-        Clip, Slice
+        Clip, Slice,
+        CLIP = Clip,
+        OpenBelow = Clip
     }
 }

@@ -2,6 +2,9 @@ namespace SolviVia.Drawing.Results
 {
     public enum ViewMode
     {
-        Result, Mesh, Geometry
+        Result, Mesh, Geometry,
+        RESULT = Result,
+        MESH = Mesh,
+        GEOMETRY = Geometry
     }
 }

@@ -47,6 +47,8 @@ namespace SolviVia.Model.Enums
 		External = None,
 		MSH = None,
 		All = None,
-		Simulation = None
+		Simulation = None,
+		VECTOR_DISPLACEMENT = 5,
+		VECTOR2 = 6
 	}
 }
