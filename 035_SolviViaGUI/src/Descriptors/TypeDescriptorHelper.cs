@@ -21,7 +21,6 @@ using SolviVia.Drawing.Visuals;
 using SolviVia.Model;
 using SolviVia.Model.Features;
 using SolviVia.Model.Geometry;
-using Localizer = Synevan.Shared.Localizer;
 
 namespace SolviVia.GUI.Descriptors
 {
