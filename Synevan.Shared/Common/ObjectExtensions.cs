@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Synevan.Common.Extensions
 {
-    public static class ObjectExtensions
+    public static class IsAsExtensions
     {
         /// <summary>
         /// The object as T; when it is not a T, default(T) or, with throwOnError, an InvalidCastException.

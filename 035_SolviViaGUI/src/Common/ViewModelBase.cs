@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Windows;
 using System.Runtime.CompilerServices;
 using SolviVia.GUI.Annotations;
 
@@ -10,6 +11,11 @@ namespace SolviVia.GUI.Common
     public abstract class ViewModelBase : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// True inside a designer, where there is no running program to take services from.
+        /// </summary>
+        protected bool IsInDesign => DesignerProperties.GetIsInDesignMode(new DependencyObject());
 
         [NotifyPropertyChangedInvocator]
         protected void RaisePropertyChanged([CallerMemberName] string propertyName = null)
