@@ -31,6 +31,13 @@ namespace SolviVia.GUI.Controllers
         public bool IsMoveShape(KeyEventArgs e) => Ctrl(e, Key.M);
         public bool IsMovePart(KeyEventArgs e) => e.Key == Key.M && Keyboard.Modifiers == (ModifierKeys.Control | ModifierKeys.Shift);
 
+        /// <summary>
+        /// Moving (from the ribbon) moves whole shapes when only whole shapes are selected, and
+        /// parts of shapes otherwise.
+        /// </summary>
+        public bool IsMoveShape() => HasSelection() && Context.Selection.All(i => i.IsEntireShape);
+        public bool IsMovePart() => HasSelection() && !IsMoveShape();
+
         public bool CanCopy() => HasSelection();
         public bool CanDelete() => HasSelection();
         public bool CanMove() => HasSelection();

@@ -6,6 +6,7 @@ using Synevan.Shared;
 using Synevan.Localize;
 using System.Configuration.Internal;
 using Synevan.Common.Extensions;
+using Synevan.Shared.Extensions;
 
 namespace SolviVia.GUI.Services
 {
