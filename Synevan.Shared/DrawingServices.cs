@@ -27,5 +27,8 @@ namespace Synevan.Shared
     {
         void ShowError(string message);
         void ShowLicenseRestriction(string message);
+        void ShowWarn(string message);
+        void ShowCustomWarn(string message, string title);
+        bool ShowConfirm(string message);
     }
 }
