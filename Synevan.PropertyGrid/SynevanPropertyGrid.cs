@@ -14,7 +14,7 @@ namespace Synevan.GUI
     /// <summary>
     /// The property grid of the Synevan programs
     /// </summary>
-    public class SynevanPropertyGrid : UserControl
+    public partial class SynevanPropertyGrid : UserControl
     {
         private static readonly Dictionary<Type, Type> typeDescriptors = new Dictionary<Type, Type>();
         private static readonly Dictionary<Type, DataTemplate> editors = new Dictionary<Type, DataTemplate>();

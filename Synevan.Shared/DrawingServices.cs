@@ -6,6 +6,11 @@ namespace Synevan.Shared
     public interface ITracer
     {
         void Trace(string tag, object data = null);
+
+        /// <summary>
+        /// Writes out what is held back.
+        /// </summary>
+        void Sync();
     }
 
     /// <summary>
@@ -22,5 +27,8 @@ namespace Synevan.Shared
     {
         void ShowError(string message);
         void ShowLicenseRestriction(string message);
+        void ShowWarn(string message);
+        void ShowCustomWarn(string message, string title);
+        bool ShowConfirm(string message);
     }
 }

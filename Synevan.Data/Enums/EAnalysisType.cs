@@ -29,6 +29,7 @@ namespace Synevan.Data
         GENERAL,
         SLOPE,
         SRM,
-        SXI
+        SXI,
+        FiniteElement = FEA
     }
 }

@@ -23,6 +23,7 @@ namespace Synevan.Data
         Soil,
         Solids = Solid,
         Geogrids = Geogrid,
-        Shells = Shell
+        Shells = Shell,
+        Soil = Soil_and_rock
     }
 }

@@ -14,16 +14,13 @@ using Synevan.Numeric;
 using Synevan.Parameters;
 using SolviVia.Common;
 using SolviVia.Common.Extensions;
-using SolviVia.Common.Logger;
 using SolviVia.Data;
 using SolviVia.Drawing.Extensions;
 using SolviVia.Drawing.Tools;
 using SolviVia.Drawing.Visuals;
-using SolviVia.GUI.Helpers;
 using SolviVia.Model;
 using SolviVia.Model.Features;
 using SolviVia.Model.Geometry;
-using Localizer = Synevan.Shared.Localizer;
 
 namespace SolviVia.GUI.Descriptors
 {

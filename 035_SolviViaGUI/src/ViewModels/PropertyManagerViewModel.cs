@@ -18,31 +18,18 @@ using Synevan.Common.Extensions;
 using Synevan.GUI.PropertyGrid;
 using Synevan.Parameters;
 using SolviVia.Common.Extensions;
-using SolviVia.Model.Tools;
 using SolviVia.Drawing.Tools;
 using SolviVia.Model.Features;
 using SolviVia.Model;
 using SolviVia.Model.Geometry;
 using SolviVia.Model.Interfaces;
-using Synevan.Media3D;
 using SolviVia.GUI.Views;
-using SolviVia.Model.Features.Generators;
 using System.ComponentModel.Design;
 using SolviVia.Model.Attributes;
-using SolviVia.Drawing.Assets;
-using SolviVia.GUI.Constants;
-using Synevan.Parameters.Descriptors;
 using Synevan.Shared.Extensions;
-using SolviVia.GUI.Descriptors.Converters;
-using SolviVia.GUI.Windows;
 using Synevan.Localize;
-using SolviVia.Analysis.Porosity;
-using Synevan.Properties;
 using System.Windows.Controls;
-using SolviVia.Drawing.Tools.SupportingTypes;
 using System.Windows.Media.Animation;
-using SolviVia.GUI.ViewModels.RibbonTab;
-using SolviVia.Drawing.VisualResult;
 
 namespace SolviVia.GUI.ViewModels
 {
