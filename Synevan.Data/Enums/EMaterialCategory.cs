@@ -20,7 +20,6 @@ namespace Synevan.Data
         NailRows,
         MixedSoilModels,
         RockModels,
-        Soil,
         Solids = Solid,
         Geogrids = Geogrid,
         Shells = Shell,
