@@ -7,5 +7,6 @@ namespace VelreNex
         IFSelect_RetError = 2,
         IFSelect_RetFail = 3,
         IFSelect_RetStop = 4,
+        OCIFSelect_RetDone = IFSelect_RetDone,
     }
 }

@@ -1,6 +1,6 @@
 namespace SolviVia.RemoteAPI.Contracts
 {
-    public class DeformationRequest
+    public partial class DeformationRequest
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace SolviVia.RemoteAPI.Contracts
 {
-    public class RenderResultRequest
+    public partial class RenderResultRequest
     {
     }
 }

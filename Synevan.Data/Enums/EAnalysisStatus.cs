@@ -9,6 +9,9 @@ namespace Synevan.Data
         Fail,
         Failed = Fail,
         Terminated,
-        Error = Fail
+        Error = Fail,
+        NotRun = Pending,
+        Partial = DoneWithWarnings,
+        Passed = Success
     }
 }

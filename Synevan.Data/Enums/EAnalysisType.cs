@@ -30,6 +30,7 @@ namespace Synevan.Data
         SLOPE,
         SRM,
         SXI,
-        FiniteElement = FEA
+        FiniteElement = FEA,
+        InitialState = Initial
     }
 }

@@ -4,6 +4,7 @@ namespace Synevan.Data
     {
         Specific,
         Standard,
-        ExternalFiles
+        ExternalFiles,
+        Local = Standard
     }
 }

@@ -117,8 +117,8 @@ namespace SolviVia.GUI.ViewModels
                 _workPlane().Load(path);
             });
 
-            HideCommand = new RelayCommand(() => _tool().BeginTool<HideTool>(eventTrigger: true));
-            UnHideCommand = new RelayCommand(() => _tool().BeginTool<UnHideTool>(eventTrigger: true));
+            HideCommand = new RelayCommand(() => _tool().BeginTool<HideTool>(once: true));
+            UnHideCommand = new RelayCommand(() => _tool().BeginTool<UnHideTool>(once: true));
             DeleteInteriorCommand = new RelayCommand(() => _tool().BeginTool<DeleteInteriorTool>());
             XYViewerCommand = new RelayCommand(() => _workPlane().SetXYViewer());
             YZViewerCommand = new RelayCommand(() => _workPlane().SetYZViewer());
@@ -127,7 +127,7 @@ namespace SolviVia.GUI.ViewModels
             // The new state is the inverse of the value captured at the last right-click, so a
             // selection of transparent solids becomes opaque and anything else becomes
             // transparent.
-            TransparencyCommand = new RelayCommand(() => _tool().BeginTool<TransparencyTool>(eventTrigger: true, action: t => t.Transparent = !IsTransparentSolid));
+            TransparencyCommand = new RelayCommand(() => _tool().BeginTool<TransparencyTool>(once: true, onCreate: t => t.Transparent = !IsTransparentSolid));
         }
 
 
@@ -236,7 +236,7 @@ namespace SolviVia.GUI.ViewModels
                 .GroupBy(f => FeatureMenuItem.GetTypeName(f))
                 .Each(f => FeaturesToRemove.Add(new FeatureMenuItem(f.First())
                 {
-                    ClickCommand = new RelayCommand(() => _tool().BeginTool<DeleteFeatureTool>(eventTrigger: true, action: t => t.Features = f.ToArray()))
+                    ClickCommand = new RelayCommand(() => _tool().BeginTool<DeleteFeatureTool>(once: true, onCreate: t => t.Features = f.ToArray()))
                 }));
             RaisePropertyChanged("CanRemoveFeatures");
         }
@@ -269,7 +269,7 @@ namespace SolviVia.GUI.ViewModels
                     .Where(t => typeof(AddFeatureTool) != t && t.IsSubclassOf(typeof(AddFeatureTool)))
                     .Select(t => new FeatureMenuItem(t)
                     {
-                        ClickCommand = new RelayCommand(() => _tool().BeginTool(t, eventTrigger: true)),
+                        ClickCommand = new RelayCommand(() => _tool().BeginTool(t, once: true)),
                         Category = (t.GetCustomAttribute(typeof(ToolCategoryAttribute)) as ToolCategoryAttribute)?.Name,
                         ToolType = t
                     })

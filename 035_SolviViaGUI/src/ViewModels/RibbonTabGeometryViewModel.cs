@@ -57,24 +57,24 @@ namespace SolviVia.GUI.ViewModels
       this.ArcCommand       = new RelayCommand(() => tool().BeginTool<ArcCreator>());
       this.RectangleCommand = new RelayCommand(() => tool().BeginTool<RectangleCreator>());
       this.VertexCommand    = new RelayCommand(() => tool().BeginTool<VertexCreator>());
-      this.PolylineCommand  = new RelayCommand(() => tool().BeginTool<PolylineCreator>(lastToolPersistant: true));
+      this.PolylineCommand  = new RelayCommand(() => tool().BeginTool<PolylineCreator>(once: false));
       this.DeleteCommand    = new RelayCommand(() => tool().BeginTool<DeleteTool>());
-      this.JoinShapeCommand = new RelayCommand(() => tool().BeginTool<JoinShapeTool>(lastToolPersistant: true));
-      this.CutShapeCommand  = new RelayCommand(() => tool().BeginTool<CutShapeTool>(lastToolPersistant: true));
+      this.JoinShapeCommand = new RelayCommand(() => tool().BeginTool<JoinShapeTool>(once: false));
+      this.CutShapeCommand  = new RelayCommand(() => tool().BeginTool<CutShapeTool>(once: false));
       this.PartitioningCommand = new RelayCommand(() => tool().BeginTool<PartitionTool>());
-      this.CopyCommand      = new RelayCommand(() => tool().BeginTool<CopyTool>(lastToolPersistant: true));
+      this.CopyCommand      = new RelayCommand(() => tool().BeginTool<CopyTool>(once: false));
       this.PasteCommand     = new RelayCommand(() => tool().BeginTool<PasteTool>());
       this.MoveCommand      = new RelayCommand(() => 
       {
         // The input logic chooses between moving shapes and moving parts. If it reports neither,
         // the click starts no tool.
         if(inputMap.IsMoveShape())
-          tool().BeginTool<ShapeMoveTool>(lastToolPersistant: true);
+          tool().BeginTool<ShapeMoveTool>(once: false);
         else if(inputMap.IsMovePart())
-          tool().BeginTool<PartMoveTool>(lastToolPersistant: true);
+          tool().BeginTool<PartMoveTool>(once: false);
       });
-      this.ScaleCommand     = new RelayCommand(() => tool().BeginTool<ShapeScaleTool>(lastToolPersistant: true));
-      this.RotateCommand    = new RelayCommand(() => tool().BeginTool<ShapeRotateTool>(lastToolPersistant: true));
+      this.ScaleCommand     = new RelayCommand(() => tool().BeginTool<ShapeScaleTool>(once: false));
+      this.RotateCommand    = new RelayCommand(() => tool().BeginTool<ShapeRotateTool>(once: false));
       this.UndoCommand      = new RelayCommand(() => this._cmd().TryUndo());
       this.RedoCommand      = new RelayCommand(() => this._cmd().TryRedo());
       this.SelectionCommand = new RelayCommand(() => IsSelecting = true );
@@ -85,7 +85,7 @@ namespace SolviVia.GUI.ViewModels
       this._appContext.OnClipboardChanged    += s => this.RaisePropertyChanged(nameof(this.CanPaste));
       // Every executed command may change the undo stack, so undo and redo availability is
       // re-announced after each one.
-      serviceLocator.Resolve<IMessenger>().Register<object>(nameof(CommandContext.ExecuteCommand), c => this.RaisePropertyChanged(nameof(this.CanUndo), nameof(this.CanRedo)));
+      serviceLocator.Resolve<IMessenger>().Register("ExecuteCommand", c => this.RaisePropertyChanged(nameof(this.CanUndo), nameof(this.CanRedo)));
     }
 
     /// <summary>

@@ -35,7 +35,7 @@ namespace SolviVia.GUI.ViewModels
                 _window = new TrihedronWindow()
                 {
                     DataContext = this,
-                    Owner = App.Current.MainWindow
+                    Owner = Application.Current.MainWindow
                 };
                 this.Update(_camera);
             }

@@ -130,7 +130,7 @@ namespace SolviVia.GUI.Views
         private void MainWindow_LocationChanged(object sender, EventArgs e)
         {
             // Sent on every move, so receivers get many messages while the window is dragged.
-            _messenger.Broadcast("Window_Location_Changed");
+            _messenger.Broadcast("Window_Location_Changed", null);
         }
 
         /// <summary>

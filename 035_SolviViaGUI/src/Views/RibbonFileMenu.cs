@@ -1,4 +1,5 @@
 using System.Windows;
+using Synevan.Common.Extensions;
 using System.Windows.Controls;
 using SolviVia.GUI.Extensions;
 using SolviVia.Model.Interfaces;
