@@ -7,7 +7,7 @@ namespace Synevan.Data
     /// offered in all.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
-    public class ApplicationAttribute : Attribute
+    public partial class ApplicationAttribute : Attribute
     {
         public ApplicationAttribute(params string[] appName)
         {

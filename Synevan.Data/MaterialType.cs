@@ -10,7 +10,7 @@ namespace Synevan.Data
     /// A material type: its name and category and the parameters a material of it has. Read from
     /// &lt;MaterialTypes&gt;&lt;MaterialType Name="..." Category="..."&gt;&lt;Property .../&gt;...&lt;/MaterialType&gt;&lt;/MaterialTypes&gt;.
     /// </summary>
-    public class MaterialType : SynevanParameters
+    public partial class MaterialType : SynevanParameters
     {
         public static MaterialType[] MaterialTypeLibrary { get; set; } = new MaterialType[0];
 

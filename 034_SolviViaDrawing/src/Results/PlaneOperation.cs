@@ -4,6 +4,7 @@ namespace SolviVia.Drawing.Results
     {
         Clip, Slice,
         CLIP = Clip,
+        SLICE = Slice,
         OpenBelow = Clip
     }
 }

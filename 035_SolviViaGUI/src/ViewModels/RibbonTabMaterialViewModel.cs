@@ -4,6 +4,7 @@ using SolviVia.Drawing.Common;
 using SolviVia.Drawing.Tools;
 using SolviVia.GUI.Common;
 using SolviVia.GUI.Extensions;
+using SolviVia.GUI.Views;
 using SolviVia.Model.Interfaces;
 using Synevan;
 using Synevan.Data;
