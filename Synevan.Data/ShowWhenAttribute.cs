@@ -6,7 +6,7 @@ namespace Synevan.Data
     /// Shows a property only while the named property holds the given value.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
-    public class ShowWhenAttribute : Attribute
+    public partial class ShowWhenAttribute : Attribute
     {
         public ShowWhenAttribute(string propertyName, string value)
         {

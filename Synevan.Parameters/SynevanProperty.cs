@@ -12,12 +12,12 @@ namespace Synevan.Parameters
     /// A named, typed parameter value. As a property descriptor it holds its value itself: the
     /// component passed to GetValue/SetValue is not used.
     /// </summary>
-    public class SynevanProperty : PropertyDescriptor, IProperty
+    public partial class SynevanProperty : PropertyDescriptor, IProperty
     {
         private static readonly List<Assembly> Assemblies = new List<Assembly> { typeof(SynevanProperty).Assembly };
 
         private readonly Type _type;
-        private readonly string _category;
+        private string _category;
 
         public SynevanProperty(string name, Type type, SynevanParameters owner)
             : this(name, type, null, owner)

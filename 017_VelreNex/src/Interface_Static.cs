@@ -1,7 +1,7 @@
 namespace VelreNex
 {
     // Managed wrapper for the native class Interface_Static
-    public class OCInterface_Static : OCInterface_TypedValue
+    public partial class OCInterface_Static : OCInterface_TypedValue
     {
         /// <summary>
         /// Holds a copy of the 8 bytes at handle in the block cwns returns, not the caller's

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using SolviVia.Analysis;
+using SolviVia.Analysis.Services;
 using SolviVia.GUI.Views;
 using Synevan.Data;
 

@@ -13,7 +13,7 @@ namespace SolviVia.Model.Features
     /// <summary>
     /// The D3Load class.
     /// </summary>
-    public abstract class D3Load : D3ValueFeature
+    public abstract partial class D3Load : D3ValueFeature
     {
         #region Public Properties
 
