@@ -14,6 +14,7 @@ namespace SolviVia.App {
 	using SolviVia.Drawing.Results;
 	using SolviVia.Drawing.Tools;
 	using SolviVia.Drawing.Utils;
+	using SolviVia.GUI;
 	using SolviVia.GUI.Controllers;
 	using SolviVia.GUI.Services;
 	using SolviVia.GUI.ViewModels;
@@ -22,6 +23,7 @@ namespace SolviVia.App {
 	using SolviVia.Meshing.MeshGems;
 	using SolviVia.Model;
 	using SolviVia.Model.Interfaces;
+	using AppContext = SolviVia.Drawing.Common.AppContext;
 
 	/// <summary>
 	/// This class contains configuration code for the DI container.
@@ -514,7 +516,7 @@ namespace SolviVia.App {
 				return new Synevan.Licensing.LicenseService(
 					System.Windows.Application.Current.Dispatcher,
 					new Synevan.Licensing.SimpleStore(Synevan.AppInfo.CompanyName, Synevan.AppInfo.ProductName ?? "", System.Configuration.ConfigurationManager.AppSettings["identity"]),
-					() => new SynevanWebClient(Synevan.AppInfo.ProductCode, Synevan.AppInfo.ProductVersion, Synevan.AppInfo.FileVersion, Synevan.AppInfo.CompanyName), Synevan.AppInfo.ProductCode + "_" + Synevan.AppInfo.ProductVersion + "_" + Synevan.AppInfo.FileVersion, this.Resolve<ILogger>());
+					() => new Synevan.Licensing.SynevanWebClient(Synevan.AppInfo.ProductCode, Synevan.AppInfo.ProductVersion, Synevan.AppInfo.FileVersion, Synevan.AppInfo.CompanyName, null), Synevan.AppInfo.ProductCode + "_" + Synevan.AppInfo.ProductVersion + "_" + Synevan.AppInfo.FileVersion, this.Resolve<ILogger>());
 			});
 		}
 

@@ -1,17 +1,14 @@
 using Synevan.Shared;
 using SolviVia.Common.Interfaces;
 using SolviVia.Data;
-using SolviVia.Data.Shapes;
 using SolviVia.Drawing.Commands;
 using SolviVia.Drawing.Common;
 using SolviVia.Drawing.Controllers;
 using SolviVia.Drawing.Controls;
-using SolviVia.Drawing.Elements;
 using SolviVia.Drawing.Tools;
 using SolviVia.GUI.Controllers;
 using SolviVia.GUI.ViewModels;
 using SolviVia.GUI.Views;
-using SolviVia.GUI.Views.UserControls;
 using SolviVia.Model;
 using SolviVia.Model.Interfaces;
 using System;
