@@ -11,5 +11,21 @@ namespace Synevan.Numeric
         {
             return (other - point).Length;
         }
+
+        /// <summary>
+        /// The value rounded to the given number of decimals
+        /// </summary>
+        public static double Round(this double value, int decimals = 3)
+        {
+            return System.Math.Round(value, decimals);
+        }
+
+        /// <summary>
+        /// Whether the value lies within tolerance of zero
+        /// </summary>
+        public static bool IsZero(this double value, double tolerance = 1e-9)
+        {
+            return System.Math.Abs(value) <= tolerance;
+        }
     }
 }

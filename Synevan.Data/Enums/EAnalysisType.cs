@@ -30,6 +30,11 @@ namespace Synevan.Data
         SLOPE,
         SRM,
         SXI,
+        LimitEquilibrium,
+        UpperBound,
+        Strength,
+        PermanentLoading,
+        Stiffness,
         FiniteElement = FEA
     }
 }

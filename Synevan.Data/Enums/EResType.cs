@@ -5,6 +5,7 @@ namespace Synevan.Data
         Plate,
         Beam,
         Line,
-        eInitial
+        eInitial,
+        Nodes
     }
 }

@@ -1,3 +1,6 @@
+using System.Windows;
+using Synevan.Shared;
+
 namespace Synevan.Data
 {
     public partial class SynevanProject
@@ -6,5 +9,20 @@ namespace Synevan.Data
         /// The project open in the desktop program; null when none is open
         /// </summary>
         public static SynevanProject Current { get; set; }
+
+        /// <summary>
+        /// Where the desktop program traces its user actions
+        /// </summary>
+        public static ITracer Tracer { get; set; }
+
+        /// <summary>
+        /// Whether the project changed since it was last opened or saved
+        /// </summary>
+        public bool IsModified { get; set; }
+
+        /// <summary>
+        /// The drawing area of the project's stages
+        /// </summary>
+        public Rect Boundaries { get; set; }
     }
 }

@@ -2,6 +2,11 @@ namespace Synevan.Shapes
 {
     public enum EdgeType
     {
-        Linear
+        Linear,
+        Spline,
+        ARC,
+        Line = Linear,
+        LINE = Linear,
+        Normal = Linear
     }
 }
