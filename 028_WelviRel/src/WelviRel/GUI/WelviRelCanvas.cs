@@ -8,7 +8,7 @@ namespace WelviRel.GUI
     /// The canvas of one stage: the design grid, its shapes, and its results drawn by the result
     /// renderer. The stage is the canvas's DataContext.
     /// </summary>
-    public class WelviRelCanvas : SynevanCanvasBase
+    public partial class WelviRelCanvas : SynevanCanvasBase
     {
         public WelviRelCanvas(double width, double height)
         {
