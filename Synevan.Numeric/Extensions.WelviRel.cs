@@ -13,6 +13,14 @@ namespace Synevan.Numeric
         }
 
         /// <summary>
+        /// The point with both coordinates multiplied by the factor
+        /// </summary>
+        public static Point Mult(this Point point, double factor)
+        {
+            return new Point(point.X * factor, point.Y * factor);
+        }
+
+        /// <summary>
         /// The value rounded to the given number of decimals
         /// </summary>
         public static double Round(this double value, int decimals = 3)

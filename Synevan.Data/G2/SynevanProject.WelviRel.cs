@@ -24,5 +24,10 @@ namespace Synevan.Data
         /// The drawing area of the project's stages
         /// </summary>
         public Rect Boundaries { get; set; }
+
+        /// <summary>
+        /// The spacing of the design grid, in model units
+        /// </summary>
+        public double GridSpacing { get; set; } = 1.0;
     }
 }

@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace Synevan.Shapes
+{
+    public partial class Node
+    {
+        /// <summary>A model node at the position</summary>
+        public Node(Point position) : this(position, true)
+        {
+        }
+    }
+}
