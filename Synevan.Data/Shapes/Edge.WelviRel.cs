@@ -1,10 +1,25 @@
 using System;
+using System.Collections.Generic;
 using System.Windows;
 
 namespace Synevan.Shapes
 {
     public partial class Edge
     {
+        public Edge(EdgeType type, Node nodBgn, Node nodEnd, List<Point> points) : this(type, nodBgn, nodEnd, points, false)
+        {
+        }
+
+        /// <summary>
+        /// An edge between new nodes at the two positions
+        /// </summary>
+        public Edge(EdgeType type, Point bgn, Point end, List<Point> points, bool isConnector) : this(type, new Node(bgn), new Node(end), points, isConnector)
+        {
+        }
+
+        /// <summary>A full circle: an arc edge without nodes</summary>
+        public bool IsCircle => Type == EdgeType.ARC && NodBgn == null;
+
         /// <summary>
         /// The centre of an arc edge: its first inner point.
         /// </summary>

@@ -17,8 +17,8 @@ namespace Synevan.Shapes
             NodEnd = nodEnd;
             Points = points;
             IsConnector = isConnector;
-            nodBgn.Edges.Add(new EdgeKey(this, true));
-            nodEnd.Edges.Add(new EdgeKey(this, false));
+            nodBgn?.Edges.Add(new EdgeKey(this, true));
+            nodEnd?.Edges.Add(new EdgeKey(this, false));
         }
 
         public EdgeType Type { get; }

@@ -3,6 +3,7 @@ namespace Synevan.Shapes
     public enum FaceType
     {
         Internal,
-        Support
+        Support,
+        SynevanCAD
     }
 }
