@@ -6,6 +6,15 @@ namespace Synevan.Data
         Beam,
         Line,
         eInitial,
-        Nodes
+        Nodes,
+        Solid,
+        Solids,
+        Structs,
+        Truss,
+        Sx,
+        Ux,
+        Uy,
+        PEEQ,
+        RS_2
     }
 }

@@ -15,12 +15,7 @@ namespace Synevan.Data
     }
 
     /// <summary>The model of a stage: its faces, edges and nodes.</summary>
-    public class StageData
+    public class StageData : Graph
     {
-        public List<Face> Faces { get; } = new List<Face>();
-
-        public List<Edge> Edges { get; } = new List<Edge>();
-
-        public List<Node> Nodes { get; } = new List<Node>();
     }
 }

@@ -3,7 +3,7 @@ namespace Synevan.Shapes
     /// <summary>
     /// Something put on a shape of the model (a support, a structure, a mesh setting, ...).
     /// </summary>
-    public abstract class SynevanFeature
+    public abstract partial class SynevanFeature
     {
         protected SynevanFeature(SynevanShape shape)
         {
