@@ -24,6 +24,9 @@ namespace Synevan.Data
         Solid,
         Spatial,
         Uniaxial,
-        Axisym = Axisymmetric
+        Axisym = Axisymmetric,
+        Axisymmetry = Axisymmetric,
+        Axial = Axisymmetric,
+        Problem2D = Two
     }
 }

@@ -24,6 +24,7 @@ namespace Synevan.Data
         Solving,
         EError,
         AnalysisProgress,
+        None,
         Diagnostics = Diagnose
     }
 }

@@ -2,6 +2,9 @@ namespace Synevan.Data
 {
     public enum EResVarType
     {
-        Plane
+        Plane,
+        Scalar,
+        Vector,
+        Tensor
     }
 }
