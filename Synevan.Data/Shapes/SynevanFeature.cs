@@ -10,6 +10,6 @@ namespace Synevan.Shapes
             Shape = shape;
         }
 
-        public SynevanShape Shape { get; }
+        public SynevanShape Shape { get; private set; }
     }
 }
