@@ -35,6 +35,12 @@ namespace Synevan.Data
         Strength,
         PermanentLoading,
         Stiffness,
-        FiniteElement = FEA
+        Mohr,
+        MultiPointLoads,
+        Head,
+        Uplift,
+        Seepage,
+        FiniteElement = FEA,
+        Slope = SlopeStability
     }
 }

@@ -41,6 +41,9 @@ namespace Synevan.Data
     public abstract class DistributedLoad : Load
     {
         protected DistributedLoad(SynevanShape shape) : base(shape) { }
+
+        /// <summary>The side of the edge the load acts on</summary>
+        public EEdgeSide Side { get; set; }
     }
 
     /// <summary>A load over a face</summary>
