@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Synevan.Shapes
 {
     public abstract partial class SynevanFeature
@@ -8,5 +10,8 @@ namespace Synevan.Shapes
             get { return Shape; }
             set { Shape = value; }
         }
+
+        /// <summary>The visuals drawing the feature on its canvas; null when not drawn</summary>
+        public List<object> RelatedVisuals { get; set; }
     }
 }
