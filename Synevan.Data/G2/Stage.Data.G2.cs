@@ -15,7 +15,7 @@ namespace Synevan.Data
     }
 
     /// <summary>The model of a stage: its faces, edges and nodes.</summary>
-    public class StageData : Graph
+    public partial class StageData : Graph
     {
     }
 }
