@@ -6,7 +6,7 @@ namespace Synevan.Shapes
     /// What an insertion into the graph changed: the edges it made, and for each new edge the edge
     /// whose features it takes over
     /// </summary>
-    public class GraphUpdate
+    public partial class GraphUpdate
     {
         public List<Edge> newEdges { get; } = new List<Edge>();
 
@@ -18,6 +18,7 @@ namespace Synevan.Shapes
         public void Add(GraphUpdate other)
         {
             newEdges.AddRange(other.newEdges);
+            newNodes.AddRange(other.newNodes);
             foreach (var pair in other.ReplaceFeatures)
                 ReplaceFeatures[pair.Key] = pair.Value;
         }

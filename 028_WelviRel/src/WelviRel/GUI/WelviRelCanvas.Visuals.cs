@@ -10,6 +10,14 @@ namespace WelviRel.GUI
     public partial class WelviRelCanvas
     {
         /// <summary>
+        /// Redraws the design grid for the current view
+        /// </summary>
+        public void UpdateGrid()
+        {
+            TheGrid.InvalidateVisual();
+        }
+
+        /// <summary>
         /// Takes the element out of the canvas holding it
         /// </summary>
         public static void RemoveChild(FrameworkElement element)
