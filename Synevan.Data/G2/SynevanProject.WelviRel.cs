@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using Synevan.Shared;
 
@@ -29,5 +31,18 @@ namespace Synevan.Data
         /// The spacing of the design grid, in model units
         /// </summary>
         public double GridSpacing { get; set; } = 1.0;
+
+        /// <summary>
+        /// The materials of the project by ID
+        /// </summary>
+        public Dictionary<int, Material> Materials { get; } = new Dictionary<int, Material>();
+
+        /// <summary>
+        /// Traces the stages of the project with their run flags
+        /// </summary>
+        public void TraceStages()
+        {
+            Tracer?.Trace("Stages", string.Join(";", Stages.Select(s => s.Name + ":" + s.RunFlag)));
+        }
     }
 }
