@@ -18,7 +18,7 @@ namespace Synevan.Data
     /// <summary>
     /// The results of a stage by kind, with the analysis status.
     /// </summary>
-    public class StageResults : Dictionary<EResType, ResultBlock>
+    public partial class StageResults : Dictionary<EResType, ResultBlock>
     {
         public EAnalysisStatus Status { get; set; } = EAnalysisStatus.Pending;
 
