@@ -6,7 +6,7 @@ namespace Synevan.Localize.Resources
     /// <summary>
     /// Strings of the Dat.resx resource, looked up for the current UI culture.
     /// </summary>
-    public class Dat
+    public partial class Dat
     {
         private static ResourceManager resourceMan;
 
