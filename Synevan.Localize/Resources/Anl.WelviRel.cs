@@ -31,5 +31,13 @@ namespace Synevan.Localize.Resources
         public static string Unit_weight => ResourceManager.GetString("Unit_weight", Culture);
 
         public static string Unit_weights => ResourceManager.GetString("Unit_weights", Culture);
+
+        public static string Out_MaxStress => ResourceManager.GetString("Out_MaxStress", Culture);
+
+        public static string Out_PorePressures => ResourceManager.GetString("Out_PorePressures", Culture);
+
+        public static string Out_Solids => ResourceManager.GetString("Out_Solids", Culture);
+
+        public static string Out_Structs => ResourceManager.GetString("Out_Structs", Culture);
     }
 }
