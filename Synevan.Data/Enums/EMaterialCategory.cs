@@ -20,9 +20,18 @@ namespace Synevan.Data
         NailRows,
         MixedSoilModels,
         RockModels,
+        Rock,
+        Sand,
+        Cobble,
+        Water,
+        Liner,
+        PoreWall,
+        Structural,
+        Pile,
         Solids = Solid,
         Geogrids = Geogrid,
         Shells = Shell,
-        Soil = Soil_and_rock
+        Soil = Soil_and_rock,
+        Plate = Plates
     }
 }
