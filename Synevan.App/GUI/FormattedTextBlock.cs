@@ -5,7 +5,7 @@ namespace Synevan.GUI
     /// <summary>
     /// A text block showing marked-up text (the critical results)
     /// </summary>
-    public class FormattedTextBlock : TextBlock
+    public partial class FormattedTextBlock : TextBlock
     {
     }
 }
