@@ -30,7 +30,18 @@ namespace Synevan.Data
         SLOPE,
         SRM,
         SXI,
+        LimitEquilibrium,
+        UpperBound,
+        Strength,
+        PermanentLoading,
+        Stiffness,
+        Mohr,
+        MultiPointLoads,
+        Head,
+        Uplift,
+        Seepage,
         FiniteElement = FEA,
+        Slope = SlopeStability,
         InitialState = Initial
     }
 }

@@ -5,6 +5,16 @@ namespace Synevan.Data
         Plate,
         Beam,
         Line,
-        eInitial
+        eInitial,
+        Nodes,
+        Solid,
+        Solids,
+        Structs,
+        Truss,
+        Sx,
+        Ux,
+        Uy,
+        PEEQ,
+        RS_2
     }
 }
