@@ -10,7 +10,7 @@ namespace Pdf3DExample
 {
     /// <summary>
     /// Builds the default test scene with two meshes and a line set and writes it as STL, POV-Ray,
-    /// IDTF and PDF into the given folder.
+    /// IDTF and PDF into the given folder, then appends the 3D page to that PDF.
     /// </summary>
     public static class Program
     {
@@ -55,23 +55,21 @@ namespace Pdf3DExample
                 string.Join(", ", lines.Where(l => l.StartsWith("FACE_COUNT")).Select(l => l.Substring(11))));
 
             string pdf = Path.Combine(dir, "scene.pdf");
-            if (File.Exists(pdf))
-            {
-                File.Delete(pdf);
-            }
             SceneToPdf3d.CreatePdfFile(new SceneToPdfInfo { Scene = scene, PdfFileName = pdf });
-            if (File.Exists(pdf))
-            {
-                Console.WriteLine("wrote {0} ({1} bytes)", pdf, new FileInfo(pdf).Length);
-            }
-            else
-            {
-                IDTFConvert.ConvertResult result = new IDTFConvert.IDTFToU3D().Convert(
-                    new IDTFConvert.IDTFFileOptions { InFile = idtf, OutFile = Path.Combine(dir, "scene.u3d") },
-                    new IDTFConvert.IDTFConvertOptions());
-                Console.WriteLine("no PDF written: the IDTF to U3D conversion gave no data ({0})", result.ErrMessage);
-            }
+            Console.WriteLine("wrote {0} ({1} bytes), {2} page(s)", pdf, new FileInfo(pdf).Length, PageCount(pdf));
+
+            string appended = Path.Combine(dir, "scene-appended.pdf");
+            SceneToPdf3d.CreatePdfFile(new SceneToPdfInfo { Scene = scene, PdfFileName = appended, ExistingPdfFileName = pdf });
+            Console.WriteLine("appended the 3D page to {0}: wrote {1} ({2} pages)", pdf, appended, PageCount(appended));
             return 0;
+        }
+
+        static int PageCount(string pdf)
+        {
+            using (PdfSharp.Pdf.PdfDocument document = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+            {
+                return document.PageCount;
+            }
         }
     }
 }

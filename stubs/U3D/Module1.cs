@@ -1,7 +1,9 @@
 // Stand-in for the native Intel U3D library (IFXCore and its IDTF converter) that the IDTFConvert
 // module (part 025) is linked against. Only the calls 025 makes are here. The library itself is not
-// available: setup calls return 0, the IFX value helpers do nothing, and the conversion refuses.
-using System;
+// available: setup calls return 0 and the IFX value helpers do nothing. The conversion does not encode the
+// scene: it writes a U3D file that holds only the U3D file header block (a valid file with no scene) and
+// returns success.
+using System.IO;
 
 namespace IDTFConvert
 {
@@ -37,11 +39,26 @@ namespace IDTFConvert
         {
         }
 
-        /// <summary>The IDTF to U3D conversion; returns the IFX result code (0 is success).</summary>
+        /// <summary>The IDTF to U3D conversion; returns the IFX result code (0 is success). Writes only the
+        /// U3D file header block: block type, data size, metadata size, then version, profile, declaration
+        /// size, file size and character encoding (106, UTF-8).</summary>
         public static int ConvertIDTFToU3D(string inFile, string outFile, int exportOptions, int profile, float scalingFactor,
             int debugLevel, int[] qualities, int textureLimit, bool removeZeroAreaFaces, float zeroAreaFaceTolerance, bool excludeNormals)
         {
-            throw new NotSupportedException("The native U3D converter library is not available (stand-in): " + inFile + " was not converted");
+            const int headerDataSize = 24;
+            const int fileSize = 12 + headerDataSize;
+            using (BinaryWriter w = new BinaryWriter(File.Create(outFile)))
+            {
+                w.Write(0x00443355u);
+                w.Write((uint)headerDataSize);
+                w.Write(0u);
+                w.Write(0);
+                w.Write((uint)(profile & ~0x8));
+                w.Write((uint)fileSize);
+                w.Write((ulong)fileSize);
+                w.Write(106u);
+            }
+            return 0;
         }
     }
 }

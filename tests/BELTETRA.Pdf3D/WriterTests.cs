@@ -5,6 +5,9 @@ using BELTETRA.Pdf3D.IDTFWriter;
 using BELTETRA.Pdf3D.PdfWriter;
 using BELTETRA.Pdf3D.SceneGraph;
 using BELTETRA.Pdf3D.TestModels;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.IO;
+using PdfSharp.Pdf.Advanced;
 using Xunit;
 
 namespace SolviVia.Tests.Pdf3D
@@ -95,16 +98,64 @@ namespace SolviVia.Tests.Pdf3D
             }
         }
 
+        static PdfDictionary Annotation3D(PdfPage page)
+        {
+            return page.Annotations.Elements.Select(e => e as PdfReference).Select(r => (PdfDictionary)(r != null ? r.Value : null))
+                .Single(a => a != null && a.Elements.GetName("/Subtype") == "/3D");
+        }
+
         [Fact]
-        public void NoPdfIsWrittenWhenTheConversionGivesNoData()
+        public void PdfHoldsThe3DAnnotationWithTheU3DStreamAndTheSceneViews()
         {
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
             var scene = MakeScene(null, MakeMeshModel.CreateBoxMesh("Box"));
+            try
+            {
+                SceneToPdf3d.CreatePdfFile(new SceneToPdfInfo { Scene = scene, PdfFileName = file });
 
-            SceneToPdf3d.CreatePdfFile(new SceneToPdfInfo { Scene = scene, PdfFileName = file });
+                using (var document = PdfReader.Open(file, PdfDocumentOpenMode.Import))
+                {
+                    Assert.Equal(1, document.PageCount);
+                    var stream = Annotation3D(document.Pages[0]).Elements.GetDictionary("/3DD");
+                    Assert.Equal("/U3D", stream.Elements.GetName("/Subtype"));
+                    var views = stream.Elements.GetArray("/VA").Elements.Select(v => (PdfDictionary)(v is PdfReference ? ((PdfReference)v).Value : v));
+                    Assert.Equal(new[] { "DefaultView" }, views.Select(v => v.Elements.GetString("/XN")));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
 
-            Assert.Null(BELTETRA.Pdf3D.IDTFToU3d.IDTFToU3d.ConvertSceneToU3dData(scene));
-            Assert.False(File.Exists(file));
+        [Fact]
+        public void The3DPageIsAppendedToAnExistingPdf()
+        {
+            var existing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            var scene = MakeScene(null, MakeMeshModel.CreateBoxMesh("Box"));
+            try
+            {
+                using (var document = new PdfDocument())
+                {
+                    document.AddPage();
+                    document.AddPage();
+                    document.Save(existing);
+                }
+
+                SceneToPdf3d.CreatePdfFile(new SceneToPdfInfo { Scene = scene, PdfFileName = file, ExistingPdfFileName = existing });
+
+                using (var document = PdfReader.Open(file, PdfDocumentOpenMode.Import))
+                {
+                    Assert.Equal(3, document.PageCount);
+                    Assert.NotNull(Annotation3D(document.Pages[2]));
+                }
+            }
+            finally
+            {
+                File.Delete(existing);
+                File.Delete(file);
+            }
         }
     }
 }
