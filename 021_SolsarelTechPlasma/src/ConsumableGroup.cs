@@ -291,6 +291,14 @@ namespace Solsarel.Tech.Plasma
             Finalized = finalized;
         }
 
+        /// <summary>
+        /// A new, unfinalized alias of the group with its own Uuid and the counters given.
+        /// </summary>
+        public ConsumableGroupAlias(int id, int revision, string name, ConsumableGroup aliasedGroup, int pierceCount, double cutTimeMs)
+            : this(id, revision, name, Guid.NewGuid().ToString(), false, pierceCount, (long)cutTimeMs, aliasedGroup)
+        {
+        }
+
         public ConsumableGroupAlias(ConsumableGroupAlias other)
             : this(
                   other.Id,

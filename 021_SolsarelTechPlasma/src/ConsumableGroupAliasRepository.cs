@@ -83,7 +83,7 @@ public class ConsumableGroupAliasRepository: InMemoryUniqueEntityRepository<Cons
                 select alias;
             // A group with no alias gets a default one under the group's own name.
             if (result.FirstOrDefault() == null)
-                AddOrUpdate(new ConsumableGroupAlias(0,0,cg.Name,Guid.NewGuid().ToString(),false,0,0,cg));
+                AddOrUpdate(new ConsumableGroupAlias(0,0,cg.Name,cg,0,0.0d));
         }
     }
 
@@ -96,7 +96,7 @@ public class ConsumableGroupAliasRepository: InMemoryUniqueEntityRepository<Cons
             // repository, or the same object, leaves the alias unchanged.
             if (rcg != null && !ReferenceEquals(rcg, alias.AliasedGroup))
             {
-                return new ConsumableGroupAlias(alias.Id, alias.Revision, alias.Name, alias.Uuid, alias.Finalized, alias.PierceCount, alias.CutTimeMs, rcg);
+                return new ConsumableGroupAlias(alias.Id, alias.Revision, alias.Name, rcg, 0, 0);
             }
         }
         return alias;

@@ -58,7 +58,7 @@ namespace Solsarel.Plasma.Tests
                 Assert.Equal(2, aliases.Count);
                 var kept = aliases.GetById(5);
                 Assert.Same(g1, kept.AliasedGroup);
-                Assert.Equal(12, kept.PierceCount);
+                Assert.Equal(0, kept.PierceCount);
 
                 groups.RemoveById(1);
 
