@@ -4,6 +4,7 @@
 using System;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using ReactiveUI;
 
@@ -14,8 +15,11 @@ namespace ReactiveUI.Winforms
         public void Register(Action<Func<object>, Type> registerFunction)
         {
             registerFunction(() => new ActivationForViewFetcher(), typeof(IActivationForViewFetcher));
+            // The UI thread's context, taken on the first call made where one is installed (creating
+            // a Control installs it); until then the null context throws and work runs in place.
+            // Work scheduled on the UI thread runs at once, the rest is posted to it.
             RxApp.MainThreadScheduler = new WaitForDispatcherScheduler(
-                () => new SynchronizationContextScheduler(new WindowsFormsSynchronizationContext()));
+                () => new SynchronizationContextScheduler(SynchronizationContext.Current as WindowsFormsSynchronizationContext, false));
         }
     }
 
