@@ -8,7 +8,7 @@ namespace Synevan.Descriptors
     /// </summary>
     public class SynevanShapeTypeDescriptor : CustomTypeDescriptor
     {
-        public SynevanShapeTypeDescriptor(object instance) : base(TypeDescriptor.GetProvider(instance).GetTypeDescriptor(instance))
+        public SynevanShapeTypeDescriptor(ICustomTypeDescriptor parent, object instance) : base(parent)
         {
         }
     }
@@ -18,7 +18,7 @@ namespace Synevan.Descriptors
     /// </summary>
     public class BoundsTypeDescriptor : CustomTypeDescriptor
     {
-        public BoundsTypeDescriptor(object instance) : base(TypeDescriptor.GetProvider(instance).GetTypeDescriptor(instance))
+        public BoundsTypeDescriptor(ICustomTypeDescriptor parent, object instance) : base(parent)
         {
         }
     }
@@ -28,7 +28,7 @@ namespace Synevan.Descriptors
     /// </summary>
     public class PointTypeDescriptor : CustomTypeDescriptor
     {
-        public PointTypeDescriptor(object instance) : base(TypeDescriptor.GetProvider(instance).GetTypeDescriptor(instance))
+        public PointTypeDescriptor(ICustomTypeDescriptor parent, object instance) : base(parent)
         {
         }
     }

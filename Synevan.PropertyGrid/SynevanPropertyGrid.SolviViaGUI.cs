@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using Synevan.GUI.PropertyGrid;
 
 namespace Synevan.GUI
@@ -38,18 +41,77 @@ namespace Synevan.GUI
                     .Select(g => Collect(g.Key, this, g.Select(p => (PropertyGridItem)new SimpleProperty(selected, p))));
             if (PropertyFormatter != null)
                 items = PropertyFormatter.Filter(items);
-            _items.ItemsSource = items.ToList();
-            Content = _items;
+            var states = PropertyFormatter?.GetCategoryState() ?? CategoryState;
+            _items.ItemsSource = items.Select(i => Row(i, states)).ToList();
+            Content = new ScrollViewer { Content = _items, VerticalScrollBarVisibility = ScrollBarVisibility.Auto };
         }
 
         /// <summary>
-        /// Sets a property of the selected object and tells the listeners.
+        /// Sets a property of the selected object and tells the listeners: ComponentChanged is
+        /// raised with the row as sender and the property name as Component.
         /// </summary>
         public void SetValue(SimpleProperty property, object value)
         {
-            var old = property.Property.GetValue(property.Component);
-            property.Property.SetValue(property.Component, value);
-            ComponentChanged?.Invoke(this, new ComponentChangedEventArgs(property.Component, property.Property, old, value));
+            property.ComponentChanged -= OnComponentChanged;
+            property.ComponentChanged += OnComponentChanged;
+            property.SetValue(value);
+        }
+
+        private void OnComponentChanged(object sender, ComponentChangedEventArgs e)
+        {
+            ComponentChanged?.Invoke(sender, e);
+        }
+
+        /// <summary>
+        /// A category as an expander of its rows; a property as its name and its editor: the
+        /// template registered for its type, a list of its standard values, or its text.
+        /// </summary>
+        private UIElement Row(PropertyGridItem item, CategoryStates states)
+        {
+            if (item is CategorizedCollection c)
+            {
+                var at = c.Category?.IndexOf('~') ?? -1;
+                var name = (at >= 0 ? c.Category.Substring(at + 1) : c.Category ?? "").Trim();
+                var rows = new StackPanel();
+                foreach (var i in c.Items)
+                    rows.Children.Add(Row(i, states));
+                return new Expander { Header = name, Content = rows, IsExpanded = states == null || !states.TryGetValue(name, out var e) || e };
+            }
+            if (item is ExpandableProperty x)
+                return Row(x.Collection, states);
+
+            var p = (SimpleProperty)item;
+            p.ComponentChanged -= OnComponentChanged;
+            p.ComponentChanged += OnComponentChanged;
+            FrameworkElement editor;
+            var template = Editor(p.PropertyType);
+            if (template != null)
+                editor = new ContentControl { Content = p, ContentTemplate = template };
+            else if (p.IsReadOnly)
+                editor = new TextBlock { Text = p.Text };
+            else if (p.StandardValues != null)
+            {
+                editor = new ComboBox { ItemsSource = p.StandardValues };
+                editor.SetBinding(Selector.SelectedItemProperty, new Binding(nameof(SimpleProperty.Value)) { Source = p });
+            }
+            else
+            {
+                editor = new TextBox();
+                editor.SetBinding(TextBox.TextProperty, new Binding(nameof(SimpleProperty.Text)) { Source = p });
+            }
+            var row = new DockPanel();
+            var label = new TextBlock { Text = p.DisplayName, Width = 120 };
+            DockPanel.SetDock(label, Dock.Left);
+            row.Children.Add(label);
+            row.Children.Add(editor);
+            return row;
+        }
+
+        private static DataTemplate Editor(Type type)
+        {
+            if (editors.TryGetValue(type, out var template) && template != null)
+                return template;
+            return type.IsGenericType && editors.TryGetValue(type.GetGenericTypeDefinition(), out template) ? template : null;
         }
 
         internal static CategorizedCollection Collect(string category, SynevanPropertyGrid grid, IEnumerable<PropertyGridItem> items)
@@ -59,11 +121,15 @@ namespace Synevan.GUI
             return collection;
         }
 
+        /// <summary>
+        /// The registered descriptor type is made over the object's own descriptor and the object.
+        /// </summary>
         private static ICustomTypeDescriptor Describe(object obj)
         {
+            var parent = TypeDescriptor.GetProvider(obj).GetTypeDescriptor(obj);
             return typeDescriptors.TryGetValue(obj.GetType(), out var descriptor)
-                ? (ICustomTypeDescriptor)Activator.CreateInstance(descriptor, obj)
-                : TypeDescriptor.GetProvider(obj).GetTypeDescriptor(obj);
+                ? (ICustomTypeDescriptor)Activator.CreateInstance(descriptor, parent, obj)
+                : parent;
         }
     }
 }

@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Globalization;
 
 namespace Synevan.GUI.PropertyGrid
 {
@@ -26,5 +28,43 @@ namespace Synevan.GUI.PropertyGrid
         public System.Type ComponentType => Property.ComponentType;
 
         public System.Type PropertyType => Property.PropertyType;
+
+        public string DisplayName => Property.DisplayName;
+
+        public bool IsReadOnly => Property.IsReadOnly;
+
+        /// <summary>
+        /// Raised after an edit made through this row, with this row as sender and the property
+        /// name as the event's Component.
+        /// </summary>
+        public event ComponentChangedEventHandler ComponentChanged;
+
+        /// <summary>The property's value; setting it is an edit (see ComponentChanged)</summary>
+        public object Value
+        {
+            get { return Property.GetValue(Component); }
+            set { SetValue(value); }
+        }
+
+        /// <summary>The value as text, through the property's converter; setting it is an edit</summary>
+        public string Text
+        {
+            get { return Property.Converter.ConvertToString(null, CultureInfo.CurrentCulture, Value); }
+            set { SetValue(Property.Converter.ConvertFrom(null, CultureInfo.CurrentCulture, value)); }
+        }
+
+        /// <summary>The values the property's converter offers (enum members, yes/no), or null</summary>
+        public System.Collections.ICollection StandardValues =>
+            Property.Converter.GetStandardValuesSupported() ? Property.Converter.GetStandardValues() : null;
+
+        /// <summary>
+        /// Sets the value on the component and raises ComponentChanged with the old and new value.
+        /// </summary>
+        public void SetValue(object value)
+        {
+            var old = Property.GetValue(Component);
+            Property.SetValue(Component, value);
+            ComponentChanged?.Invoke(this, new ComponentChangedEventArgs(Name, Property, old, value));
+        }
     }
 }

@@ -75,7 +75,11 @@ namespace SolviVia.GUI.Services
                 Materials = _resourceProvider.GetMaterialLibrary(),
                 GUID = guid,
                 SaveResults = EYesNo.Yes,
-                ResultLocation = EResultLocation.Local
+                ResultLocation = EResultLocation.Local,
+                // The defaults the project reader gives a file without these settings.
+                GridSpacing = 5d,
+                DomainExtent = 150,
+                ShowCoordinate = EYesNo.Yes
             };
 
             PopulateProject(_activeProject);

@@ -168,12 +168,12 @@ namespace SolviVia.GUI.ViewModels
                     // set material to shell
                     _tool().BeginTool<AddShellTool>(true, (s) => s.ShellMaterial = m);
                 }
-                else if (m.Category == EMaterialCategory.Soil && AddShearJointTool.Exist(_appContext.Selection))
+                else if (m.Category == EMaterialCategory.Solid && AddShearJointTool.Exist(_appContext.Selection))
                 {
                     // set material to interface
                     _tool().BeginTool<AddShearJointTool>(true, (s) => s.Material = m);
                 }
-                else if (m.Category == EMaterialCategory.Soil && AddFeatureTool.FilterSelection<AddSolidTool>(_appContext.Selection).Length == _appContext.Selection.Length)
+                else if (m.Category == EMaterialCategory.Solid && AddFeatureTool.FilterSelection<AddSolidTool>(_appContext.Selection).Length == _appContext.Selection.Length)
                 {
                     // set material to soils
                     _tool().BeginTool<AddSolidTool>(true, (s) => s.Material = m);
