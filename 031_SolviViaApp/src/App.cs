@@ -25,6 +25,8 @@ namespace SolviVia.App {
 		}
 
 		public App() {
+			// The property grid's editor templates, read by PropertyGridRegister at boot.
+			Resources.MergedDictionaries.Add(new SolviVia.GUI.Views.PropertyGridEditors());
 			_container = new G3Container();
 			_container.Register<IG3App>(() => this);
 		}

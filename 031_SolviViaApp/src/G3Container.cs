@@ -544,6 +544,8 @@ namespace SolviVia.App {
 
 			// so that the ui singleton is instantiated
 			SolviVia.Common.Utils.Ui.Instance = new Ui();
+			// register the property grid's type descriptors and editors
+			this.Resolve<PropertyGridRegister>().Register();
 			// initialize view presenter
 			this.Resolve<Viewer3DPresenter>();
 

@@ -17,12 +17,25 @@ namespace Fluent
         public ObservableCollection<RibbonTabItem> Tabs { get; } = new ObservableCollection<RibbonTabItem>();
 
         public ObservableCollection<QuickAccessMenuItem> QuickAccessItems { get; } = new ObservableCollection<QuickAccessMenuItem>();
+
+        public UIElement Menu { get; set; }
     }
 
     [ContentProperty(nameof(Groups))]
     public class RibbonTabItem : Control
     {
         public ObservableCollection<RibbonGroupBox> Groups { get; } = new ObservableCollection<RibbonGroupBox>();
+
+        public object Header { get; set; }
+
+        public static readonly DependencyProperty IsSelectedProperty =
+            DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(RibbonTabItem));
+
+        public bool IsSelected
+        {
+            get { return (bool)GetValue(IsSelectedProperty); }
+            set { SetValue(IsSelectedProperty, value); }
+        }
     }
 
     public class RibbonGroupBox : HeaderedItemsControl

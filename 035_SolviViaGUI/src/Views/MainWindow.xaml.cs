@@ -69,6 +69,7 @@ namespace SolviVia.GUI.Views
             var mainvm = _app.Resolve<MainWindowViewModel>();
             mainvm.MenuController = contextMenu;
             this.DataContext = mainvm;
+            this.StatusBar.DataContext = _app.Resolve<StatusBarViewModel>();
 
             // The following code is to catch the event when user drag & drop file
             this.AllowDrop = true;
@@ -144,6 +145,9 @@ namespace SolviVia.GUI.Views
             // OnWindowReady fires before any project exists; OnReady fires only after New or Open
             // has run.
             this.WindowState = WindowState.Maximized;      //  maximize the window after loaded
+
+            // The coordinate entry window serves the tools' input; its owner must have been shown.
+            new PositionInputWindow { Owner = this };
 
             //  callback when main window is loaded here
             this.OnWindowReady?.Invoke(this, null);

@@ -15,6 +15,10 @@ namespace SolviVia.GUI.Views
             InitializeComponent();
             if (this.IsIndesign()) return; // InDesign safe return
             DataContext = Application.Current.As<IG3App>(true).Resolve<RibbonControlViewModel>();
+            // The tabs whose view models the ribbon's own view model does not hold.
+            MaterialTab.DataContext = Application.Current.As<IG3App>(true).Resolve<RibbonTabMaterialViewModel>();
+            FeatureTab.DataContext = Application.Current.As<IG3App>(true).Resolve<RibbonTabFeatureViewModel>();
+            StageTab.DataContext = Application.Current.As<IG3App>(true).Resolve<StageManagerViewModel>();
 
             // Resolved once and captured by the handler below.
             var interactive = Application.Current.As<IG3App>(true).Resolve<IInteractiveController>();
