@@ -9,7 +9,8 @@ using static Synevan.Data.Materials;
 namespace SolviVia.GUI.Views
 {
     /// <summary>
-    /// Lists the material library files and the materials of the chosen one
+    /// Lists the material library files and the materials of the chosen one, and saves the
+    /// project's materials as a library file
     /// </summary>
     public class MaterialLibraryDialog : Window
     {
@@ -33,8 +34,17 @@ namespace SolviVia.GUI.Views
                     materials.ItemsSource = provider.ReadLibrary(file).Values.ToArray();
                 };
             }
+            var save = new Button { Content = Localizer.Tr("Save project materials"), IsEnabled = provider != null };
+            save.Click += (s, a) =>
+            {
+                var file = Dialog.SaveFile(Path.Combine(provider.GetMaterialFolder(), "Materials.g2x.lib"), provider.GetMaterialFileFilter());
+                if (file == null) return;
+                provider.SaveLibrary(file, provider.GetProjectMaterials().Values);
+                files.ItemsSource = provider.QueryMaterialFiles().Select(Path.GetFileName).ToArray();
+            };
+            DockPanel.SetDock(save, Dock.Bottom);
             DockPanel.SetDock(files, Dock.Left);
-            Content = new DockPanel { Children = { files, materials } };
+            Content = new DockPanel { Children = { save, files, materials } };
         }
     }
 }
