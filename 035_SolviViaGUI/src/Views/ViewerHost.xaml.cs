@@ -69,6 +69,9 @@ namespace SolviVia.GUI.Views
                     // child inside the handler.
                     this.TryBeginInvoke(() =>
                     {
+                        // Each stage's document has its own host; only the one on screen takes
+                        // the shared viewers.
+                        if (!IsVisible) return;
                         FormsHost.Child = _viewer;
                     });
                 };
@@ -76,6 +79,7 @@ namespace SolviVia.GUI.Views
                 {
                     this.TryBeginInvoke(() =>
                     {
+                        if (!IsVisible) return;
                         // The size is set before the viewer becomes the child. WPF units are
                         // turned into device pixels because the Forms control is sized in pixels.
                         SyncResultViewerSize();
