@@ -18,6 +18,7 @@ namespace SolviVia.Analysis
         private readonly ISettingService _settingService;
         private readonly IMeshGemsLicense _mgLicense;
         private readonly AnalysisDataService _dataService;
+        private readonly IDialogSystem _dialogSystem;
         private bool _started;
         private bool _running;
 
@@ -27,8 +28,9 @@ namespace SolviVia.Analysis
 
         public event EventHandler OnStart;
 
-        public AnalysisProcessLauncher(ISettingService settingService, IMeshGemsLicense mgLicense, AnalysisDataService dataService)
+        public AnalysisProcessLauncher(ISettingService settingService, IMeshGemsLicense mgLicense, AnalysisDataService dataService, IDialogSystem dialogSystem = null)
         {
+            _dialogSystem = dialogSystem;
             _settingService = settingService;
             _mgLicense = mgLicense;
             _dataService = dataService;
@@ -88,7 +90,14 @@ namespace SolviVia.Analysis
                 caller.Run();
                 _running = false;
                 OnComplete?.Invoke(this);
-            });
+            }).ContinueWith(t =>
+            {
+                // Hosting the pipe or starting the analysis program failed: the run ends and the
+                // user is told why.
+                _running = false;
+                _dialogSystem?.ShowError(Localizer.Tr("The analysis could not be started: {0}", t.Exception.GetBaseException().Message));
+                OnComplete?.Invoke(this);
+            }, TaskContinuationOptions.OnlyOnFaulted);
         }
     }
 }

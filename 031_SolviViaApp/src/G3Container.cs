@@ -185,7 +185,8 @@ namespace SolviVia.App {
 				return new AnalysisProcessLauncher(
 					this.Resolve<ISettingService>(),
 					this.Resolve<IMeshGemsLicense>(),
-					this.Resolve<AnalysisDataService>());
+					this.Resolve<AnalysisDataService>(),
+					this.Resolve<IDialogSystem>());
 			});
 
 			this.Register<IProjectQuery>(() =>  {
