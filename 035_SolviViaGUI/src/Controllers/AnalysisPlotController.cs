@@ -46,6 +46,7 @@ namespace SolviVia.GUI.Controllers
             page.MinX = minX;
             page.MaxX = maxX;
             page.Series.Clear();
+            Refresh(plotPageName);
         }
 
         public void UpdatePlotTitles(string plotPageName, string xtitle, string ytitle)
@@ -53,37 +54,55 @@ namespace SolviVia.GUI.Controllers
             var page = GetPage(plotPageName);
             page.XTitle = xtitle;
             page.YTitle = ytitle;
+            Refresh(plotPageName);
         }
 
         public void UpdateProgressPlot(string plotPageName, string name, double x, double y)
         {
             GetSeries(plotPageName, name).Add(new[] { x, y });
+            Refresh(plotPageName);
         }
 
         public void UpdateProgressPlots(string plotPageName, string name, List<double[]> values)
         {
             GetSeries(plotPageName, name).AddRange(values);
+            Refresh(plotPageName);
         }
 
         public void ClearPlots()
         {
             _pages.Clear();
+            Refresh(null);
         }
 
         public void ClearPage(EProgressPage page)
         {
             _pages.Remove(page.ToString());
+            Refresh(null);
         }
 
         public void ShowPage(string plotPageName)
         {
             ShownPage = plotPageName;
+            if (_pages.TryGetValue(plotPageName, out var page))
+                ProgressDialog?.ShowPlot(page, true);
+        }
+
+        /// <summary>
+        /// The progress dialog draws the plot page shown, else the page just changed.
+        /// </summary>
+        private void Refresh(string plotPageName)
+        {
+            if (ShownPage == null || !_pages.TryGetValue(ShownPage, out var page))
+                _pages.TryGetValue(plotPageName ?? "", out page);
+            ProgressDialog?.ShowPlot(page);
         }
 
         public void AddProgressPlotLine(string plotPageName, string seriesName, string color)
         {
             GetSeries(plotPageName, seriesName);
             GetPage(plotPageName).Colors[seriesName] = color;
+            Refresh(plotPageName);
         }
     }
 }

@@ -29,6 +29,11 @@ namespace SolviVia.GUI.ViewModels
         public RibbonTabResultStageViewState CurrentStage { get; private set; }
 
         /// <summary>
+        /// The deformation controls of the active stage, which the tab's deformation slider binds.
+        /// </summary>
+        public RibbonGroupDeformationViewModel Deformation { get; private set; }
+
+        /// <summary>
         /// Set by the view: puts the current stage's result groups on the tab.
         /// </summary>
         public EventHandler RequestRenderStageResult { get; set; }
@@ -37,7 +42,8 @@ namespace SolviVia.GUI.ViewModels
         {
             var stage = _projectManager.ActiveStage;
             CurrentStage = stage == null ? null : _locator.Resolve<RibbonTabResultStageViewState>(stage);
-            RaisePropertyChanged(nameof(CurrentStage));
+            Deformation = stage == null ? null : _locator.Resolve<RibbonGroupDeformationViewModel>(stage);
+            RaisePropertyChanged(nameof(CurrentStage), nameof(Deformation));
             RequestRenderStageResult?.Invoke(this, EventArgs.Empty);
         }
 
