@@ -64,7 +64,6 @@ namespace SolviVia.GUI.ViewModels
         private readonly Stage _stage;
         private readonly ResultViewController _resultViewController;
         private readonly RibbonGroupDeformationViewModel _deformation;
-        private readonly ViewHostViewModel _viewHost;
         private ResultVariableViewModel _selected;
 
         public RibbonTabResultStageViewState(Stage stage, ResultViewController resultViewController, RibbonGroupDeformationViewModel deformation,
@@ -73,7 +72,6 @@ namespace SolviVia.GUI.ViewModels
             _stage = stage;
             _resultViewController = resultViewController;
             _deformation = deformation;
-            _viewHost = viewHost;
         }
 
         public ObservableCollection<ResultGroupViewModel> ResultGroups { get; } = new ObservableCollection<ResultGroupViewModel>();
@@ -92,12 +90,12 @@ namespace SolviVia.GUI.ViewModels
 
         /// <summary>
         /// Shows the selected variable (the first one when none is selected) in the result view.
+        /// The view host is switched by the ribbon (ShowResultTab), whose OnSwitchResult calls this.
         /// </summary>
         public void Display()
         {
             var item = _selected ?? ResultGroups.SelectMany(g => g.ResultSets).SelectMany(s => s.ResultItems).FirstOrDefault();
             if (item == null) return;
-            _viewHost.SwitchResult();
             _deformation.UpdateGroup(item.Set.Group.Target);
             _resultViewController.DisplayResult(item);
         }
