@@ -65,6 +65,33 @@ namespace SolviVia.Tests.Analysis
             Assert.Equal("z", manager.ActiveStage.Results.ExtraResultContent);
         }
 
+        [Fact]
+        public void ResultsComingBackReplaceTheStageResultsAndAreAnnounced()
+        {
+            var manager = new ProjectManager();
+            var service = new AnalysisDataService(manager, null, null, new Tracer());
+            Stage announced = null;
+            service.OnReceiveResults += (s, stage) => announced = stage;
+            var sent = new G3StageResults
+            {
+                Status = EAnalysisStatus.Passed,
+                CriticalResults = new Dictionary<string, CriticalValue> { ["Collapse multiplier"] = new CriticalValue(1.5, "") },
+            };
+            var xml = new global::SolviVia.Data.AnalysisResultSerializer().Serialize(sent).ToString();
+
+            service.OnAnalysisResult(new AnalysisResultResponse { StageId = manager.ActiveStage.GUID, ResultData = System.Text.Encoding.UTF8.GetBytes(xml) });
+
+            Assert.Same(manager.ActiveStage, announced);
+            Assert.Equal(EAnalysisStatus.Passed, announced.Results.Status);
+            Assert.Equal(1.5, announced.Results.CriticalResults["Collapse multiplier"].Value);
+        }
+
+        private class Tracer : ITracer
+        {
+            public void Trace(string tag, object data = null) { }
+            public void Sync() { }
+        }
+
         private class Serializer : IProjectSerializer
         {
             public void Serialize(Stream stream, Project project) => stream.Write(new byte[] { 1, 2, 3 }, 0, 3);
