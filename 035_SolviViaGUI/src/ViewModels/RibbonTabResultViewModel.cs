@@ -72,6 +72,8 @@ namespace SolviVia.GUI.ViewModels
             _stage = stage;
             _resultViewController = resultViewController;
             _deformation = deformation;
+            // A stage opened with results shows them without a new run.
+            SyncStageResult();
         }
 
         public ObservableCollection<ResultGroupViewModel> ResultGroups { get; } = new ObservableCollection<ResultGroupViewModel>();
