@@ -29,6 +29,11 @@ namespace SolviVia.GUI.ViewModels
         public RibbonTabResultStageViewState CurrentStage { get; private set; }
 
         /// <summary>
+        /// The deformation controls of the active stage, which the tab's deformation slider binds.
+        /// </summary>
+        public RibbonGroupDeformationViewModel Deformation { get; private set; }
+
+        /// <summary>
         /// Set by the view: puts the current stage's result groups on the tab.
         /// </summary>
         public EventHandler RequestRenderStageResult { get; set; }
@@ -37,7 +42,8 @@ namespace SolviVia.GUI.ViewModels
         {
             var stage = _projectManager.ActiveStage;
             CurrentStage = stage == null ? null : _locator.Resolve<RibbonTabResultStageViewState>(stage);
-            RaisePropertyChanged(nameof(CurrentStage));
+            Deformation = stage == null ? null : _locator.Resolve<RibbonGroupDeformationViewModel>(stage);
+            RaisePropertyChanged(nameof(CurrentStage), nameof(Deformation));
             RequestRenderStageResult?.Invoke(this, EventArgs.Empty);
         }
 
@@ -58,7 +64,6 @@ namespace SolviVia.GUI.ViewModels
         private readonly Stage _stage;
         private readonly ResultViewController _resultViewController;
         private readonly RibbonGroupDeformationViewModel _deformation;
-        private readonly ViewHostViewModel _viewHost;
         private ResultVariableViewModel _selected;
 
         public RibbonTabResultStageViewState(Stage stage, ResultViewController resultViewController, RibbonGroupDeformationViewModel deformation,
@@ -67,7 +72,8 @@ namespace SolviVia.GUI.ViewModels
             _stage = stage;
             _resultViewController = resultViewController;
             _deformation = deformation;
-            _viewHost = viewHost;
+            // A stage opened with results shows them without a new run.
+            SyncStageResult();
         }
 
         public ObservableCollection<ResultGroupViewModel> ResultGroups { get; } = new ObservableCollection<ResultGroupViewModel>();
@@ -86,12 +92,12 @@ namespace SolviVia.GUI.ViewModels
 
         /// <summary>
         /// Shows the selected variable (the first one when none is selected) in the result view.
+        /// The view host is switched by the ribbon (ShowResultTab), whose OnSwitchResult calls this.
         /// </summary>
         public void Display()
         {
             var item = _selected ?? ResultGroups.SelectMany(g => g.ResultSets).SelectMany(s => s.ResultItems).FirstOrDefault();
             if (item == null) return;
-            _viewHost.SwitchResult();
             _deformation.UpdateGroup(item.Set.Group.Target);
             _resultViewController.DisplayResult(item);
         }
