@@ -490,6 +490,12 @@ namespace SolviVia.App {
 					this.Resolve<IServiceLocator>());
             });
 			
+			this.Register<SolviVia.RemoteAPI.Contracts.IRemoteService>(() => {
+				return new RemoteService(
+					this.Resolve<SolviVia.RemoteAPI.IRemoteGUI>(),
+					this.Resolve<IServiceLocator>());
+			});
+
 			this.Register<IDomainQuery>(() => {
 				return new DomainQuery(
 					this.Resolve<IServiceLocator>());

@@ -2,5 +2,7 @@ namespace SolviVia.RemoteAPI.Contracts
 {
     public class XY
     {
+        public double X;
+        public double Y;
     }
 }

@@ -18,14 +18,22 @@ namespace SolviVia.GUI
             _locator = locator;
         }
 
+        /// <summary>
+        /// Where clients reach the service once it is open.
+        /// </summary>
+        public Uri Address { get; private set; }
+
         public void Open()
         {
             if (_host != null) return;
 
             var address = new Uri($"net.pipe://localhost/SolviVia/{System.Diagnostics.Process.GetCurrentProcess().Id}");
-            _host = new ServiceHost(_locator.Resolve<IRemoteService>(), address);
-            _host.AddServiceEndpoint(typeof(IRemoteService), new NetNamedPipeBinding(), "");
-            _host.Open();
+            // Kept only once open, so a failed opening can be tried again.
+            var host = new ServiceHost(_locator.Resolve<IRemoteService>(), address);
+            host.AddServiceEndpoint(typeof(IRemoteService), new NetNamedPipeBinding(), "");
+            host.Open();
+            _host = host;
+            Address = address;
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Windows.Input;
 using SolviVia.GUI;
 using Synevan.Shared;
 
@@ -16,6 +18,23 @@ namespace SolviVia.GUI.Views
         {
             _dialogs = dialogs;
             _remoteHost = remoteHost;
+
+            // Opens the remote service for clients and tells the user where it listens, or why
+            // it could not be opened.
+            OpenCommand = new RelayCommand(() =>
+            {
+                try
+                {
+                    _remoteHost.Open();
+                    _dialogs.ShowCustomWarn("Remote automation listens at " + _remoteHost.Address, "Remote automation");
+                }
+                catch (Exception error)
+                {
+                    _dialogs.ShowError("Remote automation could not be opened: " + error.Message);
+                }
+            });
         }
+
+        public ICommand OpenCommand { get; }
     }
 }
