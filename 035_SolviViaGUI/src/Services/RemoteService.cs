@@ -164,7 +164,7 @@ namespace SolviVia.GUI.Services
         public Property[] GetMaterialProperties(C.Material material)
         {
             var m = _projectManager.GetMaterialById(material.Id);
-            return _gui.UiRun(() => Properties(m.Parameters, "Name", m.Name));
+            return _gui.UiRun(() => Properties(m.Parameters ?? new SynevanParameters(), "Name", m.Name));
         }
 
         public void SetMaterialProperties(C.Material material, Property[] properties)
@@ -172,7 +172,7 @@ namespace SolviVia.GUI.Services
             var m = _projectManager.GetMaterialById(material.Id);
             _gui.UiRun(() =>
             {
-                SetProperties(m.Parameters, properties, (name, value) => name == "Name" && Set(() => m.Name = value));
+                SetProperties(m.Parameters ?? new SynevanParameters(), properties, (name, value) => name == "Name" && Set(() => m.Name = value));
                 _projectManager.IsDirty = true;
             });
             _gui.RefreshMaterialRibbon(material.Id);
