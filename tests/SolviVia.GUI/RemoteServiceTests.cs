@@ -129,6 +129,32 @@ namespace Tests.SolviVia.GUI
             Assert.Null(result.StageResult);
         }
 
+        /// <summary>
+        /// The panel's button opens the host on this process' named pipe and reports where it
+        /// listens. (Mono opens the listener, but its named-pipe client has no duplex session
+        /// channel, so no call over WCF is made here.)
+        /// </summary>
+        [Fact]
+        public void PanelOpensTheHostAndReportsItsAddress()
+        {
+            var dialogs = new Dialogs();
+            var host = new global::SolviVia.GUI.RemoteServiceHost(_app);
+            new global::SolviVia.GUI.Views.RibbonRemoteControlPanelDataContext(dialogs, host).OpenCommand.Execute(null);
+
+            Assert.Equal(new Uri("net.pipe://localhost/SolviVia/" + Process.GetCurrentProcess().Id), host.Address);
+            Assert.Equal(new[] { "Remote automation listens at " + host.Address }, dialogs.Shown);
+        }
+
+        private class Dialogs : IDialogSystem
+        {
+            public readonly System.Collections.Generic.List<string> Shown = new System.Collections.Generic.List<string>();
+            public void ShowError(string message) => Shown.Add(message);
+            public void ShowLicenseRestriction(string message) => Shown.Add(message);
+            public void ShowWarn(string message) => Shown.Add(message);
+            public void ShowCustomWarn(string message, string title) => Shown.Add(message);
+            public bool ShowConfirm(string message) => throw new NotSupportedException();
+        }
+
         private class InlineUi : IUi
         {
             public void Run(Action action, bool sync = false) => action();
