@@ -29,9 +29,10 @@ namespace Tests.SolviVia.GUI
     /// (G3Container) with its project manager, serializer, stage containers, commands and analysis
     /// data service. What needs a window is replaced: RemoteGUI can't load under Mono (its
     /// StageManagerViewModel field holds a WPF ProgressDialog, the material ribbon's view models a
-    /// WPF Brush), so ProgramSide does each of its steps as the view model it calls ends in; the
-    /// viewer gets no window (no WinForms display, and the kernel stand-in makes no view), and
-    /// the progress plots, drawn in the WPF progress dialog, no plot service.
+    /// WPF Brush), so ProgramSide does each of its steps as the view model it calls ends in. No
+    /// viewer can be made (no WinForms display, and the kernel stand-in makes no view): the shape
+    /// renderer gets none, the feature renderer one without a window (it only subscribes to its
+    /// zoom events); the progress plots, drawn in the WPF progress dialog, get no plot service.
     /// </summary>
     public class RemoteServiceTests
     {
