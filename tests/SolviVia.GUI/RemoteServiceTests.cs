@@ -209,7 +209,7 @@ namespace Tests.SolviVia.GUI
                 File.WriteAllBytes(input, _data.GetInputData().ProjectBytes);
                 Task.Run(() =>
                 {
-                    var info = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolviVia.Cmd.exe") + "\" \"" + input + "\"")
+                    var info = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolviviaCmd.exe") + "\" \"" + input + "\"")
                     {
                         UseShellExecute = false,
                         RedirectStandardOutput = true,
