@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using Synevan.Fe;
 using Telmeza;
 using Synevan.Data;
 using Synevan.Parameters;
 using Synevan.Shapes;
 using Synevan.Numeric;
 using Telmeza.Fem;
+using Stress = Synevan.Fe.Stress;
 
 namespace Synevan.Analysis.G2 {
 	public static partial class G2Extensions {
@@ -445,7 +447,7 @@ namespace Synevan.Analysis.G2 {
 										matVar[EFEDof.ShsPar] = Math.Max(kc, rc);
 									}
 								} else {
-									p = stsVec != null ? -Stress.I1(stsVec, ref dev, prbSts, false) : 0;
+									p = stsVec != null ? -Stress.I1(stsVec, out dev, prbSts, false) : 0;
 									q = stsVec != null ? Constant.Sqrt3 * Stress.J2(dev) : 0;
 									double kc, rc;
 									rc = (double)nodPar["kᶜ"];
@@ -477,7 +479,7 @@ namespace Synevan.Analysis.G2 {
 				invflowrule[1] = -2.0 * k0;
 				invflowrule[2] = k0;
 
-				Stress.GetStressInvariants(stsVec, prbSts, ref i1, ref j2, ref p, ref q, ref trt, ref trc, ref thyd, ref tdev, invflowrule);
+				Stress.GetStressInvariants(stsVec, prbSts, out i1, out j2, out p, out q, out trt, out trc, out thyd, out tdev, invflowrule);
 
 				// Maps q to the hardening parameter through the Lode-angle dependent shape, where
 				// rho is the ratio between the two meridians. The result is floored at "κ min".
@@ -485,7 +487,7 @@ namespace Synevan.Analysis.G2 {
 				matVar[EFEDof.ShsPar] = Math.Max(dc, Par["κ min"]);
 			} else if (matName == "Modified Cam Clay") {  // Update k based on current stress p, q
 				if (stsVec != null) {
-					Stress.GetStressInvariants(stsVec, prbSts, ref i1, ref j2, ref p, ref q, ref trt, ref trc, ref thyd, ref tdev);
+					Stress.GetStressInvariants(stsVec, prbSts, out i1, out j2, out p, out q, out trt, out trc, out thyd, out tdev);
 				}
 
 				double c = (double)nodPar["c"];
@@ -526,7 +528,7 @@ namespace Synevan.Analysis.G2 {
 				// the result falls back to "pc min".
 				matVar[EFEDof.hyper] = Math.Max(Par["pc min"], p1 > 0 ? Math.Max(ocr * p1, p1 + q * q / Math.Max(1e-16, fl * fl * p1) + 1e-8) : 0);
 			} else if(matName == "HMC") {
-				p = stsVec != null ? -Stress.I1(stsVec, ref dev, prbSts, false) : 0;
+				p = stsVec != null ? -Stress.I1(stsVec, out dev, prbSts, false) : 0;
 				q = stsVec != null ? Constant.Sqrt3 * Stress.J2(dev) : 0;
 				double c = (double)nodPar["c"];
 				double f0 = (double)nodPar["φ"];
@@ -603,8 +605,8 @@ namespace Synevan.Analysis.G2 {
 				matVar[EFEDof.ShsPar] = Math.Min(su, Math.Max(Par["κ min"], stsVec[dofMat[EFEDof.ShsPar]]));
 			} else if (matName == "Modified Cam Clay") {
 				if (stsVec == null || !matVar.ContainsKey(EFEDof.hyper)) return;
-				double tmpTrt = 0;
-				Stress.GetStressIniInvariants(stsVec, prbSts, ref tmpTrt, ref p);
+				double tmpTrt;
+				Stress.GetStressIniInvariants(stsVec, prbSts, out tmpTrt, out p);
 
 				// Recovery runs only while the compressive mean stress is below half the current
 				// preconsolidation pressure.
@@ -626,7 +628,7 @@ namespace Synevan.Analysis.G2 {
 				// the value, never below "pc min".
 				matVar[EFEDof.hyper] = Math.Max(Par["pc min"], Math.Min(qcOld, Math.Exp(Math.Log(qcOld) + jaco * dps1 / (cc - cr))));
 			} else if (matName == "HMC") {
-				p = stsVec != null ? -Stress.I1(stsVec, ref dev, prbSts, false) : 0;
+				p = stsVec != null ? -Stress.I1(stsVec, out dev, prbSts, false) : 0;
 				q = stsVec != null ? Constant.Sqrt3 * Stress.J2(dev) : 0;
 				double c = (double)nodPar["c"];
 				double f = (double)nodPar["φ"];
