@@ -5,7 +5,7 @@ namespace Synevan.Numeric
     /// <summary>
     /// Angles between degrees and radians.
     /// </summary>
-    public static class AngleExtensions
+    public static partial class Extensions
     {
         public static double ToRadians(this double degrees) => degrees * Math.PI / 180.0;
 

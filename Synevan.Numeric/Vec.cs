@@ -9,6 +9,14 @@ namespace Synevan.Numeric
     /// <summary>Vector helpers on double arrays and on sparse vectors kept as index-value dictionaries.</summary>
     public static partial class Vec
     {
+        /// <summary>The smallest value of a</summary>
+        public static double MinVal(double[] a)
+        {
+            double min = double.MaxValue;
+            foreach (var v in a) if (v < min) min = v;
+            return min;
+        }
+
         public static double[] Init(this double[] a, double val = 0)
         {
             for (int i = 0; i < a.Length; i++) a[i] = val;

@@ -1,11 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
+using System.Xml;
+using Synevan.Analysis;
+using Synevan.App;
+using Synevan.Data;
 
 namespace Synevan.GUI
 {
     /// <summary>
-    /// The tool tab listing the project's stages
+    /// The tool tab listing the project's stages: picking one shows its canvas and asks for the
+    /// analysis of the stages waiting to run (NotifyStageChanged); a change of a stage's model
+    /// reschedules it and the stages after it, which build on it.
     /// </summary>
     public class StageManagerTab : UserControl
     {
+        private readonly Dictionary<Stage, SynevanRibbonTab> resultTabs = new Dictionary<Stage, SynevanRibbonTab>();
+
+        /// <summary>Set while the list's selection is changed from code</summary>
+        private bool selecting;
+
+        public StageManagerTab()
+        {
+            StageMgrButtons = new ToolBar { IsEnabled = false };
+            var newStage = new Button { Content = Shared.Localizer.Tr("New stage") };
+            newStage.Click += (s, e) => CreateNewStage();
+            StageMgrButtons.Items.Add(newStage);
+
+            var view = new GridView();
+            view.Columns.Add(new GridViewColumn { Header = Shared.Localizer.Tr("Name"), DisplayMemberBinding = new Binding(nameof(Stage.Name)) });
+            view.Columns.Add(new GridViewColumn { Header = Shared.Localizer.Tr("Analysis"), DisplayMemberBinding = new Binding(nameof(Stage.AnalysisType)) });
+            view.Columns.Add(new GridViewColumn { Header = Shared.Localizer.Tr("Run"), DisplayMemberBinding = new Binding(nameof(Stage.RunFlag)) });
+            ListViewStages = new ListView { View = view, SelectionMode = SelectionMode.Single };
+            ListViewStages.SelectionChanged += ListViewStages_SelectionChanged;
+
+            var panel = new DockPanel();
+            DockPanel.SetDock(StageMgrButtons, Dock.Top);
+            panel.Children.Add(StageMgrButtons);
+            panel.Children.Add(ListViewStages);
+            Content = panel;
+        }
+
+        /// <summary>Raised when a stage is picked, inserted, copied, renamed or shown</summary>
+        public event EventHandler<NotifyStageChangedArgs> NotifyStageChanged;
+
+        /// <summary>The stage manager's buttons</summary>
+        public ToolBar StageMgrButtons { get; }
+
+        /// <summary>The list of the project's stages</summary>
+        public ListView ListViewStages { get; }
+
+        /// <summary>While set, picking a stage raises no NotifyStageChanged (e.g. during an analysis)</summary>
+        public bool InhibitStageChangeNotification { get; set; }
+
+        /// <summary>
+        /// Adds a stage after the last one, taking over its model and analysis type (the first
+        /// stage starts empty), flags it to run and opens its canvas
+        /// </summary>
+        public Stage CreateNewStage()
+        {
+            var project = SynevanProject.Current;
+            if (project == null)
+                return null;
+            var last = project.Stages.LastOrDefault();
+            var stage = new Stage
+            {
+                Name = "Stage " + (project.Stages.Count + 1),
+                RunFlag = ERunFlag.Run
+            };
+            if (last != null)
+            {
+                stage.AnalysisType = last.AnalysisType;
+                stage.Dimensionality = last.Dimensionality;
+                var copy = last.Data.Copy(last.Data.Nodes.Cast<Shapes.SynevanShape>().Concat(last.Data.Edges).Concat(last.Data.Faces).ToList());
+                stage.Data.TakeOverFeatures(stage.Data.Paste(copy, new Vector()));
+            }
+            project.Stages.Add(stage);
+            project.IsModified = true;
+            ListViewStages.Items.Refresh();
+            SynevanAppContext.Current.InitializeStageUI(stage);
+            Notify(EStageChangedEvent.Insert, stage, last);
+            return stage;
+        }
+
+        /// <summary>
+        /// Makes the stage the one picked in the list (without notifying)
+        /// </summary>
+        public void SwitchStage(Stage stage)
+        {
+            if (stage == null || ListViewStages.SelectedItem == stage)
+                return;
+            selecting = true;
+            try
+            {
+                ListViewStages.SelectedItem = stage;
+            }
+            finally
+            {
+                selecting = false;
+            }
+        }
+
+        /// <summary>Picks the stage first shown for a project, with the tool engaged</summary>
+        public void SelectInitialStage(Stage stage, Enum tool)
+        {
+            SwitchStage(stage);
+            SynevanAppContext.Current.CurrentTool = tool;
+            UpdatePresentationState(stage);
+        }
+
+        /// <summary>Keeps the results tab of the stage</summary>
+        public void AddResultRibbonTab(Stage stage, SynevanRibbonTab tab)
+        {
+            resultTabs[stage] = tab;
+        }
+
+        /// <summary>
+        /// Shows the stage's state in the list: its results tab only while it has results
+        /// </summary>
+        public void UpdatePresentationState(Stage stage)
+        {
+            SynevanRibbonTab tab;
+            if (stage != null && resultTabs.TryGetValue(stage, out tab))
+                tab.Visibility = stage.Result.Count > 0 ? Visibility.Visible : Visibility.Collapsed;
+            ListViewStages.Items.Refresh();
+        }
+
+        /// <summary>Shows the change of a stage's name or run flag in the list</summary>
+        public void StageOnPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            var stage = sender as Stage;
+            if (e.PropertyName == nameof(Stage.Name) && stage != null)
+                Notify(EStageChangedEvent.Rename, stage, null);
+            UpdatePresentationState(stage);
+        }
+
+        /// <summary>
+        /// The model of the stage changed: it and the stages after it (which start from it) are
+        /// flagged to run again and lose their results
+        /// </summary>
+        public void RescheduleStages(Stage stage)
+        {
+            var stages = SynevanProject.Current?.Stages;
+            if (stages == null || stage == null)
+                return;
+            var index = stages.IndexOf(stage);
+            RescheduleStages(index < 0 ? new[] { stage } : stages.Skip(index));
+        }
+
+        public void RescheduleStages(IEnumerable<Stage> stages)
+        {
+            foreach (var stage in stages.ToList())
+            {
+                stage.RunFlag = ERunFlag.Run;
+                stage.IsLoaded = false;
+                stage.Result.Clear();
+                UpdatePresentationState(stage);
+                SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
+            }
+        }
+
+        /// <summary>
+        /// A material changed: the stages using it run again (the first of them and those after)
+        /// </summary>
+        public void ProcessMaterialChange(Material material)
+        {
+            var project = SynevanProject.Current;
+            if (project == null || material == null)
+                return;
+            var first = project.SearchMaterialReferences(material).FirstOrDefault();
+            if (first != null)
+                RescheduleStages(first);
+            SynevanAppContext.Current.UpdateAllMaterialBrushes();
+        }
+
+        /// <summary>
+        /// Reads back the results the analysis wrote (ProcessAnalysisRunner.OutputFilename) into
+        /// the stages that ran, redraws them and shows the last stage the analysis reached
+        /// </summary>
+        public void UpdateResults(IEnumerable<Stage> stages, string lastStageName)
+        {
+            var project = SynevanProject.Current;
+            var file = ProcessAnalysisRunner.OutputFilename;
+            if (project == null || stages == null || file == null || !File.Exists(file))
+                return;
+            var ran = new SynevanProject(false);
+            using (var reader = XmlReader.Create(file))
+            {
+                reader.MoveToContent();
+                ran.ReadXml(reader);
+            }
+            foreach (var stage in stages)
+            {
+                var result = ran.Stages.FirstOrDefault(s => s.GUID == stage.GUID);
+                if (result == null)
+                    continue;
+                stage.RunFlag = result.RunFlag;
+                stage.Result = result.Result;
+                stage.IsLoaded = true;
+                UpdatePresentationState(stage);
+                SynevanAppContext.Current.UpdateCriticalResults(stage);
+                SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
+            }
+            var last = project.Stages.FirstOrDefault(s => s.Name == lastStageName);
+            if (last != null)
+            {
+                SwitchStage(last);
+                SynevanAppContext.Current.ActivateStageCanvas(last);
+            }
+        }
+
+        private void ListViewStages_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var stage = ListViewStages.SelectedItem as Stage;
+            if (selecting || stage == null)
+                return;
+            Notify(EStageChangedEvent.SelectionChange, stage, null);
+            Notify(EStageChangedEvent.Shown, stage, null);
+        }
+
+        private void Notify(EStageChangedEvent type, Stage stage, Stage oldStage)
+        {
+            if (!InhibitStageChangeNotification)
+                NotifyStageChanged?.Invoke(this, new NotifyStageChangedArgs { EventType = type, Stage = stage, OldStage = oldStage });
+        }
     }
 }

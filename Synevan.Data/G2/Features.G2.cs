@@ -66,6 +66,12 @@ namespace Synevan.Data
         public double BeginFP { get; set; }
 
         public double EndFP { get; set; }
+
+        /// <summary>The side of the edge the condition acts on</summary>
+        public EEdgeSide Side { get; set; }
+
+        /// <summary>A drain: the water pressure is held at zero along the edge</summary>
+        public bool IsDrain => Type == EFlowBCType.eFixedPressure && BeginFP == 0 && EndFP == 0;
     }
 
     public partial class Material

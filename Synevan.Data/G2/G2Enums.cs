@@ -29,6 +29,7 @@ namespace Synevan.Data
     public enum EFlowBCType
     {
         eFixedHead,
-        eFixedPressure
+        eFixedPressure,
+        WaterPressure = eFixedPressure
     }
 }

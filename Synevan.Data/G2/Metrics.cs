@@ -9,5 +9,8 @@ namespace Synevan.Data
         public static bool IsUs { get; set; }
 
         public static double Factor { get; set; } = 1;
+
+        /// <summary>The unit lengths are given in: feet (US) or metres</summary>
+        public static string LengthUnitCode => IsUs ? "ft" : "m";
     }
 }

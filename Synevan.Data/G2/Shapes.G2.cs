@@ -33,9 +33,7 @@ namespace Synevan.Shapes
         /// </summary>
         public double DistanceToPoint(Point point, out Point nearest)
         {
-            var line = new System.Collections.Generic.List<Point> { NodBgn.Position };
-            if (Points != null) line.AddRange(Points);
-            line.Add(NodEnd.Position);
+            var line = System.Linq.Enumerable.ToList(Polyline);
             nearest = line[0];
             double best = double.MaxValue;
             for (int i = 1; i < line.Count; i++)

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using Synevan.Shapes;
 using Synevan.Shared;
 
 namespace Synevan.Data
@@ -43,6 +45,36 @@ namespace Synevan.Data
         public void TraceStages()
         {
             Tracer?.Trace("Stages", string.Join(";", Stages.Select(s => s.Name + ":" + s.RunFlag)));
+        }
+
+        /// <summary>
+        /// The number of decimals results are shown with
+        /// </summary>
+        public RangedValue DigitsResults { get; } = new RangedValue(3, 0, 15);
+
+        /// <summary>
+        /// Raised (with the material as sender) when a material is added to the project
+        /// </summary>
+        public event EventHandler MaterialCreated;
+
+        /// <summary>
+        /// Adds the material under the next free ID and tells the MaterialCreated handlers
+        /// </summary>
+        public void AddMaterial(Material material)
+        {
+            Materials[Materials.Keys.DefaultIfEmpty(0).Max() + 1] = material;
+            MaterialCreated?.Invoke(material, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The stages whose model has a feature made of the material
+        /// </summary>
+        public IEnumerable<Stage> SearchMaterialReferences(Material material)
+        {
+            return Stages.Where(stage => stage.Data.Nodes.Cast<SynevanShape>().Concat(stage.Data.Edges).Concat(stage.Data.Faces)
+                .SelectMany(shape => shape.Features.Values)
+                .Any(feature => feature.GetType().GetProperties()
+                    .Any(p => p.PropertyType == typeof(Material) && p.GetIndexParameters().Length == 0 && p.GetValue(feature, null) == material))).ToList();
         }
     }
 }

@@ -104,16 +104,7 @@ namespace Synevan.Data
         {
             if (target is Graph graph && update is GraphUpdate gu)
             {
-                foreach (var edge in gu.newEdges)
-                {
-                    if (forward && !graph.Edges.Contains(edge)) graph.Edges.Add(edge);
-                    if (!forward) graph.Edges.Remove(edge);
-                }
-                foreach (var old in gu.ReplaceFeatures.Values.Distinct())
-                {
-                    if (!forward && !graph.Edges.Contains(old)) graph.Edges.Add(old);
-                    if (forward) graph.Edges.Remove(old);
-                }
+                graph.Apply(gu, forward);
             }
             else if (update is FeatureUpdate fu)
             {

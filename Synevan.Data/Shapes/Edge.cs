@@ -15,7 +15,7 @@ namespace Synevan.Shapes
             Type = type;
             NodBgn = nodBgn;
             NodEnd = nodEnd;
-            Points = points;
+            Points = points ?? new List<Point>();
             IsConnector = isConnector;
             nodBgn?.Edges.Add(new EdgeKey(this, true));
             nodEnd?.Edges.Add(new EdgeKey(this, false));
@@ -23,9 +23,9 @@ namespace Synevan.Shapes
 
         public EdgeType Type { get; }
 
-        public Node NodBgn { get; }
+        public Node NodBgn { get; internal set; }
 
-        public Node NodEnd { get; }
+        public Node NodEnd { get; internal set; }
 
         public List<Point> Points { get; }
 
@@ -38,7 +38,11 @@ namespace Synevan.Shapes
 
         public override int Lvl => 1;
 
-        public IEnumerable<Point> Polyline => new[] { NodBgn.Position }.Concat(Points).Concat(new[] { NodEnd.Position });
+        /// <summary>
+        /// The points the edge runs through: begin, inner points, end; an arc (its only inner
+        /// point is its centre) as a run of points along it.
+        /// </summary>
+        public IEnumerable<Point> Polyline => Type == EdgeType.Spline ? ArcPolyline() : new[] { NodBgn.Position }.Concat(Points).Concat(new[] { NodEnd.Position });
 
         public double Length => Polyline.Zip(Polyline.Skip(1), (a, b) => (b - a).Length).Sum();
 

@@ -4,7 +4,7 @@ namespace Synevan.Shapes
     {
         Linear,
         Spline,
-        ARC,
+        ARC = Spline,
         Line = Linear,
         LINE = Linear,
         Normal = Linear

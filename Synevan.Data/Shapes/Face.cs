@@ -16,7 +16,7 @@ namespace Synevan.Shapes
             PrnFace = prnFace;
             foreach (var key in edges)
             {
-                Edges.Add(key);
+                Edges.AddLast(key);
                 key.Edge.FaceKeys.Add(new KeyValuePair<Face, bool>(this, key.Forward));
             }
         }
@@ -25,7 +25,7 @@ namespace Synevan.Shapes
 
         public Face PrnFace { get; }
 
-        public List<EdgeKey> Edges { get; } = new List<EdgeKey>();
+        public LinkedList<EdgeKey> Edges { get; } = new LinkedList<EdgeKey>();
 
         public override int Lvl => 2;
 

@@ -4,6 +4,8 @@ namespace Synevan.Shapes
     {
         Internal,
         Support,
-        SynevanCAD
+        SynevanCAD,
+        Soil = SynevanCAD,
+        Solid = SynevanCAD
     }
 }

@@ -5,7 +5,7 @@ namespace Synevan.Shapes
     /// <summary>
     /// The plane model as nodes, edges and faces.
     /// </summary>
-    public class Graph
+    public partial class Graph
     {
         public List<Node> Nodes { get; } = new List<Node>();
 

@@ -4,8 +4,8 @@ namespace Synevan.Shapes
 {
     public partial class Node
     {
-        /// <summary>A model node at the position</summary>
-        public Node(Point position) : this(position, true)
+        /// <summary>A model (not connector) node at the position</summary>
+        public Node(Point position) : this(position, false)
         {
         }
     }

@@ -8,18 +8,19 @@ namespace Synevan.Shapes
     /// </summary>
     public partial class Node : SynevanShape
     {
-        public Node(Point position, bool isModelNode)
+        public Node(Point position, bool isConnector)
         {
             Position = position;
-            IsModelNode = isModelNode;
+            IsConnector = isConnector;
         }
 
         public Point Position { get; set; }
 
         /// <summary>
-        /// False for a node added by the program (e.g. the far end of an anchor).
+        /// True for a node of a connector (an anchor's or a result point's node), which plain
+        /// geometry never joins.
         /// </summary>
-        public bool IsModelNode { get; }
+        public bool IsConnector { get; }
 
         public List<EdgeKey> Edges { get; } = new List<EdgeKey>();
 

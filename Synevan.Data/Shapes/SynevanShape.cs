@@ -32,11 +32,11 @@ namespace Synevan.Shapes
         }
 
         /// <summary>
-        /// The features that deform with the shape: the structural ones.
+        /// The types of the features that deform with the shape: the structural ones.
         /// </summary>
-        public List<SynevanFeature> GetDeformableFeatures(EResType resultType, EAnalysisType analysisType)
+        public HashSet<Type> GetDeformableFeatures(EResType resultType, EAnalysisType analysisType)
         {
-            return Features.Values.Where(f => f is Structural).ToList();
+            return new HashSet<Type>(Features.Values.Where(f => f is Structural).Select(f => f.GetType()));
         }
 
         /// <summary>
