@@ -16,9 +16,6 @@ namespace Synevan.Analysis
     {
         public List<Stage> StagesRan { get; private set; } = new List<Stage>();
 
-        /// <summary>The file the last prepared analysis writes the project with its results to</summary>
-        public static string OutputFilename { get; private set; }
-
         /// <summary>
         /// Saves the project to a temporary file and prepares the analysis process for the stages
         /// flagged to run; null when there is none.
@@ -31,7 +28,7 @@ namespace Synevan.Analysis
 
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + SynevanProject.DefaultExtension);
             project.SaveProject(file, false, false, false, null);
-            OutputFilename = file;
+            SynevanProject.AnalysisOutputFilename = file;
 
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Synevan.G2Cmd.exe");
             return new Process

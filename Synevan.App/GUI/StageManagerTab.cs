@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Xml;
-using Synevan.Analysis;
 using Synevan.App;
 using Synevan.Data;
 
@@ -180,13 +179,13 @@ namespace Synevan.GUI
         }
 
         /// <summary>
-        /// Reads back the results the analysis wrote (ProcessAnalysisRunner.OutputFilename) into
+        /// Reads back the results the analysis wrote (SynevanProject.AnalysisOutputFilename) into
         /// the stages that ran, redraws them and shows the last stage the analysis reached
         /// </summary>
         public void UpdateResults(IEnumerable<Stage> stages, string lastStageName)
         {
             var project = SynevanProject.Current;
-            var file = ProcessAnalysisRunner.OutputFilename;
+            var file = SynevanProject.AnalysisOutputFilename;
             if (project == null || stages == null || file == null || !File.Exists(file))
                 return;
             var ran = new SynevanProject(false);

@@ -48,6 +48,11 @@ namespace Synevan.Data
         }
 
         /// <summary>
+        /// The file the last analysis started writes the project with its results to
+        /// </summary>
+        public static string AnalysisOutputFilename { get; set; }
+
+        /// <summary>
         /// The number of decimals results are shown with
         /// </summary>
         public RangedValue DigitsResults { get; } = new RangedValue(3, 0, 15);
