@@ -50,7 +50,7 @@ namespace Synevan.Data
                 WriteParameters("StageSettings", stage.Parameters),
                 new XElement("Nodes", graph.Nodes.Select(n => WriteShape("Node", n, id,
                     new XAttribute("Position", Text(n.Position)),
-                    n.IsModelNode ? null : new XAttribute("IsModelNode", false)))),
+                    n.IsConnector ? new XAttribute("IsConnector", true) : null))),
                 new XElement("Edges", graph.Edges.Select(e => WriteShape("Edge", e, id,
                     new XAttribute("Type", e.Type),
                     e.NodBgn == null ? null : new XAttribute("NodBgn", id(e.NodBgn)),
@@ -85,7 +85,7 @@ namespace Synevan.Data
             var read = new List<KeyValuePair<SynevanShape, XElement>>();
             foreach (var e in element.Elements("Nodes").Elements("Node"))
             {
-                var node = new Node(Point.Parse((string)e.Attribute("Position")), (bool?)e.Attribute("IsModelNode") ?? true);
+                var node = new Node(Point.Parse((string)e.Attribute("Position")), (bool?)e.Attribute("IsConnector") ?? false);
                 shapes["Node" + (string)e.Attribute("ID")] = node;
                 graph.Nodes.Add(node);
                 read.Add(new KeyValuePair<SynevanShape, XElement>(node, e));

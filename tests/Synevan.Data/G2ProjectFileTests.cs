@@ -35,7 +35,7 @@ namespace SolviVia.Tests.SynevanData
             var stage = new Stage { Name = "Excavation", AnalysisType = EAnalysisType.LimitAnalysis, RunFlag = ERunFlag.Run };
             stage.Parameters.SetValue("Elements", 1000);
             var g = stage.Data;
-            g.Nodes.AddRange(new[] { new Node(new Point(0, 0), true), new Node(new Point(4, 0), true), new Node(new Point(4, 3), true), new Node(new Point(0, 3), true) });
+            g.Nodes.AddRange(new[] { new Node(new Point(0, 0)), new Node(new Point(4, 0)), new Node(new Point(4, 3)), new Node(new Point(0, 3)) });
             g.Edges.AddRange(new[]
             {
                 new Edge(EdgeType.Linear, g.Nodes[0], g.Nodes[1], new List<Point>(), false),
