@@ -29,7 +29,7 @@ namespace Synevan.Data
     /// </summary>
     public partial class SynevanProject
     {
-        private XElement WriteStage(Stage stage, bool saveResults)
+        private XElement WriteStage(Stage stage, bool saveResults, bool presentationStates)
         {
             var graph = stage.Data;
             var ids = new Dictionary<object, XAttribute>();
@@ -61,7 +61,11 @@ namespace Synevan.Data
                     new XAttribute("Type", f.Type),
                     f.PrnFace == null ? null : new XAttribute("PrnFace", id(f.PrnFace)),
                     new XAttribute("Edges", string.Join(" ", f.Edges.Select(k => (k.Forward ? "" : "-") + id(k.Edge))))))),
-                saveResults ? WriteResults(stage.Result, ids) : null);
+                saveResults ? WriteResults(stage.Result, ids) : null,
+                presentationStates && stage.SelectedVariable != null ? new XElement("SelectedVariable",
+                    new XAttribute("ResultType", stage.SelectedVariable.BlockType),
+                    stage.SelectedVariable.ResultSetName == null ? null : new XAttribute("ResultSet", stage.SelectedVariable.ResultSetName),
+                    new XAttribute("Variable", stage.SelectedVariable.Variable)) : null);
         }
 
         private XElement WriteShape(string name, SynevanShape shape, Func<SynevanShape, string> id, params object[] content)
@@ -129,6 +133,10 @@ namespace Synevan.Data
             var results = element.Element("Results");
             if (results != null)
                 ReadResults(stage, results, shapes);
+            var selected = element.Element("SelectedVariable");
+            if (selected != null)
+                stage.SelectedVariable = new ResultVariableRef(stage.Result, ReadEnum(selected.Attribute("ResultType"), default(EResType)),
+                    (string)selected.Attribute("ResultSet"), (int)selected.Attribute("Variable"));
             return stage;
         }
 

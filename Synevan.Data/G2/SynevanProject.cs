@@ -76,6 +76,7 @@ namespace Synevan.Data
             if (boundaries != null)
                 Boundaries = Rect.Parse(boundaries);
             GridSpacing = (double?)project.Attribute("GridSpacing") ?? GridSpacing;
+            DigitsResults.Value = (double?)project.Attribute("DigitsResults") ?? DigitsResults.Value;
             Parameters = ReadParameters(EXmlResource.ProjectSettings, project.Element("ProjectSettings"));
             Materials.Clear();
             foreach (var element in project.Elements("Materials").Elements("Material"))
@@ -96,10 +97,11 @@ namespace Synevan.Data
 
         /// <summary>
         /// Writes the project as ReadXml reads it; the stages' results only when saveResults is
-        /// set. Nodes, edges and faces are numbered anew from 1 (their SerializationID). The
-        /// project holds no log or presentation state of its own, so saveLog and presentationStates
-        /// add nothing; an autosave (autoSave) is written like any save and leaves the project's
-        /// file name and modified state as they are, as every save does.
+        /// set, and the result variable each stage shows (its presentation state) only when
+        /// presentationStates is true. Nodes, edges and faces are numbered anew from 1 (their
+        /// SerializationID). The project holds no log of its own, so saveLog adds nothing; an
+        /// autosave (autoSave) is written like any save and leaves the project's file name and
+        /// modified state as they are, as every save does.
         /// </summary>
         public void SaveProject(TextWriter writer, bool saveResults, bool saveLog, bool autoSave, object presentationStates)
         {
@@ -114,9 +116,10 @@ namespace Synevan.Data
                 new XAttribute("LogFilename", LogFilename ?? ""),
                 new XAttribute("Boundaries", Text(Boundaries)),
                 new XAttribute("GridSpacing", GridSpacing),
+                new XAttribute("DigitsResults", DigitsResults.Value),
                 WriteParameters("ProjectSettings", Parameters),
                 new XElement("Materials", Materials.Values.Select(WriteMaterial)),
-                Stages.Select(s => WriteStage(s, saveResults)));
+                Stages.Select(s => WriteStage(s, saveResults, true.Equals(presentationStates))));
             new XDocument(project).Save(writer);
         }
 

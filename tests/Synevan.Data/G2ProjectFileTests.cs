@@ -64,10 +64,10 @@ namespace SolviVia.Tests.SynevanData
             }
         }
 
-        private static string Save(SynevanProject project, bool saveResults)
+        private static string Save(SynevanProject project, bool saveResults, object presentationStates = null)
         {
             var writer = new StringWriter();
-            project.SaveProject(writer, saveResults, false, false, null);
+            project.SaveProject(writer, saveResults, false, false, presentationStates);
             return writer.ToString();
         }
 
@@ -102,7 +102,7 @@ namespace SolviVia.Tests.SynevanData
         }
 
         [Fact]
-        public void ResultsAreKeptOnlyWhenSaved()
+        public void ResultsAndTheirPresentationAreKeptOnlyWhenSaved()
         {
             var project = Project();
             var face = project.Stages[0].Data.Faces[0];
@@ -112,8 +112,9 @@ namespace SolviVia.Tests.SynevanData
             set.Variables[0] = new ResultVariable("u", EResVarType.Plane) { Values = new[] { 0.0, 0.25, -1e-3 } };
             project.Stages[0].Result.Status = EAnalysisStatus.Success;
             project.Stages[0].Result.CriticalResults["Multiplier"] = 1.75;
+            project.Stages[0].SelectedVariable = new ResultVariableRef(project.Stages[0].Result, EResType.Plate, "Displacements", 0);
 
-            var stage = Read(Save(project, true)).Stages[0];
+            var stage = Read(Save(project, true, true)).Stages[0];
             var without = Read(Save(project, false)).Stages[0];
 
             Assert.Equal(EAnalysisStatus.Success, stage.Result.Status);
@@ -122,7 +123,9 @@ namespace SolviVia.Tests.SynevanData
             Assert.Same(stage.Data.Faces[0].Features, shapeResults.Key.Features);
             Assert.Equal(new[,] { { 0, 1, 2 } }, shapeResults.Value.Simplexes);
             Assert.Equal(new[] { 0.0, 0.25, -1e-3 }, stage.Result[EResType.Plate].ResultSets["Displacements"].Variables[0].Values);
+            Assert.Equal("u", stage.SelectedVariable.GetVariable().Name);
             Assert.Equal(EAnalysisStatus.Pending, without.Result.Status);
+            Assert.Null(without.SelectedVariable);
             Assert.Empty(without.Result);
         }
     }
