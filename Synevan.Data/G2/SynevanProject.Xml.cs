@@ -199,7 +199,70 @@ namespace Synevan.Data
                 material.MaterialTypeName == null ? null : new XAttribute("MaterialTypeName", material.MaterialTypeName.Name),
                 new XAttribute("MaterialColor", material.MaterialColor),
                 new XAttribute("IsImpermeable", material.IsImpermeable),
-                material.Parameters == null ? null : WriteParameters("Parameters", material.Parameters));
+                material.Parameters == null ? null : WriteParameters("Parameters", material.Parameters),
+                material.Parameters == null ? null : WriteParameterData(material.Parameters));
+        }
+
+        /// <summary>
+        /// What the text form (the constant value) of a material parameter leaves out: the
+        /// dependencies of each parameter that is not a plain constant (profile, map, random field,
+        /// linked file).
+        /// </summary>
+        private static IEnumerable<XElement> WriteParameterData(SynevanParameters parameters)
+        {
+            foreach (var property in parameters.GetProperties().OfType<SynevanProperty>())
+            {
+                var parameter = property.value as MaterialParameter;
+                if (parameter == null || parameter.IsConstant)
+                    continue;
+                foreach (var pair in parameter.Data.Where(d => d.Value.Type != EMaterialParameterType.None))
+                {
+                    var data = pair.Value;
+                    yield return new XElement("ParameterData",
+                        new XAttribute("Parameter", property.Name),
+                        new XAttribute("Dependency", pair.Key),
+                        new XAttribute("Type", data.Type),
+                        new XAttribute("Value", data.Value),
+                        data.IsLinked ? new XAttribute("IsLinked", true) : null,
+                        data.LinkedFile == null ? null : new XAttribute("LinkedFile", data.LinkedFile),
+                        new XAttribute("FirstColumn", data.FirstColumn),
+                        new XAttribute("LastColumn", data.LastColumn),
+                        new XAttribute("Mean", data.Random.Mean),
+                        new XAttribute("StdDev", data.Random.StdDev),
+                        new XAttribute("CorrelationLength", data.Random.CorrelationLength),
+                        WriteTable("Profile", data.Profile),
+                        WriteTable("Map", data.Map));
+                }
+            }
+        }
+
+        private static XElement WriteTable(string name, MaterialParameterProfile table)
+        {
+            return table == null ? null : new XElement(name,
+                Attribute("Points", table.Points.Select(p => string.Join(",", p.Select(x => Text(x))))),
+                Attribute("Values", table.Values));
+        }
+
+        private static void ReadParameterData(Material material, XElement element)
+        {
+            var parameter = material.Parameters.GetValue<MaterialParameter>((string)element.Attribute("Parameter"), null);
+            if (parameter == null)
+                return;
+            var data = parameter.Data[ReadEnum(element.Attribute("Dependency"), EMaterialParameterDependency.None)];
+            data.Type = ReadEnum(element.Attribute("Type"), EMaterialParameterType.None);
+            data.Value = (double)element.Attribute("Value");
+            data.IsLinked = (bool?)element.Attribute("IsLinked") ?? false;
+            data.LinkedFile = (string)element.Attribute("LinkedFile");
+            data.FirstColumn = (int)element.Attribute("FirstColumn");
+            data.LastColumn = (int)element.Attribute("LastColumn");
+            data.Random.Mean = (double)element.Attribute("Mean");
+            data.Random.StdDev = (double)element.Attribute("StdDev");
+            data.Random.CorrelationLength = (double)element.Attribute("CorrelationLength");
+            Func<string, double[][]> points = name => Values(element.Element(name), "Points", p => p.Split(',').Select(Number).ToArray());
+            if (element.Element("Profile") != null)
+                data.Profile = new MaterialParameterProfile(points("Profile"), Values(element.Element("Profile"), "Values", Number));
+            if (element.Element("Map") != null)
+                data.Map = new MaterialParameterMap(points("Map"), Values(element.Element("Map"), "Values", Number));
         }
 
         private static Material ReadMaterial(XElement element)
@@ -220,6 +283,8 @@ namespace Synevan.Data
             {
                 material.Parameters = new MaterialType { Name = typeName, MaterialCategory = material.Category };
                 material.Parameters.ReadPropertyDescriptorsFromXml(ToXmlElement(parameters));
+                foreach (var data in element.Elements("ParameterData"))
+                    ReadParameterData(material, data);
             }
             return material;
         }

@@ -28,6 +28,10 @@ namespace SolviVia.Tests.SynevanData
             project.Parameters.SetValue("Gravity", 9.81);
             var soil = new Material { ID = 1, Name = "Clay", Category = EMaterialCategory.Soil_and_rock, MaterialTypeName = new MaterialTypeName("Mohr-Coulomb"), Parameters = new MaterialType() };
             soil.Parameters.AddProperty(new SynevanProperty("c", typeof(MaterialParameter), soil.Parameters) { value = MaterialParameter.Parse("12.5") });
+            var stiffness = new MaterialParameter();
+            stiffness.Data[EMaterialParameterDependency.None].Type = EMaterialParameterType.Profile;
+            stiffness.Data[EMaterialParameterDependency.None].SetParameterProfile(new[] { 0.0, -10 }, new[] { 1e4, 5e4 });
+            soil.Parameters.AddProperty(new SynevanProperty("E", typeof(MaterialParameter), soil.Parameters) { value = stiffness });
             var steel = new Material { ID = 2, Name = "Sheet", Category = EMaterialCategory.Plates, MaterialTypeName = new MaterialTypeName("Plate"), Parameters = new MaterialType() };
             project.Materials[1] = soil;
             project.Materials[2] = steel;
@@ -81,6 +85,9 @@ namespace SolviVia.Tests.SynevanData
             Assert.Equal(new[] { "Clay", "Sheet" }, read.Materials.Values.Select(m => m.Name));
             Assert.Equal("Mohr-Coulomb", read.Materials[1].MaterialTypeName.Name);
             Assert.Equal(12.5, read.Materials[1].Parameters.GetValue<MaterialParameter>("c").ConstantValue);
+            var profile = read.Materials[1].E.Data[EMaterialParameterDependency.None].Profile;
+            Assert.Equal(new[] { 1e4, 5e4 }, profile.Values);
+            Assert.Equal(-10, profile.Points[1].Single());
             Assert.Equal(new[] { ERunFlag.Run, ERunFlag.DontRun }, read.Stages.Select(s => s.RunFlag).ToArray());
             Assert.Equal(new[] { EAnalysisType.LimitAnalysis, EAnalysisType.StrengthReduction }, read.Stages.Select(s => s.AnalysisType).ToArray());
             var stage = read.Stages[0];
