@@ -28,6 +28,7 @@ namespace Synevan.Analysis
 
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + SynevanProject.DefaultExtension);
             project.SaveProject(file, false, false, false, null);
+            SynevanProject.AnalysisOutputFilename = file;
 
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Synevan.G2Cmd.exe");
             return new Process
