@@ -40,5 +40,16 @@ namespace Synevan.Licensing
         public void Release(bool releaseOnline)
         {
         }
+
+        public string LicenseText => this.Description();
+
+        /// <summary>
+        /// The runtime grants no licence, so the start finds none; the listeners are told the
+        /// state found
+        /// </summary>
+        public void StartUp(bool interactive)
+        {
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
     }
 }

@@ -44,6 +44,12 @@ namespace Synevan.Shared
         Task<SampleInfo> AsyncInfo { get; }
 
         Task<IEnumerable<FileViewModel>> AsyncSamples { get; }
+
+        /// <summary>AsyncInfo, waited for</summary>
+        SampleInfo Info { get; }
+
+        /// <summary>AsyncSamples, waited for</summary>
+        IEnumerable<FileViewModel> Samples { get; }
     }
 
     /// <summary>
@@ -54,6 +60,7 @@ namespace Synevan.Shared
     public class SampleRepository : ISampleRepository
     {
         public const string G3VideoFeed = "SolviVia.Videos.xml";
+        public const string G2VideoFeed = "WelviRel.Videos.xml";
 
         private readonly ILogger _logger;
         private readonly string _feed;
@@ -71,6 +78,13 @@ namespace Synevan.Shared
         public Task<SampleInfo> AsyncInfo => _info ?? (_info = Task.Run(() => ReadInfo()));
 
         public Task<IEnumerable<FileViewModel>> AsyncSamples => _samples ?? (_samples = Task.Run(() => ReadSamples()));
+
+        public SampleInfo Info => AsyncInfo.Result;
+
+        public IEnumerable<FileViewModel> Samples => AsyncSamples.Result;
+
+        /// <summary>The folder the sample projects are read from ("Samples" beside the program by default)</summary>
+        public string SamplesFolder { get; set; } = Path.Combine(Folder, "Samples");
 
         private SampleInfo ReadInfo()
         {
@@ -95,7 +109,7 @@ namespace Synevan.Shared
 
         private IEnumerable<FileViewModel> ReadSamples()
         {
-            var folder = Path.Combine(Folder, "Samples");
+            var folder = SamplesFolder;
             if (!Directory.Exists(folder))
                 return new FileViewModel[0];
             return Directory.GetFiles(folder).OrderBy(f => f).Select(f => new FileViewModel(f)).ToArray();

@@ -7,5 +7,13 @@ namespace Synevan.GUI
     /// </summary>
     public class CustomizePropertyTab : UserControl
     {
+        public CustomizePropertyTab()
+        {
+            CustomizePropertyGrid = new SynevanPropertyGrid();
+            Content = CustomizePropertyGrid;
+        }
+
+        /// <summary>The grid editing the screen settings</summary>
+        public SynevanPropertyGrid CustomizePropertyGrid { get; }
     }
 }

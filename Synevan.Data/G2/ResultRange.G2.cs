@@ -1,6 +1,6 @@
 namespace Synevan.Data
 {
-    public partial class ResultRange
+    public partial class ResultRange : Synevan.GUI.IGradientRange
     {
         /// <summary>The range shown (e.g. by a colour scale).</summary>
         public double MinimumValue { get; set; }

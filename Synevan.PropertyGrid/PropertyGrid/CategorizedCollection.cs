@@ -5,7 +5,7 @@ namespace Synevan.GUI.PropertyGrid
     /// <summary>
     /// The properties of one category of a property grid
     /// </summary>
-    public class CategorizedCollection : PropertyGridItem
+    public partial class CategorizedCollection : PropertyGridItem
     {
         public CategorizedCollection(string category, SynevanPropertyGrid grid)
         {
