@@ -31,6 +31,12 @@ namespace Synevan.GUI
         /// <summary>Marks the shape whose results are shown</summary>
         public abstract void SelectResultShape(SynevanShape shape);
 
+        /// <summary>Draws the stage's graph anew: only its features' visuals when featuresOnly</summary>
+        public abstract void GenerateVisualsForGraph(bool featuresOnly);
+
+        /// <summary>Zooms to show the stage's model, and its deformed results when showResults</summary>
+        public abstract void ZoomToFit(bool showResults);
+
         /// <summary>Redraws the geometry and/or the results</summary>
         public abstract void Refresh(bool geometry, bool results);
     }

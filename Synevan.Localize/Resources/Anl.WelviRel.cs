@@ -39,5 +39,7 @@ namespace Synevan.Localize.Resources
         public static string Out_Solids => ResourceManager.GetString("Out_Solids", Culture);
 
         public static string Out_Structs => ResourceManager.GetString("Out_Structs", Culture);
+
+        public static string Unt_Weight => ResourceManager.GetString("Unt_Weight", Culture);
     }
 }

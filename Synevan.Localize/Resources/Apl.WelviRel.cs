@@ -85,5 +85,7 @@ namespace Synevan.Localize.Resources
         public static string Win_Project => ResourceManager.GetString("Win_Project", Culture);
 
         public static string Win_Results => ResourceManager.GetString("Win_Results", Culture);
+
+        public static string Rbn_Materials => ResourceManager.GetString("Rbn_Materials", Culture);
     }
 }

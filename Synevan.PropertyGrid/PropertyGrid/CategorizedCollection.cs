@@ -5,7 +5,7 @@ namespace Synevan.GUI.PropertyGrid
     /// <summary>
     /// The properties of one category of a property grid
     /// </summary>
-    public class CategorizedCollection : PropertyGridItem
+    public class CategorizedCollection : CompositeItem
     {
         public CategorizedCollection(string category, SynevanPropertyGrid grid)
         {
@@ -16,7 +16,5 @@ namespace Synevan.GUI.PropertyGrid
         public string Category { get; }
 
         public SynevanPropertyGrid Grid { get; }
-
-        public List<PropertyGridItem> Items { get; } = new List<PropertyGridItem>();
     }
 }

@@ -3,7 +3,8 @@ using System;
 namespace WelviRel
 {
     /// <summary>
-    /// The start App.xaml would generate: the application with its Startup and Exit handlers.
+    /// The start App.xaml would generate: the application with its resources (the App
+    /// constructor subscribes its Startup and Exit handlers).
     /// </summary>
     public partial class App
     {
@@ -11,8 +12,7 @@ namespace WelviRel
         public static void Main()
         {
             var app = new App();
-            app.Startup += Application_Startup;
-            app.Exit += Application_Exit;
+            app.InitializeComponent();
             app.Run();
         }
     }

@@ -33,6 +33,8 @@ using MessageBox = System.Windows.MessageBox;
 using OneInstanceApp = Synevan.Shared.OneInstanceApp;
 using SplashWindow = Synevan.GUI.SplashWindow;
 using AppContext = Synevan.App.Data.AppContext;
+using Localizer = Synevan.Shared.Localizer;
+using Synevan.Descriptors;
 
 namespace WelviRel
 {

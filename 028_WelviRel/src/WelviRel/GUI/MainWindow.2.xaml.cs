@@ -568,7 +568,7 @@ namespace WelviRel.GUI
                     var canceled = !BatchScheduler.Execute(openFileDlg.FileNames);
                     if(canceled)
                         return;
-                    this.UpdateBatchRunIcon(true);
+                    this.UpdateBatchRunIcon(true, false);
                     SynevanMessageBox.Show(MessageBoxImage.Information, EMessage.Analysis_batch_win);
                 }
             }
@@ -1036,7 +1036,7 @@ namespace WelviRel.GUI
         /// </summary>
         private void ShowLoadLabels_Click(object sender, RoutedEventArgs e)
         {
-            this.ShowLoadLabels = !this.ShowLoadLabels;
+            ShowLoadLabels = !ShowLoadLabels;
 
             foreach (var child in SynevanProject.Current.Stages)
             {

@@ -63,8 +63,8 @@ namespace WelviRel.GUI
 
                 // Get the shape under the pointer.
                 SynevanShape shape;
-                // Snapping with forFinishing set returns the shape under the drop point, if any.
-                FindSnapPoint(p, out shape, canvas, forFinishing: true, snapToFirst: true, forToolTip: false);
+                // Snapping to any shape, faces included, returns the shape under the drop point, if any.
+                FindSnapPoint(p, out shape, canvas, true, true, false);
 
                 // If hit shape is not null, smart assign the material by distance to stratum.
                 if (shape != null)

@@ -38,6 +38,7 @@ using static System.Convert;
 using static System.Environment;
 using static System.Environment.SpecialFolder;
 using static System.IO.Path;
+using Localizer = Synevan.Shared.Localizer;
 using static System.Windows.Application;
 using static System.Windows.MessageBoxImage;
 using static System.Windows.MessageBoxResult;
@@ -418,7 +419,7 @@ namespace WelviRel.GUI
             LicenseText.SetBinding(ForegroundProperty, new Binding
             {
                 Source = SynevanAppContext.Current.AppSettings.ScreenSettings,
-                Path = new PropertyPath(nameof(ScreenSettings.CanvasBackground)),
+                Path = new PropertyPath(nameof(SynevanCustomSettings.CanvasBackground)),
                 Converter = new HighlightColorConverter()
             });
 

@@ -205,7 +205,7 @@ namespace WelviRel.GUI
         {
             get
             {
-                return App.SynevanAppContext.Current.CurrentStage;
+                return Synevan.App.SynevanAppContext.Current.CurrentStage;
             }
         }
         /// <summary>
@@ -240,7 +240,7 @@ namespace WelviRel.GUI
         {
             // Reads the same stage as the Stage property. It is used below without a null check,
             // while IsSelectingShape reaches it first through Stage.Data.
-            var analysis = App.SynevanAppContext.Current.CurrentStage;
+            var analysis = Synevan.App.SynevanAppContext.Current.CurrentStage;
             var revelant = new List<CategorizedCollection>();
 
             if (IsSelectingShape())

@@ -1,21 +1,57 @@
+using System;
+using System.Windows;
+using System.Windows.Controls.Ribbon;
+using System.Windows.Threading;
 using Synevan.Data;
 using Synevan.GUI;
 
 namespace WelviRel.GUI
 {
     /// <summary>
-    /// The ribbon tab of one stage's results, shown on that stage's canvas
+    /// The ribbon tab of one stage's results, shown on that stage's canvas: the deformation scale
+    /// and its animation, which sweeps the scale from zero to the slider's maximum and back
     /// </summary>
     public class ResultsRibbonTab : SynevanRibbonTab
     {
+        private double phase;
+
         public ResultsRibbonTab(Stage stage, WelviRelCanvas canvas)
         {
             Stage = stage;
-            Canvas = canvas;
+            TheCanvas = canvas;
         }
 
         public Stage Stage { get; }
 
-        public WelviRelCanvas Canvas { get; }
+        public WelviRelCanvas TheCanvas { get; }
+
+        /// <summary>False once the model changed after the results were computed</summary>
+        public bool IsValid { get; set; } = true;
+
+        public ResultDeformationSlider DeformationSlider { get; } = new ResultDeformationSlider { Minimum = 0, Maximum = 1, Value = 1, Width = 120 };
+
+        public ResultAnimationControl ResultAnimation { get; } = new ResultAnimationControl();
+
+        public DispatcherTimer AnimationTimer { get; } = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(50) };
+
+        /// <summary>Puts the deformation slider and the animation buttons on the tab and wires them to the canvas</summary>
+        public void InitializeResultRibbon()
+        {
+            var group = new RibbonGroup { Header = Synevan.Localize.Resources.Apl.Win_Results };
+            group.Items.Add(DeformationSlider);
+            group.Items.Add(ResultAnimation);
+            Items.Add(group);
+
+            DeformationSlider.Deformation += (s, a) => TheCanvas.Refresh(false, true);
+            ResultAnimation.Start += (s, a) => AnimationTimer.Start();
+            ResultAnimation.Stop += (s, a) => AnimationTimer.Stop();
+            ResultAnimation.Begin += (s, a) => DeformationSlider.Value = DeformationSlider.Minimum;
+            ResultAnimation.End += (s, a) => DeformationSlider.Value = DeformationSlider.Maximum;
+            AnimationTimer.Tick += (s, a) =>
+            {
+                phase += Math.PI / 20;
+                DeformationSlider.Value = DeformationSlider.Minimum + (DeformationSlider.Maximum - DeformationSlider.Minimum) * (1 - Math.Cos(phase)) / 2;
+            };
+        }
     }
 }

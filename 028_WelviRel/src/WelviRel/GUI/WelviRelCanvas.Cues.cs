@@ -11,15 +11,18 @@ namespace WelviRel.GUI
         private double zoomFactor = 1.0;
 
         /// <summary>
-        /// The zoom of the canvas; applied as its layout scale
+        /// The zoom of the canvas; applied as its layout scale, flipped so that y points up
         /// </summary>
         public double ZoomFactor
         {
             get { return zoomFactor; }
             set
             {
+                lastZoomFactor = zoomFactor;
                 zoomFactor = value;
-                LayoutTransform = new ScaleTransform(value, value);
+                // the model's y axis points up
+                LayoutTransform = new ScaleTransform(value, -value);
+                OnZoomChanged();
             }
         }
 

@@ -38,7 +38,7 @@ namespace WelviRel.GUI
     /// <summary>
     /// The visual drawing each shape of the model on its canvas
     /// </summary>
-    public static class ShapeVisualExtensions
+    public static partial class ShapeVisualExtensions
     {
         private static readonly ConditionalWeakTable<SynevanShape, Shape> Visuals = new ConditionalWeakTable<SynevanShape, Shape>();
 

@@ -18,6 +18,7 @@ namespace WelviRel.GUI
             Children.Add(TheGrid);
             ResultRenderer = new ResultRenderer();
             Children.Add(ResultRenderer);
+            ZoomFactor = 1.0;
         }
 
         /// <summary>The design grid drawn under the shapes</summary>

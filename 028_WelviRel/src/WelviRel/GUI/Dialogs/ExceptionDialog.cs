@@ -1,0 +1,27 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using Synevan;
+using AppContext = Synevan.App.Data.AppContext;
+
+namespace WelviRel.GUI
+{
+    /// <summary>
+    /// Tells the user of an error the program cannot go on from, with its details
+    /// </summary>
+    public class ExceptionDialog : Window
+    {
+        public ExceptionDialog(Exception exception, AppContext context)
+        {
+            Exception = exception;
+            Title = context?.AppName ?? "Error";
+            Width = 600;
+            Height = 400;
+            var fields = DialogLayout.Fields(this, false);
+            fields.Children.Add(new TextBlock { Text = exception.Message, TextWrapping = TextWrapping.Wrap, Margin = new Thickness(0, 0, 0, 8) });
+            fields.Children.Add(new TextBox { Text = exception.Dump(), IsReadOnly = true, TextWrapping = TextWrapping.NoWrap, HorizontalScrollBarVisibility = ScrollBarVisibility.Auto });
+        }
+
+        public Exception Exception { get; }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Windows;
+using System.Windows.Controls;
+using Microsoft.Win32;
+using Synevan.App;
+
+namespace WelviRel.GUI
+{
+    /// <summary>
+    /// Picks the image shown under the canvas; OK with a file turns the canvas image on in the
+    /// screen settings. The scale is the image's pixels per length unit.
+    /// </summary>
+    public class LoadImageDialog : Window
+    {
+        private readonly TextBox file = new TextBox { MinWidth = 260 };
+
+        public LoadImageDialog(int scale)
+        {
+            Title = Synevan.Localize.Resources.Apl.Rbn_LoadImage;
+            Width = 400;
+            Height = 200;
+            Scale = scale;
+            var browse = new Button { Content = "...", Margin = new Thickness(4, 0, 0, 0) };
+            browse.Click += (s, e) =>
+            {
+                var dialog = new OpenFileDialog { Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif;*.tif;*.tiff" };
+                if (dialog.ShowDialog(this) == true)
+                    file.Text = dialog.FileName;
+            };
+            var row = new DockPanel();
+            DockPanel.SetDock(browse, Dock.Right);
+            row.Children.Add(browse);
+            row.Children.Add(file);
+            DialogLayout.Fields(this).Children.Add(row);
+            Closing += (s, e) =>
+            {
+                if (DialogResult == true)
+                    SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage = !string.IsNullOrWhiteSpace(file.Text);
+            };
+        }
+
+        /// <summary>The image file chosen</summary>
+        public string FileName => file.Text;
+
+        public int Scale { get; }
+    }
+}
