@@ -372,7 +372,7 @@ namespace WelviRel.GUI
 
       // update the result viewing tab and display the results when the analysis has completed
       SynevanAppContext.Current.StageManager.UpdateResults( TheAnalysisRunner.StagesRan, dialog.LastStageName );
-      SynevanAppContext.Current.CancelSelection();
+      SynevanAppContext.Current.CancelSelection(null);
 
       // The handler removes itself, so one Unloaded event updates the results only once per
       // dialog.

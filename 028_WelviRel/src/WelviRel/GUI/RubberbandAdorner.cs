@@ -78,17 +78,22 @@ namespace WelviRel.GUI
 
         protected override void OnRender(DrawingContext drawingContext)
         {
+            // the points are lengths; the canvas draws them times 1024, zoomed
+            var canvas = (WelviRelCanvas)AdornedElement;
+            var pen = new Pen(RubberPen.Brush, 1 / canvas.ScaledZoomFactor) { DashStyle = RubberPen.DashStyle };
+            var start = new Point(Start.X * 1024.0, Start.Y * 1024.0);
+            var end = new Point(End.X * 1024.0, End.Y * 1024.0);
             switch (Tool)
             {
                 case ETool.Rectangle:
-                    drawingContext.DrawRectangle(null, RubberPen, new Rect(Start, End));
+                    drawingContext.DrawRectangle(null, pen, new Rect(start, end));
                     break;
                 case ETool.Circle:
-                    double radius = (End - Start).Length;
-                    drawingContext.DrawEllipse(null, RubberPen, Start, radius, radius);
+                    double radius = (end - start).Length;
+                    drawingContext.DrawEllipse(null, pen, start, radius, radius);
                     break;
                 default:
-                    drawingContext.DrawLine(RubberPen, Start, End);
+                    drawingContext.DrawLine(pen, start, end);
                     break;
             }
         }

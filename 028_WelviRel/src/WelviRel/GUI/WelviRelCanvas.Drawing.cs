@@ -25,7 +25,23 @@ namespace WelviRel.GUI
         /// <summary>The shapes drawn on this canvas</summary>
         private readonly HashSet<SynevanShape> drawnShapes = new HashSet<SynevanShape>();
 
+        private MeshRenderer meshRenderer;
+
         public VisualGenerator TheVisualGenerator => visualGenerator ?? (visualGenerator = new VisualGenerator(this));
+
+        /// <summary>The layer drawing the result mesh</summary>
+        public MeshRenderer MeshRenderer
+        {
+            get
+            {
+                if (meshRenderer == null)
+                {
+                    meshRenderer = new MeshRenderer(this);
+                    Children.Add(meshRenderer);
+                }
+                return meshRenderer;
+            }
+        }
 
         /// <summary>Draws the undeformed geometry under the results</summary>
         public bool GeometryOverlay { get; set; }

@@ -2,9 +2,10 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using Synevan;
+using WelviRel.GUI;
 using AppContext = Synevan.App.Data.AppContext;
 
-namespace WelviRel.GUI
+namespace WelviRel
 {
     /// <summary>
     /// Tells the user of an error the program cannot go on from, with its details
