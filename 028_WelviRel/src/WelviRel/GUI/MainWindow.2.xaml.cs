@@ -590,7 +590,7 @@ namespace WelviRel.GUI
                 SimpleProperty item = (SimpleProperty)sender;
                 PropertyDescriptor property = item.Property;
 
-                if (property.Name == nameof(SynevanProject.GridSpacing) || property.Name == nameof(SynevanProject.Gravity))
+                if (property.Name == nameof(SynevanProject.GridSpacing) || property.Name == "Gravity")
                 {
                     foreach (var child in SynevanProject.Current.Stages)
                     {

@@ -154,7 +154,7 @@ namespace WelviRel.GUI
 
                 // find out the new shapes and give them the feature as well
                 var newEdges = connectWith.newEdges.Where(n => n != drawn).ToList();
-                newEdges.AddRange(connectWith.ReplaceFeatures.Keys.Where(n => n != drawn));
+                newEdges.AddRange(connectWith.ReplaceFeatures.Keys.OfType<Edge>().Where(n => n != drawn));
 
                 foreach (var newEdge in newEdges)
                     canvas.AddFeature(newEdge, featureType, null);

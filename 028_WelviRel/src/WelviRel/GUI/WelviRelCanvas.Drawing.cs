@@ -238,19 +238,18 @@ namespace WelviRel.GUI
         }
 
         /// <summary>
-        /// Gives each new shape the features of the shape it replaced (the features now name the
-        /// new shape) and draws them
+        /// Gives each new shape copies of the features of the shape it replaced (the replaced
+        /// shape keeps its own, for undo) and draws them
         /// </summary>
         public void ReplaceFeatures<TShape>(IDictionary<TShape, Dictionary<Type, SynevanFeature>> replace) where TShape : SynevanShape
         {
             foreach (var pair in replace)
             {
-                foreach (var feature in pair.Value.Values)
+                foreach (var feature in pair.Value.Values.ToList())
                 {
-                    RemoveFeatureVisuals(feature);
-                    feature.RelatedShape = pair.Key;
-                    pair.Key.Features[feature.GetType()] = feature;
-                    UpdateFeatureVisual(feature);
+                    var copy = feature.CloneTo(pair.Key);
+                    pair.Key.Features[feature.GetType()] = copy;
+                    UpdateFeatureVisual(copy);
                 }
                 UpdateShapeStrokeFill(pair.Key);
             }

@@ -160,6 +160,19 @@ namespace WelviRel.GUI
         }
 
         /// <summary>
+        /// Takes the shapes out of the stage's model (see StageData.Delete), records it for undo
+        /// and brings the drawing in line
+        /// </summary>
+        public void DeleteShapes(IEnumerable<SynevanShape> shapes)
+        {
+            var update = Stage.Data.Delete(shapes);
+            Stage.UndoEngine.PushMemento(Stage.Data, update);
+            if (update.ReplaceFeatures.Count > 0)
+                ReplaceFeatures(update.ReplaceFeatures);
+            UpdateShapeVisuals(update);
+        }
+
+        /// <summary>
         /// Gives the material to the shapes: a face's solid, an edge's structure; records each
         /// change for undo and returns how many shapes changed
         /// </summary>
