@@ -2,19 +2,29 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Pipes;
 using System.Linq;
+using System.Threading.Tasks;
+using System.Xml;
+using Synevan.App;
 using Synevan.Data;
 
 namespace Synevan.Analysis
 {
     /// <summary>
-    /// Runs the analysis of a project in the command-line program (Synevan.G2Cmd.exe beside the
-    /// application). The returned process is not started yet; its progress comes back through the
-    /// named pipe given with /process:.
+    /// Runs the analysis of a project in the command-line program the application context names
+    /// (AnalysisExecutable). The process reads a temporary copy of the project, writes its progress
+    /// to the named pipe given with /process: and its results back into that file.
     /// </summary>
     public class ProcessAnalysisRunner
     {
         public List<Stage> StagesRan { get; private set; } = new List<Stage>();
+
+        /// <summary>The command-line program started; the application context's when it has one.</summary>
+        public string AnalysisExecutable { get; set; } = SynevanAppContext.Current?.AnalysisExecutable;
+
+        /// <summary>The temporary project file the last prepared process reads and writes its results to.</summary>
+        public string ResultFilename { get; private set; }
 
         /// <summary>
         /// Saves the project to a temporary file and prepares the analysis process for the stages
@@ -28,11 +38,11 @@ namespace Synevan.Analysis
 
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + SynevanProject.DefaultExtension);
             project.SaveProject(file, false, false, false, null);
+            ResultFilename = file;
 
-            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Synevan.G2Cmd.exe");
             return new Process
             {
-                StartInfo = new ProcessStartInfo(exe,
+                StartInfo = new ProcessStartInfo(AnalysisExecutable,
                     "\"" + file + "\" /output:\"" + file + "\" /process:" + Guid.NewGuid().ToString("N"))
                 {
                     UseShellExecute = false,
@@ -40,6 +50,58 @@ namespace Synevan.Analysis
                 },
                 EnableRaisingEvents = true
             };
+        }
+
+        /// <summary>
+        /// Creates the pipe server the process's /process: argument names, starts the process (with
+        /// start, or plainly), applies every line it writes to progress and returns when it has ended.
+        /// </summary>
+        public void Run(Process process, IAnalysisProgress progress, Action<Process> start = null)
+        {
+            var arguments = process.StartInfo.Arguments;
+            var id = arguments.Substring(arguments.IndexOf("/process:", StringComparison.Ordinal) + 9).Split(' ')[0];
+            using (var server = new NamedPipeServerStream(id, PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
+            {
+                var connected = server.WaitForConnectionAsync();
+                if (start != null) start(process);
+                else process.Start();
+
+                // a process that ends before it connects has written nothing
+                while (!connected.Wait(100))
+                    if (process.HasExited && !connected.Wait(100)) break;
+                if (connected.Status == TaskStatus.RanToCompletion)
+                    AnalysisPipeReader.Read(server, progress);
+                process.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// Reads the run flags of the results file back into the stages ran (matched by GUID). When
+        /// the process wrote no results file, the run failed: the stages ran are flagged Failed.
+        /// The temporary file is deleted.
+        /// </summary>
+        public void PostRunAnalysis()
+        {
+            if (!File.Exists(ResultFilename))
+            {
+                foreach (var stage in StagesRan)
+                    stage.RunFlag = ERunFlag.Failed;
+                return;
+            }
+
+            var results = new SynevanProject(false);
+            using (var reader = XmlReader.Create(ResultFilename))
+            {
+                reader.MoveToContent();
+                results.ReadXml(reader);
+            }
+            foreach (var stage in StagesRan)
+            {
+                var result = results.Stages.FirstOrDefault(s => s.GUID == stage.GUID);
+                if (result != null)
+                    stage.RunFlag = result.RunFlag;
+            }
+            File.Delete(ResultFilename);
         }
     }
 }

@@ -151,7 +151,7 @@ namespace Synevan.G2Cmd
             {
                 // Waiting for the reader to drain keeps messages in order. Write errors are
                 // swallowed so that progress reporting can never break an analysis.
-                PipeClient.WaitForPipeDrain();
+                DrainPipe();
 
                 var buf = Encoding.UTF8.GetBytes( message + "\r\n" );
                 PipeClient.Write( buf, 0, buf.Length );
@@ -233,6 +233,16 @@ namespace Synevan.G2Cmd
             // exits.
             WritePipe("Terminate()");
             if ( PipeClient.IsConnected )
+                DrainPipe();
+        }
+
+        /// <summary>
+        /// Mono on Unix has no pipe drain (its pipes are sockets, which keep the order of the
+        /// messages without it): there the wait is left out.
+        /// </summary>
+        private void DrainPipe()
+        {
+            if ( Environment.OSVersion.Platform == PlatformID.Win32NT )
                 PipeClient.WaitForPipeDrain();
         }
 

@@ -6,6 +6,9 @@ namespace Synevan.Data
         Run,
         eSolverOK,
         eSolverStopped,
-        eSolverFailed
+        eSolverFailed,
+        // the names the desktop program tests: a stopped run has partial results, a failed one none
+        Partial = eSolverStopped,
+        Failed = eSolverFailed
     }
 }

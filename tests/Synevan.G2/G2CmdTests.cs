@@ -25,7 +25,7 @@ namespace SolviVia.Tests.G2
 
         private static string Run(string arguments)
         {
-            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, "Synevan.G2Cmd.exe") + "\" " + arguments)
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, "WelviRelCmd.exe") + "\" " + arguments)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

@@ -1,0 +1,35 @@
+using System;
+using System.IO;
+using Synevan.Analysis;
+using Synevan.Data;
+using Synevan.G2Cmd;
+using Xunit;
+
+namespace SolviVia.Tests.SynevanAnalysis
+{
+    /// <summary>
+    /// The desktop program's analysis run: the process runner starts the built 2-D command line
+    /// (copied with its libraries into the test output folder) on a saved copy of the project and
+    /// reads its progress lines from the named pipe.
+    /// </summary>
+    public class ProcessAnalysisRunnerTests
+    {
+        [Fact]
+        public void RunReadsThePipeAndFlagsTheStageFailedAtTheLicenceRefusal()
+        {
+            SynevanProject.DefaultExtension = ".g2x";
+            var project = new SynevanProject(false);
+            var stage = new Stage { Name = "Stage 1", RunFlag = ERunFlag.Run };
+            project.Stages.Add(stage);
+            var runner = new ProcessAnalysisRunner { AnalysisExecutable = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WelviRelCmd.exe") };
+            var log = new StringWriter();
+
+            var process = runner.PreRunAnalysis(project);
+            runner.Run(process, new ConsoleProgressLogger(false) { LogWriter = log });
+            runner.PostRunAnalysis();
+
+            Assert.Contains("LicensingException", log.ToString());
+            Assert.Equal(ERunFlag.Failed, stage.RunFlag);
+        }
+    }
+}
