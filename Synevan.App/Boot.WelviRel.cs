@@ -13,5 +13,7 @@ namespace Synevan.App
         public static ILicenseService License { get; set; }
 
         public static ISampleRepository SampleRepository { get; set; }
+
+        public static FileMenuService FileMenu { get; set; }
     }
 }
