@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Xml;
 using Synevan.App;
 using Synevan.Data;
 
@@ -179,29 +177,18 @@ namespace Synevan.GUI
         }
 
         /// <summary>
-        /// Reads back the results the analysis wrote (SynevanProject.AnalysisOutputFilename) into
-        /// the stages that ran, redraws them and shows the last stage the analysis reached
+        /// Shows the results the analysis read back into the stages that ran (see
+        /// ProcessAnalysisRunner.PostRunAnalysis): each is redrawn, and the last stage the
+        /// analysis reached is shown
         /// </summary>
         public void UpdateResults(IEnumerable<Stage> stages, string lastStageName)
         {
             var project = SynevanProject.Current;
-            var file = SynevanProject.AnalysisOutputFilename;
-            if (project == null || stages == null || file == null || !File.Exists(file))
+            if (project == null || stages == null)
                 return;
-            var ran = new SynevanProject(false);
-            using (var reader = XmlReader.Create(file))
-            {
-                reader.MoveToContent();
-                ran.ReadXml(reader);
-            }
             foreach (var stage in stages)
             {
-                var result = ran.Stages.FirstOrDefault(s => s.GUID == stage.GUID);
-                if (result == null)
-                    continue;
-                stage.RunFlag = result.RunFlag;
-                stage.Result = result.Result;
-                stage.IsLoaded = true;
+                stage.IsLoaded = stage.Result.Count > 0;
                 UpdatePresentationState(stage);
                 SynevanAppContext.Current.UpdateCriticalResults(stage);
                 SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);

@@ -1,13 +1,10 @@
 namespace Synevan.Data
 {
     /// <summary>
-    /// A material parameter given as a function of the position: its values at points, read in
-    /// between as a profile; the property grid edits it with its own template.
+    /// A material parameter given as a function of its dependencies; the property grid edits it
+    /// with its own editor
     /// </summary>
-    public class FunctionParameter : MaterialParameterProfile
+    public class FunctionParameter : MaterialParameter
     {
-        public FunctionParameter(double[][] points, double[] values) : base(points, values)
-        {
-        }
     }
 }
