@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace Synevan.Descriptors
+namespace WelviRel
 {
     /// <summary>
     /// Describes a project to the property grid by its own properties.
