@@ -22,11 +22,12 @@ namespace WelviRel.GUI
         /// <summary>The dash pattern of shear joints (in line widths)</summary>
         public static readonly double[] shearJointDash = { 4, 2 };
 
-        private readonly WelviRelCanvas canvas;
+        /// <summary>The canvas's zoom (screen pixels per canvas unit)</summary>
+        private readonly Func<double> scaledZoomFactor;
 
         public VisualGenerator(WelviRelCanvas canvas)
         {
-            this.canvas = canvas;
+            scaledZoomFactor = () => canvas.ScaledZoomFactor;
         }
 
         /// <summary>
@@ -41,7 +42,7 @@ namespace WelviRel.GUI
         }
 
         /// <summary>One screen pixel in canvas units</summary>
-        private double Pixel => 1.0 / canvas.ScaledZoomFactor;
+        private double Pixel => 1.0 / scaledZoomFactor();
 
         private static SynevanCustomSettings Settings => SynevanAppContext.Current.CurrentSettings;
 
