@@ -5,7 +5,7 @@ using Synevan.Data;
 using Synevan.Shapes;
 using Xunit;
 
-namespace Tests.WelviRel
+namespace SolviVia.Tests.WelviRel
 {
     /// <summary>
     /// The drawing canvas's graph edits as the main window makes them: a shape inserted into the
