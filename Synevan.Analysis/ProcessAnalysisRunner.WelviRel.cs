@@ -38,7 +38,6 @@ namespace Synevan.Analysis
 
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + SynevanProject.DefaultExtension);
             project.SaveProject(file, false, false, false, null);
-            SynevanProject.AnalysisOutputFilename = file;
             ResultFilename = file;
 
             return new Process
@@ -77,7 +76,7 @@ namespace Synevan.Analysis
         }
 
         /// <summary>
-        /// Reads the run flags of the results file back into the stages ran (matched by GUID). When
+        /// Reads the run flags and results of the results file back into the stages ran (matched by GUID). When
         /// the process wrote no results file, the run failed: the stages ran are flagged Failed.
         /// The temporary file is deleted.
         /// </summary>
@@ -99,8 +98,9 @@ namespace Synevan.Analysis
             foreach (var stage in StagesRan)
             {
                 var result = results.Stages.FirstOrDefault(s => s.GUID == stage.GUID);
-                if (result != null)
-                    stage.RunFlag = result.RunFlag;
+                if (result == null) continue;
+                stage.RunFlag = result.RunFlag;
+                stage.Result = result.Result;
             }
             File.Delete(ResultFilename);
         }

@@ -10,7 +10,7 @@ namespace WelviRel.GUI
     /// name, categories that do not apply to the analysis and advanced settings moved into their
     /// own collapsed categories, then the categories sorted and the result categories corrected
     /// </summary>
-    internal class ObjectPropertyGridFilter
+    internal class ObjectPropertyGridFilter : IPropertyGridFilter
     {
         private readonly RecategorizeFilter recategorize;
         private readonly NotRelevantToAnalysisFilter notRelevant;
