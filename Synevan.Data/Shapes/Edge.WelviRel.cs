@@ -71,16 +71,7 @@ namespace Synevan.Shapes
             yield return IsCircle ? start : NodEnd.Position;
         }
 
-        public Rect Bounds
-        {
-            get
-            {
-                var rect = Rect.Empty;
-                foreach (var p in Polyline)
-                    rect.Union(p);
-                return rect;
-            }
-        }
+        public Rect Bounds => Geometry.BoundsOf(Polyline);
 
         /// <summary>The end nodes of the edge, with their place along it (0 begin, 1 end)</summary>
         public Dictionary<Node, double> GetNodes()
@@ -142,6 +133,13 @@ namespace Synevan.Shapes
     internal static class Geometry
     {
         public const double Tolerance = 1e-9;
+
+        /// <summary>The smallest rectangle holding the points</summary>
+        public static Rect BoundsOf(IEnumerable<Point> points)
+        {
+            var list = points.ToList();
+            return list.Count == 0 ? Rect.Empty : new Rect(new Point(list.Min(p => p.X), list.Min(p => p.Y)), new Point(list.Max(p => p.X), list.Max(p => p.Y)));
+        }
 
         /// <summary>
         /// The crossing of the lines a-b and c-d as places along each (a + s(b-a) = c + t(d-c));

@@ -48,16 +48,7 @@ namespace Synevan.Shapes
             }
         }
 
-        public Rect Bounds
-        {
-            get
-            {
-                var rect = Rect.Empty;
-                foreach (var p in Outline)
-                    rect.Union(p);
-                return rect;
-            }
-        }
+        public Rect Bounds => Geometry.BoundsOf(Outline);
 
         /// <summary>
         /// True when the node is on the boundary or inside.
