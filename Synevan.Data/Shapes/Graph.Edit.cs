@@ -413,16 +413,19 @@ namespace Synevan.Shapes
             {
                 var edges = new HashSet<Edge>(face.Edges.Select(k => { Edge s; return standsFor.TryGetValue(k.Edge, out s) ? s : k.Edge; }));
                 var source = before.Select(p => p.Key).FirstOrDefault(f => f.Edges.Count == edges.Count && f.Edges.All(k => edges.Contains(k.Edge)));
-                if (source == null)
+                if (source != null)
+                {
+                    // the same face, made anew: it keeps its number
+                    face.ID = source.ID;
+                }
+                else
                 {
                     var inner = InnerPoint(face);
                     source = inner.HasValue ? before.Where(p => p.Key.ContainsPoint(inner.Value - p.Value, false)).Select(p => p.Key).FirstOrDefault() : null;
                 }
-                if (source != null && source.Features.Count > 0)
-                {
-                    face.ID = source.ID;
-                    update.ReplaceFeatures[face] = FeaturesOf(update, source);
-                }
+                var features = source == null ? null : FeaturesOf(update, source);
+                if (features != null)
+                    update.ReplaceFeatures[face] = features;
             }
         }
 
