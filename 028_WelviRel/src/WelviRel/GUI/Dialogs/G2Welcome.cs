@@ -1,47 +1,39 @@
-using System.IO;
-using System.Windows;
-using System.Windows.Controls;
+using System.Linq;
+using System.Windows.Media;
 using Synevan.App;
-using Synevan.GUI;
+using Synevan.Shared.Controls;
 
 namespace WelviRel.GUI
 {
     /// <summary>
-    /// The welcome window shown at start: the example projects to open, and whether to show it
-    /// again at the next start
+    /// The welcome window shown at start: the framework's welcome window over the file menu
+    /// (Boot.FileMenu), the examples and the program's recent files and settings
     /// </summary>
-    public class G2Welcome : Window
+    public class G2Welcome : IWelcomeArgs
     {
-        private G2Welcome()
+        public bool ShowWelcome
         {
-            Title = SynevanAppContext.AppDisplayName;
-            Width = 420;
-            Height = 360;
-            var fields = DialogLayout.Fields(this, false);
-            var examples = new ListBox { Height = 200 };
-            foreach (var example in SynevanAppContext.Current.ProjectExamples ?? new System.Collections.Generic.List<string>())
-                examples.Items.Add(new ListBoxItem { Content = Path.GetFileNameWithoutExtension(example), Tag = example });
-            examples.MouseDoubleClick += (s, e) =>
+            get => Properties.Settings.Default.ShowWelcome;
+            set
             {
-                if (examples.SelectedItem is ListBoxItem item)
-                {
-                    Close();
-                    FileRibbonMenu.Instance.OpenFile((string)item.Tag);
-                }
-            };
-            fields.Children.Add(examples);
-            var again = new CheckBox { Content = "Show at start", IsChecked = Properties.Settings.Default.ShowWelcome, Margin = new Thickness(0, 8, 0, 0) };
-            again.Click += (s, e) =>
-            {
-                Properties.Settings.Default.ShowWelcome = again.IsChecked == true;
+                Properties.Settings.Default.ShowWelcome = value;
                 Properties.Settings.Default.Save();
-            };
-            fields.Children.Add(again);
+            }
         }
 
-        public new static void Show()
+        public string[] RecentFiles => Properties.Settings.Default.RecentFiles?.ToArray() ?? new string[0];
+
+        public string Description => SynevanAppContext.AppDisplayName;
+
+        public string Title => SynevanAppContext.AppDisplayName;
+
+        public ImageSource FileIcon => SynevanAppContext.Current.IconImage;
+
+        public double InitialAspectScaleFactor => 1.0;
+
+        public static void Show()
         {
-            ((Window)new G2Welcome()).Show();
+            new Welcome(Boot.FileMenu, Boot.Logger, Boot.SampleRepository, new G2Welcome()).Show();
         }
     }
 }
