@@ -101,6 +101,7 @@ namespace Synevan.GUI
             {
                 selecting = false;
             }
+            UpdatePresentationState(stage);
         }
 
         /// <summary>Picks the stage first shown for a project, with the tool engaged</summary>
@@ -108,7 +109,6 @@ namespace Synevan.GUI
         {
             SwitchStage(stage);
             SynevanAppContext.Current.CurrentTool = tool;
-            UpdatePresentationState(stage);
         }
 
         /// <summary>Keeps the results tab of the stage</summary>
@@ -118,23 +118,21 @@ namespace Synevan.GUI
         }
 
         /// <summary>
-        /// Shows the stage's state in the list: its results tab only while it has results
+        /// Shows the stages' state: the list anew, and of the results tabs only the one of the
+        /// stage picked in the list (of the stage given while none is picked)
         /// </summary>
         public void UpdatePresentationState(Stage stage)
         {
-            SynevanRibbonTab tab;
-            if (stage != null && resultTabs.TryGetValue(stage, out tab))
-                tab.Visibility = stage.Result.Count > 0 ? Visibility.Visible : Visibility.Collapsed;
+            var shown = ListViewStages.SelectedItem as Stage ?? stage;
+            foreach (var pair in resultTabs)
+                pair.Value.Visibility = pair.Key == shown ? Visibility.Visible : Visibility.Collapsed;
             ListViewStages.Items.Refresh();
         }
 
         /// <summary>Shows the change of a stage's name or run flag in the list</summary>
         public void StageOnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            var stage = sender as Stage;
-            if (e.PropertyName == nameof(Stage.Name) && stage != null)
-                Notify(EStageChangedEvent.Rename, stage, null);
-            UpdatePresentationState(stage);
+            UpdatePresentationState(sender as Stage);
         }
 
         /// <summary>
@@ -206,6 +204,7 @@ namespace Synevan.GUI
             var stage = ListViewStages.SelectedItem as Stage;
             if (selecting || stage == null)
                 return;
+            UpdatePresentationState(stage);
             Notify(EStageChangedEvent.SelectionChange, stage, null);
             Notify(EStageChangedEvent.Shown, stage, null);
         }
