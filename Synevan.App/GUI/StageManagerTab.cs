@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Xml;
 using Synevan.App;
 using Synevan.Data;
 
@@ -103,6 +101,7 @@ namespace Synevan.GUI
             {
                 selecting = false;
             }
+            UpdatePresentationState(stage);
         }
 
         /// <summary>Picks the stage first shown for a project, with the tool engaged</summary>
@@ -110,7 +109,6 @@ namespace Synevan.GUI
         {
             SwitchStage(stage);
             SynevanAppContext.Current.CurrentTool = tool;
-            UpdatePresentationState(stage);
         }
 
         /// <summary>Keeps the results tab of the stage</summary>
@@ -120,23 +118,21 @@ namespace Synevan.GUI
         }
 
         /// <summary>
-        /// Shows the stage's state in the list: its results tab only while it has results
+        /// Shows the stages' state: the list anew, and of the results tabs only the one of the
+        /// stage picked in the list (of the stage given while none is picked)
         /// </summary>
         public void UpdatePresentationState(Stage stage)
         {
-            SynevanRibbonTab tab;
-            if (stage != null && resultTabs.TryGetValue(stage, out tab))
-                tab.Visibility = stage.Result.Count > 0 ? Visibility.Visible : Visibility.Collapsed;
+            var shown = ListViewStages.SelectedItem as Stage ?? stage;
+            foreach (var pair in resultTabs)
+                pair.Value.Visibility = pair.Key == shown ? Visibility.Visible : Visibility.Collapsed;
             ListViewStages.Items.Refresh();
         }
 
         /// <summary>Shows the change of a stage's name or run flag in the list</summary>
         public void StageOnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            var stage = sender as Stage;
-            if (e.PropertyName == nameof(Stage.Name) && stage != null)
-                Notify(EStageChangedEvent.Rename, stage, null);
-            UpdatePresentationState(stage);
+            UpdatePresentationState(sender as Stage);
         }
 
         /// <summary>
@@ -179,29 +175,18 @@ namespace Synevan.GUI
         }
 
         /// <summary>
-        /// Reads back the results the analysis wrote (SynevanProject.AnalysisOutputFilename) into
-        /// the stages that ran, redraws them and shows the last stage the analysis reached
+        /// Shows the results the analysis read back into the stages that ran (see
+        /// ProcessAnalysisRunner.PostRunAnalysis): each is redrawn, and the last stage the
+        /// analysis reached is shown
         /// </summary>
         public void UpdateResults(IEnumerable<Stage> stages, string lastStageName)
         {
             var project = SynevanProject.Current;
-            var file = SynevanProject.AnalysisOutputFilename;
-            if (project == null || stages == null || file == null || !File.Exists(file))
+            if (project == null || stages == null)
                 return;
-            var ran = new SynevanProject(false);
-            using (var reader = XmlReader.Create(file))
-            {
-                reader.MoveToContent();
-                ran.ReadXml(reader);
-            }
             foreach (var stage in stages)
             {
-                var result = ran.Stages.FirstOrDefault(s => s.GUID == stage.GUID);
-                if (result == null)
-                    continue;
-                stage.RunFlag = result.RunFlag;
-                stage.Result = result.Result;
-                stage.IsLoaded = true;
+                stage.IsLoaded = stage.Result.Count > 0;
                 UpdatePresentationState(stage);
                 SynevanAppContext.Current.UpdateCriticalResults(stage);
                 SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
@@ -219,6 +204,7 @@ namespace Synevan.GUI
             var stage = ListViewStages.SelectedItem as Stage;
             if (selecting || stage == null)
                 return;
+            UpdatePresentationState(stage);
             Notify(EStageChangedEvent.SelectionChange, stage, null);
             Notify(EStageChangedEvent.Shown, stage, null);
         }
