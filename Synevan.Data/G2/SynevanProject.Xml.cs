@@ -89,7 +89,7 @@ namespace Synevan.Data
             var read = new List<KeyValuePair<SynevanShape, XElement>>();
             foreach (var e in element.Elements("Nodes").Elements("Node"))
             {
-                var node = new Node(Point.Parse((string)e.Attribute("Position")), (bool?)e.Attribute("IsConnector") ?? false);
+                var node = new Node(Point.Parse((string)e.Attribute("Position")), (bool?)e.Attribute("IsConnector") ?? false) { ID = (int)e.Attribute("ID") };
                 shapes["Node" + (string)e.Attribute("ID")] = node;
                 graph.Nodes.Add(node);
                 read.Add(new KeyValuePair<SynevanShape, XElement>(node, e));
@@ -100,7 +100,7 @@ namespace Synevan.Data
                 var points = (string)e.Attribute("Points");
                 var edge = new Edge(ReadEnum(e.Attribute("Type"), EdgeType.Linear),
                     (Node)Find(shapes, "Node", (string)e.Attribute("NodBgn")), (Node)Find(shapes, "Node", (string)e.Attribute("NodEnd")),
-                    points == null ? null : Split(points).Select(Point.Parse).ToList(), (bool?)e.Attribute("IsConnector") ?? false);
+                    points == null ? null : Split(points).Select(Point.Parse).ToList(), (bool?)e.Attribute("IsConnector") ?? false) { ID = (int)e.Attribute("ID") };
                 shapes["Edge" + (string)e.Attribute("ID")] = edge;
                 graph.Edges.Add(edge);
                 read.Add(new KeyValuePair<SynevanShape, XElement>(edge, e));
@@ -116,7 +116,7 @@ namespace Synevan.Data
                 var e = faces[key];
                 var parent = (string)e.Attribute("PrnFace");
                 var keys = Split((string)e.Attribute("Edges")).Select(k => new EdgeKey((Edge)shapes["Edge" + k.TrimStart('-')], !k.StartsWith("-")));
-                var face = new Face(ReadEnum(e.Attribute("Type"), FaceType.Internal), keys.ToList(), parent == null ? null : makeFace("Face" + parent));
+                var face = new Face(ReadEnum(e.Attribute("Type"), FaceType.Internal), keys.ToList(), parent == null ? null : makeFace("Face" + parent)) { ID = (int)e.Attribute("ID") };
                 shapes[key] = face;
                 Face.SerializationID++;
                 return face;
