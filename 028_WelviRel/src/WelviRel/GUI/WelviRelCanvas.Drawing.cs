@@ -25,6 +25,9 @@ namespace WelviRel.GUI
         /// <summary>The shapes drawn on this canvas</summary>
         private readonly HashSet<SynevanShape> drawnShapes = new HashSet<SynevanShape>();
 
+        /// <summary>The features drawn on this canvas</summary>
+        private readonly HashSet<SynevanFeature> drawnFeatures = new HashSet<SynevanFeature>();
+
         private MeshRenderer meshRenderer;
 
         public VisualGenerator TheVisualGenerator => visualGenerator ?? (visualGenerator = new VisualGenerator(this));
@@ -131,10 +134,13 @@ namespace WelviRel.GUI
         {
             var shapes = new HashSet<SynevanShape>(GraphShapes);
             foreach (var gone in drawnShapes.Where(s => !shapes.Contains(s)).ToList())
-            {
                 RemoveShapeVisual(gone);
-                foreach (var feature in gone.Features.Values)
-                    RemoveFeatureVisuals(feature);
+            // features of shapes gone, or taken off their shape (e.g. one put on a drawn line
+            // that the insertion split into pieces)
+            foreach (var gone in drawnFeatures.Where(f => !shapes.Contains(f.RelatedShape) || !f.RelatedShape.Features.Values.Contains(f)).ToList())
+            {
+                RemoveFeatureVisuals(gone);
+                drawnFeatures.Remove(gone);
             }
             GenerateAllVisualsForShapes(shapes.Where(s => !drawnShapes.Contains(s)).ToList(), true);
         }
@@ -188,6 +194,7 @@ namespace WelviRel.GUI
             foreach (var visual in visuals)
                 Children.Add(visual);
             feature.RelatedVisuals = visuals.Cast<object>().ToList();
+            drawnFeatures.Add(feature);
         }
 
         private static void RemoveFeatureVisuals(SynevanFeature feature)
