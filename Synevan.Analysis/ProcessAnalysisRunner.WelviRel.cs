@@ -5,7 +5,6 @@ using System.IO;
 using System.IO.Pipes;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Xml;
 using Synevan.App;
 using Synevan.Data;
 
@@ -39,6 +38,7 @@ namespace Synevan.Analysis
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + SynevanProject.DefaultExtension);
             project.SaveProject(file, false, false, false, null);
             ResultFilename = file;
+            SynevanProject.AnalysisOutputFilename = file;
 
             return new Process
             {
@@ -76,32 +76,15 @@ namespace Synevan.Analysis
         }
 
         /// <summary>
-        /// Reads the run flags of the results file back into the stages ran (matched by GUID). When
-        /// the process wrote no results file, the run failed: the stages ran are flagged Failed.
-        /// The temporary file is deleted.
+        /// The process deletes the results file before it runs and writes it when the run ended:
+        /// when there is none, the run failed and the stages ran are flagged Failed. A written file
+        /// is read back into the stages by the program (StageManagerTab.UpdateResults).
         /// </summary>
         public void PostRunAnalysis()
         {
             if (!File.Exists(ResultFilename))
-            {
                 foreach (var stage in StagesRan)
                     stage.RunFlag = ERunFlag.Failed;
-                return;
-            }
-
-            var results = new SynevanProject(false);
-            using (var reader = XmlReader.Create(ResultFilename))
-            {
-                reader.MoveToContent();
-                results.ReadXml(reader);
-            }
-            foreach (var stage in StagesRan)
-            {
-                var result = results.Stages.FirstOrDefault(s => s.GUID == stage.GUID);
-                if (result != null)
-                    stage.RunFlag = result.RunFlag;
-            }
-            File.Delete(ResultFilename);
         }
     }
 }
