@@ -31,5 +31,15 @@ namespace SolviVia.Tests.SynevanAnalysis
             Assert.Contains("LicensingException", log.ToString());
             Assert.Equal(ERunFlag.Failed, stage.RunFlag);
         }
+
+        [Fact]
+        public void PipeTextIsUnescaped()
+        {
+            var log = new StringWriter();
+
+            AnalysisPipeReader.Apply("WriteLine(Log,a\\1b \\2c\\3 \\0)", new ConsoleProgressLogger(false) { LogWriter = log });
+
+            Assert.Equal("a,b (c) \\" + Environment.NewLine, log.ToString());
+        }
     }
 }
