@@ -60,15 +60,16 @@ namespace Synevan.Analysis
         {
             var arguments = process.StartInfo.Arguments;
             var id = arguments.Substring(arguments.IndexOf("/process:", StringComparison.Ordinal) + 9).Split(' ')[0];
-            using (var server = new NamedPipeServerStream(id, PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
+            using (var server = new NamedPipeServerStream(id, PipeDirection.In))
             {
-                var connected = server.WaitForConnectionAsync();
+                // the wait has its own thread, so it is under way when the process connects
+                var connected = Task.Factory.StartNew(server.WaitForConnection, TaskCreationOptions.LongRunning);
                 if (start != null) start(process);
                 else process.Start();
 
-                // a process that ends before it connects has written nothing
+                // a process that ends without connecting has written nothing
                 while (!connected.Wait(100))
-                    if (process.HasExited && !connected.Wait(100)) break;
+                    if (process.HasExited && !connected.Wait(1000)) break;
                 if (connected.Status == TaskStatus.RanToCompletion)
                     AnalysisPipeReader.Read(server, progress);
                 process.WaitForExit();
