@@ -61,12 +61,27 @@ namespace WelviRel.GUI
             ZoomFactor *= factor;
         }
 
-        /// <summary>Zooms to show the rectangle (length units) with the margin (screen pixels) round it</summary>
+        /// <summary>
+        /// Zooms to show the rectangle (length units) with the margin (screen pixels) round it;
+        /// a viewer not laid out yet is zoomed when it gets its size
+        /// </summary>
         public void ZoomToRectangle(Rect rectangle, double margin)
         {
             var viewer = Viewer;
             if (viewer == null || rectangle.IsEmpty)
                 return;
+            if (viewer.ActualWidth <= 0 || viewer.ActualHeight <= 0)
+            {
+                // not laid out yet: zoomed once it has its size
+                SizeChangedEventHandler once = null;
+                once = (s, e) =>
+                {
+                    viewer.SizeChanged -= once;
+                    ZoomToRectangle(rectangle, margin);
+                };
+                viewer.SizeChanged += once;
+                return;
+            }
             double zx = (viewer.ActualWidth - 2 * margin) / (rectangle.Width * 1024.0);
             double zy = (viewer.ActualHeight - 2 * margin) / (rectangle.Height * 1024.0);
             double zoom = Math.Min(zx, zy);
