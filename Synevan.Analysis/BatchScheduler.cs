@@ -10,8 +10,8 @@ namespace Synevan.Analysis
 {
     /// <summary>
     /// Runs the analysis of a list of project files one after another, in the background, through
-    /// the process runner; each project is saved back with its results. What the runs report is
-    /// kept in State.
+    /// the process runner; the results file a run writes (the project with its results) replaces
+    /// the project file. What the runs report is kept in State.
     /// </summary>
     public static class BatchScheduler
     {
@@ -59,7 +59,8 @@ namespace Synevan.Analysis
                     progress.Stages = runner.StagesRan;
                     runner.Run(process, progress);
                     runner.PostRunAnalysis();
-                    project.SaveProject(filename, true, true, false, null);
+                    if (File.Exists(runner.ResultFilename))
+                        File.Copy(runner.ResultFilename, filename, true);
                 }
                 catch (Exception ex)
                 {
