@@ -58,9 +58,9 @@ namespace Synevan.Analysis
                         continue;
                     progress.Stages = runner.StagesRan;
                     runner.Run(process, progress);
-                    runner.PostRunAnalysis();
                     if (File.Exists(runner.ResultFilename))
                         File.Copy(runner.ResultFilename, filename, true);
+                    runner.PostRunAnalysis();
                 }
                 catch (Exception ex)
                 {

@@ -60,15 +60,16 @@ namespace Synevan.Analysis
         {
             var arguments = process.StartInfo.Arguments;
             var id = arguments.Substring(arguments.IndexOf("/process:", StringComparison.Ordinal) + 9).Split(' ')[0];
-            using (var server = new NamedPipeServerStream(id, PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
+            using (var server = new NamedPipeServerStream(id, PipeDirection.In))
             {
-                var connected = server.WaitForConnectionAsync();
+                // the wait has its own thread, so it is under way when the process connects
+                var connected = Task.Factory.StartNew(server.WaitForConnection, TaskCreationOptions.LongRunning);
                 if (start != null) start(process);
                 else process.Start();
 
-                // a process that ends before it connects has written nothing
+                // a process that ends without connecting has written nothing
                 while (!connected.Wait(100))
-                    if (process.HasExited && !connected.Wait(100)) break;
+                    if (process.HasExited && !connected.Wait(1000)) break;
                 if (connected.Status == TaskStatus.RanToCompletion)
                     AnalysisPipeReader.Read(server, progress);
                 process.WaitForExit();
@@ -76,8 +77,9 @@ namespace Synevan.Analysis
         }
 
         /// <summary>
-        /// Reads the run flags and results of the results file back into the stages ran (matched by GUID). When
-        /// the process wrote no results file, the run failed: the stages ran are flagged Failed.
+        /// Reads the run flags and results of the results file back into the stages ran (matched by
+        /// GUID). The process deletes that file before it runs and writes it when the run ended: when
+        /// there is none, the run failed and the stages ran are flagged Failed.
         /// The temporary file is deleted.
         /// </summary>
         public void PostRunAnalysis()
