@@ -1,16 +1,18 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using Synevan.Analysis;
 using Synevan.Data;
 using Synevan.G2Cmd;
 using Xunit;
+using ProcessManager = WelviRel.ProcessManager;
 
 namespace SolviVia.Tests.SynevanAnalysis
 {
     /// <summary>
     /// The desktop program's analysis run: the process runner starts the built 2-D command line
-    /// (copied with its libraries into the test output folder) on a saved copy of the project and
-    /// reads its progress lines from the named pipe.
+    /// (copied with its libraries into the test output folder) on a saved copy of the project, as
+    /// WelviRel does (through its ProcessManager), and reads its progress lines from the named pipe.
     /// </summary>
     public class ProcessAnalysisRunnerTests
     {
@@ -25,7 +27,7 @@ namespace SolviVia.Tests.SynevanAnalysis
             var log = new StringWriter();
 
             var process = runner.PreRunAnalysis(project);
-            runner.Run(process, new ConsoleProgressLogger(false) { LogWriter = log });
+            runner.Run(process, new ConsoleProgressLogger(false) { LogWriter = log }, ProcessManager.Start);
             runner.PostRunAnalysis();
 
             Assert.Contains("LicensingException", log.ToString());
@@ -40,6 +42,17 @@ namespace SolviVia.Tests.SynevanAnalysis
             AnalysisPipeReader.Apply("WriteLine(Log,a\\1b \\2c\\3 \\0)", new ConsoleProgressLogger(false) { LogWriter = log });
 
             Assert.Equal("a,b (c) \\" + Environment.NewLine, log.ToString());
+        }
+
+        [Fact]
+        public void TerminateAllEndsTheProcessesStillRunning()
+        {
+            var process = new Process { StartInfo = new ProcessStartInfo("sleep", "60") { UseShellExecute = false } };
+            ProcessManager.Start(process);
+
+            ProcessManager.TerminateAll();
+
+            Assert.True(process.WaitForExit(10000));
         }
     }
 }
