@@ -67,9 +67,10 @@ namespace Synevan.Analysis
                 if (start != null) start(process);
                 else process.Start();
 
-                // a process that ends without connecting has written nothing
+                // a process that ends without connecting has written nothing; under load (Mono) the
+                // connection of a process that did connect can complete seconds after it ended
                 while (!connected.Wait(100))
-                    if (process.HasExited && !connected.Wait(1000)) break;
+                    if (process.HasExited && !connected.Wait(10000)) break;
                 if (connected.Status == TaskStatus.RanToCompletion)
                     AnalysisPipeReader.Read(server, progress);
                 process.WaitForExit();
