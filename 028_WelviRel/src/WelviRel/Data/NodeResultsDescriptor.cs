@@ -14,7 +14,7 @@ namespace Synevan.Descriptors
     {
         private readonly PointResults2D results;
 
-        public NodeResultsDescriptor(object instance) : base(TypeDescriptor.GetProvider(instance).GetTypeDescriptor(instance))
+        public NodeResultsDescriptor(ICustomTypeDescriptor parent, object instance) : base(parent)
         {
             results = (PointResults2D)instance;
         }

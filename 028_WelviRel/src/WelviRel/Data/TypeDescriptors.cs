@@ -7,7 +7,7 @@ namespace WelviRel
     /// </summary>
     public class ProjectTypeDescriptor : CustomTypeDescriptor
     {
-        public ProjectTypeDescriptor(object instance) : base(TypeDescriptor.GetProvider(instance).GetTypeDescriptor(instance))
+        public ProjectTypeDescriptor(ICustomTypeDescriptor parent, object instance) : base(parent)
         {
         }
     }
@@ -17,7 +17,7 @@ namespace WelviRel
     /// </summary>
     public class StageTypeDescriptor : CustomTypeDescriptor
     {
-        public StageTypeDescriptor(object instance) : base(TypeDescriptor.GetProvider(instance).GetTypeDescriptor(instance))
+        public StageTypeDescriptor(ICustomTypeDescriptor parent, object instance) : base(parent)
         {
         }
     }
@@ -27,7 +27,7 @@ namespace WelviRel
     /// </summary>
     public class MaterialTypeDescriptor : CustomTypeDescriptor
     {
-        public MaterialTypeDescriptor(object instance) : base(TypeDescriptor.GetProvider(instance).GetTypeDescriptor(instance))
+        public MaterialTypeDescriptor(ICustomTypeDescriptor parent, object instance) : base(parent)
         {
         }
     }
