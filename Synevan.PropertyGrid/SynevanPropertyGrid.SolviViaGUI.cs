@@ -48,18 +48,26 @@ namespace Synevan.GUI
 
         /// <summary>
         /// Sets a property of the selected object and tells the listeners: ComponentChanged is
-        /// raised with the row as sender and the property name as Component.
+        /// raised with the row as sender and the property name as Component; BeforeChanged, with
+        /// the row as target, may block the edit.
         /// </summary>
         public void SetValue(SimpleProperty property, object value)
         {
             property.ComponentChanged -= OnComponentChanged;
             property.ComponentChanged += OnComponentChanged;
+            property.BeforeChanged -= OnBeforeChanged;
+            property.BeforeChanged += OnBeforeChanged;
             property.SetValue(value);
         }
 
         private void OnComponentChanged(object sender, ComponentChangedEventArgs e)
         {
             ComponentChanged?.Invoke(sender, e);
+        }
+
+        private bool OnBeforeChanged(object sender, object target)
+        {
+            return BeforeChanged?.Invoke(this, target) == true;
         }
 
         /// <summary>
@@ -83,6 +91,8 @@ namespace Synevan.GUI
             var p = (SimpleProperty)item;
             p.ComponentChanged -= OnComponentChanged;
             p.ComponentChanged += OnComponentChanged;
+            p.BeforeChanged -= OnBeforeChanged;
+            p.BeforeChanged += OnBeforeChanged;
             FrameworkElement editor;
             var template = Editor(p.PropertyType);
             if (template != null)

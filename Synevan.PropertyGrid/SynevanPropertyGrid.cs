@@ -7,7 +7,7 @@ using System.Windows.Controls;
 namespace Synevan.GUI
 {
     /// <summary>
-    /// Asked before the grid changes a property of the target; false cancels the change
+    /// Asked before the grid changes a property of the target; true cancels the change
     /// </summary>
     public delegate bool BeforeChangedEventHandler(object sender, object target);
 

@@ -39,6 +39,9 @@ namespace Synevan.GUI.PropertyGrid
         /// </summary>
         public event ComponentChangedEventHandler ComponentChanged;
 
+        /// <summary>Asked before an edit with this row as target; true blocks the edit</summary>
+        public event BeforeChangedEventHandler BeforeChanged;
+
         /// <summary>The property's value; setting it is an edit (see ComponentChanged)</summary>
         public object Value
         {
@@ -58,10 +61,13 @@ namespace Synevan.GUI.PropertyGrid
             Property.Converter.GetStandardValuesSupported() ? Property.Converter.GetStandardValues() : null;
 
         /// <summary>
-        /// Sets the value on the component and raises ComponentChanged with the old and new value.
+        /// Sets the value on the component and raises ComponentChanged with the old and new value,
+        /// unless BeforeChanged blocks it.
         /// </summary>
         public void SetValue(object value)
         {
+            if (BeforeChanged?.Invoke(this, this) == true)
+                return;
             var old = Property.GetValue(Component);
             Property.SetValue(Component, value);
             ComponentChanged?.Invoke(this, new ComponentChangedEventArgs(Name, Property, old, value));

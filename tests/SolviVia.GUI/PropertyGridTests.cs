@@ -36,5 +36,20 @@ namespace Tests.SolviVia.GUI
             row.Value = Synevan.Data.EYesNo.No;
             Assert.Equal(Synevan.Data.EYesNo.No, project.ShowCoordinate);
         }
+
+        [Fact]
+        public void AnEditBlockedBeforeTheChangeLeavesTheValue()
+        {
+            var project = new Project { GridSpacing = 5 };
+            var row = new SimpleProperty(project, TypeDescriptor.GetProperties(project)["GridSpacing"]);
+            var changed = false;
+            row.ComponentChanged += (s, a) => changed = true;
+            row.BeforeChanged += (s, target) => target == row;
+
+            row.Text = "2.5";
+
+            Assert.Equal(5d, project.GridSpacing);
+            Assert.False(changed);
+        }
     }
 }
