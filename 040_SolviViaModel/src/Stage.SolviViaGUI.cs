@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using Synevan.Data;
 using Synevan.Parameters;
 
 namespace SolviVia.Model
@@ -6,6 +7,12 @@ namespace SolviVia.Model
 	public partial class Stage : INotifyPropertyChanged
 	{
 		public event PropertyChangedEventHandler PropertyChanged;
+
+		private string _name;
+		private EAnalysisType _analysisType;
+		private RunFlag _runFlag;
+
+		private void Changed(string property) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
 
 		/// <summary>
 		/// A copy of this stage (shapes with their features, parameters) in the same project

@@ -28,15 +28,19 @@ namespace SolviVia.Model
 
 		public Guid GUID { get; set; } = Guid.NewGuid();
 
-		public string Name { get; set; }
+		/// <summary>
+		/// The name, the analysis type and the run flag raise PropertyChanged when changed (the stage's
+		/// tab title, parameter reload and run button follow them)
+		/// </summary>
+		public string Name { get { return _name; } set { if (_name != value) { _name = value; Changed(nameof(Name)); } } }
 
 		public Shapes Shapes { get; set; } = new Shapes();
 
-		public EAnalysisType AnalysisType { get; set; }
+		public EAnalysisType AnalysisType { get { return _analysisType; } set { if (_analysisType != value) { _analysisType = value; Changed(nameof(AnalysisType)); } } }
 
 		public SynevanParameters Parameters { get; set; } = new SynevanParameters();
 
-		public RunFlag RunFlag { get; set; }
+		public RunFlag RunFlag { get { return _runFlag; } set { if (_runFlag != value) { _runFlag = value; Changed(nameof(RunFlag)); } } }
 
 		/// <summary>
 		/// The stage was read with its discrete model (mesh-level data) rather than its shapes

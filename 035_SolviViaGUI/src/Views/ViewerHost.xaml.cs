@@ -108,8 +108,14 @@ namespace SolviVia.GUI.Views
         {
             // Reset the parent
             _preload.Controls.Clear();
-            // The design view is always the first one shown.
+            // The design view is shown, or the result viewer when the results are on screen (a
+            // stage's document shown while the result tab is active).
             FormsHost.Child = _viewer;
+            if (Application.Current.As<IG3App>().Resolve<ViewModels.ViewHostViewModel>().IsResult)
+            {
+                SyncResultViewerSize();
+                FormsHost.Child = _resultViewer;
+            }
             _layout = this.Closest<LayoutDocumentPaneGroupControl>();
             // Outside a document pane group, the toolbar is never placed and no window-move
             // message is handled; PlaceInlineToolbar also returns early while _layout is null.
