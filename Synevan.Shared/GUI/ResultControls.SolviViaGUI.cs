@@ -39,10 +39,17 @@ namespace Synevan.GUI
     }
 
     /// <summary>
-    /// The deformation scale slider; Deformation is raised when the scale is changed.
+    /// The deformation slider: its value is the data context's Percent (0 to 100); Deformation is
+    /// raised when the user changes it.
     /// </summary>
     public partial class ResultDeformationSlider : Slider
     {
+        public ResultDeformationSlider()
+        {
+            Maximum = 100;
+            SetBinding(ValueProperty, "Percent");
+        }
+
         public static readonly RoutedEvent DeformationEvent = EventManager.RegisterRoutedEvent(
             "Deformation", RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(ResultDeformationSlider));
 
@@ -55,7 +62,9 @@ namespace Synevan.GUI
         protected override void OnValueChanged(double oldValue, double newValue)
         {
             base.OnValueChanged(oldValue, newValue);
-            RaiseEvent(new RoutedEventArgs(DeformationEvent, this));
+            // Only the user's change is told; a Percent set by the data context is not sent back.
+            if (IsMouseCaptureWithin || IsKeyboardFocusWithin)
+                RaiseEvent(new RoutedEventArgs(DeformationEvent, this));
         }
     }
 
