@@ -29,6 +29,8 @@ namespace SolviVia.GUI.Views
             _dataContext.RequestRenderStageResult = (s, a) => RenderResultGroups(_dataContext.CurrentStage);
             // Handle DeformationSlider event.
             DeformationSlider.Deformation += DeformationSlider_Deformation;
+            // The clip/slice pane is shown and hidden by the document control's view model.
+            ResultCutToggle.DataContext = Application.Current.As<IG3App>(true).Resolve<DocumentControlViewModel>();
         }
 
         private void DeformationSlider_Deformation(object sender, RoutedEventArgs e)
