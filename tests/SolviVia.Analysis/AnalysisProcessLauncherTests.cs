@@ -15,6 +15,8 @@ namespace SolviVia.Tests.Analysis
     /// starts the analysis program (SolviviaCmd.exe, copied beside the tests) with /pipe
     /// /pipe_address. Mono has no duplex named-pipe client, so the program ends there.
     /// </summary>
+    // Mono's WCF opens service hosts unsafely in parallel: the tests that open one run one at a time.
+    [Collection("Service hosts")]
     public class AnalysisProcessLauncherTests
     {
         private static (bool Completed, List<string> Errors) Run(string pipeAddress)

@@ -34,6 +34,8 @@ namespace Tests.SolviVia.GUI
     /// renderer gets none, the feature renderer one without a window (it only subscribes to its
     /// zoom events); the progress plots, drawn in the WPF progress dialog, get no plot service.
     /// </summary>
+    // Mono's WCF opens service hosts unsafely in parallel: the tests that open one run one at a time.
+    [Collection("Service hosts")]
     public class RemoteServiceTests
     {
         private readonly SimpleServiceLocator _app;
