@@ -3,6 +3,7 @@ namespace Synevan.Data
     /// <summary>
     /// A value kept within a range
     /// </summary>
+    [System.Serializable]
     public class RangedValue
     {
         public RangedValue(double value, double min, double max)

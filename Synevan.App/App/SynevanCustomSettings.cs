@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Windows.Media;
 using Synevan.Data;
 
@@ -8,7 +9,7 @@ namespace Synevan.App
     /// Colours and sizes the canvas is drawn with, for the screen or for paper
     /// </summary>
     [Serializable]
-    public class SynevanCustomSettings
+    public class SynevanCustomSettings : ISerializable
     {
         public enum ESettingType
         {
@@ -29,6 +30,24 @@ namespace Synevan.App
         public SynevanCustomSettings(ESettingType type)
         {
             SetType(type);
+        }
+
+        /// <summary>
+        /// Read back from the saved user settings (binary), which hold each brush as its text
+        /// (e.g. "#FFF5F5F5"): brushes do not serialize
+        /// </summary>
+        protected SynevanCustomSettings(SerializationInfo info, StreamingContext context)
+        {
+            foreach (var property in GetType().GetProperties())
+                property.SetValue(this, property.PropertyType == typeof(Brush)
+                    ? new BrushConverter().ConvertFromInvariantString(info.GetString(property.Name))
+                    : info.GetValue(property.Name, property.PropertyType));
+        }
+
+        public void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            foreach (var property in GetType().GetProperties())
+                info.AddValue(property.Name, property.PropertyType == typeof(Brush) ? property.GetValue(this).ToString() : property.GetValue(this));
         }
 
         public ESettingType Type { get; private set; }

@@ -18,5 +18,8 @@ namespace Synevan.GUI
             SizeToContent = SizeToContent.WidthAndHeight;
             Content = new Image { Source = brandImage, Stretch = Stretch.None };
         }
+
+        /// <summary>Closes the window from any thread: it is run on its own thread</summary>
+        public new void Close() => Dispatcher.Invoke(() => base.Close());
     }
 }
