@@ -22,6 +22,8 @@ namespace Synevan.Shared
 
         private readonly string name;
         private readonly IHandler handler;
+        // the handler runs on the thread that made this (the program's window thread)
+        private readonly SynchronizationContext context = SynchronizationContext.Current ?? new SynchronizationContext();
         private Mutex mutex;
         private Thread listener;
         private volatile bool disposed;
@@ -56,8 +58,12 @@ namespace Synevan.Shared
                     writer.WriteLine(arg);
                 reader.ReadLine();
             }
+            // this copy does not start: the program ends with no window shown
+            EndThisCopy();
             return false;
         }
+
+        private static void EndThisCopy() => System.Windows.Application.Current?.Shutdown();
 
         private void Listen()
         {
@@ -77,7 +83,7 @@ namespace Synevan.Shared
                         {
                             var file = reader.ReadLine();
                             if (!busy && File.Exists(file))
-                                handler.OpenFile(file);
+                                context.Send(_ => handler.OpenFile(file), null);
                         }
                         writer.WriteLine(reason ?? "");
                     }
