@@ -370,7 +370,7 @@ namespace WelviRel.GUI
             // Paste is enabled only while the geometry tab reports that something can be pasted.
             ContextPasteShapes.SetBinding(IsEnabledProperty, new Binding
             {
-                Source = this,
+                Source = GeometryTab,
                 Path = new PropertyPath(GeometryRibbonTab.CanPasteProperty)
             });
 
