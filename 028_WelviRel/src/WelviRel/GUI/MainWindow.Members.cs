@@ -117,10 +117,13 @@ namespace WelviRel.GUI
             UpdatePositionInStatus(point);
         }
 
-        /// <summary>A tool pane brought forward shows the selection anew</summary>
+        /// <summary>
+        /// A tool pane brought forward shows the selection anew; the pane's first pick, while the
+        /// window is shown (before the context knows it), finds nothing selected yet
+        /// </summary>
         private void ToolTab_OnIsActiveContentChanged(object sender, EventArgs e)
         {
-            if (sender is ManagedContent content && content.IsSelected && content.Content == ThePropertyTab)
+            if (IsLoaded && sender is ManagedContent content && content.IsSelected && content.Content == ThePropertyTab)
                 ThePropertyTab.UpdatePGSelectedObject();
         }
 
