@@ -109,7 +109,10 @@ namespace Synevan.GUI
             {
                 SynevanAppContext.Current.InitializeProjectUI();
                 foreach (var stage in project.Stages)
+                {
                     SynevanAppContext.Current.InitializeStageUI(stage, stage == project.Stages[0]);
+                    SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
+                }
             }
             project.IsModified = false;
             return project;

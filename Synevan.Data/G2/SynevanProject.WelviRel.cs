@@ -62,7 +62,8 @@ namespace Synevan.Data
         /// </summary>
         public void AddMaterial(Material material)
         {
-            Materials[Materials.Keys.DefaultIfEmpty(0).Max() + 1] = material;
+            material.ID = Materials.Keys.DefaultIfEmpty(0).Max() + 1;
+            Materials[material.ID] = material;
             MaterialCreated?.Invoke(material, EventArgs.Empty);
         }
 

@@ -109,6 +109,18 @@ namespace SolviVia.Tests.SynevanData
         }
 
         [Fact]
+        public void MaterialsAddedInTheProgramAreReadBackEach()
+        {
+            var project = new SynevanProject(false);
+            project.AddMaterial(new Material { Name = "Sand" });
+            project.AddMaterial(new Material { Name = "Rock" });
+
+            var read = Read(Save(project, false));
+
+            Assert.Equal(new[] { "Sand", "Rock" }, read.Materials.Values.Select(m => m.Name));
+        }
+
+        [Fact]
         public void ResultsAndTheirPresentationAreKeptOnlyWhenSaved()
         {
             var project = Project();

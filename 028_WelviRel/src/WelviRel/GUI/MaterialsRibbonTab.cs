@@ -19,6 +19,9 @@ namespace WelviRel.GUI
         {
             Header = Synevan.Localize.Resources.Apl.Rbn_Materials;
             Items.Add(materialsGroup);
+            var newMaterial = new RibbonButton { Label = "New" };
+            newMaterial.Click += (s, e) => SynevanProject.Current?.AddMaterial(new Material { Name = "Material " + (SynevanProject.Current.Materials.Count + 1), Parameters = new MaterialType() });
+            Items.Add(new RibbonGroup { Items = { newMaterial } });
         }
 
         /// <summary>A button for every material of the current project</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using System.Windows.Controls;
 using System.Windows.Controls.Ribbon;
 using System.Windows.Threading;
 using Synevan.Data;
@@ -32,6 +33,8 @@ namespace WelviRel.GUI
 
         public ResultAnimationControl ResultAnimation { get; } = new ResultAnimationControl();
 
+        private readonly ComboBox variables = new ComboBox { Width = 160 };
+
         public DispatcherTimer AnimationTimer { get; } = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(50) };
 
         /// <summary>Puts the deformation slider and the animation buttons on the tab and wires them to the canvas</summary>
@@ -40,7 +43,26 @@ namespace WelviRel.GUI
             var group = new RibbonGroup { Header = Synevan.Localize.Resources.Apl.Win_Results };
             group.Items.Add(DeformationSlider);
             group.Items.Add(ResultAnimation);
+            group.Items.Add(variables);
             Items.Add(group);
+
+            // the variables shown: those of the stage's results, by block and result set
+            variables.DropDownOpened += (s, a) =>
+            {
+                variables.Items.Clear();
+                foreach (var block in Stage.Result)
+                    foreach (var set in block.Value.ResultSets.Values)
+                        foreach (var variable in set.Variables)
+                            variables.Items.Add(new ComboBoxItem { Content = set.Name + ": " + variable.Value.Name, Tag = new ResultVariableRef(Stage.Result, block.Key, set.Name, variable.Key) });
+            };
+            variables.SelectionChanged += (s, a) =>
+            {
+                if (variables.SelectedItem is ComboBoxItem item)
+                {
+                    Stage.SelectedVariable = (ResultVariableRef)item.Tag;
+                    TheCanvas.Refresh(false, true);
+                }
+            };
 
             DeformationSlider.Deformation += (s, a) => TheCanvas.Refresh(false, true);
             ResultAnimation.Start += (s, a) => AnimationTimer.Start();

@@ -1,3 +1,4 @@
+using System.Linq;
 using Synevan.Data;
 using Synevan.GUI;
 using Synevan.Shapes;
@@ -39,8 +40,16 @@ namespace WelviRel.GUI
         {
             if (geometry)
                 InvalidateVisual();
-            if (results)
-                ResultRenderer.InvalidateVisual();
+            if (!results)
+                return;
+            // the variable shown: the stage's pick, else the first of its results
+            var selected = Stage?.SelectedVariable;
+            if (Stage != null && (selected == null || selected.Results != Stage.Result || selected.GetVariable() == null))
+                Stage.SelectedVariable = selected = Stage.Result.SelectMany(b => b.Value.ResultSets.Values.SelectMany(r => r.Variables.Keys
+                    .Select(v => new ResultVariableRef(Stage.Result, b.Key, r.Name, v)))).FirstOrDefault() ?? selected;
+            ResultRenderer.ResultSet = selected?.GetResultSet();
+            ResultRenderer.Variable = selected?.GetVariable();
+            ResultRenderer.InvalidateVisual();
         }
     }
 }
