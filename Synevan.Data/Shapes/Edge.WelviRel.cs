@@ -33,14 +33,16 @@ namespace Synevan.Shapes
         public double Radius => ((NodBgn != null ? NodBgn.Position : Points[1]) - Center).Length;
 
         /// <summary>
-        /// The angle (degrees) of the begin node seen from the centre; 0 for a full circle.
+        /// The angle (degrees, seen from the centre) the arc starts at when run counter-clockwise,
+        /// as DXF arcs are: that of its end node, the edge running clockwise; 0 for a full circle.
         /// </summary>
-        public double AngleBgn => NodBgn == null ? 0 : AngleTo(NodBgn.Position);
+        public double AngleBgn => NodEnd == null ? 0 : AngleTo(NodEnd.Position);
 
         /// <summary>
-        /// The angle (degrees) of the end node seen from the centre; 0 for a full circle.
+        /// The angle (degrees) the arc ends at run counter-clockwise: that of its begin node; 0
+        /// for a full circle.
         /// </summary>
-        public double AngleEnd => NodEnd == null ? 0 : AngleTo(NodEnd.Position);
+        public double AngleEnd => NodBgn == null ? 0 : AngleTo(NodBgn.Position);
 
         private double AngleTo(Point p)
         {

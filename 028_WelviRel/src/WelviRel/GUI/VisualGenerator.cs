@@ -86,7 +86,7 @@ namespace WelviRel.GUI
                 return new EllipseGeometry(C(edge.Center), r, r);
             // clockwise seen in the model (y up) is counter-clockwise in the canvas's own y-down
             // coordinates; the canvas is drawn flipped
-            double sweep = (edge.AngleBgn - edge.AngleEnd + 360.0) % 360.0;
+            double sweep = (edge.AngleEnd - edge.AngleBgn + 360.0) % 360.0;
             var figure = new PathFigure { StartPoint = C(edge.NodBgn.Position), IsClosed = false, IsFilled = false };
             figure.Segments.Add(new ArcSegment(C(edge.NodEnd.Position), new Size(r, r), 0, sweep > 180.0, SweepDirection.Counterclockwise, true));
             var geometry = new PathGeometry();
@@ -116,7 +116,7 @@ namespace WelviRel.GUI
                 if (edge.Type == EdgeType.Spline)
                 {
                     double r = edge.Radius * 1024.0;
-                    double sweep = (edge.AngleBgn - edge.AngleEnd + 360.0) % 360.0;
+                    double sweep = (edge.AngleEnd - edge.AngleBgn + 360.0) % 360.0;
                     figure.Segments.Add(new ArcSegment(C(to), new Size(r, r), 0, sweep > 180.0,
                         key.Forward ? SweepDirection.Counterclockwise : SweepDirection.Clockwise, true));
                 }
