@@ -26,9 +26,30 @@ namespace WelviRel.GUI
             ContextCancelEditing.Visibility = DuringEditing ? Visibility.Visible : Visibility.Collapsed;
             foreach (var item in new[] { ContextDeleteShapes, ContextCopyShapes, ContextMoveShapes, ContextScaleShapes, ContextRotateShapes })
                 item.IsEnabled = hasSelection;
-            // features are added and removed on the features tab
+            // features are added on the features tab; the selection's features are removed here
             ContextAddFeature.Visibility = Visibility.Collapsed;
-            ContextRemoveFeature.Visibility = Visibility.Collapsed;
+            ContextRemoveFeature.Items.Clear();
+            foreach (var type in SelectedObjects.SelectMany(s => s.Features.Keys).Distinct().ToList())
+            {
+                var item = new MenuItem { Header = type.Name };
+                item.Click += (s, a) => RemoveSelectedFeatures(type);
+                ContextRemoveFeature.Items.Add(item);
+            }
+            ContextRemoveFeature.Visibility = ContextRemoveFeature.Items.Count > 0 ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        /// <summary>Takes the features of the type off the selected shapes, as one undo step</summary>
+        private void RemoveSelectedFeatures(Type type)
+        {
+            var canvas = CurrentCanvas;
+            if (canvas == null)
+                return;
+            canvas.Stage.UndoEngine.StartSession();
+            foreach (var shape in SelectedObjects.Where(s => s.Features.ContainsKey(type)).ToList())
+                canvas.RemoveFeature(shape, shape.Features[type]);
+            canvas.Stage.ReevaluateMaxLoads(type);
+            canvas.UpdateLoadVisuals();
+            ThePropertyTab.UpdatePGSelectedObject();
         }
 
         /// <summary>The context menu opens only on a drawing canvas</summary>
