@@ -6,12 +6,22 @@ namespace Synevan.Data
     public partial class Stage : INotifyPropertyChanged
     {
         private ERunFlag runFlag;
+        private string name;
 
         public event PropertyChangedEventHandler PropertyChanged;
 
         public Guid GUID { get; set; } = Guid.NewGuid();
 
-        public string Name { get; set; }
+        public string Name
+        {
+            get { return name; }
+            set
+            {
+                if (name == value) return;
+                name = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Name)));
+            }
+        }
 
         public ERunFlag RunFlag
         {

@@ -20,7 +20,12 @@ namespace WelviRel.GUI
             Header = Synevan.Localize.Resources.Apl.Rbn_Materials;
             Items.Add(materialsGroup);
             var newMaterial = new RibbonButton { Label = "New" };
-            newMaterial.Click += (s, e) => SynevanProject.Current?.AddMaterial(new Material { Name = "Material " + (SynevanProject.Current.Materials.Count + 1), Parameters = new MaterialType() });
+            newMaterial.Click += (s, e) => SynevanProject.Current?.AddMaterial(new Material
+            {
+                Name = "Material " + (SynevanProject.Current.Materials.Count + 1),
+                MaterialColor = new ARGB(255, 192, 192, 192),
+                Parameters = new MaterialType()
+            });
             Items.Add(new RibbonGroup { Items = { newMaterial } });
         }
 
