@@ -96,7 +96,7 @@ namespace Synevan.GUI
             FrameworkElement editor;
             var template = Editor(p.PropertyType);
             if (template != null)
-                editor = new ContentControl { Content = p, ContentTemplate = template };
+                editor = new ContentControl { Content = p, ContentTemplate = template, Focusable = false };
             else if (p.IsReadOnly)
                 editor = new TextBlock { Text = p.Text };
             else if (p.StandardValues != null)
@@ -109,7 +109,7 @@ namespace Synevan.GUI
                 editor = new TextBox();
                 editor.SetBinding(TextBox.TextProperty, new Binding(nameof(SimpleProperty.Text)) { Source = p });
             }
-            var row = new DockPanel();
+            var row = new DockPanel { DataContext = p };
             var label = new TextBlock { Text = p.DisplayName, Width = 120 };
             DockPanel.SetDock(label, Dock.Left);
             row.Children.Add(label);

@@ -31,18 +31,19 @@ namespace Synevan.GUI
         /// </summary>
         public bool FocusSimpleProperty(string category, string name, bool expand)
         {
-            var shown = (Content as System.Windows.Controls.ItemsControl)?.ItemsSource?.OfType<CategorizedCollection>().ToList();
-            if (shown == null)
-                return false;
-            var owner = shown.FirstOrDefault(c => c.Category == category && c.Items.OfType<SimpleProperty>().Any(p => p.Name == name));
-            if (owner == null)
-                return false;
-            if (expand)
-                owner.Expanded = true;
-            var property = owner.Items.OfType<SimpleProperty>().First(p => p.Name == name);
-            UpdateLayout();
-            var editor = Find(this, property);
-            return editor != null && editor.Focus();
+            foreach (var expander in _items.Items.OfType<System.Windows.Controls.Expander>().Where(x => Equals(x.Header, category)))
+            {
+                var row = ((System.Windows.Controls.Panel)expander.Content).Children.OfType<FrameworkElement>()
+                    .FirstOrDefault(r => (r.DataContext as SimpleProperty)?.Name == name);
+                if (row == null)
+                    continue;
+                if (expand)
+                    expander.IsExpanded = true;
+                UpdateLayout();
+                var editor = Find(row, row.DataContext);
+                return editor != null && editor.Focus();
+            }
+            return false;
         }
 
         private static UIElement Find(DependencyObject parent, object dataContext)

@@ -113,6 +113,7 @@ namespace Synevan.GUI
                     SynevanAppContext.Current.InitializeStageUI(stage, stage == project.Stages[0]);
                     SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
                 }
+                ShowFilename(filename);
             }
             project.IsModified = false;
             return project;
@@ -156,7 +157,16 @@ namespace Synevan.GUI
                 return SaveAs();
             project.SaveProject(project.Filename, project.SaveResults == EYesNo.Yes, project.SaveLog == EYesNo.Yes, false, null);
             project.IsModified = false;
+            ShowFilename(project.Filename);
             return true;
+        }
+
+        /// <summary>The main window's title names the project's file in place of "[new]"</summary>
+        private static void ShowFilename(string filename)
+        {
+            var window = Application.Current?.MainWindow;
+            if (window != null)
+                window.Title = Path.GetFileName(filename) + " - " + SynevanAppContext.AppDisplayName + " v" + AppInfo.FileVersion;
         }
 
         private bool SaveAs()

@@ -43,7 +43,7 @@ namespace Synevan.GUI
             Content = panel;
         }
 
-        /// <summary>Raised when a stage is picked, inserted, copied, renamed or shown</summary>
+        /// <summary>Raised when a stage is picked, inserted (the first) or copied (from the last), rescheduled (SettingsChange) or shown</summary>
         public event EventHandler<NotifyStageChangedArgs> NotifyStageChanged;
 
         /// <summary>The stage manager's buttons</summary>
@@ -81,7 +81,7 @@ namespace Synevan.GUI
             project.IsModified = true;
             ListViewStages.Items.Refresh();
             SynevanAppContext.Current.InitializeStageUI(stage);
-            Notify(EStageChangedEvent.Insert, stage, last);
+            Notify(last == null ? EStageChangedEvent.Insert : EStageChangedEvent.Copy, stage, last);
             return stage;
         }
 
@@ -157,6 +157,7 @@ namespace Synevan.GUI
                 stage.Result.Clear();
                 UpdatePresentationState(stage);
                 SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
+                Notify(EStageChangedEvent.SettingsChange, stage, null);
             }
         }
 

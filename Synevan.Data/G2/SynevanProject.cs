@@ -45,12 +45,17 @@ namespace Synevan.Data
 
         /// <summary>
         /// A project; initialize gives it the settings of the ProjectSettings resource (a new
-        /// project), otherwise it starts empty, to be read.
+        /// project), with the drawing area its Boundaries attribute gives, otherwise it starts
+        /// empty, to be read.
         /// </summary>
         public SynevanProject(bool initialize)
         {
-            if (initialize)
-                Parameters = NewParameters(EXmlResource.ProjectSettings);
+            if (!initialize)
+                return;
+            Parameters = NewParameters(EXmlResource.ProjectSettings);
+            XDocument settings;
+            if (Resources != null && Resources.TryGetValue(EXmlResource.ProjectSettings, out settings) && settings.Root?.Attribute("Boundaries") != null)
+                Boundaries = Rect.Parse((string)settings.Root.Attribute("Boundaries"));
         }
 
         /// <summary>
