@@ -83,7 +83,7 @@ namespace Synevan.GUI
                 var rows = new StackPanel();
                 foreach (var i in c.Items)
                     rows.Children.Add(Row(i, states));
-                return new Expander { Header = name, Content = rows, IsExpanded = states == null || !states.TryGetValue(name, out var e) || e };
+                return new Expander { Header = name, Content = rows, IsExpanded = states != null && states.TryGetValue(name, out var e) ? e : c.Expanded };
             }
             if (item is ExpandableProperty x)
                 return Row(x.Collection, states);
