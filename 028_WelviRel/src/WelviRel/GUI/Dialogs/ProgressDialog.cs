@@ -1,14 +1,11 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Interop;
 using System.Windows.Media;
-using System.Windows.Media.Imaging;
 using Synevan.Analysis;
 using Synevan.Data;
-using Point = System.Windows.Point;
+using Synevan.Shared;
 
 namespace WelviRel.GUI
 {
@@ -90,18 +87,14 @@ namespace WelviRel.GUI
         {
             if (!icon.HasValue)
                 return null;
-            Icon system;
             switch (icon.Value)
             {
-                case EProgressIcon.Warning: system = SystemIcons.Warning; break;
-                case EProgressIcon.Exclam: system = SystemIcons.Exclamation; break;
+                case EProgressIcon.Warning:
+                case EProgressIcon.Exclam: return CustomMessageBox.WarningImage;
                 case EProgressIcon.Verbose:
-                case EProgressIcon.Information: system = SystemIcons.Information; break;
-                default: system = SystemIcons.Error; break;
+                case EProgressIcon.Information: return CustomMessageBox.InfoImage;
+                default: return CustomMessageBox.ErrorImage;
             }
-            var image = Imaging.CreateBitmapSourceFromHIcon(system.Handle, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
-            image.Freeze();
-            return image;
         }
 
         private void Refresh()
