@@ -7,7 +7,7 @@ namespace WelviRel.GUI
 {
     /// <summary>
     /// Picks the image shown under the canvas; OK with a file turns the canvas image on in the
-    /// screen settings. The scale is the image's pixels per length unit.
+    /// screen settings.
     /// </summary>
     public class LoadImageDialog : Window
     {
@@ -18,7 +18,6 @@ namespace WelviRel.GUI
             Title = Synevan.Localize.Resources.Apl.Rbn_LoadImage;
             Width = 400;
             Height = 200;
-            Scale = scale;
             var browse = new Button { Content = "...", Margin = new Thickness(4, 0, 0, 0) };
             browse.Click += (s, e) =>
             {
@@ -37,10 +36,5 @@ namespace WelviRel.GUI
                     SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage = !string.IsNullOrWhiteSpace(file.Text);
             };
         }
-
-        /// <summary>The image file chosen</summary>
-        public string FileName => file.Text;
-
-        public int Scale { get; }
     }
 }
