@@ -14,7 +14,6 @@ namespace WelviRel
     {
         public ExceptionDialog(Exception exception, AppContext context)
         {
-            Exception = exception;
             Title = context?.AppName ?? "Error";
             Width = 600;
             Height = 400;
@@ -22,7 +21,5 @@ namespace WelviRel
             fields.Children.Add(new TextBlock { Text = exception.Message, TextWrapping = TextWrapping.Wrap, Margin = new Thickness(0, 0, 0, 8) });
             fields.Children.Add(new TextBox { Text = exception.Dump(), IsReadOnly = true, TextWrapping = TextWrapping.NoWrap, HorizontalScrollBarVisibility = ScrollBarVisibility.Auto });
         }
-
-        public Exception Exception { get; }
     }
 }
