@@ -260,7 +260,7 @@ namespace SolviVia.GUI.Services
             Execute(DeleteInteriorTool.MakeCommand(Find(shape)));
         }
 
-        public C.Box[] GetBound(C.Shape[] shapes) => shapes.Select(i => Bound(Topo(i)).Convert()).ToArray();
+        public C.Box[] GetBound(C.Shape[] shapes) => shapes.Select(i => Topo(i).BoundingBox(true).Convert()).ToArray();
 
         public C.Shape[] Select(C.Box[] boxes, ShapeKind level, SelectionMode mode)
         {
@@ -272,7 +272,7 @@ namespace SolviVia.GUI.Services
                 .SelectMany(s => s.Topo.GetParts(kind).Select((p, i) => new { Shape = s, Part = p, Index = i + 1 }))
                 .Where(a =>
                 {
-                    var bound = Bound(a.Part);
+                    var bound = a.Part.BoundingBox(true);
                     return areas.Any(b => mode == SelectionMode.Full ? b.Enclose(bound) : !b.IsOut(bound));
                 })
                 .ToArray();
@@ -319,13 +319,6 @@ namespace SolviVia.GUI.Services
         private static Point3D At(Point3D origin, Point3D x, double a, Point3D y, double b)
         {
             return origin.Translate(x.X * a + y.X * b, x.Y * a + y.Y * b, x.Z * a + y.Z * b);
-        }
-
-        private static OCBnd_Box Bound(OCTopoDS_Shape topo)
-        {
-            var box = new OCBnd_Box();
-            OCBRepBndLib.Add(topo, box);
-            return box;
         }
 
         private static C.Shape ToContract(M.Geometry.Shape shape)
