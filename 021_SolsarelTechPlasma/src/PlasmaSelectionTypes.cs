@@ -68,25 +68,9 @@ namespace Solsarel.Tech.Plasma
 
     public class CutSetting
     {
-        public int Id { get; }
-        public string Name { get; }
-
-        public CutSetting(int id, string name)
-        {
-            Id = id;
-            Name = name;
-        }
     }
 
     public class ThcEdgeDetectSetting
     {
-        public int Id { get; }
-        public string Name { get; }
-
-        public ThcEdgeDetectSetting(int id, string name)
-        {
-            Id = id;
-            Name = name;
-        }
     }
 }

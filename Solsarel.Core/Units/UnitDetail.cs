@@ -5,13 +5,5 @@ namespace Solsarel.Core.Units
     /// </summary>
     public class UnitDetail
     {
-        public string Name { get; }
-        public double MillimetersPerUnit { get; }
-
-        public UnitDetail(string name, double millimetersPerUnit)
-        {
-            Name = name;
-            MillimetersPerUnit = millimetersPerUnit;
-        }
     }
 }

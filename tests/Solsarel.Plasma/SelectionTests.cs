@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DynamicData;
 using Newtonsoft.Json;
-using Solsarel.Core.Units;
 using Solsarel.Tech.Plasma;
 using Solsarel.Tech.Plasma.Gui.Selection;
 using Xunit;
@@ -34,7 +33,7 @@ namespace Solsarel.Plasma.Tests
             var state = new ConsumableSelectionState(
                 new Material(2, "Stainless steel"), new MaterialThicknessWrapper(6, "6 mm"),
                 new ConsumableGroupAlias(3, 1, "45A set", "u3", false, 12, 3000, group),
-                quality: new PlasmaQualityWrapper(2, "Fine"), units: new UnitDetail("mm", 1));
+                quality: new PlasmaQualityWrapper(2, "Fine"));
 
             var read = JsonConvert.DeserializeObject<ConsumableSelectionState>(JsonConvert.SerializeObject(state));
 
@@ -42,7 +41,6 @@ namespace Solsarel.Plasma.Tests
             Assert.Equal(6, read.ActiveThickness.Thickness);
             Assert.Equal("45A mild steel", read.ActiveConsumableGroup.AliasedGroup.Name);
             Assert.Equal("Fine", read.ActiveQuality.DisplayValue);
-            Assert.Equal("mm", read.ActiveLinearUnits.Name);
             Assert.Null(read.ActivePlasmaGas);
         }
     }
