@@ -64,23 +64,9 @@ namespace SOLSAREL.Models
     {
         public static CalclationParameters Default { get; } = new CalclationParameters();
 
-        /// <summary>
-        /// How wires are cut into points for the calculations made with these parameters.
-        /// </summary>
-        public SegmentationParams Segmentation { get; } = new SegmentationParams();
-
-        /// <summary>
-        /// A copy of Segmentation, so the caller may change it without changing these parameters.
-        /// </summary>
         public SegmentationParams MakeSegmentParam()
         {
-            var curved = Segmentation.ParamsForCurvedCurves;
-            var straight = Segmentation.ParamsForStraightCurves;
-            return new SegmentationParams
-            {
-                ParamsForCurvedCurves = new CurveSegmentationParams(curved.SegmentLength, curved.MinNrOfSegments, curved.MaxNrOfSegments),
-                ParamsForStraightCurves = new CurveSegmentationParams(straight.SegmentLength, straight.MinNrOfSegments, straight.MaxNrOfSegments)
-            };
+            return new SegmentationParams();
         }
     }
 }
