@@ -43,20 +43,16 @@ namespace Synevan.Analysis.G2
 
         /// <summary>
         /// Sets the first min values of each variable of the list at the node from the stored values
-        /// at the nodes of the simplex, weighted by the local coordinates xi (the first weight is
-        /// what the others leave to 1).
+        /// at the nodes of the simplex, weighted by the barycentric coordinates xi (one per node).
         /// </summary>
         private void GetVarValue(EFEDofType dof, int min, G2FENode nod, double[] xi, int[] nodes, Dictionary<string, double[]> Var,
             Dictionary<string, double[]> stored, Dictionary<string, int> varLst)
         {
-            double[] shp = new double[nodes.Length];
-            shp[0] = 1 - xi.Sum();
-            for (int I = 1; I < nodes.Length; I++) shp[I] = xi[I - 1];
             foreach (string var in varLst.Keys.Where(stored.ContainsKey))
                 for (int p = 0; p < min; p++)
                 {
                     double val = 0;
-                    for (int I = 0; I < nodes.Length; I++) val += shp[I] * stored[var][nodes[I] * min + p];
+                    for (int I = 0; I < nodes.Length; I++) val += xi[I] * stored[var][nodes[I] * min + p];
                     Var[var][nod.Str + p] = val;
                 }
         }

@@ -108,7 +108,7 @@ namespace Synevan.Analysis.G2
             internal readonly List<double[]> Points = new List<double[]>();
             private readonly Dictionary<long, int> index = new Dictionary<long, int>();
             internal double[][] TreePoints;
-            internal StoreTree Trees = new StoreTree();
+            internal SimplexTree Trees = new SimplexTree();
 
             /// <summary>The index of the point at crd, added when new.</summary>
             internal int PointOf(double[] crd)
@@ -120,45 +120,6 @@ namespace Synevan.Analysis.G2
                     Points.Add(crd);
                 }
                 return index[hash];
-            }
-        }
-
-        /// <summary>The simplices of a shape, searched for the one holding a point.</summary>
-        internal class StoreTree : List<TreeSimplex>
-        {
-            /// <summary>
-            /// The simplex holding pnt (or, when none does, the one whose centre is nearest), with
-            /// xi the local coordinates of pnt in it and dis the distance to its centre. The hint
-            /// is used when pnt lies on a simplex boundary: the simplex holding the hint wins.
-            /// </summary>
-            internal TreeSimplex FindSimplex(double[] pnt, ref double[] xi, double[][] points, ref double dis, object unused, double[] hnt)
-            {
-                TreeSimplex best = null;
-                foreach (TreeSimplex smp in this.Where(s => s.Nod.Length == 3))
-                {
-                    double[] lcl = Local(smp, points, hnt ?? pnt);
-                    double[] cnt = new double[2];
-                    foreach (int n in smp.Nod) { cnt[0] += points[n][0] / 3; cnt[1] += points[n][1] / 3; }
-                    double d = Math.Sqrt((cnt[0] - pnt[0]) * (cnt[0] - pnt[0]) + (cnt[1] - pnt[1]) * (cnt[1] - pnt[1]));
-                    bool inside = lcl[0] >= -1e-9 && lcl[1] >= -1e-9 && lcl[0] + lcl[1] <= 1 + 1e-9;
-                    if (inside || (best == null || d < dis) && dis != 0)
-                    {
-                        best = smp;
-                        xi = Local(smp, points, pnt);
-                        dis = inside ? 0 : d;
-                        if (inside) break;
-                    }
-                }
-                return best;
-            }
-
-            private static double[] Local(TreeSimplex smp, double[][] points, double[] p)
-            {
-                double[] a = points[smp.Nod[0]], b = points[smp.Nod[1]], c = points[smp.Nod[2]];
-                double det = (b[0] - a[0]) * (c[1] - a[1]) - (c[0] - a[0]) * (b[1] - a[1]);
-                double x = ((p[0] - a[0]) * (c[1] - a[1]) - (c[0] - a[0]) * (p[1] - a[1])) / det;
-                double y = ((b[0] - a[0]) * (p[1] - a[1]) - (p[0] - a[0]) * (b[1] - a[1])) / det;
-                return new[] { x, y };
             }
         }
     }
