@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using Synevan.Numeric;
 
 namespace Synevan.Shapes
 {
@@ -358,8 +359,8 @@ namespace Synevan.Shapes
             foreach (var edge in Edges.Where(e => !e.IsConnector && !e.IsCircle))
             {
                 var line = edge.Polyline.ToList();
-                Add(outgoing, edge.NodBgn, Angle(line[0], line[1]), new EdgeKey(edge, true));
-                Add(outgoing, edge.NodEnd, Angle(line[line.Count - 1], line[line.Count - 2]), new EdgeKey(edge, false));
+                Add(outgoing, edge.NodBgn, line[0].DirectionToPoint(line[1]), new EdgeKey(edge, true));
+                Add(outgoing, edge.NodEnd, line[line.Count - 1].DirectionToPoint(line[line.Count - 2]), new EdgeKey(edge, false));
             }
             foreach (var list in outgoing.Values)
                 list.Sort((a, b) => a.Key.CompareTo(b.Key));
@@ -436,8 +437,6 @@ namespace Synevan.Shapes
                 outgoing[node] = list = new List<KeyValuePair<double, EdgeKey>>();
             list.Add(new KeyValuePair<double, EdgeKey>(angle, key));
         }
-
-        private static double Angle(Point from, Point to) => Math.Atan2(to.Y - from.Y, to.X - from.X);
 
         private static List<Point> Run(IEnumerable<EdgeKey> keys)
         {
