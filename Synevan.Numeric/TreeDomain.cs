@@ -30,8 +30,9 @@ namespace Synevan.Numeric
     public class SimplexTree : List<TreeSimplex>
     {
         /// <summary>
-        /// The triangle holding pnt, or when none does the one whose centre is nearest; bar gets
-        /// the barycentric coordinates of pnt in it and dis the distance to its centre (0 inside).
+        /// The triangle holding pnt, or when none does the one whose centre is nearest (none when
+        /// dis comes in as 0: only a holding one then); bar gets the barycentric coordinates of pnt
+        /// in it and dis the distance to its centre (0 inside).
         /// The hint, when given, picks among the triangles holding pnt on their common side.
         /// </summary>
         public TreeSimplex FindSimplex(double[] pnt, ref double[] bar, double[][] points, ref double dis, object unused, double[] hnt)
@@ -51,7 +52,7 @@ namespace Synevan.Numeric
                 bool inside = x >= -1e-9 && y >= -1e-9 && x + y <= 1 + 1e-9;
                 double cx = (a[0] + b[0] + c[0]) / 3 - pnt[0], cy = (a[1] + b[1] + c[1]) / 3 - pnt[1];
                 double d = inside ? 0 : System.Math.Sqrt(cx * cx + cy * cy);
-                if (inside || d < dis)
+                if (inside || (best == null || d < dis) && dis != 0)
                 {
                     best = smp;
                     dis = d;
