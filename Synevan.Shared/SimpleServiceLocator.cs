@@ -13,6 +13,7 @@ namespace Synevan.Shared
         private readonly Dictionary<Type, Func<object>> _factories = new Dictionary<Type, Func<object>>();
         private readonly Dictionary<Type, object> _instances = new Dictionary<Type, object>();
         private readonly Dictionary<object, IServiceLocator> _children = new Dictionary<object, IServiceLocator>();
+        private IServiceLocator _noChild;
 
         public SimpleServiceLocator()
         {
@@ -59,12 +60,18 @@ namespace Synevan.Shared
             return (T)created;
         }
 
+        /// <summary>
+        /// Resolves from the child container of <paramref name="child"/>, made on first use; a null child
+        /// (no stage open, say) has one container of its own too.
+        /// </summary>
         public T Resolve<T>(object child)
         {
             IServiceLocator locator;
             lock (_children)
             {
-                if (!_children.TryGetValue(child, out locator))
+                if (child == null)
+                    locator = _noChild ?? (_noChild = CreateChild(null));
+                else if (!_children.TryGetValue(child, out locator))
                 {
                     locator = CreateChild(child);
                     _children[child] = locator;

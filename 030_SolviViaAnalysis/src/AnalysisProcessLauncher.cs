@@ -93,10 +93,11 @@ namespace SolviVia.Analysis
             }).ContinueWith(t =>
             {
                 // Hosting the pipe or starting the analysis program failed: the run ends and the
-                // user is told why.
+                // user is told why; the data service completes it, as the program would have.
                 _running = false;
                 _dialogSystem?.ShowError(Localizer.Tr("The analysis could not be started: {0}", t.Exception.GetBaseException().Message));
                 OnComplete?.Invoke(this);
+                _dataService.OnComplete();
             }, TaskContinuationOptions.OnlyOnFaulted);
         }
     }

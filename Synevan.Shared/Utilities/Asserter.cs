@@ -20,9 +20,10 @@ namespace Synevan.Shared.Utilities
                 throw new ArgumentNullException(nameof(value), message);
         }
 
+        /// <summary>A value that is there is of type T; null passes (NotNull checks that).</summary>
         public static void OfType<T>(object value)
         {
-            if (!(value is T))
+            if (value != null && !(value is T))
                 throw new InvalidCastException("Expected " + typeof(T).Name + " but got " + (value?.GetType().Name ?? "null"));
         }
 

@@ -1,9 +1,17 @@
 // Stand-in for the Xceed AvalonDock docking library (not served here): the layout model and the
-// manager SolviVia.GUI names, with only the members it calls; the manager is a plain Control.
+// manager SolviVia.GUI names, with only the members it calls. The manager presents its layout: a panel
+// lays its children side by side, a document pane or an anchorable pane is a tab control with a tab
+// for each content it holds (a content that is no element is shown through its data template), and
+// ActiveContent follows the selected document.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Markup;
 
 [assembly: XmlnsDefinition("http://schemas.xceed.com/wpf/xaml/avalondock", "Xceed.Wpf.AvalonDock")]
@@ -14,23 +22,108 @@ namespace Xceed.Wpf.AvalonDock
     using Xceed.Wpf.AvalonDock.Layout;
 
     [ContentProperty(nameof(Layout))]
-    public class DockingManager : Control
+    public class DockingManager : ContentControl
     {
         private object _activeContent;
+        private LayoutRoot _layout;
+        private readonly Dictionary<LayoutContent, TabItem> _tabs = new Dictionary<LayoutContent, TabItem>();
 
-        public LayoutRoot Layout { get; set; }
+        public LayoutRoot Layout
+        {
+            get => _layout;
+            set
+            {
+                _layout = value;
+                Content = Present(value?.RootPanel);
+            }
+        }
 
+        /// <summary>The content of the active document or pane; a layout content set here stands for its content.</summary>
         public object ActiveContent
         {
             get => _activeContent;
             set
             {
-                _activeContent = value;
+                var layout = value as LayoutContent ?? _tabs.Keys.FirstOrDefault(c => c.Content == value);
+                _activeContent = layout != null ? layout.Content : value;
+                if (layout != null) layout.IsSelected = true;
                 ActiveContentChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler ActiveContentChanged;
+
+        private UIElement Present(LayoutElement element)
+        {
+            switch (element)
+            {
+                case LayoutPanel panel:
+                    var grid = new Grid();
+                    foreach (var child in panel.Children)
+                    {
+                        var view = Present(child);
+                        var size = new GridLength(1, child is LayoutDocumentPane ? GridUnitType.Star : GridUnitType.Auto);
+                        if (panel.Orientation == Orientation.Horizontal)
+                        {
+                            Grid.SetColumn(view, grid.ColumnDefinitions.Count);
+                            grid.ColumnDefinitions.Add(new ColumnDefinition { Width = size });
+                        }
+                        else
+                        {
+                            Grid.SetRow(view, grid.RowDefinitions.Count);
+                            grid.RowDefinitions.Add(new RowDefinition { Height = size });
+                        }
+                        grid.Children.Add(view);
+                    }
+                    return grid;
+                case LayoutAnchorablePaneGroup group:
+                    var stack = new DockPanel { Width = 300 };
+                    foreach (var pane in group.Children) stack.Children.Add(Present(pane));
+                    return stack;
+                case LayoutDocumentPane documents:
+                    return PresentPane(documents.Children, true);
+                case LayoutAnchorablePane anchorables:
+                    return PresentPane(anchorables.Children, false);
+                default:
+                    return null;
+            }
+        }
+
+        private TabControl PresentPane<T>(ObservableCollection<T> contents, bool documents) where T : LayoutContent
+        {
+            var tabs = new TabControl();
+            foreach (var content in contents) tabs.Items.Add(Tab(content));
+            contents.CollectionChanged += (s, a) =>
+            {
+                if (a.Action == NotifyCollectionChangedAction.Reset) tabs.Items.Clear();
+                foreach (LayoutContent content in a.OldItems ?? new T[0]) tabs.Items.Remove(Tab(content));
+                var index = a.NewStartingIndex;
+                foreach (LayoutContent content in a.NewItems ?? new T[0]) tabs.Items.Insert(index++, Tab(content));
+            };
+            if (documents)
+                tabs.SelectionChanged += (s, a) =>
+                {
+                    if (a.OriginalSource == tabs && tabs.SelectedItem is TabItem tab && !Equals(tab.Tag, _activeContent))
+                        ActiveContent = tab.Tag;
+                };
+            return tabs;
+        }
+
+        private TabItem Tab(LayoutContent content)
+        {
+            if (_tabs.TryGetValue(content, out var tab)) return tab;
+            tab = new TabItem
+            {
+                Tag = content.Content,
+                // Each content keeps one element, so a document's view is made once, not at every selection.
+                Content = content.Content as UIElement ?? new ContentPresenter { Content = content.Content },
+            };
+            tab.SetBinding(HeaderedContentControl.HeaderProperty, new Binding(nameof(LayoutContent.Title)) { Source = content });
+            tab.SetBinding(TabItem.IsSelectedProperty, new Binding(nameof(LayoutContent.IsSelected)) { Source = content, Mode = BindingMode.TwoWay });
+            if (content is LayoutAnchorable)
+                tab.SetBinding(VisibilityProperty, new Binding(nameof(LayoutAnchorable.IsVisible)) { Source = content, Converter = new BooleanToVisibilityConverter() });
+            return _tabs[content] = tab;
+        }
     }
 }
 
@@ -73,15 +166,35 @@ namespace Xceed.Wpf.AvalonDock.Layout
     }
 
     [ContentProperty(nameof(Content))]
-    public abstract class LayoutContent : LayoutElement
+    public abstract class LayoutContent : LayoutElement, INotifyPropertyChanged
     {
+        private string _title;
+        private bool _isSelected;
+
         public object Content { get; set; }
 
-        public string Title { get; set; }
+        public string Title
+        {
+            get => _title;
+            set => Set(ref _title, value, nameof(Title));
+        }
 
         public bool CanClose { get; set; }
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get => _isSelected;
+            set => Set(ref _isSelected, value, nameof(IsSelected));
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void Set<T>(ref T field, T value, string name)
+        {
+            if (Equals(field, value)) return;
+            field = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
     }
 
     public class LayoutDocument : LayoutContent
@@ -90,7 +203,13 @@ namespace Xceed.Wpf.AvalonDock.Layout
 
     public class LayoutAnchorable : LayoutContent
     {
-        public bool IsVisible { get; private set; } = true;
+        private bool _isVisible = true;
+
+        public bool IsVisible
+        {
+            get => _isVisible;
+            private set => Set(ref _isVisible, value, nameof(IsVisible));
+        }
 
         public void Show()
         {

@@ -1,5 +1,7 @@
 // Stand-in for the Fluent.Ribbon control library (not served here): the controls SolviVia.GUI
-// names, each deriving from the nearest framework control, with only the members it calls.
+// names, each deriving from the nearest framework control, with only the members it calls. The ribbon
+// is a tab control that shows its application menu beside its tabs; a tab shows its groups, a group
+// its items, all as logical children, so data contexts and ancestor bindings reach them.
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -12,38 +14,81 @@ namespace Fluent
     }
 
     [ContentProperty(nameof(Tabs))]
-    public class Ribbon : Control
+    public class Ribbon : TabControl
     {
-        public ObservableCollection<RibbonTabItem> Tabs { get; } = new ObservableCollection<RibbonTabItem>();
+        private static readonly ControlTemplate RibbonTemplate = Parse<ControlTemplate>(
+            "<ControlTemplate TargetType='TabControl'><DockPanel>" +
+            "<DockPanel DockPanel.Dock='Top'><Menu x:Name='PART_ApplicationMenu' DockPanel.Dock='Left' VerticalAlignment='Center' />" +
+            "<TabPanel IsItemsHost='True' /></DockPanel>" +
+            "<Border BorderBrush='LightGray' BorderThickness='1'><ContentPresenter ContentSource='SelectedContent' /></Border>" +
+            "</DockPanel></ControlTemplate>");
+
+        public Ribbon()
+        {
+            Template = RibbonTemplate;
+        }
+
+        public ItemCollection Tabs => Items;
 
         public ObservableCollection<QuickAccessMenuItem> QuickAccessItems { get; } = new ObservableCollection<QuickAccessMenuItem>();
 
         public UIElement Menu { get; set; }
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            if (Menu != null && GetTemplateChild("PART_ApplicationMenu") is System.Windows.Controls.Menu host && !host.Items.Contains(Menu))
+                host.Items.Add(Menu);
+        }
+
+        internal static T Parse<T>(string xaml)
+        {
+            return (T)XamlReader.Parse(xaml.Replace("<ControlTemplate ",
+                "<ControlTemplate xmlns='http://schemas.microsoft.com/winfx/2006/xaml/presentation' xmlns:x='http://schemas.microsoft.com/winfx/2006/xaml' "));
+        }
     }
 
     [ContentProperty(nameof(Groups))]
-    public class RibbonTabItem : Control
+    public class RibbonTabItem : TabItem
     {
-        public ObservableCollection<RibbonGroupBox> Groups { get; } = new ObservableCollection<RibbonGroupBox>();
+        private readonly StackPanel _groups = new StackPanel { Orientation = Orientation.Horizontal };
 
-        public object Header { get; set; }
-
-        public static readonly DependencyProperty IsSelectedProperty =
-            DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(RibbonTabItem));
-
-        public bool IsSelected
+        public RibbonTabItem()
         {
-            get { return (bool)GetValue(IsSelectedProperty); }
-            set { SetValue(IsSelectedProperty, value); }
+            Content = _groups;
         }
+
+        public UIElementCollection Groups => _groups.Children;
     }
 
     public class RibbonGroupBox : HeaderedItemsControl
     {
+        private static readonly ControlTemplate GroupTemplate = Ribbon.Parse<ControlTemplate>(
+            "<ControlTemplate TargetType='HeaderedItemsControl'><GroupBox Header='{TemplateBinding Header}' Margin='2'>" +
+            "<StackPanel Orientation='Horizontal' IsItemsHost='True' /></GroupBox></ControlTemplate>");
+
+        public RibbonGroupBox()
+        {
+            Template = GroupTemplate;
+        }
     }
 
+    /// <summary>The ribbon's file menu: a top-level menu item whose items drop down in a scroll viewer.</summary>
     public class ApplicationMenu : System.Windows.Controls.MenuItem
     {
+        private static readonly ControlTemplate MenuTemplate = Ribbon.Parse<ControlTemplate>(
+            "<ControlTemplate TargetType='MenuItem'><Grid>" +
+            "<ContentPresenter ContentSource='Header' Margin='8,3' />" +
+            "<Popup Placement='Bottom' IsOpen='{Binding IsSubmenuOpen, RelativeSource={RelativeSource TemplatedParent}, Mode=TwoWay}'>" +
+            "<Border Background='White' BorderBrush='Gray' BorderThickness='1'>" +
+            "<ScrollViewer x:Name='PART_ScrollViewer'><ItemsPresenter /></ScrollViewer></Border></Popup>" +
+            "</Grid></ControlTemplate>");
+
+        public ApplicationMenu()
+        {
+            Template = MenuTemplate;
+            Header = "File";
+        }
     }
 
     public class MenuItem : System.Windows.Controls.MenuItem

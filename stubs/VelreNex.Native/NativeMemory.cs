@@ -1,5 +1,6 @@
 // Stand-in for the native side of VelreNex (no geometry kernel behind it): the native heap.
-// Alloc hands out zeroed blocks; Free releases only blocks that Alloc handed out.
+// Alloc hands out zeroed blocks; Free releases only blocks that Alloc handed out. NewObject puts a live
+// (zeroed) native object into a handle, for the natives whose result the wrappers' callers use unchecked.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -16,6 +17,11 @@ public static unsafe class NativeMemory
         for (ulong i = 0; i < size; i++) b[i] = 0;
         lock (blocks) blocks.Add(p);
         return (void*)p;
+    }
+
+    public static void NewObject(void* handle)
+    {
+        *(void**)handle = Alloc(8);
     }
 
     public static void Free(void* p)

@@ -19,7 +19,7 @@ namespace SolviVia.Tests.Analysis
     [Collection("Service hosts")]
     public class AnalysisProcessLauncherTests
     {
-        private static (bool Completed, List<string> Errors) Run(string pipeAddress)
+        private static (bool Completed, List<string> Errors, bool AnalysisComplete) Run(string pipeAddress)
         {
             var settings = new Settings
             {
@@ -31,13 +31,17 @@ namespace SolviVia.Tests.Analysis
                 ["output_plot"] = false,
             };
             var dialogs = new Dialogs();
-            var launcher = new AnalysisProcessLauncher(settings, null, new AnalysisDataService(null, null, null, null), dialogs);
+            var data = new AnalysisDataService(null, null, null, new global::Synevan.Shared.Trace.Tracer(null, null));
+            var launcher = new AnalysisProcessLauncher(settings, null, data, dialogs);
             var done = new ManualResetEventSlim();
+            var analysisComplete = new ManualResetEventSlim();
             launcher.OnComplete += s => done.Set();
+            // What the progress dialog and the remote service wait for.
+            data.OnAnalysisComplete += (s, a) => analysisComplete.Set();
             launcher.Start();
             var completed = done.Wait(120000);
             Assert.False(launcher.Running);
-            return (completed, dialogs.Errors);
+            return (completed, dialogs.Errors, analysisComplete.Wait(5000));
         }
 
         [Fact]
@@ -57,6 +61,7 @@ namespace SolviVia.Tests.Analysis
 
             Assert.True(r.Completed);
             Assert.StartsWith("The analysis could not be started:", Assert.Single(r.Errors));
+            Assert.True(r.AnalysisComplete);
         }
 
         private class Settings : Dictionary<string, object>, ISettingService

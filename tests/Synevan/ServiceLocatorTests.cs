@@ -17,5 +17,25 @@ namespace SolviVia.Tests.Synevan
             Assert.Same(first, locator.Resolve<object>("stage"));
             Assert.Equal(1, built);
         }
+
+        private class StageLocator : SimpleServiceLocator
+        {
+            protected override IServiceLocator CreateChild(object child)
+            {
+                var locator = new SimpleServiceLocator(this);
+                locator.Register(() => "tools of " + (child ?? "no stage"));
+                return locator;
+            }
+        }
+
+        [Fact]
+        public void NoStageResolvesFromAChildContainerOfItsOwn()
+        {
+            // As the keyboard controller resolves the active stage's tools after File -> Close.
+            var locator = new StageLocator();
+
+            Assert.Equal("tools of no stage", locator.Resolve<string>(null));
+            Assert.Equal("tools of Stage 1", locator.Resolve<string>("Stage 1"));
+        }
     }
 }

@@ -34,6 +34,16 @@ namespace SolviVia.GUI.Views
             {
                 if (IsVisible) Hide();
             };
+            // A new dimension or number is selected in its box, with the keyboard there, so typing
+            // replaces it.
+            _entry.RequestSelectAll = (s, a) =>
+            {
+                var box = DimensionBox.IsVisible ? DimensionBox : NumberBox;
+                if (!box.IsVisible) return;
+                Activate();
+                box.Focus();
+                box.SelectAll();
+            };
         }
 
         /// <summary>

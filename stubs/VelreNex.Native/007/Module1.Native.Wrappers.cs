@@ -1,6 +1,7 @@
 // Stand-in for the native side of VelreNex (no kernel behind it): the native functions behind the
 // part 007 wrapper members that the program calls. They do nothing and return the default value;
-// a result is written to nothing, so the caller gets the zeroed block it allocated.
+// a result is written to nothing, so the caller gets the zeroed block it allocated. A shape maker is
+// done, so the shapes a tool or the viewer's grid builds are (empty) shapes, not null.
 internal unsafe partial class Module1
 {
     internal static int BOPAlgo_Algo__ErrorStatus(void* self) { return default; }
@@ -51,7 +52,7 @@ internal unsafe partial class Module1
     internal static void BRepBuilderAPI_MakePolygon__Wire(void* self, void* result) { }
     internal static void BRepBuilderAPI_MakePolygon__ctor(void* self, void* a0, void* a1, void* a2, void* a3, bool a4) { }
     internal static void BRepBuilderAPI_MakeShape__Build(void* self) { }
-    internal static bool BRepBuilderAPI_MakeShape__IsDone(void* self) { return default; }
+    internal static bool BRepBuilderAPI_MakeShape__IsDone(void* self) { return true; }
     internal static void BRepBuilderAPI_MakeShape__Shape(void* self, void* result) { }
     internal static void BRepBuilderAPI_MakeSolid__Solid(void* self, void* result) { }
     internal static void BRepBuilderAPI_MakeSolid__ctor(void* self, void* a0) { }

@@ -1,10 +1,10 @@
 // The native functions that the Visualization (020) wrappers call: the native side's stand-in, no kernel
 // behind it. Allocation and release work (NativeMemory), the boolean, string and memcpy helpers convert for
-// real; every other function returns the default.
+// real; the view and what the 3-D viewer reads from it are live objects; every other function returns the default.
 internal partial class Module1
 {
     internal static unsafe void AIS_ColoredShape__ChangeSpecular(Handle_AIS_ColoredShape* p0, double p1) { }
-    internal static unsafe void AIS_ColoredShape__CustomAspects(Handle_AIS_ColoredShape* p0, Handle_AIS_Drawer* p1, TopoDS_Shape* p2) { }
+    internal static unsafe void AIS_ColoredShape__CustomAspects(Handle_AIS_ColoredShape* p0, Handle_AIS_Drawer* p1, TopoDS_Shape* p2) { NativeMemory.NewObject(p1); }
     internal static unsafe void AIS_ColoredShape__ctor(Handle_AIS_ColoredShape* p0, TopoDS_Shape* p1) { }
     internal static unsafe uint AIS_Drawer__HasDatumAspect(void* p0) { return default; }
     internal static unsafe uint AIS_Drawer__HasDimensionAspect(void* p0) { return default; }
@@ -55,7 +55,7 @@ internal partial class Module1
     internal static unsafe void AIS_InteractiveContext__Deactivate(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1) { }
     internal static unsafe void AIS_InteractiveContext__Deactivate(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, int p2) { }
     internal static unsafe void AIS_InteractiveContext__DeactivateStandardMode(Handle_AIS_InteractiveContext* p0, int p1) { }
-    internal static unsafe void AIS_InteractiveContext__DefaultDrawer(Handle_AIS_InteractiveContext* p0, Handle_AIS_Drawer* p1) { }
+    internal static unsafe void AIS_InteractiveContext__DefaultDrawer(Handle_AIS_InteractiveContext* p0, Handle_AIS_Drawer* p1) { NativeMemory.NewObject(p1); }
     internal static unsafe void AIS_InteractiveContext__DisableDrawHiddenLine(Handle_AIS_InteractiveContext* p0) { }
     internal static unsafe void AIS_InteractiveContext__Display(Handle_AIS_InteractiveContext* p0, Handle_AIS_InteractiveObject* p1, bool p2) { }
     internal static unsafe void AIS_InteractiveContext__DisplayedObjects(Handle_AIS_InteractiveContext* p0, AIS_ListOfInteractive* p1, bool p2) { }
@@ -194,7 +194,7 @@ internal partial class Module1
     internal static unsafe void V3d_AmbientLight__ctor(Handle_V3d_AmbientLight* p0, Handle_V3d_Viewer* p1, int p2) { }
     internal static unsafe void V3d_DirectionalLight__ctor(Handle_V3d_DirectionalLight* p0, Handle_V3d_Viewer* p1, int p2, int p3, bool p4) { }
     internal static unsafe void V3d_View__At(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
-    internal static unsafe void V3d_View__Camera(Handle_V3d_View* p0, Handle_Graphic3d_Camera* p1) { }
+    internal static unsafe void V3d_View__Camera(Handle_V3d_View* p0, Handle_Graphic3d_Camera* p1) { NativeMemory.NewObject(p1); }
     internal static unsafe void V3d_View__Convert(Handle_V3d_View* p0, int p1, int p2, ref double p3, ref double p4) { }
     internal static unsafe void V3d_View__Convert(Handle_V3d_View* p0, double p1, double p2, double p3, ref int p4, ref int p5) { }
     internal static unsafe void V3d_View__DoMapping(Handle_V3d_View* p0) { }
@@ -221,10 +221,10 @@ internal partial class Module1
     internal static unsafe bool V3d_View__ToPixMap(Handle_V3d_View* p0, Handle_Image_AlienPixMap* p1, int p2, int p3, int p4, bool p5) { return default; }
     internal static unsafe void V3d_View__Up(Handle_V3d_View* p0, ref double p1, ref double p2, ref double p3) { }
     internal static unsafe void V3d_View__Update(Handle_V3d_View* p0) { }
-    internal static unsafe void V3d_View__View(Handle_V3d_View* p0, Handle_Visual3d_View* p1) { }
+    internal static unsafe void V3d_View__View(Handle_V3d_View* p0, Handle_Visual3d_View* p1) { NativeMemory.NewObject(p1); }
     internal static unsafe bool V3d_Viewer__AddZLayer(Handle_V3d_Viewer* p0, ref int p1) { return default; }
-    internal static unsafe void V3d_Viewer__CreateView(Handle_V3d_Viewer* p0, Handle_V3d_View* p1) { }
-    internal static unsafe void V3d_Viewer__Grid(Handle_V3d_Viewer* p0, Handle_Aspect_Grid* p1) { }
+    internal static unsafe void V3d_Viewer__CreateView(Handle_V3d_Viewer* p0, Handle_V3d_View* p1) { NativeMemory.NewObject(p1); }
+    internal static unsafe void V3d_Viewer__Grid(Handle_V3d_Viewer* p0, Handle_Aspect_Grid* p1) { NativeMemory.NewObject(p1); }
     internal static unsafe void V3d_Viewer__RemoveZLayer(Handle_V3d_Viewer* p0, int p1) { }
     internal static unsafe void V3d_Viewer__SetDefaultLights(Handle_V3d_Viewer* p0) { }
     internal static unsafe void V3d_Viewer__SetDefaultTypeOfView(Handle_V3d_Viewer* p0, int p1) { }
@@ -244,7 +244,7 @@ internal partial class Module1
     internal static unsafe void Visual3d_Layer__SetTransparency(Handle_Visual3d_Layer* p0, float p1) { }
     internal static unsafe void Visual3d_Layer__SetViewport(Handle_Visual3d_Layer* p0, int p1, int p2) { }
     internal static unsafe void Visual3d_Layer__ctor(Handle_Visual3d_Layer* p0, Handle_Visual3d_ViewManager* p1, int p2, bool p3) { }
-    internal static unsafe void Visual3d_View__ViewManager(Handle_Visual3d_View* p0, Handle_Visual3d_ViewManager* p1) { }
+    internal static unsafe void Visual3d_View__ViewManager(Handle_Visual3d_View* p0, Handle_Visual3d_ViewManager* p1) { NativeMemory.NewObject(p1); }
     internal static unsafe bool WNT_Window__IsMapped(Handle_WNT_Window* p0) { return default; }
     internal static unsafe void WNT_Window__Map(Handle_WNT_Window* p0) { }
     internal static unsafe void WNT_Window__ctor(Handle_WNT_Window* p0, void* p1, int p2) { }
