@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using Synevan.Data;
 
 namespace Synevan.Analysis
 {
     /// <summary>
     /// Keeps what an analysis run reports in an AnalysisProgressState (log, solver log, message
-    /// lines) with its steps and stage name, sets the run flags reported for the stages ran, and
+    /// lines) with its steps and stage name, sets the run flags reported for the stages ran (on the
+    /// thread that made it, the window's), and
     /// tells its viewer through Changed. Plots and page switches have nothing to keep here.
     /// </summary>
     public class AnalysisProgressRecorder : IAnalysisProgress
@@ -18,6 +20,8 @@ namespace Synevan.Analysis
 
         /// <summary>The stages ran, whose run flags the run reports.</summary>
         public List<Stage> Stages { get; set; } = new List<Stage>();
+
+        private readonly SynchronizationContext context = SynchronizationContext.Current;
 
         public AnalysisProgressRecorder(AnalysisProgressState state)
         {
@@ -61,7 +65,10 @@ namespace Synevan.Analysis
         public void UpdateRunFlag(string stageID, ERunFlag runFlag)
         {
             var stage = Stages.Find(s => s.GUID.ToString() == stageID);
-            if (stage != null) stage.RunFlag = runFlag;
+            if (stage == null) return;
+            // the stage list and canvas follow the flag: it is set on the thread that made the recorder
+            if (context != null) context.Send(_ => stage.RunFlag = runFlag, null);
+            else stage.RunFlag = runFlag;
         }
 
         public void Terminate()

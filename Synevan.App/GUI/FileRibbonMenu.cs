@@ -111,7 +111,10 @@ namespace Synevan.GUI
                 foreach (var stage in project.Stages)
                 {
                     SynevanAppContext.Current.InitializeStageUI(stage, stage == project.Stages[0]);
-                    SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
+                    // the opened graph is drawn at once, as the bitmap render redraws a canvas
+                    var canvas = SynevanAppContext.Current.GetCanvas(stage);
+                    canvas?.GenerateVisualsForGraph(false);
+                    canvas?.Refresh(true, true);
                 }
                 ShowFilename(filename);
             }

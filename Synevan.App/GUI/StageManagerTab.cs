@@ -35,6 +35,16 @@ namespace Synevan.GUI
             view.Columns.Add(new GridViewColumn { Header = Shared.Localizer.Tr("Run"), DisplayMemberBinding = new Binding(nameof(Stage.RunFlag)) });
             ListViewStages = new ListView { View = view, SelectionMode = SelectionMode.Single };
             ListViewStages.SelectionChanged += ListViewStages_SelectionChanged;
+            // a click on the stage already picked picks it again (its pending analysis starts), which
+            // SelectionChanged does not tell
+            object pickedAtPress = null;
+            ListViewStages.PreviewMouseLeftButtonDown += (s, e) => pickedAtPress = ListViewStages.SelectedItem;
+            ListViewStages.PreviewMouseLeftButtonUp += (s, e) =>
+            {
+                var item = ItemsControl.ContainerFromElement(ListViewStages, (DependencyObject)e.OriginalSource) as ListViewItem;
+                if (item != null && pickedAtPress != null && item.Content == pickedAtPress && ListViewStages.SelectedItem == pickedAtPress)
+                    ListViewStages_SelectionChanged(s, null);
+            };
 
             var panel = new DockPanel();
             DockPanel.SetDock(StageMgrButtons, Dock.Top);
@@ -190,7 +200,11 @@ namespace Synevan.GUI
                 stage.IsLoaded = stage.Result.Count > 0;
                 UpdatePresentationState(stage);
                 SynevanAppContext.Current.UpdateCriticalResults(stage);
-                SynevanAppContext.Current.GetCanvas(stage)?.Refresh(false, true);
+                // the result view as a stage's canvas starts with (InitializeStageUI)
+                var canvas = SynevanAppContext.Current.GetCanvas(stage);
+                if (canvas != null)
+                    canvas.ResultView = stage.Result.Count > 0 ? SynevanCanvasBase.EResultView.Deformed : SynevanCanvasBase.EResultView.Undeformed;
+                canvas?.Refresh(false, true);
             }
             var last = project.Stages.FirstOrDefault(s => s.Name == lastStageName);
             if (last != null)

@@ -649,6 +649,8 @@ namespace WelviRel.GUI
             };
             f.ContextMenuOpening += ContextMenu_ContextMenuOpening;
             f.SetBinding(FrameworkElement.CursorProperty, cursorBinding);
+            // the grid shows while the geometry tab's grid toggle is on
+            f.TheGrid.SetBinding(CanvasGrid.ShowGridProperty, new Binding(nameof(GeometryRibbonTab.ShowGrid)) { Source = GeometryTab });
 
             sv.Content = f;
 

@@ -531,9 +531,11 @@ namespace WelviRel.GUI
         HorizontalAlignment = HorizontalAlignment.Left,
         VerticalAlignment = VerticalAlignment.Top
       };
+      var buttonTools = new object[] { ETool.Select, ETool.Zoom, null, ETool.Pan, null, null };
+      var buttonIndex = 0;
       foreach( RoutedEventHandler handler in new RoutedEventHandler[] { Tool_Click, Tool_Click, ZoomAll_Click, Tool_Click, ShowGrid_Click, ShowLoadLabels_Click } )
       {
-        var toolButton = new Button();
+        var toolButton = new Button { CommandParameter = buttonTools[buttonIndex++] };
         toolButton.Click += handler;
         FloatingToolbar.Children.Add( toolButton );
       }

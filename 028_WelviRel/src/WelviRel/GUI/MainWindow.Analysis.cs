@@ -34,10 +34,11 @@ namespace WelviRel.GUI
             worker.DoWork += (s, a) =>
             {
                 TheAnalysisRunner.Run(proc, progress, ProcessManager.Start);
-                TheAnalysisRunner.PostRunAnalysis();
             };
+            // completed on the window's thread: the results reach the stages and the stage list there
             worker.RunWorkerCompleted += (s, a) =>
             {
+                TheAnalysisRunner.PostRunAnalysis();
                 SynevanAppContext.Current.AnalysisRunning = false;
                 if (a.Error != null)
                     progress.WriteLine(EProgressPage.Messages, a.Error.Message, EProgressIcon.Error);
