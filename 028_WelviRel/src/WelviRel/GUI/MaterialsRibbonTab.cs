@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls.Ribbon;
 using System.Windows.Input;
 using Synevan.Data;
+using Synevan.App;
 using Synevan.GUI;
 
 namespace WelviRel.GUI
@@ -50,6 +51,8 @@ namespace WelviRel.GUI
                 if (e.LeftButton == MouseButtonState.Pressed)
                     DragDrop.DoDragDrop(button, new DataObject(typeof(Material), material), DragDropEffects.Copy);
             };
+            // a click shows the material in the property pane; dragging assigns it
+            button.Click += (s, e) => SynevanAppContext.Current.SelectObject(material, true);
             materialsGroup.Items.Add(button);
             UpdateMaterialButton(material);
         }
