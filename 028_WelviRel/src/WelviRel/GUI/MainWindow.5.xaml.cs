@@ -651,6 +651,8 @@ namespace WelviRel.GUI
             f.SetBinding(FrameworkElement.CursorProperty, cursorBinding);
             // the grid shows while the geometry tab's grid toggle is on
             f.TheGrid.SetBinding(CanvasGrid.ShowGridProperty, new Binding(nameof(GeometryRibbonTab.ShowGrid)) { Source = GeometryTab });
+            // and the loaded image while its image toggle is on
+            f.SetBinding(WelviRelCanvas.ShowImageProperty, new Binding(nameof(GeometryRibbonTab.ShowImage)) { Source = GeometryTab });
 
             sv.Content = f;
 

@@ -1,4 +1,7 @@
 using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
 using Synevan.Data;
 using Synevan.GUI;
 using Synevan.Shapes;
@@ -11,10 +14,28 @@ namespace WelviRel.GUI
     /// </summary>
     public partial class WelviRelCanvas : SynevanCanvasBase
     {
+        /// <summary>The image loaded to draw over (Load image), shown under every stage's graph while ShowImage</summary>
+        public static ImageSource CanvasImage { get; set; }
+
+        public static readonly DependencyProperty ShowImageProperty = DependencyProperty.Register(nameof(ShowImage), typeof(bool), typeof(WelviRelCanvas),
+            new PropertyMetadata(false, (o, a) => ((WelviRelCanvas)o).backgroundImage.Source = (bool)a.NewValue ? CanvasImage : null));
+
+        /// <summary>Shows CanvasImage; it is read anew each time this turns on</summary>
+        public bool ShowImage
+        {
+            get { return (bool)GetValue(ShowImageProperty); }
+            set { SetValue(ShowImageProperty, value); }
+        }
+
+        private readonly Image backgroundImage = new Image { Stretch = Stretch.Uniform, IsHitTestVisible = false };
+
         public WelviRelCanvas(double width, double height)
         {
             Width = width;
             Height = height;
+            backgroundImage.Width = width;
+            backgroundImage.Height = height;
+            Children.Add(backgroundImage);
             TheGrid = new CanvasGrid(this);
             Children.Add(TheGrid);
             ResultRenderer = new ResultRenderer();

@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media.Imaging;
 using Microsoft.Win32;
 using Synevan.App;
 
@@ -7,7 +8,7 @@ namespace WelviRel.GUI
 {
     /// <summary>
     /// Picks the image shown under the canvas; OK with a file turns the canvas image on in the
-    /// screen settings.
+    /// screen settings and loads it as the canvases' image.
     /// </summary>
     public class LoadImageDialog : Window
     {
@@ -32,8 +33,11 @@ namespace WelviRel.GUI
             DialogLayout.Fields(this).Children.Add(row);
             Closing += (s, e) =>
             {
-                if (DialogResult == true)
-                    SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage = !string.IsNullOrWhiteSpace(file.Text);
+                if (DialogResult != true)
+                    return;
+                SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage = !string.IsNullOrWhiteSpace(file.Text);
+                if (SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage)
+                    WelviRelCanvas.CanvasImage = new BitmapImage(new System.Uri(System.IO.Path.GetFullPath(file.Text)));
             };
         }
     }
