@@ -26,9 +26,20 @@ namespace Synevan.Parameters
         /// </summary>
         public object Tag { get; set; }
 
+        /// <summary>The name the row goes by, when not the origin's.</summary>
+        public string RowName { get; set; }
+
+        /// <summary>The type the row tells as its component's, when not the origin's.</summary>
+        public Type RowComponentType { get; set; }
+
+        /// <summary>Shown only, whatever the origin allows.</summary>
+        public bool ReadOnly { get; set; }
+
+        public override string Name => RowName ?? base.Name;
+        public override string DisplayName => RowName ?? base.DisplayName;
         public override string Category => _category;
-        public override Type ComponentType => _origin.ComponentType;
-        public override bool IsReadOnly => _origin.IsReadOnly;
+        public override Type ComponentType => RowComponentType ?? _origin.ComponentType;
+        public override bool IsReadOnly => ReadOnly || _origin.IsReadOnly;
         public override Type PropertyType => _origin.PropertyType;
         public override bool CanResetValue(object component) => _origin.CanResetValue(Instance);
         public override object GetValue(object component) => _origin.GetValue(Instance);

@@ -72,7 +72,8 @@ namespace Synevan.GUI
 
         /// <summary>
         /// A category as an expander of its rows; a property as its name and its editor: the
-        /// template registered for its type, a list of its standard values, or its text.
+        /// template registered for its type, a check box for a boolean, a list of its standard
+        /// values, or its text.
         /// </summary>
         private UIElement Row(PropertyGridItem item, CategoryStates states)
         {
@@ -99,6 +100,11 @@ namespace Synevan.GUI
                 editor = new ContentControl { Content = p, ContentTemplate = template, Focusable = false };
             else if (p.IsReadOnly)
                 editor = new TextBlock { Text = p.Text };
+            else if (p.PropertyType == typeof(bool))
+            {
+                editor = new CheckBox();
+                editor.SetBinding(ToggleButton.IsCheckedProperty, new Binding(nameof(SimpleProperty.Value)) { Source = p });
+            }
             else if (p.StandardValues != null)
             {
                 editor = new ComboBox { ItemsSource = p.StandardValues };

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Controls;
 using Synevan.App;
 using Synevan.Data;
+using Synevan.Shapes;
 
 namespace Synevan.GUI
 {
@@ -32,7 +33,8 @@ namespace Synevan.GUI
         }
 
         /// <summary>
-        /// Shows the current selection: nothing, the one selected shape, or all selected shapes
+        /// Shows the current selection: nothing, the one selected shape, or all selected shapes as
+        /// one combined shape (whose edits the main window applies to each of them)
         /// </summary>
         public void UpdatePGSelectedObject()
         {
@@ -42,7 +44,7 @@ namespace Synevan.GUI
             else if (selected.Count == 1)
                 SelectedObject = selected.First();
             else
-                SelectedObject = selected.ToArray();
+                SelectedObject = new CombinedShape(selected);
         }
     }
 }

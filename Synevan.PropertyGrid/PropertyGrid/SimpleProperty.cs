@@ -9,9 +9,13 @@ namespace Synevan.GUI.PropertyGrid
     /// </summary>
     public class SimpleProperty : PropertyGridItem
     {
+        /// <summary>
+        /// A row of the property of the component; a property of another object (a recategorized
+        /// property) belongs to that object.
+        /// </summary>
         public SimpleProperty(object component, PropertyDescriptor property)
         {
-            Component = component;
+            Component = (property as Synevan.Parameters.RecategorizedPropertyDescriptor)?.Instance ?? component;
             Property = property;
         }
 

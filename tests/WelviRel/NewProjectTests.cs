@@ -18,7 +18,7 @@ namespace SolviVia.Tests.WelviRel
             var resources = SynevanProject.Resources;
             try
             {
-                using (var stream = typeof(global::WelviRel.App).Assembly.GetManifestResourceStream("WelviRel.Resources.Data.ProjectSettings.xml"))
+                using (var stream = typeof(global::WelviRel.ProcessManager).Assembly.GetManifestResourceStream("WelviRel.Resources.Data.ProjectSettings.xml"))
                     SynevanProject.Resources = new Dictionary<EXmlResource, XDocument> { [EXmlResource.ProjectSettings] = XDocument.Load(stream) };
 
                 var project = new SynevanProject(true);
