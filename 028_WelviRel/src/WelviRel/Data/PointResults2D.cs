@@ -139,5 +139,50 @@ namespace WelviRel.Data
         public IEnumerator<KeyValuePair<string, List<PointResult>>> GetEnumerator() => sets.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        /// <summary>
+        /// The stage's shown variable along each result section (an edge with a ResultSection
+        /// feature): for each section, (distance along it, value) at the given number of evenly
+        /// spaced points, each value looked up as the point results are, in the face holding the
+        /// point; points with no value are left out. Empty when the stage shows no variable.
+        /// </summary>
+        public static List<List<Point>> AlongSections(Stage stage, int digits, int samples)
+        {
+            var series = new List<List<Point>>();
+            var variable = stage.SelectedVariable?.GetVariable();
+            if (variable == null)
+                return series;
+            var lookup = new PointResults2D(stage.Result, stage.SelectedVariable.GetBlockType(), digits);
+            foreach (var section in stage.Data.Edges.Where(e => e.ContainsFeature(typeof(ResultSection))))
+            {
+                var line = section.Polyline.ToArray();
+                var length = section.Length;
+                var points = new List<Point>();
+                for (int i = 0; i < samples; i++)
+                {
+                    var distance = samples > 1 ? length * i / (samples - 1) : 0;
+                    var position = At(line, distance);
+                    lookup.CalculateResults(position, stage.Data.Faces.FirstOrDefault(f => f.ContainsPoint(position, true)));
+                    var value = lookup.sets.TryGetValue(stage.SelectedVariable.ResultSetName, out var set) ? set.FirstOrDefault(r => r.Name == variable.Name)?.Value : null;
+                    if (value.HasValue)
+                        points.Add(new Point(distance, value.Value));
+                }
+                series.Add(points);
+            }
+            return series;
+        }
+
+        /// <summary>The point at the distance along the polyline</summary>
+        private static Point At(Point[] line, double distance)
+        {
+            for (int i = 1; i < line.Length; i++)
+            {
+                var step = (line[i] - line[i - 1]).Length;
+                if (distance <= step && step > 0)
+                    return line[i - 1] + (line[i] - line[i - 1]) * (distance / step);
+                distance -= step;
+            }
+            return line[line.Length - 1];
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Ribbon;
 using System.Windows.Threading;
+using Synevan.App;
 using Synevan.Data;
 using Synevan.GUI;
 
@@ -10,7 +11,8 @@ namespace WelviRel.GUI
 {
     /// <summary>
     /// The ribbon tab of one stage's results, shown on that stage's canvas: the deformation scale
-    /// and its animation, which sweeps the scale from zero to the slider's maximum and back
+    /// and its animation, which sweeps the scale from zero to the slider's maximum and back, the
+    /// variable shown, and the XY plot of that variable along the result sections
     /// </summary>
     public class ResultsRibbonTab : SynevanRibbonTab
     {
@@ -44,6 +46,10 @@ namespace WelviRel.GUI
             group.Items.Add(DeformationSlider);
             group.Items.Add(ResultAnimation);
             group.Items.Add(variables);
+            // the shown variable along the stage's result sections
+            var xyPlot = new RibbonButton { Label = Synevan.Shared.Localizer.Tr("XY plot") };
+            xyPlot.Click += (s, a) => SynevanAppContext.Current.OpenXYPlotDialog();
+            group.Items.Add(xyPlot);
             Items.Add(group);
 
             // the variables shown: those of the stage's results, by block and result set
