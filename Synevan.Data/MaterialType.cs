@@ -18,6 +18,10 @@ namespace Synevan.Data
 
         public EMaterialCategory MaterialCategory { get; set; }
 
+        /// <summary>A material of this type: its category, its name as type name and a copy of its parameters</summary>
+        public Material NewMaterial(string name) =>
+            new Material { Name = name, Category = MaterialCategory, MaterialTypeName = new MaterialTypeName(Name), Parameters = (MaterialType)Clone() };
+
         public static IEnumerable<MaterialType> ImportMaterialTypesFromXml(Stream stream)
         {
             var doc = new XmlDocument();

@@ -32,6 +32,8 @@ namespace Synevan.Descriptors
             var rows = new List<PropertyDescriptor>();
             foreach (PropertyDescriptor property in base.GetProperties(attributes))
             {
+                if (!property.IsBrowsable)
+                    continue;
                 if (_instance != null && property.PropertyType == typeof(Point))
                     rows.AddRange(PointTypeDescriptor.Coordinates(property.GetValue(_instance), property.Name, property.IsReadOnly));
                 else if (_instance != null && property.PropertyType == typeof(Rect))

@@ -15,6 +15,16 @@ namespace Synevan.Data
         }
 
         /// <summary>
+        /// Fixed or Multiplier, after the load's class. Setting it changes nothing on this load:
+        /// the window swaps the load for one of the other class, which takes over the values.
+        /// </summary>
+        public ELoadOption LoadOption
+        {
+            get { return GetType().Name.StartsWith("Fixed") ? ELoadOption.Fixed : ELoadOption.Multiplier; }
+            set { }
+        }
+
+        /// <summary>
         /// A load of the given type on the same shape, taking over the values of the members both
         /// types have
         /// </summary>
@@ -35,12 +45,26 @@ namespace Synevan.Data
     public abstract class ConcentratedLoad : Load
     {
         protected ConcentratedLoad(SynevanShape shape) : base(shape) { }
+
+        /// <summary>The force's components</summary>
+        public double X { get; set; }
+
+        public double Y { get; set; }
     }
 
     /// <summary>A load along an edge</summary>
     public abstract class DistributedLoad : Load
     {
         protected DistributedLoad(SynevanShape shape) : base(shape) { }
+
+        /// <summary>The load's components at the edge's begin node, changing linearly to those at its end</summary>
+        public double BeginX { get; set; }
+
+        public double BeginY { get; set; }
+
+        public double EndX { get; set; }
+
+        public double EndY { get; set; }
 
         /// <summary>The side of the edge the load acts on</summary>
         public EEdgeSide Side { get; set; }
@@ -50,6 +74,13 @@ namespace Synevan.Data
     public abstract class BodyLoad : Load
     {
         protected BodyLoad(SynevanShape shape) : base(shape) { }
+
+        /// <summary>The load's components, in BodyUnits</summary>
+        public double X { get; set; }
+
+        public double Y { get; set; }
+
+        public ELoadUnits BodyUnits { get; set; }
     }
 
     public class FixedConcentratedLoad : ConcentratedLoad

@@ -130,6 +130,7 @@ namespace Synevan.Data
             foreach (var pair in read)
                 foreach (var e in pair.Value.Elements("Feature"))
                     ReadFeature(pair.Key, e);
+            stage.ReevaluateMaxLoads();
             var results = element.Element("Results");
             if (results != null)
                 ReadResults(stage, results, shapes);

@@ -59,11 +59,15 @@ namespace Synevan.Data
         }
 
         /// <summary>
-        /// Parses the XML resources; a resource that is not well-formed XML throws.
+        /// Parses the XML resources, and fills the material type library from its resource; a
+        /// resource that is not well-formed XML throws.
         /// </summary>
         public static void InitializeResources()
         {
             Resources = XmlResources.ToDictionary(r => r.Key, r => XDocument.Load(new MemoryStream(r.Value)));
+            byte[] types;
+            if (XmlResources.TryGetValue(EXmlResource.MaterialTypes, out types))
+                MaterialType.MaterialTypeLibrary = MaterialType.ImportMaterialTypesFromXml(new MemoryStream(types)).ToArray();
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 
@@ -24,24 +25,28 @@ namespace Synevan.Shapes
         /// <summary>
         /// The centre of an arc edge: its first inner point.
         /// </summary>
+        [Browsable(false)]
         public Point Center => Points[0];
 
         /// <summary>
         /// The radius of an arc edge: the distance from the centre to its begin node, or to its
         /// second inner point when it is a full circle without nodes.
         /// </summary>
+        [Browsable(false)]
         public double Radius => ((NodBgn != null ? NodBgn.Position : Points[1]) - Center).Length;
 
         /// <summary>
         /// The angle (degrees, seen from the centre) the arc starts at when run counter-clockwise,
         /// as DXF arcs are: that of its end node, the edge running clockwise; 0 for a full circle.
         /// </summary>
+        [Browsable(false)]
         public double AngleBgn => NodEnd == null ? 0 : AngleTo(NodEnd.Position);
 
         /// <summary>
         /// The angle (degrees) the arc ends at run counter-clockwise: that of its begin node; 0
         /// for a full circle.
         /// </summary>
+        [Browsable(false)]
         public double AngleEnd => NodBgn == null ? 0 : AngleTo(NodBgn.Position);
 
         private double AngleTo(Point p)

@@ -50,7 +50,8 @@ namespace SolviVia.Tests.SynevanData
             g.Faces.Add(new Face(FaceType.Internal, new[] { new EdgeKey(g.Edges[0], true), new EdgeKey(g.Edges[1], true), new EdgeKey(g.Edges[2], false), new EdgeKey(g.Edges[3], true) }));
             g.Faces[0].Features[typeof(Solid)] = new Solid(g.Faces[0]) { Material = soil };
             g.Edges[2].Features[typeof(Plate)] = new Plate(g.Edges[2]) { Material = steel, InterfaceMinus = soil };
-            g.Edges[2].Features[typeof(MultiplierDistributedLoad)] = new MultiplierDistributedLoad(g.Edges[2]) { Side = EEdgeSide.RIGHT };
+            g.Edges[2].Features[typeof(MultiplierDistributedLoad)] = new MultiplierDistributedLoad(g.Edges[2]) { Side = EEdgeSide.RIGHT, BeginY = -10, EndY = -20 };
+            g.Edges[0].Features[typeof(ResultSection)] = new ResultSection(g.Edges[0]);
             g.Nodes[0].Features[typeof(PlateBC)] = new PlateBC(g.Nodes[0]);
             project.Stages.Add(stage);
             project.Stages.Add(new Stage { Name = "Check", AnalysisType = EAnalysisType.StrengthReduction, RunFlag = ERunFlag.DontRun });
@@ -104,7 +105,14 @@ namespace SolviVia.Tests.SynevanData
             Assert.Same(read.Materials[1], face.FeatureOfType<Solid>().Material);
             Assert.Same(read.Materials[2], arc.FeatureOfType<Plate>().Material);
             Assert.Same(read.Materials[1], arc.FeatureOfType<Plate>().InterfaceMinus);
-            Assert.Equal(EEdgeSide.RIGHT, arc.FeatureOfType<MultiplierDistributedLoad>().Side);
+            var load = arc.FeatureOfType<MultiplierDistributedLoad>();
+            Assert.Equal(new[] { -10.0, -20.0 }, new[] { load.BeginY, load.EndY });
+            Assert.Equal(EEdgeSide.RIGHT, load.Side);
+            Assert.Equal(ELoadOption.Multiplier, load.LoadOption);
+            Assert.Equal(20, stage.MaxLoads[typeof(MultiplierDistributedLoad)]);
+            Assert.True(g.Edges[0].ContainsFeature(typeof(ResultSection)));
+            // the Features tab lists the feature types of the assembly holding Load
+            Assert.Contains(typeof(ResultSection), typeof(Load).Assembly.GetTypes());
             Assert.True(g.Nodes[0].ContainsFeature(typeof(PlateBC)));
         }
 

@@ -37,5 +37,22 @@ namespace SolviVia.Tests.WelviRel
             Assert.Equal(new[] { new Point(0, 0), new Point(2, 0) }, data.Nodes.Select(n => n.Position).OrderBy(p => p.X));
             Assert.True(stage.UndoEngine.CanRedo);
         }
+
+        [Fact]
+        public void AnEdgeIsInvertedAndItsFeaturesCarriedOver()
+        {
+            var data = new Stage().Data;
+            var line = new Edge(EdgeType.Line, new Point(0, 0), new Point(2, 0), new List<Point>(), false);
+            data.Insert(line, false, false, false, true);
+            line.Features[typeof(ResultSection)] = new ResultSection(line);
+            var nodes = new List<SynevanShape> { line, line.NodBgn, line.NodEnd };
+
+            var update = data.InvertEdge(nodes, new List<SynevanShape>());
+
+            var turned = data.Edges.Single();
+            Assert.Equal(new Point(2, 0), turned.NodBgn.Position);
+            Assert.Equal(new Point(0, 0), turned.NodEnd.Position);
+            Assert.True(update.ReplaceFeatures[turned].ContainsKey(typeof(ResultSection)));
+        }
     }
 }

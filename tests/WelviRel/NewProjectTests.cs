@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Xml.Linq;
 using Synevan.Data;
 using Xunit;
@@ -7,7 +9,8 @@ namespace SolviVia.Tests.WelviRel
 {
     /// <summary>
     /// A new project takes its drawing area (Boundaries, the size its stages' canvases are made
-    /// with) from WelviRel's ProjectSettings resource
+    /// with) from WelviRel's ProjectSettings resource, and a new material its type and
+    /// parameters from the MaterialTypes resource
     /// </summary>
     [Collection("G2 project file")]
     public class NewProjectTests
@@ -28,6 +31,35 @@ namespace SolviVia.Tests.WelviRel
             finally
             {
                 SynevanProject.Resources = resources;
+            }
+        }
+
+        [Fact]
+        public void ANewMaterialHasTheParametersOfTheFirstMaterialTypeOfTheResource()
+        {
+            var resources = SynevanProject.XmlResources;
+            var parsed = SynevanProject.Resources;
+            var library = MaterialType.MaterialTypeLibrary;
+            try
+            {
+                using (var stream = typeof(global::WelviRel.ProcessManager).Assembly.GetManifestResourceStream("WelviRel.Resources.Data.MaterialTypes.xml"))
+                using (var bytes = new MemoryStream())
+                {
+                    stream.CopyTo(bytes);
+                    SynevanProject.XmlResources = new Dictionary<EXmlResource, byte[]> { [EXmlResource.MaterialTypes] = bytes.ToArray() };
+                }
+                SynevanProject.InitializeResources();
+
+                var material = MaterialType.MaterialTypeLibrary.First().NewMaterial("Material 1");
+
+                Assert.Equal(MaterialType.MaterialTypeLibrary.First().Name, material.MaterialTypeName.Name);
+                Assert.Equal(30, material.Parameters.GetValue<MaterialParameter>("Phi").ConstantValue);
+            }
+            finally
+            {
+                SynevanProject.XmlResources = resources;
+                SynevanProject.Resources = parsed;
+                MaterialType.MaterialTypeLibrary = library;
             }
         }
     }

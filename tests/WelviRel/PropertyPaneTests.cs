@@ -72,6 +72,37 @@ namespace SolviVia.Tests.WelviRel
         }
 
         [Fact]
+        public void ALineEdgesRowsReadWithoutTheArcMembers()
+        {
+            var line = square.Edges.First().Edge;
+            var rows = new SynevanShapeTypeDescriptor(Own(line), line).GetProperties().Cast<PropertyDescriptor>()
+                .Where(p => p.IsBrowsable).Select(p => new SimpleProperty(line, p)).ToList();
+
+            Assert.All(rows, r => Assert.NotNull(r.Text));
+            Assert.DoesNotContain(rows, r => r.Name == nameof(Edge.Radius));
+        }
+
+        [Fact]
+        public void ALoadsValueRowEditsItAndItsOptionRowNamesItsClassWhichAnotherLoadTakesTheValuesTo()
+        {
+            var node = square.Edges.First().Edge.NodBgn;
+            var load = new FixedConcentratedLoad(node);
+            node.Features[typeof(FixedConcentratedLoad)] = load;
+            var rows = new SynevanShapeTypeDescriptor(Own(node), node).GetProperties().Cast<PropertyDescriptor>()
+                .Select(p => new SimpleProperty(node, p)).Where(r => r.Component == load).ToList();
+
+            rows.Single(r => r.Name == nameof(ConcentratedLoad.Y)).Text = "-5";
+            var option = rows.Single(r => r.Name == nameof(Load.LoadOption));
+            var swapped = load.CloneAs(typeof(MultiplierConcentratedLoad));
+
+            Assert.Equal(-5, load.Y);
+            Assert.Equal(typeof(ELoadOption), option.PropertyType);
+            Assert.Equal(ELoadOption.Fixed, option.Value);
+            Assert.Equal(-5, ((ConcentratedLoad)swapped).Y);
+            Assert.Equal(ELoadOption.Multiplier, swapped.LoadOption);
+        }
+
+        [Fact]
         public void ANodesCoordinateRowTellsItsOldAndNewValueAndLeavesTheMoveToTheWindow()
         {
             var node = square.Edges.First().Edge.NodBgn;
@@ -90,11 +121,13 @@ namespace SolviVia.Tests.WelviRel
         }
 
         [Fact]
-        public void AMaterialShowsItsNameAndParametersAndAProjectItsParametersAsSynevanParameters()
+        public void AMaterialShowsItsNameColourAndParametersAndAProjectItsParametersAsSynevanParameters()
         {
             var material = new global::WelviRel.MaterialTypeDescriptor(Own(clay), clay);
             Assert.Equal(typeof(Material), Row(clay, material, global::Synevan.Localize.Resources.Dat.Nme_Name).ComponentType);
             Assert.Equal(typeof(MaterialType), Row(clay, material, "E").ComponentType);
+            Row(clay, material, global::Synevan.Localize.Resources.Dat.Nme_Color).Text = "#FF102030";
+            Assert.Equal(new ARGB(0xFF, 0x10, 0x20, 0x30), clay.MaterialColor);
 
             var project = new SynevanProject(false);
             project.Parameters.SetValue("Gravity", 9.81);

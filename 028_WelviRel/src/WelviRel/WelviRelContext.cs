@@ -79,13 +79,14 @@ namespace WelviRel
         public override void UpdatePGSelectedObject() => Main.ThePropertyTab.UpdatePGSelectedObject();
         public override void SelectObject(object obj, bool focus)
         {
-            Main.ThePropertyTab.SelectedObject = obj;
             // Focusing selects the Properties tab in its containing pane, which must be a
-            // Selector.
+            // Selector; the pane, brought forward, shows the canvas selection, so the object is
+            // put in it afterwards.
             if (focus)
             {
                 ((Selector)Main.PropertiesTab.ContainerPane).SelectedItem = Main.PropertiesTab;
             }
+            Main.ThePropertyTab.SelectedObject = obj;
         }
         public override void EscapeCurrentTool(SynevanCanvasBase canvas) => Main.EscapeCurrentTool((WelviRelCanvas)canvas);
         public override void UpdateAllMaterialBrushes() => Main.UpdateMaterialBrushForVisuals();

@@ -550,9 +550,7 @@ namespace WelviRel.GUI
       CriticalResults = new FormattedTextBlock();
       LicenseText = new TextBlock();
       var resultsPanel = new StackPanel { Orientation = Orientation.Horizontal };
-      resultsPanel.Children.Add( CursorEntry );
       resultsPanel.Children.Add( StatusResults );
-      resultsPanel.Children.Add( CriticalResults );
       resultsPanel.Children.Add( LicenseText );
 
       // language selection
@@ -577,6 +575,13 @@ namespace WelviRel.GUI
 
       var root = new Grid();
       root.Children.Add( layout );
+      // the entry box and the critical results lie over the window, placed by margins in window coordinates
+      foreach( var over in new FrameworkElement[] { CursorEntry, CriticalResults } )
+      {
+        over.HorizontalAlignment = HorizontalAlignment.Left;
+        over.VerticalAlignment = VerticalAlignment.Top;
+        root.Children.Add( over );
+      }
       root.Children.Add( popupLang );
       root.Children.Add( overlay );
       Content = root;

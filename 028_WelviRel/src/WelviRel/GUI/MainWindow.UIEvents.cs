@@ -508,6 +508,16 @@ namespace WelviRel.GUI
                     case ETool.Scale:
                     case ETool.Rotate:
                         ProcessEdit_MouseDown(canvas, position); break;
+                    case ETool.InvertEdgeDirection:
+                        // the edge clicked on is selected and inverted as a selection transform
+                        FindSnapPoint(position, out SynevanShape edge, canvas, false, true, false);
+                        if (edge is Edge)
+                        {
+                            SelectOneShape(edge, false, canvas);
+                            if (BeginSelectionTransform(canvas, position))
+                                PerformSelectionTransform(canvas, new Vector(), ETool.InvertEdgeDirection);
+                        }
+                        break;
                     default:
                         // Returning false leaves the event unhandled, so other handlers can still
                         // see it.

@@ -21,12 +21,16 @@ namespace WelviRel.GUI
             Header = Synevan.Localize.Resources.Apl.Rbn_Materials;
             Items.Add(materialsGroup);
             var newMaterial = new RibbonButton { Label = "New" };
-            newMaterial.Click += (s, e) => SynevanProject.Current?.AddMaterial(new Material
+            newMaterial.Click += (s, e) =>
             {
-                Name = "Material " + (SynevanProject.Current.Materials.Count + 1),
-                MaterialColor = new ARGB(255, 192, 192, 192),
-                Parameters = new MaterialType()
-            });
+                if (SynevanProject.Current == null)
+                    return;
+                // a new material starts as a copy of the first material type
+                var name = "Material " + (SynevanProject.Current.Materials.Count + 1);
+                var material = MaterialType.MaterialTypeLibrary.FirstOrDefault()?.NewMaterial(name) ?? new Material { Name = name, Parameters = new MaterialType() };
+                material.MaterialColor = new ARGB(255, 192, 192, 192);
+                SynevanProject.Current.AddMaterial(material);
+            };
             Items.Add(new RibbonGroup { Items = { newMaterial } });
         }
 

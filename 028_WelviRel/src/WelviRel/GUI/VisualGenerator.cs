@@ -25,9 +25,13 @@ namespace WelviRel.GUI
         /// <summary>The canvas's zoom (screen pixels per canvas unit)</summary>
         private readonly Func<double> scaledZoomFactor;
 
+        /// <summary>The stage drawn, whose MaxLoads scale the load arrows</summary>
+        private readonly Func<Stage> stage;
+
         public VisualGenerator(WelviRelCanvas canvas)
         {
             scaledZoomFactor = () => canvas.ScaledZoomFactor;
+            stage = () => canvas.Stage;
         }
 
         /// <summary>
@@ -162,6 +166,18 @@ namespace WelviRel.GUI
             return group;
         }
 
+        /// <summary>
+        /// A load's force (x, y) as an arrow (canvas units) that is the given length for the
+        /// largest load of its type in the stage (MaxLoads); without one, for this force
+        /// </summary>
+        private Vector LoadArrow(SynevanFeature load, double x, double y, double length)
+        {
+            double max;
+            if (stage() == null || !stage().MaxLoads.TryGetValue(load.GetType(), out max) || max <= 0)
+                max = Math.Max(Math.Abs(x), Math.Abs(y));
+            return max > 0 ? new Vector(x, y) * (length / max) : new Vector();
+        }
+
         /// <summary>An arrow from tail to head (canvas units) with a head of the given size</summary>
         private static void AddArrow(GeometryGroup group, Point tail, Point head, double size)
         {
@@ -211,29 +227,31 @@ namespace WelviRel.GUI
                 case FlowBC _:
                     visuals.Add(NewPath(GenerateEdgeGeometry(points), Settings.WaterTable, 3 * line));
                     return visuals;
-                case ConcentratedLoad _:
+                case ConcentratedLoad load:
                     var at = C(points[0]);
-                    AddArrow(group, at + new Vector(0, arrow), at, 8 * Pixel);
+                    AddArrow(group, at - LoadArrow(load, load.X, load.Y, arrow), at, 8 * Pixel);
                     break;
                 case DistributedLoad load:
-                    // arrows onto the loaded side of the edge, at its ends and between
+                    // an arrow onto each point of the edge, its force changing linearly along the
+                    // edge from the begin values to the end values, the tails joined
                     var pts = points.Select(C).ToList();
-                    var sign = load.Side == EEdgeSide.ShapeRight ? -1 : 1;
-                    for (int i = 0; i + 1 < pts.Count; i++)
+                    var along = new double[pts.Count];
+                    for (int i = 1; i < pts.Count; i++)
+                        along[i] = along[i - 1] + (pts[i] - pts[i - 1]).Length;
+                    Point? last = null;
+                    for (int i = 0; i < pts.Count; i++)
                     {
-                        var d = pts[i + 1] - pts[i];
-                        if (d.Length <= 0) continue;
-                        d.Normalize();
-                        var n = sign * new Vector(-d.Y, d.X) * arrow;
-                        AddArrow(group, pts[i] + n, pts[i], 6 * Pixel);
-                        if (i + 2 == pts.Count)
-                            AddArrow(group, pts[i + 1] + n, pts[i + 1], 6 * Pixel);
-                        group.Children.Add(new LineGeometry(pts[i] + n, pts[i + 1] + n));
+                        var t = along[pts.Count - 1] > 0 ? along[i] / along[pts.Count - 1] : 0;
+                        var tail = pts[i] - LoadArrow(load, load.BeginX + t * (load.EndX - load.BeginX), load.BeginY + t * (load.EndY - load.BeginY), arrow);
+                        AddArrow(group, tail, pts[i], 6 * Pixel);
+                        if (last != null)
+                            group.Children.Add(new LineGeometry(last.Value, tail));
+                        last = tail;
                     }
                     break;
-                case BodyLoad _:
+                case BodyLoad load:
                     var mid = C(mesh?.DeformedPoints[0] ?? shape.MidPoint);
-                    AddArrow(group, mid + new Vector(0, arrow), mid, 8 * Pixel);
+                    AddArrow(group, mid - LoadArrow(load, load.X, load.Y, arrow), mid, 8 * Pixel);
                     break;
                 case PlateBC _:
                     var p = C(points[0]);

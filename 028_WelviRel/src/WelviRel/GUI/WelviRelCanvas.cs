@@ -27,7 +27,9 @@ namespace WelviRel.GUI
             set { SetValue(ShowImageProperty, value); }
         }
 
-        private readonly Image backgroundImage = new Image { Stretch = Stretch.Uniform, IsHitTestVisible = false };
+        /// <summary>The image under the graph (below faces and edges), turned upright against the canvas's y-up flip</summary>
+        private readonly Image backgroundImage = new Image { Stretch = Stretch.Uniform, IsHitTestVisible = false,
+            RenderTransform = new ScaleTransform(1, -1), RenderTransformOrigin = new Point(0.5, 0.5) };
 
         public WelviRelCanvas(double width, double height)
         {
@@ -36,6 +38,7 @@ namespace WelviRel.GUI
             backgroundImage.Width = width;
             backgroundImage.Height = height;
             Children.Add(backgroundImage);
+            SetZIndex(backgroundImage, -3);
             TheGrid = new CanvasGrid(this);
             Children.Add(TheGrid);
             ResultRenderer = new ResultRenderer();

@@ -35,9 +35,22 @@ namespace WelviRel.GUI
             {
                 if (DialogResult != true)
                     return;
-                SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage = !string.IsNullOrWhiteSpace(file.Text);
-                if (SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage)
-                    WelviRelCanvas.CanvasImage = new BitmapImage(new System.Uri(System.IO.Path.GetFullPath(file.Text)));
+                BitmapImage image = null;
+                try
+                {
+                    if (!string.IsNullOrWhiteSpace(file.Text))
+                        image = new BitmapImage(new System.Uri(System.IO.Path.GetFullPath(file.Text)));
+                }
+                catch (System.Exception ex)
+                {
+                    // a path that names no image is said here, and the dialog stays open
+                    MessageBox.Show(this, ex.Message, Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+                    e.Cancel = true;
+                    return;
+                }
+                SynevanAppContext.Current.AppSettings.ScreenSettings.UseCanvasImage = image != null;
+                if (image != null)
+                    WelviRelCanvas.CanvasImage = image;
             };
         }
     }

@@ -1,6 +1,6 @@
 using Synevan.Shapes;
 
-namespace WelviRel.Data
+namespace Synevan.Data
 {
     /// <summary>
     /// A section of the model drawn along an edge, along which results are read and plotted
