@@ -36,7 +36,12 @@ namespace SolviVia.App {
 			ThemeSetup.Start();
 
 			var window = GuiFactory.CreateMainWindow(startupFile);
-			window.OnReady += (s, a) => _ready = true;
+			window.OnReady += (s, a) => {
+				_ready = true;
+				// the welcome window (File -> Welcome) shows at start while its "Show at start" box is on
+				if (Resolve<SolviVia.Common.Interfaces.ISettingService>().Get<bool>("ShowWelcome"))
+					Dispatcher.BeginInvoke(new Action(SolviVia.GUI.Views.G3Welcome.Show));
+			};
 			window.Show();
 		}
 

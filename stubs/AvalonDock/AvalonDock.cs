@@ -1,8 +1,8 @@
 // Stand-in for the Xceed AvalonDock docking library (not served here): the layout model and the
 // manager SolviVia.GUI names, with only the members it calls. The manager presents its layout: a panel
 // lays its children side by side, a document pane or an anchorable pane is a tab control with a tab
-// for each content it holds (a content that is no element is shown through its data template), and
-// ActiveContent follows the selected document.
+// for each content it holds (a content that is no element is shown through its data template; the
+// documents' in a LayoutDocumentPaneGroupControl), and ActiveContent follows the selected document.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -13,6 +13,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Markup;
+using Xceed.Wpf.AvalonDock.Controls;
 
 [assembly: XmlnsDefinition("http://schemas.xceed.com/wpf/xaml/avalondock", "Xceed.Wpf.AvalonDock")]
 [assembly: XmlnsDefinition("http://schemas.xceed.com/wpf/xaml/avalondock", "Xceed.Wpf.AvalonDock.Layout")]
@@ -81,7 +82,7 @@ namespace Xceed.Wpf.AvalonDock
                     foreach (var pane in group.Children) stack.Children.Add(Present(pane));
                     return stack;
                 case LayoutDocumentPane documents:
-                    return PresentPane(documents.Children, true);
+                    return new LayoutDocumentPaneGroupControl { Children = { PresentPane(documents.Children, true) } };
                 case LayoutAnchorablePane anchorables:
                     return PresentPane(anchorables.Children, false);
                 default:
@@ -121,7 +122,12 @@ namespace Xceed.Wpf.AvalonDock
             tab.SetBinding(HeaderedContentControl.HeaderProperty, new Binding(nameof(LayoutContent.Title)) { Source = content });
             tab.SetBinding(TabItem.IsSelectedProperty, new Binding(nameof(LayoutContent.IsSelected)) { Source = content, Mode = BindingMode.TwoWay });
             if (content is LayoutAnchorable)
-                tab.SetBinding(VisibilityProperty, new Binding(nameof(LayoutAnchorable.IsVisible)) { Source = content, Converter = new BooleanToVisibilityConverter() });
+            {
+                // a hidden pane hides its tab and its content
+                var visible = new Binding(nameof(LayoutAnchorable.IsVisible)) { Source = content, Converter = new BooleanToVisibilityConverter() };
+                tab.SetBinding(VisibilityProperty, visible);
+                BindingOperations.SetBinding((DependencyObject)tab.Content, VisibilityProperty, visible);
+            }
             return _tabs[content] = tab;
         }
     }
@@ -211,9 +217,11 @@ namespace Xceed.Wpf.AvalonDock.Layout
             private set => Set(ref _isVisible, value, nameof(IsVisible));
         }
 
+        /// <summary>Shows the pane and brings it forward</summary>
         public void Show()
         {
             IsVisible = true;
+            IsSelected = true;
         }
 
         public void Hide()

@@ -148,6 +148,20 @@ namespace Tests.SolviVia.GUI
             Assert.Equal(new[] { "Remote automation listens at " + host.Address }, dialogs.Shown);
         }
 
+        /// <summary>
+        /// The host is opened from a ribbon button, on the window's thread: the service's
+        /// operations are not bound to that thread's synchronization context, so a waiting
+        /// RunAnalysis holds neither the window nor the queries behind it.
+        /// </summary>
+        [Fact]
+        public void OperationsRunOffTheOpeningThreadsSynchronizationContext()
+        {
+            var behaviour = (System.ServiceModel.ServiceBehaviorAttribute)Attribute.GetCustomAttribute(
+                typeof(global::SolviVia.GUI.Services.RemoteService), typeof(System.ServiceModel.ServiceBehaviorAttribute));
+
+            Assert.False(behaviour.UseSynchronizationContext);
+        }
+
         private class Dialogs : IDialogSystem
         {
             public readonly System.Collections.Generic.List<string> Shown = new System.Collections.Generic.List<string>();

@@ -32,7 +32,7 @@ namespace SolviVia.GUI.Services
     /// IRemoteGUI, the project manager and the active stage's commands. One instance serves every
     /// client, so an analysis run can be queried while RunAnalysis waits for it.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
     public class RemoteService : IRemoteService
     {
         private readonly IRemoteGUI _gui;

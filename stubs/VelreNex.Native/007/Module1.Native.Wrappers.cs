@@ -1,7 +1,8 @@
 // Stand-in for the native side of VelreNex (no kernel behind it): the native functions behind the
 // part 007 wrapper members that the program calls. They do nothing and return the default value;
 // a result is written to nothing, so the caller gets the zeroed block it allocated. A shape maker is
-// done, so the shapes a tool or the viewer's grid builds are (empty) shapes, not null.
+// done, so the shapes a tool or the viewer's grid builds are (empty) shapes, not null; a compound is
+// explored into a live, empty sequence.
 internal unsafe partial class Module1
 {
     internal static int BOPAlgo_Algo__ErrorStatus(void* self) { return default; }
@@ -180,7 +181,7 @@ internal unsafe partial class Module1
     internal static void ShapeAnalysis_WireOrder__ctor(void* self, bool a0, double a1) { }
     internal static void ShapeBuild_ReShape__Apply(void* self, void* a0, int a1, void* result) { }
     internal static void ShapeBuild_ReShape__ctor(void* self) { }
-    internal static void ShapeExtend_Explorer__SeqFromCompound(void* self, void* a0, bool a1, void* result) { }
+    internal static void ShapeExtend_Explorer__SeqFromCompound(void* self, void* a0, bool a1, void* result) { NativeMemory.NewObject(result); }
     internal static void ShapeExtend_Explorer__ctor(void* self) { }
     internal static void ShapeFix_Root__SetMaxTolerance(void* self, double a0) { }
     internal static void ShapeFix_Root__SetMinTolerance(void* self, double a0) { }

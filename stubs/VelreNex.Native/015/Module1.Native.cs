@@ -1,6 +1,7 @@
 // Stand-in for the native side of VelreNex (no kernel behind it): the native functions this assembly
 // calls, declared from their call sites. Allocation natives hand out zeroed memory (NativeMemory.Alloc),
 // release natives free it (NativeMemory.Free); every other one does nothing and returns the default value.
+// Nothing adds to a bounding box here, so each is void, and a void box is out of every box (Bnd_Box__IsOut).
 internal unsafe partial class Module1
 {
     internal static void AddHandleReference(void* a0) { }
@@ -14,7 +15,7 @@ internal unsafe partial class Module1
     internal static void Bnd_Box__CornerMax(void* a0, void* a1) { }
     internal static void Bnd_Box__CornerMin(void* a0, void* a1) { }
     internal static void Bnd_Box__Get(void* a0, ref double a1, ref double a2, ref double a3, ref double a4, ref double a5, ref double a6) { }
-    internal static bool Bnd_Box__IsOut(void* a0, void* a1) { return default; }
+    internal static bool Bnd_Box__IsOut(void* a0, void* a1) { return true; }
     internal static void Bnd_Box__ctor(void* a0) { }
     internal static void Cxx_Handle_TColStd_DataMapNodeOfDataMapOfAsciiStringInteger_IncrementRefCounter(void* a0) { }
     internal static void Cxx_Handle_TColStd_DataMapNodeOfDataMapOfIntegerInteger_IncrementRefCounter(void* a0) { }

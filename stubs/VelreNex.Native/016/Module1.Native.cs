@@ -1,6 +1,7 @@
 // Stand-in for the native side of VelreNex (no kernel behind it): the native functions this assembly
 // calls, declared from their call sites. Allocation natives hand out zeroed memory (NativeMemory.Alloc),
 // release natives free it (NativeMemory.Free); every other one does nothing and returns the default value.
+// An arc maker hands back a live (empty) curve; a .brep file that exists is read, into an empty shape.
 internal static unsafe partial class Module1
 {
     internal static void* Allocate(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
@@ -16,7 +17,7 @@ internal static unsafe partial class Module1
     internal static void BRepTools_WireExplorer__Next(void* a0) { }
     internal static void BRepTools_WireExplorer__ctor(void* a0, void* a1) { }
     internal static sbyte* BRepTools__Dump_Stream(void* a0) { return default; }
-    internal static bool BRepTools__Read(void* a0, void* a1, void* a2) { return default; }
+    internal static bool BRepTools__Read(void* a0, void* a1, void* a2) { return System.IO.File.Exists(new string((sbyte*)a1)); }
     internal static void BRepTools__Read_Stream(void* a0, void* a1, void* a2) { }
     internal static void BRepTools__UVBounds(void* a0, ref double a1, ref double a2, ref double a3, ref double a4) { }
     internal static bool BRepTools__Write(void* a0, void* a1) { return default; }
@@ -59,7 +60,7 @@ internal static unsafe partial class Module1
     internal static void GCPnts_UniformDeflection__Value(void* a0, void* a1, int a2) { }
     internal static void GCPnts_UniformDeflection__ctor(void* a0, void* a1, double a2, bool a3) { }
     internal static void GCPnts_UniformDeflection__ctor(void* a0, void* a1, double a2, double a3, double a4, bool a5) { }
-    internal static void GC_MakeArcOfCircle__Value(void* a0, void* a1) { }
+    internal static void GC_MakeArcOfCircle__Value(void* a0, void* a1) { NativeMemory.NewObject(a1); }
     internal static void GC_MakeArcOfCircle__ctor(void* a0, void* a1, void* a2, void* a3) { }
     internal static void GC_MakeLine__Value(void* a0, void* a1) { }
     internal static void GC_MakeLine__ctor(void* a0, void* a1, void* a2) { }

@@ -1,12 +1,13 @@
 // Stand-in for the native side of VelreNex (no kernel behind it): the natives behind the part 017
-// wrapper members that BELTETRA.Utils calls. They do nothing and return the default value.
+// wrapper members that BELTETRA.Utils calls. They do nothing and return the default value; a reader
+// reads an existing file (done, 1) into an empty shape.
 internal unsafe partial class Module1
 {
     internal static void STEPControl_Writer__ctor(void* self) { }
     internal static int STEPControl_Writer__Transfer(void* self, void* a0, int a1, bool a2) { return default; }
     internal static int STEPControl_Writer__Write(void* self, sbyte* a0) { return default; }
     internal static void STEPControl_Reader__ctor(void* self) { }
-    internal static int XSControl_Reader__ReadFile(void* self, sbyte* a0) { return default; }
+    internal static int XSControl_Reader__ReadFile(void* self, sbyte* a0) { return System.IO.File.Exists(new string(a0)) ? 1 : 0; }
     internal static void XSControl_Reader__WS(void* self, void* result) { }
     internal static void XSControl_Reader__PrintCheckLoad(void* self, bool a0, int a1) { }
     internal static void XSControl_Reader__PrintCheckTransfer(void* self, bool a0, int a1) { }

@@ -1,0 +1,118 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using global::SolviVia.Common;
+using global::SolviVia.Common.Utils;
+using global::SolviVia.Drawing.Commands;
+using global::SolviVia.Drawing.Common;
+using global::SolviVia.Drawing.Controllers;
+using global::SolviVia.Drawing.Controls;
+using global::SolviVia.Drawing.Tools;
+using global::SolviVia.GUI.Services;
+using global::SolviVia.Model;
+using global::SolviVia.Model.Interfaces;
+using Synevan.Shared;
+using Xunit;
+
+namespace Tests.SolviVia.GUI
+{
+    /// <summary>
+    /// The modelling tools and the file import on the kernel stand-in, resolved from the program's
+    /// own container (G3Container) with a real 3-D viewer shown on a form (under Xvfb). The
+    /// coordinate entry box (a WPF view model that can't load under Mono) is replaced by the
+    /// clicks a tool is given, as its Click hands them on.
+    /// </summary>
+    [Collection("Service hosts")]
+    public class ModellingToolTests : IDisposable
+    {
+        private readonly Form _form = new Form();
+        private readonly SimpleServiceLocator _app;
+        private readonly Stage _stage;
+
+        public ModellingToolTests()
+        {
+            Ui.Instance = new InlineUi();
+            var type = typeof(global::SolviVia.App.App).Assembly.GetType("SolviVia.App.G3Container");
+            _app = (SimpleServiceLocator)Activator.CreateInstance(type, true);
+            var viewer = new Viewer3D { Dock = DockStyle.Fill };
+            _form.Controls.Add(viewer);
+            _form.Show();
+            Application.DoEvents();
+            _app.Register(() => viewer);
+            _app.Register<IInteractiveController>(() => new Clicks());
+            // the layers the program's presenter creates at boot (the presenter's result viewer needs WPF)
+            viewer.CreateZLayer("L0", "L1", "L2");
+            var projects = _app.Resolve<IProjectManager>();
+            projects.New();
+            _stage = projects.ActiveStage;
+        }
+
+        public void Dispose() => _form.Dispose();
+
+        private void Draw<T>(params Point3D[] clicks) where T : AbstractShapeCreator
+        {
+            var tool = _app.Resolve<ToolManager>(_stage).BeginTool<T>(true);
+            foreach (var p in clicks)
+                tool.SubmitPoint(p);
+        }
+
+        [Fact]
+        public void TwoBoxesAndAnArcAreAddedToTheStage()
+        {
+            Draw<BoxCreator>(new Point3D(0, 0, 0), new Point3D(1, 1, 0), new Point3D(1, 1, 1));
+            Draw<BoxCreator>(new Point3D(5, 0, 0), new Point3D(6, 1, 0), new Point3D(6, 1, 1));
+            Assert.Equal(2, _stage.Shapes.Count());
+
+            Draw<ArcCreator>(new Point3D(0, 0, 2), new Point3D(1, 1, 2), new Point3D(2, 0, 2));
+            Assert.Equal(3, _stage.Shapes.Count());
+            Assert.True(_app.Resolve<CommandContext>(_stage).CanUndo);
+        }
+
+        /// <summary>
+        /// A STEP file that exists is read (done) into an empty shape, whose parts (none) come back
+        /// as null, as SequenceToArray gives an empty sequence; a missing file is refused.
+        /// </summary>
+        [Fact]
+        public void AnExistingStepFileIsReadAndAMissingOneRefused()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".step");
+            File.WriteAllText(file, "a model of our own");
+            try
+            {
+                Assert.Null(new StepImporter().Read(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            Assert.Contains("Error reading step file", Assert.Throws<Exception>(() => new StepImporter().Read(file)).Message);
+        }
+
+        private class InlineUi : IUi
+        {
+            public void Run(Action action, bool sync = false) => action();
+        }
+
+        /// <summary>The interactive input as far as a tool reads and sets it</summary>
+        private class Clicks : IInteractiveController
+        {
+            public bool ManualPointOnly { get; set; }
+            public void Move(MouseEventData evt) { }
+            public void Start() => Active = true;
+            public void End() => Active = false;
+            public string Label1 { set { } }
+            public string Label2 { set { } }
+            public EventHandler<System.Drawing.Point> OnMove { get; set; }
+            public Point3D Point { get; set; }
+            public double Dimension { get; set; }
+            public int Number { get; set; }
+            public void Show() { }
+            public global::SolviVia.Model.Common.EventHandler<Point3D> OnSubmitPoint { get; set; }
+            public InteractiveMode Mode { get; set; }
+            public bool Active { get; private set; }
+            public void Update() { }
+            public void Hide() { }
+        }
+    }
+}
