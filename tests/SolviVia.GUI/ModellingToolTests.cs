@@ -70,23 +70,31 @@ namespace Tests.SolviVia.GUI
         }
 
         /// <summary>
-        /// A STEP file that exists is read (done) into an empty shape, whose parts (none) come back
-        /// as null, as SequenceToArray gives an empty sequence; a missing file is refused.
+        /// STEP and BREP files that exist are read (done) into an empty shape, whose parts (none) are
+        /// added as one step; a missing file is refused.
         /// </summary>
         [Fact]
-        public void AnExistingStepFileIsReadAndAMissingOneRefused()
+        public void StepAndBrepFilesAreImportedAndAMissingOneRefused()
         {
-            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".step");
-            File.WriteAllText(file, "a model of our own");
-            try
+            var import = _app.Resolve<FileImportService>();
+            var file = "";
+            foreach (var extension in new[] { ".step", ".brep" })
             {
-                Assert.Null(new StepImporter().Read(file));
+                file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
+                File.WriteAllText(file, "a model of our own");
+                try
+                {
+                    import.ImportFile(file);
+                }
+                finally
+                {
+                    File.Delete(file);
+                }
             }
-            finally
-            {
-                File.Delete(file);
-            }
-            Assert.Contains("Error reading step file", Assert.Throws<Exception>(() => new StepImporter().Read(file)).Message);
+
+            Assert.True(_app.Resolve<CommandContext>(_stage).CanUndo);
+            Assert.Empty(_stage.Shapes);
+            Assert.Contains("Error reading step file", Assert.Throws<Exception>(() => import.ImportFile(Path.ChangeExtension(file, ".step"))).Message);
         }
 
         private class InlineUi : IUi

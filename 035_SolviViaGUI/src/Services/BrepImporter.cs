@@ -64,7 +64,8 @@ namespace SolviVia.GUI.Services {
                     return faces;
 
                 case var compound when compound.IsCompound():
-                    return compound.AsCompound().ToArray();
+                    // an empty compound has no children (ToArray gives null for none)
+                    return compound.AsCompound().ToArray() ?? new OCTopoDS_Shape[0];
 
                 case var edge when edge.IsEdge():
                     return new OCTopoDS_Shape[] { edge };
