@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Synevan.Parameters;
 
 namespace Synevan.Data
@@ -16,7 +17,27 @@ namespace Synevan.Data
 
         public EMaterialCategory Category { get; set; }
 
-        public MaterialTypeName MaterialTypeName { get; set; }
+        private MaterialTypeName materialTypeName;
+
+        /// <summary>
+        /// The type's name. Changed to another type of the library, the material takes that type's
+        /// category and a copy of its parameters, as a new material of it does; the first name
+        /// given (as a material is made or read) leaves them as they are.
+        /// </summary>
+        public MaterialTypeName MaterialTypeName
+        {
+            get => materialTypeName;
+            set
+            {
+                var type = materialTypeName == null || materialTypeName.Name == value?.Name ? null
+                    : MaterialType.MaterialTypeLibrary.FirstOrDefault(t => t.Name == value?.Name);
+                materialTypeName = value;
+                if (type == null)
+                    return;
+                Category = type.MaterialCategory;
+                Parameters = (MaterialType)type.Clone();
+            }
+        }
 
         public MaterialType Parameters { get; set; }
 

@@ -16,5 +16,8 @@ namespace Synevan.App
 
         /// <summary>Display name</summary>
         public string Name { get; set; }
+
+        /// <summary>The language reads as its name (the language list shows the item itself)</summary>
+        public override string ToString() => Name;
     }
 }

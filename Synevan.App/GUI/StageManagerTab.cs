@@ -84,8 +84,7 @@ namespace Synevan.GUI
             {
                 stage.AnalysisType = last.AnalysisType;
                 stage.Dimensionality = last.Dimensionality;
-                var copy = last.Data.Copy(last.Data.Nodes.Cast<Shapes.SynevanShape>().Concat(last.Data.Edges).Concat(last.Data.Faces).ToList());
-                stage.Data.TakeOverFeatures(stage.Data.Paste(copy, new Vector()));
+                stage.CopyModel(last);
             }
             project.Stages.Add(stage);
             project.IsModified = true;
@@ -96,7 +95,7 @@ namespace Synevan.GUI
         }
 
         /// <summary>
-        /// Makes the stage the one picked in the list (without notifying)
+        /// Makes the stage the one picked in the list (without notifying) and shows its critical results
         /// </summary>
         public void SwitchStage(Stage stage)
         {
@@ -112,6 +111,7 @@ namespace Synevan.GUI
                 selecting = false;
             }
             UpdatePresentationState(stage);
+            SynevanAppContext.Current.UpdateCriticalResults(stage);
         }
 
         /// <summary>Picks the stage first shown for a project, with the tool engaged</summary>
@@ -220,6 +220,7 @@ namespace Synevan.GUI
             if (selecting || stage == null)
                 return;
             UpdatePresentationState(stage);
+            SynevanAppContext.Current.UpdateCriticalResults(stage);
             Notify(EStageChangedEvent.SelectionChange, stage, null);
             Notify(EStageChangedEvent.Shown, stage, null);
         }

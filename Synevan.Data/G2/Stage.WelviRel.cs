@@ -31,14 +31,16 @@ namespace Synevan.Data
         public Dictionary<Type, double> MaxLoads { get; } = new Dictionary<Type, double>();
 
         /// <summary>
-        /// Recomputes MaxLoads for the feature type, or for every load and flow condition type
-        /// when none is given
+        /// Recomputes MaxLoads for the feature type and the types beside it (a load's Fixed and
+        /// Multiplier classes, which a load option swap moves a load between), or for every load
+        /// and flow condition type when none is given
         /// </summary>
         public void ReevaluateMaxLoads(Type featureType = null)
         {
             var features = Data.Nodes.Cast<SynevanShape>().Concat(Data.Edges).Concat(Data.Faces)
                 .SelectMany(s => s.Features.Values).Where(f => f is Load || f is FlowBC).ToList();
-            var types = featureType != null ? new[] { featureType } : features.Select(f => f.GetType()).Concat(MaxLoads.Keys).Distinct().ToArray();
+            var types = features.Select(f => f.GetType()).Concat(MaxLoads.Keys).Distinct()
+                .Where(t => featureType == null || t == featureType || t.BaseType == featureType.BaseType).ToArray();
             foreach (var type in types)
             {
                 var max = features.Where(f => f.GetType() == type)
@@ -48,6 +50,14 @@ namespace Synevan.Data
                 if (max > 0) MaxLoads[type] = max;
                 else MaxLoads.Remove(type);
             }
+        }
+
+        /// <summary>Takes over a copy of the other stage's model, the shapes with their features, and its loads' maxima</summary>
+        public void CopyModel(Stage other)
+        {
+            var copy = other.Data.Copy(other.Data.Nodes.Cast<SynevanShape>().Concat(other.Data.Edges).Concat(other.Data.Faces).ToList());
+            Data.TakeOverFeatures(Data.Paste(copy, new System.Windows.Vector()));
+            ReevaluateMaxLoads();
         }
 
         /// <summary>

@@ -31,15 +31,20 @@ namespace Synevan.Data
             Changed();
         }
 
+        /// <summary>Closes the open session: changes pushed next are steps by themselves</summary>
+        public void EndSession() => session = null;
+
         /// <summary>
         /// Records a change already made: update done to target (a graph and its GraphUpdate, or
-        /// a feature and its FeatureUpdate)
+        /// a feature and its FeatureUpdate), in the open session, else as an undo step by itself
         /// </summary>
         public void PushMemento(object target, object update)
         {
-            if (session == null)
-                StartSession();
-            session.Add(new KeyValuePair<object, object>(target, update));
+            var memento = new KeyValuePair<object, object>(target, update);
+            if (session != null)
+                session.Add(memento);
+            else
+                undoSessions.Add(new List<KeyValuePair<object, object>> { memento });
             redoSessions.Clear();
             Changed();
         }

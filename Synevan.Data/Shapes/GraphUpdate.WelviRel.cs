@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Synevan.Shapes
 {
@@ -17,5 +18,18 @@ namespace Synevan.Shapes
         public List<Edge> oldEdges { get; } = new List<Edge>();
 
         public List<Face> oldFaces { get; } = new List<Face>();
+
+        /// <summary>
+        /// The shapes to draw anew after the change: the new edges and nodes, the nodes on the new
+        /// edges and the edges met there (a selection transform hid these, though the change may keep them)
+        /// </summary>
+        public IEnumerable<SynevanShape> ShapesToRedraw
+        {
+            get
+            {
+                var nodes = newEdges.SelectMany(e => e.GetNodes().Keys).Concat(newNodes).Distinct().ToList();
+                return newEdges.Cast<SynevanShape>().Concat(nodes).Concat(nodes.SelectMany(n => n.Edges.Select(k => k.Edge))).Distinct();
+            }
+        }
     }
 }

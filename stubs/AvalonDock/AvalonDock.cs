@@ -168,6 +168,14 @@ namespace Xceed.Wpf.AvalonDock.Layout
     [ContentProperty(nameof(Children))]
     public class LayoutAnchorablePane : LayoutElement
     {
+        public LayoutAnchorablePane()
+        {
+            Children.CollectionChanged += (s, a) =>
+            {
+                foreach (LayoutAnchorable anchorable in a.NewItems ?? new LayoutAnchorable[0]) anchorable.Parent = this;
+            };
+        }
+
         public ObservableCollection<LayoutAnchorable> Children { get; } = new ObservableCollection<LayoutAnchorable>();
     }
 
@@ -224,9 +232,19 @@ namespace Xceed.Wpf.AvalonDock.Layout
             IsSelected = true;
         }
 
+        /// <summary>The pane that holds it</summary>
+        public LayoutAnchorablePane Parent { get; internal set; }
+
+        /// <summary>Hides the pane; when it was selected, its pane's next visible one is brought forward</summary>
         public void Hide()
         {
             IsVisible = false;
+            if (!IsSelected || Parent == null) return;
+            var others = Parent.Children.SkipWhile(c => c != this).Concat(Parent.Children.TakeWhile(c => c != this));
+            var next = others.FirstOrDefault(c => c.IsVisible);
+            if (next == null) return;
+            IsSelected = false;
+            next.IsSelected = true;
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Fluent.Ribbon control library (not served here): the controls SolviVia.GUI
 // names, each deriving from the nearest framework control, with only the members it calls. The ribbon
-// is a tab control that shows its application menu beside its tabs; a tab shows its groups, a group
+// is a tab control that shows its application menu and its tool bar items beside its tabs; a tab shows its groups, a group
 // its items, all as logical children, so data contexts and ancestor bindings reach them.
 using System.Collections.ObjectModel;
 using System.Windows;
@@ -19,6 +19,7 @@ namespace Fluent
         private static readonly ControlTemplate RibbonTemplate = Parse<ControlTemplate>(
             "<ControlTemplate TargetType='TabControl'><DockPanel>" +
             "<DockPanel DockPanel.Dock='Top'><Menu x:Name='PART_ApplicationMenu' DockPanel.Dock='Left' VerticalAlignment='Center' />" +
+            "<ItemsControl x:Name='PART_ToolBar' DockPanel.Dock='Right' VerticalAlignment='Center' />" +
             "<TabPanel IsItemsHost='True' /></DockPanel>" +
             "<Border BorderBrush='LightGray' BorderThickness='1'><ContentPresenter ContentSource='SelectedContent' /></Border>" +
             "</DockPanel></ControlTemplate>");
@@ -34,11 +35,16 @@ namespace Fluent
 
         public UIElement Menu { get; set; }
 
+        /// <summary>The items shown on the right of the tab headers</summary>
+        public ObservableCollection<UIElement> ToolBarItems { get; } = new ObservableCollection<UIElement>();
+
         public override void OnApplyTemplate()
         {
             base.OnApplyTemplate();
             if (Menu != null && GetTemplateChild("PART_ApplicationMenu") is System.Windows.Controls.Menu host && !host.Items.Contains(Menu))
                 host.Items.Add(Menu);
+            if (GetTemplateChild("PART_ToolBar") is ItemsControl bar && bar.Items.IsEmpty)
+                foreach (var item in ToolBarItems) bar.Items.Add(item);
         }
 
         internal static T Parse<T>(string xaml)

@@ -70,31 +70,35 @@ namespace Tests.SolviVia.GUI
         }
 
         /// <summary>
-        /// STEP and BREP files that exist are read (done) into an empty shape, whose parts (none) are
-        /// added as one step; a missing file is refused.
+        /// File -> Export writes the stage (empty shapes on the kernel stand-in) to a .brep file that
+        /// File -> Import reads back as one step; a STEP file that exists is read too, a missing one refused.
         /// </summary>
         [Fact]
-        public void StepAndBrepFilesAreImportedAndAMissingOneRefused()
+        public void AnExportedFileIsImportedBackAndAMissingOneRefused()
         {
             var import = _app.Resolve<FileImportService>();
-            var file = "";
-            foreach (var extension in new[] { ".step", ".brep" })
+            var commands = _app.Resolve<CommandContext>(_stage);
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            File.WriteAllText(file + ".step", "a model of our own");
+            try
             {
-                file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
-                File.WriteAllText(file, "a model of our own");
-                try
-                {
-                    import.ImportFile(file);
-                }
-                finally
-                {
-                    File.Delete(file);
-                }
+                import.ExportFile(file + ".brep");
+                Assert.False(commands.CanUndo);
+                import.ImportFile(file + ".brep");
+                Assert.True(commands.CanUndo);
+                commands.TryUndo();
+                Assert.False(commands.CanUndo);
+                import.ImportFile(file + ".step");
+                Assert.True(commands.CanUndo);
+            }
+            finally
+            {
+                File.Delete(file + ".step");
+                File.Delete(file + ".brep");
             }
 
-            Assert.True(_app.Resolve<CommandContext>(_stage).CanUndo);
             Assert.Empty(_stage.Shapes);
-            Assert.Contains("Error reading step file", Assert.Throws<Exception>(() => import.ImportFile(Path.ChangeExtension(file, ".step"))).Message);
+            Assert.Contains("Error reading step file", Assert.Throws<Exception>(() => import.ImportFile(file + ".step")).Message);
         }
 
         private class InlineUi : IUi

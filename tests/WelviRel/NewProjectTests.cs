@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Synevan.Data;
+using Synevan.GUI.PropertyGrid;
 using Xunit;
 
 namespace SolviVia.Tests.WelviRel
@@ -10,7 +12,7 @@ namespace SolviVia.Tests.WelviRel
     /// <summary>
     /// A new project takes its drawing area (Boundaries, the size its stages' canvases are made
     /// with) from WelviRel's ProjectSettings resource, and a new material its type and
-    /// parameters from the MaterialTypes resource
+    /// parameters from the MaterialTypes resource, as a material does whose type is changed
     /// </summary>
     [Collection("G2 project file")]
     public class NewProjectTests
@@ -35,7 +37,7 @@ namespace SolviVia.Tests.WelviRel
         }
 
         [Fact]
-        public void ANewMaterialHasTheParametersOfTheFirstMaterialTypeOfTheResource()
+        public void ANewMaterialHasTheFirstTypesParametersAndThoseOfATypeSetInItsPane()
         {
             var resources = SynevanProject.XmlResources;
             var parsed = SynevanProject.Resources;
@@ -54,6 +56,20 @@ namespace SolviVia.Tests.WelviRel
 
                 Assert.Equal(MaterialType.MaterialTypeLibrary.First().Name, material.MaterialTypeName.Name);
                 Assert.Equal(30, material.Parameters.GetValue<MaterialParameter>("Phi").ConstantValue);
+
+                // the type row edited as the type list sets it, then saved in a .g2x and read back
+                var typeRow = new global::WelviRel.MaterialTypeDescriptor(TypeDescriptor.GetProvider(material).GetTypeDescriptor(material), material)
+                    .GetProperties().Cast<PropertyDescriptor>().Single(p => p.PropertyType == typeof(MaterialTypeName));
+                new SimpleProperty(material, typeRow).Value = new MaterialTypeName("Rigid");
+                var project = new SynevanProject(false);
+                project.AddMaterial(material);
+                var file = new StringWriter();
+                project.SaveProject(file, false, false, false, null);
+                var read = SolviVia.Tests.SynevanData.G2ProjectFileTests.Read(file.ToString()).Materials.Values.Single();
+
+                Assert.Equal("Rigid", read.MaterialTypeName.Name);
+                Assert.Equal(20, read.Parameters.GetValue<MaterialParameter>("Gamma", null).ConstantValue);
+                Assert.Null(read.Parameters.GetValue<MaterialParameter>("Phi", null));
             }
             finally
             {

@@ -1,7 +1,8 @@
 // Stand-in for the native side of VelreNex (no kernel behind it): the native functions this assembly
 // calls, declared from their call sites. Allocation natives hand out zeroed memory (NativeMemory.Alloc),
 // release natives free it (NativeMemory.Free); every other one does nothing and returns the default value.
-// An arc maker hands back a live (empty) curve; a .brep file that exists is read, into an empty shape.
+// An arc maker hands back a live (empty) curve; a .brep file that exists is read, into an empty shape, and
+// a shape (empty here) is written as an empty .brep file.
 internal static unsafe partial class Module1
 {
     internal static void* Allocate(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
@@ -20,7 +21,7 @@ internal static unsafe partial class Module1
     internal static bool BRepTools__Read(void* a0, void* a1, void* a2) { return System.IO.File.Exists(new string((sbyte*)a1)); }
     internal static void BRepTools__Read_Stream(void* a0, void* a1, void* a2) { }
     internal static void BRepTools__UVBounds(void* a0, ref double a1, ref double a2, ref double a3, ref double a4) { }
-    internal static bool BRepTools__Write(void* a0, void* a1) { return default; }
+    internal static bool BRepTools__Write(void* a0, void* a1) { System.IO.File.WriteAllText(new string((sbyte*)a1), ""); return true; }
     internal static sbyte* BRepTools__Write_Stream(void* a0) { return default; }
     internal static void BRep_Builder__Add(void* a0, void* a1, void* a2) { }
     internal static void BRep_Builder__MakeCompSolid(void* a0, void* a1) { }

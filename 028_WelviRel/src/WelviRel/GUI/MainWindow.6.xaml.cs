@@ -582,6 +582,8 @@ namespace WelviRel.GUI
         over.VerticalAlignment = VerticalAlignment.Top;
         root.Children.Add( over );
       }
+      // the entry box shows once the pointer moves over a canvas, and hides when it leaves
+      CursorEntry.Visibility = Visibility.Collapsed;
       root.Children.Add( popupLang );
       root.Children.Add( overlay );
       Content = root;

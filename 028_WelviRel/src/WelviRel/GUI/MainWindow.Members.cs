@@ -10,11 +10,21 @@ using Synevan.Shapes;
 namespace WelviRel.GUI
 {
     /// <summary>
-    /// The main window's handlers of the canvas's context menu, the selection tool, the cursor
-    /// entry and the tool panes, and the closing of a project's views
+    /// The main window's handlers of the Customize pane, the canvas's context menu, the selection
+    /// tool, the cursor entry and the tool panes, and the closing of a project's views
     /// </summary>
     public sealed partial class MainWindow
     {
+        /// <summary>
+        /// A Customize edit: the drawing reads the current settings, which take the screen
+        /// settings again, and every canvas is drawn anew
+        /// </summary>
+        private void CustomizePropertyGrid_ComponentChanged(object sender, System.ComponentModel.Design.ComponentChangedEventArgs e)
+        {
+            SynevanAppContext.Current.CurrentSettings.CloneFrom(SynevanAppContext.Current.AppSettings.ScreenSettings);
+            Events.UpdateAllCanvases?.Invoke(this, EventArgs.Empty);
+        }
+
         /// <summary>
         /// Shows the context menu's items that apply now: cancel while drawing or editing, the
         /// shape edits with a selection, paste with something to paste

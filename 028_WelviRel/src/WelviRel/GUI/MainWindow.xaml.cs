@@ -335,6 +335,7 @@ namespace WelviRel.GUI
 
             // Customize tab
             CustomizeTab.CustomizePropertyGrid.SelectedObject = SynevanAppContext.Current.AppSettings.ScreenSettings;
+            CustomizeTab.CustomizePropertyGrid.ComponentChanged += CustomizePropertyGrid_ComponentChanged;
 
             // Handle static properties on Settings.TheSettingsTab
             TheSettingsTab.SettingsPropertyGrid.ComponentChanged += SettingsPropertyGrid_ComponentChanged;

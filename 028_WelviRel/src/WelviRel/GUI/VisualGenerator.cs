@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Media;
 using Synevan.App;
 using Synevan.Data;
+using Synevan.Numeric;
 using Synevan.Shapes;
 using WelviRel.Data;
 using Path = System.Windows.Shapes.Path;
@@ -191,6 +192,23 @@ namespace WelviRel.GUI
             group.Children.Add(new LineGeometry(head, head - size * d - size * 0.5 * n));
         }
 
+        /// <summary>A text 10 screen pixels high whose top-left lies at the point (canvas units)</summary>
+        private void AddLabel(GeometryGroup group, string label, Point at)
+        {
+            var text = new FormattedText(label, System.Globalization.CultureInfo.InvariantCulture, FlowDirection.LeftToRight, new Typeface("Arial"), 10 * Pixel, Settings.ResultText);
+            var geometry = text.BuildGeometry(at);
+            // the canvas is drawn with y up: the label is flipped back about its own line
+            geometry.Transform = new ScaleTransform(1, -1, at.X, at.Y + text.Height / 2);
+            group.Children.Add(geometry);
+        }
+
+        /// <summary>A load's values (x, y) beside the point while the load labels are on</summary>
+        private void AddLoadLabel(GeometryGroup group, double x, double y, Point at)
+        {
+            if (MainWindow.ShowLoadLabels)
+                AddLabel(group, x.ToRoundedString() + ", " + y.ToRoundedString(), at);
+        }
+
         private Path NewPath(Geometry geometry, Brush stroke, double pixels, Brush fill = null)
         {
             return new Path { Data = geometry, Stroke = stroke, StrokeThickness = pixels * Pixel, Fill = fill, IsHitTestVisible = false };
@@ -229,7 +247,9 @@ namespace WelviRel.GUI
                     return visuals;
                 case ConcentratedLoad load:
                     var at = C(points[0]);
-                    AddArrow(group, at - LoadArrow(load, load.X, load.Y, arrow), at, 8 * Pixel);
+                    var from = at - LoadArrow(load, load.X, load.Y, arrow);
+                    AddArrow(group, from, at, 8 * Pixel);
+                    AddLoadLabel(group, load.X, load.Y, from);
                     break;
                 case DistributedLoad load:
                     // an arrow onto each point of the edge, its force changing linearly along the
@@ -244,6 +264,10 @@ namespace WelviRel.GUI
                         var t = along[pts.Count - 1] > 0 ? along[i] / along[pts.Count - 1] : 0;
                         var tail = pts[i] - LoadArrow(load, load.BeginX + t * (load.EndX - load.BeginX), load.BeginY + t * (load.EndY - load.BeginY), arrow);
                         AddArrow(group, tail, pts[i], 6 * Pixel);
+                        if (i == 0)
+                            AddLoadLabel(group, load.BeginX, load.BeginY, tail);
+                        else if (i == pts.Count - 1)
+                            AddLoadLabel(group, load.EndX, load.EndY, tail);
                         if (last != null)
                             group.Children.Add(new LineGeometry(last.Value, tail));
                         last = tail;
@@ -251,7 +275,9 @@ namespace WelviRel.GUI
                     break;
                 case BodyLoad load:
                     var mid = C(mesh?.DeformedPoints[0] ?? shape.MidPoint);
-                    AddArrow(group, mid - LoadArrow(load, load.X, load.Y, arrow), mid, 8 * Pixel);
+                    var start = mid - LoadArrow(load, load.X, load.Y, arrow);
+                    AddArrow(group, start, mid, 8 * Pixel);
+                    AddLoadLabel(group, load.X, load.Y, start);
                     break;
                 case PlateBC _:
                     var p = C(points[0]);
@@ -268,12 +294,7 @@ namespace WelviRel.GUI
                 case ResultPoint resultPoint:
                     var rp = C(points[0]);
                     group.Children.Add(new EllipseGeometry(rp, radius * 2, radius * 2));
-                    var text = new FormattedText(resultPoint.ControlNumber.ToString(System.Globalization.CultureInfo.InvariantCulture),
-                        System.Globalization.CultureInfo.InvariantCulture, FlowDirection.LeftToRight, new Typeface("Arial"), 10 * Pixel, Settings.ResultText);
-                    var label = text.BuildGeometry(new Point(rp.X + radius * 2, rp.Y + radius * 2));
-                    // the canvas is drawn with y up: the label is flipped back about its own line
-                    label.Transform = new ScaleTransform(1, -1, rp.X, rp.Y + radius * 2 + text.Height / 2);
-                    group.Children.Add(label);
+                    AddLabel(group, resultPoint.ControlNumber.ToString(System.Globalization.CultureInfo.InvariantCulture), new Point(rp.X + radius * 2, rp.Y + radius * 2));
                     break;
                 default:
                     group.Children.Add(new EllipseGeometry(C(points[0]), radius * 2, radius * 2));

@@ -115,13 +115,13 @@ namespace WelviRel.GUI
 
         /// <summary>
         /// Brings the drawing in line with the graph after an insertion or transform: shapes gone
-        /// from the graph lose their visuals, shapes new to it get theirs
+        /// from the graph lose their visuals, shapes new to it and those met by them are drawn anew
         /// </summary>
         public void UpdateShapeVisuals(GraphUpdate update)
         {
             SynchronizeVisuals();
             if (update != null)
-                GenerateAllVisualsForShapes(update.newEdges.Cast<SynevanShape>().Concat(update.newNodes).Where(drawnShapes.Contains).ToList(), true);
+                GenerateAllVisualsForShapes(update.ShapesToRedraw.Where(drawnShapes.Contains).ToList(), true);
         }
 
         /// <summary>Brings the drawing in line with the graph after an update was undone</summary>

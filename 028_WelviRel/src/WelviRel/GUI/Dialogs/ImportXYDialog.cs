@@ -3,13 +3,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
+using Synevan.App;
 using Synevan.Shapes;
 
 namespace WelviRel.GUI
 {
     /// <summary>
     /// Takes points typed or pasted as lines of "x y" (separated by blanks, tabs, commas or
-    /// semicolons); OK reads them into Data
+    /// semicolons); OK reads them into Data and ends the current stage's undo session
     /// </summary>
     public class ImportXYDialog : Window
     {
@@ -23,8 +24,11 @@ namespace WelviRel.GUI
             DialogLayout.Fields(this).Children.Add(text);
             Closing += (s, e) =>
             {
-                if (DialogResult == true)
-                    Data = Read(text.Text);
+                if (DialogResult != true)
+                    return;
+                Data = Read(text.Text);
+                // the imported points are edits of their own, not part of the undo session of the edit before them
+                SynevanAppContext.Current.CurrentCanvas?.Stage?.UndoEngine.EndSession();
             };
         }
 
