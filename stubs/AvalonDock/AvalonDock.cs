@@ -240,7 +240,8 @@ namespace Xceed.Wpf.AvalonDock.Layout
         {
             IsVisible = false;
             if (!IsSelected || Parent == null) return;
-            var others = Parent.Children.SkipWhile(c => c != this).Concat(Parent.Children.TakeWhile(c => c != this));
+            // the ones after it, then those before it
+            var others = Parent.Children.SkipWhile(c => c != this).Skip(1).Concat(Parent.Children.TakeWhile(c => c != this));
             var next = others.FirstOrDefault(c => c.IsVisible);
             if (next == null) return;
             IsSelected = false;

@@ -1,7 +1,7 @@
 // Stand-in for the Fluent.Ribbon control library (not served here): the controls SolviVia.GUI
 // names, each deriving from the nearest framework control, with only the members it calls. The ribbon
-// is a tab control that shows its application menu and its tool bar items beside its tabs; a tab shows its groups, a group
-// its items, all as logical children, so data contexts and ancestor bindings reach them.
+// is a tab control that shows its application menu and its tool bar items beside its tabs; a tab shows
+// its groups, a group its items, all as logical children, so data contexts and ancestor bindings reach them.
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
