@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using Synevan.Parameters;
 
@@ -21,36 +22,44 @@ namespace Synevan.Data
 
         /// <summary>
         /// The type's name. Changed to another type of the library, the material takes that type's
-        /// category and a copy of its parameters, as a new material of it does; the first name
-        /// given (as a material is made or read) leaves them as they are.
+        /// category and a copy of its parameters, as a new material of it does. Given to a material
+        /// with no parameters, it takes the type's parameters; read parameters are set after it.
         /// </summary>
         public MaterialTypeName MaterialTypeName
         {
             get => materialTypeName;
             set
             {
-                var type = materialTypeName == null || materialTypeName.Name == value?.Name ? null
-                    : MaterialType.MaterialTypeLibrary.FirstOrDefault(t => t.Name == value?.Name);
+                var changed = materialTypeName != null && materialTypeName.Name != value?.Name;
+                var type = changed || Parameters == null
+                    ? MaterialType.MaterialTypeLibrary.FirstOrDefault(t => t.Name == value?.Name) : null;
                 materialTypeName = value;
                 if (type == null)
                     return;
-                Category = type.MaterialCategory;
+                if (changed)
+                    Category = type.MaterialCategory;
                 Parameters = (MaterialType)type.Clone();
             }
         }
 
         public MaterialType Parameters { get; set; }
 
+        [Browsable(false)]
         public MaterialParameter E => Parameters?.GetValue<MaterialParameter>(nameof(E), null);
 
+        [Browsable(false)]
         public MaterialParameter G => Parameters?.GetValue<MaterialParameter>(nameof(G), null);
 
+        [Browsable(false)]
         public MaterialParameter GammaDry => Parameters?.GetValue<MaterialParameter>(nameof(GammaDry), null);
 
+        [Browsable(false)]
         public MaterialParameter cu => Parameters?.GetValue<MaterialParameter>(nameof(cu), null);
 
+        [Browsable(false)]
         public MaterialParameter suc => Parameters?.GetValue<MaterialParameter>(nameof(suc), null);
 
+        [Browsable(false)]
         public MaterialParameter sue => Parameters?.GetValue<MaterialParameter>(nameof(sue), null);
 
         public EParSet ParSet => Parameters?.GetValue(nameof(ParSet), default(EParSet)) ?? default(EParSet);

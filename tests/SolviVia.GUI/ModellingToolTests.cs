@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,7 +10,9 @@ using global::SolviVia.Drawing.Common;
 using global::SolviVia.Drawing.Controllers;
 using global::SolviVia.Drawing.Controls;
 using global::SolviVia.Drawing.Tools;
+using global::SolviVia.Data;
 using global::SolviVia.GUI.Services;
+using global::SolviVia.GUI.ViewModels;
 using global::SolviVia.Model;
 using global::SolviVia.Model.Interfaces;
 using Synevan.Shared;
@@ -99,6 +102,27 @@ namespace Tests.SolviVia.GUI
 
             Assert.Empty(_stage.Shapes);
             Assert.Contains("Error reading step file", Assert.Throws<Exception>(() => import.ImportFile(file + ".step")).Message);
+        }
+
+        /// <summary>
+        /// A material named after its category's first type, as Materials -> New makes it, has that
+        /// type's parameters and no empty row, and a stage's analysis list offers only types with
+        /// stage settings. The ribbon's and the stage manager's view models hold WPF types, which
+        /// Mono can't load, so the material is made as the ribbon makes it and the stage's view
+        /// model gets no locator.
+        /// </summary>
+        [Fact]
+        public void ANewMaterialHasItsTypesParametersAndEveryListedAnalysisTypeHasSettings()
+        {
+            var type = Synevan.Data.MaterialType.MaterialTypeLibrary.First(t => t.IsDefault && t.MaterialCategory == Synevan.Data.EMaterialCategory.Solid);
+            var material = new Synevan.Data.Material { Name = "New Material 1", Category = type.MaterialCategory, MaterialTypeName = new Synevan.Data.MaterialTypeName(type.Name) };
+            Assert.Equal(30d, material.Parameters.GetValue("Phi", 0d));
+            Assert.DoesNotContain(TypeDescriptor.GetProperties(material).Cast<PropertyDescriptor>(), p => p.IsBrowsable && p.GetValue(material) == null);
+
+            var settings = _app.Resolve<ResourceProvider>();
+            var types = new StageViewModel(_stage, null).AnalysisItems;
+            Assert.Contains(Synevan.Data.EAnalysisType.Limit, types);
+            Assert.All(types, t => Assert.NotNull(settings.GetStageParameter(t)));
         }
 
         private class InlineUi : IUi
