@@ -2234,7 +2234,11 @@ namespace BELTETRA.Utils
             iPoint1 = null;
             iPoint2 = null;
             OCgp_Dir l1Dir = l1.Lin().Direction();
-            OCgp_Pln plane = new OCgp_Pln(l2.Lin().Location(), l1Dir);
+            if (IsParallel(l1Dir, l2.Lin().Direction()))
+            {
+                return false;
+            }
+            OCgp_Pln plane = new OCgp_Pln(l2.Lin().Location(), l1Dir.Crossed(l2.Lin().Direction()));
 
             if (!OCUtils.IsOnPlane(l1, plane))
             {
@@ -3016,7 +3020,7 @@ namespace BELTETRA.Utils
         public static bool EqualOrSmallerValue(double value1, double value2)
         {
             if (OCUtils.EqualValue(value1, value2)) { return true; }
-            if (value2 < value1) { return true; }
+            if (value1 < value2) { return true; }
             return false;
         }
 
@@ -3082,7 +3086,7 @@ namespace BELTETRA.Utils
         public static OCgp_Vec CreateVector(OCgp_Pnt first, OCgp_Pnt second)
         {
             return new OCgp_Vec
-                (first.XYZ().Subtracted(second.XYZ()));
+                (second.XYZ().Subtracted(first.XYZ()));
         }
         public static bool BiggerValue(double val1, double val2)
         {
