@@ -370,10 +370,10 @@ namespace BELTETRA.Utils
             }
 
             OCSTEPControl_Writer writer = new OCSTEPControl_Writer();
-            writer.Transfer(shape, modelType, true);
             OCShapeFix_Shape fix = new OCShapeFix_Shape(shape);
             fix.Perform();
             shape = fix.Shape();
+            writer.Transfer(shape, modelType, true);
             OCIFSelect_ReturnStatus status = writer.Write(fileName);
             // Only Error and Fail count as failure. Every other status returns true.
             if ((status == OCIFSelect_ReturnStatus.IFSelect_RetError) || (status == OCIFSelect_ReturnStatus.IFSelect_RetFail))
@@ -448,9 +448,9 @@ namespace BELTETRA.Utils
             OCTopoDS_Shape shape;
 
             // The XCAF document path is tried first. The plain STEP reader runs only when that
-            // path returns false, which happens only when an exception escapes. A document that
-            // loads but holds no usable shapes still counts as success and yields an empty
-            // compound.
+            // path returns false, which happens when the read fails or an exception is thrown. A
+            // document that loads but holds no usable shapes still counts as success and yields an
+            // empty compound.
             bool ok = AddShapesFromOCAFModel(filename, shapes);
             if (!ok)
                 shape = SingleShapeFromStepFile(filename);
@@ -532,11 +532,14 @@ namespace BELTETRA.Utils
                     try
                     {
                         OCIFSelect_ReturnStatus k = STPreader.ReadFile(FileName);
+                        if ((k == OCIFSelect_ReturnStatus.IFSelect_RetError) || (k == OCIFSelect_ReturnStatus.IFSelect_RetFail))
+                            return false;
                         STPreader.Transfer(NewDoc);
                         STPreader.Dispose();
                     }
                     catch (Exception)
                     {
+                        return false;
                     }
                 }
                 else if (FileName.ToLower().EndsWith(".igs") || FileName.ToLower().EndsWith(".iges"))
