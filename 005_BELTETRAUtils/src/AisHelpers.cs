@@ -244,7 +244,7 @@ namespace BELTETRA.Utils
                         break;
                 }
 
-                list.AddRange(CreateAisAxis3(ax3, length));
+                list.AddRange(CreateAisAxis3(ax3, length, c));
             }
             return list;
         }
