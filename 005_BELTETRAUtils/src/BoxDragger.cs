@@ -186,7 +186,14 @@ namespace BELTETRA.Utils
 			OCgp_Ax3 ax3 = new OCgp_Ax3(Box.Location);
 			// Reassigning Box disposes and recreates the draggers, so the next drag starts from
 			// Distance 0 on the new faces.
-			Box = CreateNewBox(ft, dist, ax3);
+			BoxData newBox = CreateNewBox(ft, dist, ax3);
+			if (newBox.DX <= 0 || newBox.DY <= 0 || newBox.DZ <= 0)
+			{
+				// A drag that would leave no positive length keeps the current box.
+				Box = _box;
+				return;
+			}
+			Box = newBox;
 		}
 		private BoxData CreateNewBox(BoxFaceType ft, double distance, OCgp_Ax3 newAx3)
 		{
