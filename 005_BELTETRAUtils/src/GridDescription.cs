@@ -191,6 +191,7 @@ namespace BELTETRA.Utils
       // Only location and normal are given, so Open CASCADE picks the X direction. Rotations and
       // offset stay as they were.
       _basePlane = new OCgp_Ax3(org, dir);
+      this._origin3d = org;
       RaiseChangedEvent();
     }
 
@@ -224,6 +225,7 @@ namespace BELTETRA.Utils
         // and rotations and offset are kept.
         var normal = d12.Crossed(d23);
         this._basePlane = new OCgp_Ax3(p1, normal);
+        this._origin3d = p1;
         RaiseChangedEvent();
       }
     }
