@@ -1138,7 +1138,7 @@ namespace BELTETRA.Utils
             try
             {
 
-                bitmap = new Bitmap(width, height);
+                bitmap = new Bitmap(Width, Height);
             }
             catch (Exception)
             {
