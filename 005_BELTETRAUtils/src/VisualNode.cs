@@ -814,7 +814,7 @@ namespace BELTETRA.Utils
 				{
 					if(ContainsAisObject(ais))
 					{
-						objects.Add(Subject as T);
+						objects.Add(GetSubjectOfType<T>());
 						break;
 					}
 				}
