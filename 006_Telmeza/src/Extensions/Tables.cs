@@ -27,9 +27,9 @@ namespace Telmeza.Extensions
 		public static MaterialParameter InitAsMaterialParameter(this SynevanProperty prop, String name, SynevanParameters info, Int32 run)
 		{
 			Object val = info.GetValue("DigitsGeometry");
-			// Tolerance is one over the geometry digit count clamped to 1..8, so 3 digits gives
-			// 0.333; with no setting it falls back to 0.001.
-			Double tol = val != null ? 1.0 / Math.Max(1, Math.Min((Int32)val, 8)) : 0.001;
+			// Tolerance is ten to the minus geometry digit count clamped to 1..8, so 3 digits gives
+			// 0.001; with no setting it falls back to 0.001.
+			Double tol = val != null ? Math.Pow(10.0, -Math.Max(1, Math.Min((Int32)val, 8))) : 0.001;
 			
 			MaterialParameter par = prop.GetValue(name) as MaterialParameter;
 			MaterialParameterData data = par.Data[EMaterialParameterDependency.None];
