@@ -1410,7 +1410,7 @@ namespace Telmeza.Mesh.D2
                     {
                         foreach (D2Domain facDom in this.Brp[dim - 1].Dom.Where(d => d != bDom && d.Nod.Any(m => m.ID == nbr)))
                         {
-                            List<int> shared = back.NodSmp[dim - 1][nod].Where(s => back.NodSmp[dim - 1][nbr].Contains(nod)).ToList();
+                            List<int> shared = back.NodSmp[dim - 1][nod].Where(s => back.NodSmp[dim - 1][nbr].Contains(s)).ToList();
                             if (shared.All(s => !crnSmp.Contains(s)) && bDom.Sup.FirstOrDefault(d => d.Chl.Contains(facDom)) != null)
                             {
                                 // Refinement boxes are keyed by the pair of shapes, and an
