@@ -18,13 +18,12 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_HArray1OfTData* bfyj(Handle_HLRAlgo_HArray1OfTData* a,
                                                                Handle_HLRAlgo_HArray1OfTData* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
 
         //增加引用计数器   
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
-        // The slot was overwritten with the source address before bzyc ran, and bzyc only gets a.
-        // It therefore reaches the new object, never the one held before.
+        // bzys gets a and the source address together, so it still reaches the object held
+        // before.
         return a;
     }
 
@@ -32,12 +31,11 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_HArray1OfTData* bfyj(Handle_HLRAlgo_HArray1OfTData* a,
                                                                HLRAlgo_HArray1OfTData* anItem)
     {
-        *(long*)(a) = (long)(anItem);
 
         //增加引用计数器   
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
-        // A null anItem stores zero and leaves the handle empty; bzyc is still called on it.
+        // A null anItem leaves the handle empty; bzys is still called with it.
         return a;
     }
 
@@ -98,9 +96,8 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_ListNodeOfInterferenceList* bgab(Handle_HLRAlgo_ListNodeOfInterferenceList* a,
                                                                            Handle_HLRAlgo_ListNodeOfInterferenceList* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
         //增加引用计数器
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -200,10 +197,9 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_ListNodeOfListOfBPoint* bgbw(Handle_HLRAlgo_ListNodeOfListOfBPoint* a,
                                                                        Handle_HLRAlgo_ListNodeOfListOfBPoint* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
 
         //增加引用计数器       
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -267,10 +263,9 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_ListNodeOfInterferenceList* bgab(Handle_HLRAlgo_ListNodeOfInterferenceList* a,
                                                                            HLRAlgo_ListNodeOfInterferenceList* anItem)
     {
-        *(long*)(a) = (long)(anItem);
 
         //增加引用计数器
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
         return a;
     }
@@ -305,10 +300,9 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_ListNodeOfListOfBPoint* bgbw(Handle_HLRAlgo_ListNodeOfListOfBPoint* a,
                                                                        HLRAlgo_ListNodeOfListOfBPoint* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        // The store above must come first. bzyc sees only the handle, so calling it earlier would
-        // act on the previous address.
-        bzyc((Handle_Standard_Transient*)(a));
+        // bzys gets the handle and the new node together, so the previous address is still known
+        // to it.
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
         return a;
     }
@@ -371,10 +365,8 @@ internal unsafe partial class Module1
     bged(Handle_TColStd_HArray1OfTransient* a,
          Handle_TColStd_HArray1OfTransient* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        // Called after the copy so that it reads the address just taken from aHandle; an empty
-        // source gives it a zero slot.
-        bzyc((Handle_Standard_Transient*)(a));
+        // Receives the address just taken from aHandle; an empty source gives it null.
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
 
@@ -396,8 +388,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyAlgo* bgei(Handle_HLRAlgo_PolyAlgo* a,
                                                          Handle_HLRAlgo_PolyAlgo* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -406,8 +397,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyAlgo* bgei(Handle_HLRAlgo_PolyAlgo* a,
                                                          HLRAlgo_PolyAlgo* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
         return a;
     }
@@ -523,8 +513,7 @@ internal unsafe partial class Module1
     bgff(Handle_TColgp_HArray1OfXYZ* a,
          Handle_TColgp_HArray1OfXYZ* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
 
@@ -562,8 +551,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyData* bgfj(Handle_HLRAlgo_PolyData* a,
                                                          Handle_HLRAlgo_PolyData* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -572,8 +560,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyData* bgfj(Handle_HLRAlgo_PolyData* a,
                                                          HLRAlgo_PolyData* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
         return a;
     }
@@ -637,8 +624,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyInternalData* bggv(Handle_HLRAlgo_PolyInternalData* a,
                                                                  Handle_HLRAlgo_PolyInternalData* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -647,8 +633,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyInternalData* bggv(Handle_HLRAlgo_PolyInternalData* a,
                                                                  HLRAlgo_PolyInternalData* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
         return a;
     }
@@ -667,8 +652,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_TColgp_HArray1OfDir* bggx(Handle_TColgp_HArray1OfDir* a,
                                                             Handle_TColgp_HArray1OfDir* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -697,8 +681,7 @@ internal unsafe partial class Module1
     bfol(Handle_HLRAlgo_PolyInternalNode* a,
          HLRAlgo_PolyInternalNode* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
         return a;
     }
 
@@ -747,8 +730,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyShellData* bgja(Handle_HLRAlgo_PolyShellData* a,
                                                               Handle_HLRAlgo_PolyShellData* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -757,8 +739,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_PolyShellData* bgja(Handle_HLRAlgo_PolyShellData* a,
                                                               HLRAlgo_PolyShellData* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
         return a;
     }
@@ -840,8 +821,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_WiresBlock* bgkw(Handle_HLRAlgo_WiresBlock* a,
                                                            Handle_HLRAlgo_WiresBlock* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
 
         return a;
     }
@@ -850,8 +830,7 @@ internal unsafe partial class Module1
     internal static unsafe Handle_HLRAlgo_WiresBlock* bgkw(Handle_HLRAlgo_WiresBlock* a,
                                                            HLRAlgo_WiresBlock* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
 
         return a;
     }
@@ -907,8 +886,7 @@ internal unsafe partial class Module1
     bgma(Handle_Standard_NotImplemented* a,
          Handle_Standard_NotImplemented* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
 
@@ -964,8 +942,7 @@ internal unsafe partial class Module1
     bgmp(Handle_HLRTopoBRep_OutLiner* a,
          Handle_HLRTopoBRep_OutLiner* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
     #endregion
@@ -977,8 +954,7 @@ internal unsafe partial class Module1
     bgmq(Handle_HLRTopoBRep_DataMapNodeOfDataMapOfShapeFaceData* a,
          Handle_HLRTopoBRep_DataMapNodeOfDataMapOfShapeFaceData* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
     #endregion
@@ -1000,8 +976,7 @@ internal unsafe partial class Module1
     bgms(Handle_HLRTopoBRep_DataMapNodeOfMapOfShapeListOfVData* a,
          Handle_HLRTopoBRep_DataMapNodeOfMapOfShapeListOfVData* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
     #endregion
@@ -1023,8 +998,7 @@ internal unsafe partial class Module1
     bgmu(Handle_HLRTopoBRep_ListNodeOfListOfVData* a,
          Handle_HLRTopoBRep_ListNodeOfListOfVData* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
     #endregion
@@ -1037,8 +1011,7 @@ internal unsafe partial class Module1
     bgmv(Handle_HLRBRep_SequenceNodeOfSeqOfShapeBounds* a,
          Handle_HLRBRep_SequenceNodeOfSeqOfShapeBounds* aHandle)
     {
-        *(long*)(a)=*(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
     #endregion
@@ -1066,8 +1039,7 @@ internal unsafe partial class Module1
     bgmx(Handle_HLRBRep_Data* a,
          Handle_HLRBRep_Data* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
     #endregion
@@ -1142,8 +1114,7 @@ internal unsafe partial class Module1
     bgni(Handle_HLRBRep_InternalAlgo* a,
          Handle_HLRBRep_InternalAlgo* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
 
@@ -1153,8 +1124,7 @@ internal unsafe partial class Module1
     bgni(Handle_HLRBRep_InternalAlgo* a,
          HLRBRep_InternalAlgo* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
         return a;
     }
     #endregion
@@ -1175,8 +1145,7 @@ internal unsafe partial class Module1
     bgnj(Handle_HLRBRep_Algo* a,
          Handle_HLRBRep_Algo* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
 
@@ -1186,8 +1155,7 @@ internal unsafe partial class Module1
     bgnj(Handle_HLRBRep_Algo* a,
          HLRBRep_Algo* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
         return a;
     }
 
@@ -1254,8 +1222,7 @@ internal unsafe partial class Module1
     bgny(Handle_HLRBRep_AreaLimit* a,
          Handle_HLRBRep_AreaLimit* aHandle)
     {
-        *(long*)(a) = *(long*)(aHandle);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(*(long*)(aHandle)));
         return a;
     }
 
@@ -1265,8 +1232,7 @@ internal unsafe partial class Module1
     bgny(Handle_HLRBRep_AreaLimit* a,
          HLRBRep_AreaLimit* anItem)
     {
-        *(long*)(a) = (long)(anItem);
-        bzyc((Handle_Standard_Transient*)(a));
+        bzys((Handle_Standard_Transient*)(a), (Standard_Transient*)(anItem));
         return a;
     }
 
