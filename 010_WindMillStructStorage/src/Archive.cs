@@ -726,7 +726,7 @@ namespace WindMill.StructStorage
             {
                 // save the whole stream
                 FileStream targetFile = new FileStream(_filename,
-                                    FileMode.Open, FileAccess.Write, FileShare.Read);
+                                    FileMode.Create, FileAccess.Write, FileShare.Read);
                 // Copies from position 0 to the end; the pop then restores the caller's position.
                 PushPosStack(0);
                 CopyStream(_stream, targetFile);

@@ -46,6 +46,20 @@ namespace SolviVia.Tests.WindMill
         }
 
         [Fact]
+        public void ANewArchiveWithAShadowCopyIsSavedToItsFile()
+        {
+            IArchive archive = _provider.CreateNewArchive(_file, new ArchiveInfo { UseShadowArchive = true });
+            archive.RootFolder.StoreRawData("a", new byte[] { 1, 2 });
+
+            Assert.True(archive.Save());
+            archive.CloseArchive();
+
+            archive = _provider.OpenExistingArchive(_file);
+            Assert.Equal(new byte[] { 1, 2 }, archive.RootFolder.LoadRawData("a"));
+            archive.CloseArchive();
+        }
+
+        [Fact]
         public void OpeningAMissingFileThrows()
         {
             IArchive archive = _provider.CreateNewArchive(_file, new ArchiveInfo());
