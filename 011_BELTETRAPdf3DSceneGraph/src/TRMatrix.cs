@@ -44,9 +44,9 @@ namespace BELTETRA.Pdf3D.SceneGraph
 			//! For left-handed
 			TRMatrix t = GetTranslation(-1 * Eye);
 
-			// Rotation is on the left, so a point is moved by minus Eye first and then rotated
+			// Translation is on the left, so a point is moved by minus Eye first and then rotated
 			// into the camera axes.
-			return TRMatrix.Multiply(r, t);
+			return TRMatrix.Multiply(t, r);
 		}
 
 		public static TRMatrix GetScale(double scale)
@@ -143,9 +143,10 @@ namespace BELTETRA.Pdf3D.SceneGraph
 				}
 				else
 				{
-					// The opposite direction returns the negated identity, including -1 in the
-					// (3,3) cell, rather than a 180 degree rotation about some axis.
-					return -1 * unit;
+					// The opposite direction is a 180 degree rotation about an axis perpendicular
+					// to "from".
+					XYZ perp = from.IsParallell(XYZ.DX) ? XYZ.DY : XYZ.DX;
+					return GetRotMatrix(XYZ.Cross(from, perp).Normalized(), Math.PI);
 				}
 			}
 

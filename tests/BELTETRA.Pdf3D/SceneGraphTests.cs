@@ -9,7 +9,7 @@ namespace SolviVia.Tests.Pdf3D
     public class SceneGraphTests
     {
         [Fact]
-        public void RotMatrixTurnsFromIntoToAndOppositeGivesMinusIdentity()
+        public void RotMatrixTurnsFromIntoToAndOppositeGivesAHalfTurn()
         {
             var m = TRMatrix.GetRotMatrix(XYZ.DX, XYZ.DY);
             Assert.Equal(0, m[0, 0], 9);
@@ -17,8 +17,9 @@ namespace SolviVia.Tests.Pdf3D
             Assert.Equal(0, m[0, 2], 9);
 
             var flip = TRMatrix.GetRotMatrix(XYZ.DX, -1 * XYZ.DX);
-            Assert.Equal(-1, flip[2, 2]);
-            Assert.Equal(-1, flip[3, 3]);
+            Assert.Equal(-1, flip[0, 0], 9);
+            Assert.Equal(1, flip[2, 2], 9);
+            Assert.Equal(1, flip[3, 3], 9);
         }
 
         [Fact]
