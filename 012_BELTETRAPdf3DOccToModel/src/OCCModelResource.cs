@@ -18,6 +18,10 @@ namespace BELTETRA.Pdf3D.OccToModel
         {
             ModelResourceData modelResources = new ModelResourceData();
             OCTopoDS_Shape shape = ShapeFromStepFile(stepFileName);
+            if (shape == null)
+            {
+                throw new System.ArgumentException("The STEP file could not be read.", "stepFileName");
+            }
             // Visits every solid in the file, so a file with no solids yields an empty dictionary
             // but still gets a centre.
             OCTopExp_Explorer explorer = new OCTopExp_Explorer(shape, OCTopAbs_ShapeEnum.SOLID, OCTopAbs_ShapeEnum.SHAPE);
