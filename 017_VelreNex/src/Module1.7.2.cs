@@ -596,16 +596,14 @@ internal partial class Module1
         return result;
     }
     /// <summary>
-    /// Copies the pointer word out of aHandle and then adds one reference. Both handles then hold a
-    /// share, and each must be released on its own.
+    /// Rebinds a to the object held by aHandle through Handle_Standard_Transient_AssignObjTo1. Both
+    /// handles then hold a share, and each must be released on its own.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_StepGeom_CartesianTransformationOperator2d* new_opencascade_Handle_StepGeom_CartesianTransformationOperator2d_operator__address_address_handle_StepGeom_CartesianTransformationOperator2d_2(Handle_StepGeom_CartesianTransformationOperator2d* a, Handle_StepGeom_CartesianTransformationOperator2d* aHandle)
     {
-        *(long*)a = *(long*)aHandle;
-        // This runs after the copy because the counter is reached through the pointer now stored
-        // in a.
-        Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*)a);
+        Standard_Transient* aHandle2 = (Standard_Transient*)*(long*)aHandle;
+        Handle_Standard_Transient_AssignObjTo1((Handle_Standard_Transient*)a, aHandle2);
         return a;
     }
     /// <summary>
