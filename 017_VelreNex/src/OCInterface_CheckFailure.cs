@@ -24,7 +24,7 @@ namespace VelreNex
      try {
       Handle_Interface_CheckFailure *_real;
       // 8 bytes holds one handle, the same width as the Int64 copy.
-      Handle_Interface_CheckFailure *tmp = (Handle_Interface_CheckFailure *)NativeModule.AllocateNative(8);
+      Handle_Interface_CheckFailure *tmp = handle != null ? (Handle_Interface_CheckFailure *)NativeModule.AllocateNative(8) : null;
       try{
       // handle must point to a readable 8-byte handle; its value is copied, so the caller's own
       // handle is left as it was.
@@ -35,8 +35,8 @@ namespace VelreNex
         NativeModule.AddHandleReference((Handle_Standard_Transient*)tmp);
         _real = tmp;
       }else{
-        // If allocation returns null, the wrapper keeps a null NativeHandle and takes no
-        // reference.
+        // If the handle is null or allocation returns null, the wrapper keeps a null NativeHandle
+        // and takes no reference.
         _real = null;
       }
       }catch{
@@ -62,7 +62,7 @@ namespace VelreNex
   public unsafe OCInterface_CheckFailure(void* handle, [MarshalAs(UnmanagedType.U1)] bool isOwner) : base((OCDummy)null) {
      try {
       Handle_Interface_CheckFailure *_real;
-      Handle_Interface_CheckFailure *tmp = (Handle_Interface_CheckFailure *)NativeModule.AllocateNative(8);
+      Handle_Interface_CheckFailure *tmp = handle != null ? (Handle_Interface_CheckFailure *)NativeModule.AllocateNative(8) : null;
       try{
       if (tmp != null){
         *((Int64*) tmp) =  *((Int64*)handle);
