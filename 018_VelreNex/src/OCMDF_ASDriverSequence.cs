@@ -103,9 +103,9 @@ namespace VelreNex
         {
             void* otherPtr = (void*) S.NativeHandle;
             void* handle = this.GetHandle();
-            // The first machine word of each native object is compared here, so the copy runs only
-            // when both match on it; the splice call follows on every path.
-            if (*((ulong*) handle) == *((ulong*) otherPtr))
+            // The two native object addresses are compared here, so the copy runs only when both
+            // are the same object; the splice call follows on every path.
+            if ((void*) handle == otherPtr)
             {
                 Module1.bcoh((MDF_ASDriverSequence*) handle, (MDF_ASDriverSequence*) otherPtr);
             }
@@ -136,7 +136,7 @@ namespace VelreNex
         {
             void* otherPtr = (void*) S.NativeHandle;
             void* handle = this.GetHandle();
-            if (*((ulong*) handle) == *((ulong*) otherPtr))
+            if ((void*) handle == otherPtr)
             {
                 Module1.bcoh((MDF_ASDriverSequence*) handle, (MDF_ASDriverSequence*) otherPtr);
             }
