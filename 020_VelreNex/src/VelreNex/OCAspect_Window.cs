@@ -146,12 +146,17 @@ namespace VelreNex
       {
          // Slot that the native factory fills with the new window handle.
          Handle_Aspect_Window *result   = (Handle_Aspect_Window *)Foundation.OCManual_Memory.CxxAlloc(8);
+         if (result != (Handle_Aspect_Window *)0)
+         {
+            // Starts as a null handle, which is returned if nothing is created.
+            *((long *)result) = 0;
+         }
          bool completed   = false;
          try
          {
-             // If no native callback is registered, nothing is created and the slot keeps whatever
-             // the allocator returned.
-             if (Runtime.OCCallBack.Proxy_Aspect_Window__Create != null)
+             // If no native callback is registered, nothing is created and the slot keeps the
+             // null handle.
+             if (result != (Handle_Aspect_Window *)0 && Runtime.OCCallBack.Proxy_Aspect_Window__Create != null)
              {
                // A null driver or context is passed to the native side as a null pointer.
                Runtime.OCCallBack.Proxy_Aspect_Window__Create(result, (theDriver == (OCGraphic3d_GraphicDriver)null) ? ((void *)((long)0)) : theDriver.NativeHandle, (theContext == (OCAspect_RenderingContext)null) ? ((void *)((long)0)) : theContext.NativeHandle, iWidth, iHeight, type);
@@ -168,7 +173,7 @@ namespace VelreNex
          }
          // Copies the handle out by value before the slot is freed, so the value returned does not
          // point into freed memory.
-         Handle_Aspect_Window _result = *result;
+         Handle_Aspect_Window _result = (result != (Handle_Aspect_Window *)0) ? *result : default(Handle_Aspect_Window);
          Foundation.OCManual_Memory.CxxFree(result);
          return _result;
       }
