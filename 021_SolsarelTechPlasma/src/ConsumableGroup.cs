@@ -46,7 +46,7 @@ namespace Solsarel.Tech.Plasma
                   other.Name,
                   new InMemoryUniqueEntityRepository<Consumable>())
         {
-            if (other.GroupMembers.Count > 0)
+            if (other.GroupMembers != null && other.GroupMembers.Count > 0)
             {
                 foreach (var e in other.GroupMembers.Entities.Items)
                 {
@@ -152,9 +152,14 @@ namespace Solsarel.Tech.Plasma
         /// </summary>
         private bool GroupMembersEqual(IUniqueEntityRepository<Consumable> othercons)
         {
-            if (GroupMembers.Count != othercons.Count)
+            if ((GroupMembers?.Count ?? 0) != (othercons?.Count ?? 0))
             {
                 return false;
+            }
+
+            if (GroupMembers == null)
+            {
+                return true;
             }
 
             foreach (var e in GroupMembers.Entities.Items)
@@ -241,7 +246,7 @@ namespace Solsarel.Tech.Plasma
 
             // An empty group writes no GroupMembers property, and reading one without it gives an
             // empty member repository.
-            if (e.GroupMembers.Count > 0)
+            if (e.GroupMembers != null && e.GroupMembers.Count > 0)
             {
                 writer.WritePropertyName("GroupMembers");
                 writer.WriteStartArray();
