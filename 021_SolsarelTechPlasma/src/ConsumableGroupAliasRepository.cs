@@ -30,19 +30,26 @@ public class ConsumableGroupAliasRepository: InMemoryUniqueEntityRepository<Cons
             {
                 foreach (var change in cs)
                 {
-                    if(change.Reason != ListChangeReason.Remove) continue;
+                    if(change.Reason != ListChangeReason.Remove && change.Reason != ListChangeReason.RemoveRange && change.Reason != ListChangeReason.Clear) continue;
+                    var removedIds = change.Reason == ListChangeReason.Remove
+                        ? new[] { change.Item.Current.Id }
+                        : change.Range.Select(r => r.Id).ToArray();
 
                     EntityList.Edit(innercache =>
                     {
                         // ToList copies the matches first, so the cache is not changed while being
                         // enumerated. Aliases with no group are never removed here.
-                        var g = innercache.Where( x => x.AliasedGroup != null && x.AliasedGroup.Id == change.Item.Current.Id).ToList();
+                        var g = innercache.Where( x => x.AliasedGroup != null && removedIds.Contains(x.AliasedGroup.Id)).ToList();
                         foreach (var t in g)
                             innercache.Remove(t);
                     });
                 }
-                foreach (var alias in EntityList.Items)
-                    ResolveConsumableGroup(alias);
+                foreach (var alias in EntityList.Items.ToList())
+                {
+                    var resolved = ResolveConsumableGroup(alias);
+                    if (!ReferenceEquals(resolved, alias))
+                        EntityList.Replace(alias, resolved);
+                }
             });
 
         dependsList_ = new ReadOnlyCollection<IUniqueEntityRepository>(new List<IUniqueEntityRepository>

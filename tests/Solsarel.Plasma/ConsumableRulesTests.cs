@@ -60,6 +60,10 @@ namespace Solsarel.Plasma.Tests
                 Assert.Same(g1, kept.AliasedGroup);
                 Assert.Equal(0, kept.PierceCount);
 
+                var renewed = new ConsumableGroup(g1);
+                groups.AddOrUpdate(renewed);
+                Assert.Same(renewed, aliases.GetById(5).AliasedGroup);
+
                 groups.RemoveById(1);
 
                 Assert.Equal("65A", aliases.Entities.Items.Single().Name);
