@@ -60,6 +60,19 @@ namespace Solsarel.Tech.Plasma
                             }
                         }
                     }
+                    else if (consumableChange.Reason == ListChangeReason.RemoveRange || consumableChange.Reason == ListChangeReason.Clear)
+                    {
+                        foreach (var removed in consumableChange.Range)
+                        {
+                            foreach (var group in EntityList.Items)
+                            {
+                                if (group.GroupMembers != null)
+                                {
+                                    group.GroupMembers.RemoveById(removed.Id);
+                                }
+                            }
+                        }
+                    }
                 }
 
                 // Update all group references to their Consumable instances in case some have gone stale.
