@@ -112,7 +112,7 @@ namespace Synevan.Analysis.G2 {
               case "Fluid":
               // Rotational nodes keep only one damped quantity, and they replace rather than join
               // any table for the node.
-              case "Rigid":       NodDmp[nod] = new Dictionary<string, double[]>() { { "h" , new double[3].Init(double.MinValue)           } }; break;
+              case "Rigid":       NodDmp[nod] = new Dictionary<string, double[]>() { { "h" , new double[3].Init(double.MinValue)           } }; initialized = true; break;
             }
           }
           break;
@@ -221,7 +221,7 @@ namespace Synevan.Analysis.G2 {
           case "GammaSat": case "GammaDry": case "Gamma": def = 1d / Tables.SclFct["Gamma"]; break;
 
           // 1/fi area
-          case "PlasticModulus": case "CrossAreaPile": def = 1d / Tables.SclFct["Length"] * Tables.SclFct["Length"]; break;
+          case "PlasticModulus": case "CrossAreaPile": def = 1d / Tables.SclFct["Length"] / Tables.SclFct["Length"]; break;
 
           // 1/fi stress
           case "SigPsi": case "K0Sig0": case "Sigma0": case "Weight":
