@@ -34,8 +34,8 @@ namespace Synevan.Analysis.G2
                 // A null setting is read as No, so the yield is still returned, just without a
                 // "pᵗ" value.
                 object useCavitationCutOff = GetParameterValue(material, "UseCavitationCutOff", null, true);
-                if (useCavitationCutOff != null && (EYesNo)useCavitationCutOff == EYesNo.Yes)
-                    yld.Par["pᵗ"] = (double)nodPar["pᵗ"] - SPWATINI;
+                if (useCavitationCutOff != null && (EYesNo)useCavitationCutOff == EYesNo.Yes && nodPar != null)
+                    yld.Par["pᵗ"] = ((double[])nodPar["pᵗ"])[0] - SPWATINI;
             }
             return headPara;
         }
@@ -554,7 +554,7 @@ namespace Synevan.Analysis.G2
                     double Cos20 = Math.Cos(Phi2);
                     // The tension limit is capped at the apex of the Phi2 line. The stored values
                     // are principal stress ratios and intercepts.
-                    yld.Par["σᵗ"] = Math.Min(yld.Par["σᵗ"], su * 2 * Cos20) / (1 + Sin20);
+                    yld.Par["σᵗ"] = Math.Min(yld.Par["σᵗ"], su * 2 * Cos20 / (1 + Sin20));
                     yld.Par["a1"] = (1 + Sin10) / (1 - Sin10);
                     yld.Par["a2"] = (1 + Sin20) / (1 - Sin20);
                     // The floor of 1e-12 keeps k2 positive when the cohesion is zero.
