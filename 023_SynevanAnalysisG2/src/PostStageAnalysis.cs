@@ -108,14 +108,14 @@ public class PostStageAnalysis
 
 	private double InterpolateFixedPressure (double pB, double pE, double yB, double yE, double y)
 		{
-		// An edge with equal begin and end Y divides by zero here, giving infinity or NaN.
-		double slope = (pE - pB) / (yE - yB);
+		// An edge with equal begin and end Y takes the begin pressure.
+		double slope = yE == yB ? 0 : (pE - pB) / (yE - yB);
 		return pB + slope * (y - yB);
 		}
 
 	private double InterpolateFixedHead (double yB, double yE, double hB, double hE, double y)
 		{
-		double slope = (hE - hB) / (yE - yB);
+		double slope = yE == yB ? 0 : (hE - hB) / (yE - yB);
 		// Pressure is the head above the point times gravity: for hB=5, hE=5 and y=2, -(5 - 2) *
 		// 9.8 gives -29.4.
 		return -(hB + slope * (y - yB) - y) * _gravity;
