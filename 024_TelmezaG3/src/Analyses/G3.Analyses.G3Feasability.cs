@@ -48,7 +48,7 @@ namespace Telmeza.G3.Analyses {
       bool hasDrainedFlow = PWP == EAutoUser.Drained;
       if(hasDrainedFlow) {
         // The flow analysis is added as a phase ahead of the base phases, created by type name.
-        Phases.Add(Activator.CreateInstance(Type.GetType("G3Flow"), new object[] { Stage, Info, Progress }) as G3Analysis);
+        Phases.Add(Activator.CreateInstance(Type.GetType("Telmeza.G3.Analyses.G3Flow"), new object[] { Stage, Info, Progress }) as G3Analysis);
       }
       // With no weight and no drained flow there is no initial stress, so the analysis starts from
       // zero.
