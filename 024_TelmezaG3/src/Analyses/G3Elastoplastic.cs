@@ -66,7 +66,7 @@ namespace Telmeza.G3.Analyses
 
             // The flow phase is created by type name at run time. If "G3Flow" does not resolve,
             // Type.GetType returns null and the call fails.
-            if (seepage) Phases.Add(Activator.CreateInstance(Type.GetType("G3Flow"), Stage, Info, Progress) as G3Analysis);
+            if (seepage) Phases.Add(Activator.CreateInstance(Type.GetType("Telmeza.G3.Analyses.G3Flow"), Stage, Info, Progress) as G3Analysis);
 
             // The stage starts from zero only when there is no self-weight and no seepage. Either
             // one gives a nonzero initial state.
