@@ -274,13 +274,13 @@ namespace Telmeza.G3.Analyses {
                             
                             sel3[0, 0] = qel3[dofRed3[EFEDof.σxx]];
                             sel3[0, 1] = qel3[dofRed3[EFEDof.σxy]];
-                            sel3[0, 2] = qel3[dofRed3[EFEDof.σxz]];
+                            if (dim > 2) sel3[0, 2] = qel3[dofRed3[EFEDof.σxz]];
                             sel3[1, 0] = sel3[0, 1];
                             sel3[1, 1] = qel3[dofRed3[EFEDof.σyy]];
-                            sel3[1, 2] = qel3[dofRed3[EFEDof.σyz]];
-                            sel3[2, 0] = sel3[0, 2];
-                            sel3[2, 1] = sel3[1, 2];
-                            sel3[2, 2] = qel3[dofRed3[EFEDof.σzz]];
+                            if (dim > 2) sel3[1, 2] = qel3[dofRed3[EFEDof.σyz]];
+                            if (dim > 2) sel3[2, 0] = sel3[0, 2];
+                            if (dim > 2) sel3[2, 1] = sel3[1, 2];
+                            if (dim > 2) sel3[2, 2] = qel3[dofRed3[EFEDof.σzz]];
 
                             //Get eigenvalues and eigevectors
                             NumMethods.Jacobi(sel3, dim, qpel3, rel3, 50);
@@ -353,13 +353,13 @@ namespace Telmeza.G3.Analyses {
                             //Do this before eigenvectors are extracted for 3D analysis
                             sel4[0, 0] = qel4[dofRed4[EFEDof.σxx]];
                             sel4[0, 1] = qel4[dofRed4[EFEDof.σxy]];
-                            sel4[0, 2] = qel4[dofRed4[EFEDof.σxz]];
+                            if (dim > 2) sel4[0, 2] = qel4[dofRed4[EFEDof.σxz]];
                             sel4[1, 0] = sel4[0, 1];
                             sel4[1, 1] = qel4[dofRed4[EFEDof.σyy]];
-                            sel4[1, 2] = qel4[dofRed4[EFEDof.σyz]];
-                            sel4[2, 0] = sel4[0, 2];
-                            sel4[2, 1] = sel4[1, 2];
-                            sel4[2, 2] = qel4[dofRed4[EFEDof.σzz]];
+                            if (dim > 2) sel4[1, 2] = qel4[dofRed4[EFEDof.σyz]];
+                            if (dim > 2) sel4[2, 0] = sel4[0, 2];
+                            if (dim > 2) sel4[2, 1] = sel4[1, 2];
+                            if (dim > 2) sel4[2, 2] = qel4[dofRed4[EFEDof.σzz]];
 
                             //Get eigenvalues and eigevectors
                             NumMethods.Jacobi(sel4, dim, qpel4, rel4, 50);
