@@ -31,7 +31,7 @@ namespace Telmeza.G3.Analyses
             if (pwpScheme == EAutoUser.User)
             {
                 // permanent analysis phase for transient flow convergence on lower solver tolerance
-                Phases.Add(Activator.CreateInstance(Type.GetType("G3Flow"), new object[] { Stage, Info, Progress }) as G3Analysis);
+                Phases.Add(Activator.CreateInstance(Type.GetType("Telmeza.G3.Analyses.G3Flow"), new object[] { Stage, Info, Progress }) as G3Analysis);
             }
 
             // Any flow phase is added before the base phases are set up, so it runs first.
