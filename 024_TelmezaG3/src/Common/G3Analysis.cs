@@ -192,7 +192,7 @@ namespace Telmeza.G3.Common
         {
             // By default the analysis is its own single phase. Overrides may add several, and Run
             // solves them in list order.
-            Phases.Add(this);
+            if (!Phases.Contains(this)) Phases.Add(this);
             return Phases.Count > 0;
         }
 
