@@ -66,10 +66,10 @@ namespace Telmeza.G3.Common
 
             // Material
             var pMat = Fea.GetType().GetField("Material");
-            // The value from a "Material" field is always overwritten on the next line; only
-            // substances end up with a material, others get null.
+            // The value from a "Material" field is overwritten on the next line only for
+            // substances, which take their material for the element type.
             Mat = pMat != null ? pMat.GetValue(Fea) as G3Material : null;
-            Mat = feature is G3Substance ? (feature as G3Substance).Materials[femTyp] : null;
+            Mat = feature is G3Substance ? (feature as G3Substance).Materials[femTyp] : Mat;
 
             // Default ID        
             if (!eIDs.ContainsKey(feaTyp)) eIDs[feaTyp] = new Dictionary<Type, int>();
