@@ -259,11 +259,10 @@ namespace Telmeza.G3.Common
 
                     // Internal work
                     int numSts = A.GetLength(0);
-                    // Starts at int.MaxValue so the Min over node offsets leaves the lowest start
-                    // index of this sub-element's block. If CT is null, no node loop runs and
-                    // dofNeg stays at int.MaxValue when it is used as the block offset for C
+                    // Starts at the lowest node offset, the start index of this sub-element's
+                    // block, whether or not CT is given, and is used as the block offset for C
                     // below.
-                    int dofNeg = int.MaxValue;
+                    int dofNeg = sub.Nod[dofSts].Min(n => n.Str);
                     if (CT != null)
                     {
                         // Generalized coefficient matrices
