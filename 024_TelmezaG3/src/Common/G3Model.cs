@@ -334,7 +334,7 @@ namespace Telmeza.G3.Common
                 if (dom == null) { Domains[lvl].Add(dom = new G3Domain(ID, lvl)); }
             }
 
-            for (int smpIt = 0; smpIt < smpLst.Count; ++smpIt)
+            for (int smpIt = 0; smpLst != null && smpIt < smpLst.Count; ++smpIt)
             {
                 var smpNds = smpLst[smpIt];
                 DSimplex smp = null;
