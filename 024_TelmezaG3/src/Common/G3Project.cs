@@ -450,7 +450,7 @@ namespace Telmeza.G3.Common
                             if (linSize > 1 && !rnd) analysis.runNum = Math.Min(analysis.runNum, linSize);
                         }
                     }
-                    else if (dataStr.Type == EMaterialParameterType.Function3D && dataStr.IsLinked && dataStr.Map == null)
+                    else if (dataStr.Type == EMaterialParameterType.Function3D && dataStr.IsLinked)
                     {
                         if (dataStr.Map == null)
                         {
