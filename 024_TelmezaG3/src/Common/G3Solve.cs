@@ -248,6 +248,7 @@ namespace Telmeza.G3.Common
 
                 anlPhs = Phase;
                 phsStp = 1;
+                solved = false;
 
                 // Process the prephase changes.
                 PrePhase();
