@@ -55,7 +55,7 @@ namespace Telmeza.G3.Elements
 			// entry leaves BN all zero.
 			double[][][,] coefficients = this.Factory is G3FESolidConstantPressureFactory ? ((G3FESolidConstantPressureFactory)this.Factory).E : null;
 			Dense.Init(BN, 0);
-			if (coefficients[k] != null)
+			if (coefficients != null && coefficients[k] != null)
 				Dense.Plus(BN, coefficients[k][m], 0, 0);
 			return BN;
 		}
