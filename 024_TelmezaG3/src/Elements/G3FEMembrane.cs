@@ -190,9 +190,9 @@ namespace Telmeza.G3.Elements {
                 case EFEDofType.Force:
                     Dictionary<EFEDof, int> dofMainKey = Factory.Dof[EFEDofType.Force];
                     int m = dofMainKey.Count;     // dim for forces
-                    // This scales by the Stress factor rather than Force, which overwrites the
-                    // fceScl value computed in the Effective branch.
-                    fceScl = action == EScalingAction.Unscale ? SclFct["Stress"] : 1 / SclFct["Stress"];
+                    // This scales by the Force factor and assigns the fceScl variable declared in
+                    // the Effective branch.
+                    fceScl = action == EScalingAction.Unscale ? SclFct["Force"] : 1 / SclFct["Force"];
 
                     foreach(string s in varLst.Where(name => Var.ContainsKey(name))) {
                         switch(s) {
