@@ -283,8 +283,8 @@ namespace Telmeza.G3.Elements
                 case EFEDofType.Forces:
                     Dictionary<EFEDof, int> dofsl = Factory.Dof[EFEDofType.Forces];
                     int numDofsl = dofsl.Count;
-                    // Forces here take the "Stress" factor, not the "Force" one.
-                    double forceScaleF = action == EScalingAction.Scale ? SclFct["Stress"] : 1 / SclFct["Stress"];
+                    // Forces here take the "Force" factor.
+                    double forceScaleF = action == EScalingAction.Scale ? SclFct["Force"] : 1 / SclFct["Force"];
                     foreach (string name in varLst.Where(name => Var.ContainsKey(name)))
                     {
                         switch (name)
