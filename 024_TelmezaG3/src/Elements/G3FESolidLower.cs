@@ -85,7 +85,7 @@ namespace Telmeza.G3.Elements
             // configured, and otherwise through this element's own type. A null subTypes falls
             // through to GetType().
             if (feature.Dom != Dom)
-                return Factory.subTypes?["Enhancement"] ?? GetType();
+                return (Factory.subTypes != null && Factory.subTypes.ContainsKey("Enhancement") ? Factory.subTypes["Enhancement"] : null) ?? GetType();
             // A feature in the same domain always couples through strong equilibrium.
             return typeof(G3FESolidStrongEquilibrium);
         }
