@@ -229,8 +229,24 @@ namespace Telmeza.G3.Features
         /// <param name="writer">XML writer</param>
         public override void WriteXml(System.Xml.XmlWriter writer)
         {
-            // The interfaces are not written back, so what ReadXml loads here does not round-trip.
+            // The interfaces are written back under the same element names that ReadXml loads.
             base.WriteXml(writer);
+
+            // plus
+            if (Coupling?.InterfacePlus != null)
+            {
+                writer.WriteStartElement("InterfacePlus");
+                Coupling.InterfacePlus.WriteXml(writer);
+                writer.WriteEndElement();
+            }
+
+            // minus
+            if (Coupling?.InterfaceMinus != null)
+            {
+                writer.WriteStartElement("InterfaceMinus");
+                Coupling.InterfaceMinus.WriteXml(writer);
+                writer.WriteEndElement();
+            }
         }
     }
 }
