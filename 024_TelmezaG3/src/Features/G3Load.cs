@@ -203,7 +203,7 @@ namespace Telmeza.G3.Features {
 				// Only the text after the first '|' is read as discrete values; text without a '|'
 				// leaves the values unchanged.
 				string[] a = node?.Value.Split('|');
-				if (a != null && a.Length > 1) base.ReadDiscreteXml(new XElement("ValueFeature") { Value = a[1] }, n);
+				if (a != null && a.Length > 1) ReadDiscreteXml(new XElement("ValueFeature") { Value = a[1] }, n);
 			}
 		}
 	}
