@@ -32,7 +32,7 @@ namespace Telmeza.G3.Features
 		/// <param name="points"></param>
 		/// <param name="weights"></param>
 		/// <returns></returns>
-		public override double[] GetMoment(int n, List<int> points, double[] weights) { return Vec.CopyTo(GetValue(2 * n, points, weights), new double[1], n, 2 * n, -n, 0);}
+		public override double[] GetMoment(int n, List<int> points, double[] weights) { return Vec.CopyTo(GetValue(2 * n, points, weights), new double[n], n, 2 * n, -n, 0);}
 
 		/// <summary>
 		/// Initializes the position of the nodes with reference to Load values
