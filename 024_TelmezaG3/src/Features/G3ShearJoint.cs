@@ -118,7 +118,7 @@ namespace Telmeza.G3.Features {
 			base.WriteXml(writer);
 
 			// Written with the invariant culture to match the parse in ReadXml.
-			writer.WriteString(string.Format(CultureInfo.InvariantCulture, "{0}", ReductionFactor));
+			writer.WriteAttributeString("StrengthReduction", string.Format(CultureInfo.InvariantCulture, "{0}", ReductionFactor));
 		}
 	}
 }
