@@ -213,10 +213,11 @@ namespace Telmeza.G3.Features
 		/// <param name="writer"></param>
 		public override void WriteXml(XmlWriter writer)
 		{
-			base.WriteXml(writer);
-			// Written as "materialId,weightType" in invariant culture; a missing material is
+			// Written as the MaterialID and WeightType attributes in invariant culture; a missing material is
 			// written as ID 0.
-			writer.WriteString(string.Format(CultureInfo.InvariantCulture, "{0},{1}", Material == null ? 0 : Material.ID, WeightType));
+			writer.WriteAttributeString("MaterialID", (Material == null ? 0 : Material.ID).ToString(CultureInfo.InvariantCulture));
+			writer.WriteAttributeString("WeightType", WeightType.ToString());
+			base.WriteXml(writer);
 		}
 	}
 }
