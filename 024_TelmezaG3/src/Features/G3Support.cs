@@ -212,7 +212,7 @@ namespace Telmeza.G3.Features
 			RelaxationFactor = node.Attr("RelaxationFactor").ToDouble(0d);
 			// The XML attributes are read before this guard, so a null node would already have
 			// thrown. The value text is a comma list of three entries, each a number or a
-			// displacement enum. Free maps to 0 and every other enum maps to infinity. Fewer than
+			// displacement enum. Free maps to infinity and every other enum maps to 0. Fewer than
 			// three entries throws.
 			if (node != null && node.Value != null && !node.Value.IsNullOrEmpty())
 			{
@@ -223,11 +223,11 @@ namespace Telmeza.G3.Features
 					Value[0] = new double[3];
 					ValueOrEnum<EBCDisplacement> val = new ValueOrEnum<EBCDisplacement>(EBCDisplacement.Free);
 					val.Parse(values[0]);
-					Value[0][0] = val.IsValue ? (double)(object)val.CurrentValue : (EBCDisplacement)(object)val.CurrentValue == EBCDisplacement.Free ? 0 : double.PositiveInfinity;
+					Value[0][0] = val.IsValue ? (double)(object)val.CurrentValue : (EBCDisplacement)(object)val.CurrentValue == EBCDisplacement.Free ? double.PositiveInfinity : 0;
 					val.Parse(values[1]);
-					Value[0][1] = val.IsValue ? (double)(object)val.CurrentValue : (EBCDisplacement)(object)val.CurrentValue == EBCDisplacement.Free ? 0 : double.PositiveInfinity;
+					Value[0][1] = val.IsValue ? (double)(object)val.CurrentValue : (EBCDisplacement)(object)val.CurrentValue == EBCDisplacement.Free ? double.PositiveInfinity : 0;
 					val.Parse(values[2]);
-					Value[0][2] = val.IsValue ? (double)(object)val.CurrentValue : (EBCDisplacement)(object)val.CurrentValue == EBCDisplacement.Free ? 0 : double.PositiveInfinity;
+					Value[0][2] = val.IsValue ? (double)(object)val.CurrentValue : (EBCDisplacement)(object)val.CurrentValue == EBCDisplacement.Free ? double.PositiveInfinity : 0;
 				}
 			}
 		}
