@@ -92,9 +92,9 @@ namespace Telmeza.G3.Materials
                                 susTosuc = (double)GetValue("susTosuc", coord);
                                 // The band 4(1+sue/suc)/9 ≤ sus/suc ≤ (1+sue/suc)/2 keeps the root
                                 // used for ρ in InitNodeParameters real. Example: sue/suc=0.6
-                                // allows sus/suc from about 0.711 to 0.8. Only the first corner
-                                // reports, so each domain writes the message once.
-                                if ((susTosuc < 4.0 * (1.0 + sueTosuc) / 9.0 || susTosuc > 0.5 * (1.0 + sueTosuc)) && atFirstCorner)
+                                // allows sus/suc from about 0.711 to 0.8. Every corner is
+                                // checked, and each corner out of the band writes the message.
+                                if (susTosuc < 4.0 * (1.0 + sueTosuc) / 9.0 || susTosuc > 0.5 * (1.0 + sueTosuc))
                                 {
                                     progress.WriteLine(EProgressPage.Output, stageName + ": Error: sus/suc is out of range. See Materials Manual.", EProgressIcon.Error);
                                     chk = false;
@@ -257,7 +257,9 @@ namespace Telmeza.G3.Materials
                         // suc is reduced using the ReduceFromAll rule. The interface option read
                         // above is not applied here.
                         nodPar[("suc")] = FullStrength = Reduce((double)GetValue("suc", X, scaled), ReductionFactor, EInterfaceSR.ReduceFromAll);
-                        EAUSOption AUSOption = (EAUSOption)GetValue("AUSOption");
+                        object option = GetValue("AUSOption");
+                        // When the option is missing, the model falls back to the nonlinear form.
+                        EAUSOption AUSOption = option != null ? (EAUSOption)option : EAUSOption.Nonlinear;
                         strengthFactor = (double)GetValue("sueTosuc", X, scaled);
                         nodPar[("sue")] = strengthFactor * FullStrength;
                         switch (AUSOption)
