@@ -157,8 +157,8 @@ namespace Telmeza.G3.Materials
 
                         // k and M are reduced when stored per node. The reduction factor comes
                         // from the "Reduction Factor" entry of the solver parameters.
-                        nodPar["k"] = Reduce((double)GetValue("k",point,scaled), redFct, default(EInterfaceSR));
-                        nodPar["M"] = Reduce((double)GetValue("M",point,scaled), redFct, default(EInterfaceSR));
+                        nodPar["k"] = Reduce((double)GetValue("k",point,scaled), redFct, option);
+                        nodPar["M"] = Reduce((double)GetValue("M",point,scaled), redFct, option);
                         if (useCutOff)
                         {
                              nodPar["kᵗ"]  = (double)GetValue("kt",point,scaled);
