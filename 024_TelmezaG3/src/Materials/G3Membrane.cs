@@ -166,9 +166,9 @@ namespace Telmeza.G3.Materials
                                        this.Par.ContainsKey("ShellYield") ? ((EG3ShellYield)GetValue("ShellYield")).ToString() : "Limits";
                         if (yield == "Mises")
                         {
-                            // The Mises capacity is a force: Sigma0 times area times 1000. For
-                            // example, Sigma0 = 2 and CrossArea = 0.01 give np = 20.
-                            nodPar["np"] = (double)GetValue("Sigma0", crd, scaled) * CrossArea * 1000.0;
+                            // The Mises capacity is a force: Sigma0 times area. For
+                            // example, Sigma0 = 2 and CrossArea = 0.01 give np = 0.02.
+                            nodPar["np"] = (double)GetValue("Sigma0", crd, scaled) * CrossArea;
                         }
                         else if (yield == "Johansen" || yield == "Limits")
                         {
