@@ -43,12 +43,12 @@ namespace Telmeza.G3.Materials
         }
 
         /// <summary>
-        /// True only for non-associated flow whose dilation cap option is not the constant dilation
-        /// angle.
+        /// True for associated flow, or for non-associated flow whose dilation cap option is the
+        /// constant dilation angle.
         /// </summary>
         public override bool ConstantDilation
         {
-            get { return !Associated && (EDilationCap)GetValue("UseDilationCap", null) != EDilationCap.ConstantDilationAngle; }
+            get { return Associated || (EDilationCap)GetValue("UseDilationCap", null) == EDilationCap.ConstantDilationAngle; }
         }
 
         public override bool SingleYield
