@@ -68,14 +68,15 @@ namespace Telmeza.G3.Materials
                     if (plasticCheck)
                     {
                         #region Plasticity check parameters
-                        var plateYield = (EG3ShellYield)Par["PlateYield"];
-                        if(plateYield == EG3ShellYield.Mises)
+                        var plateYield = this.Par.ContainsKey("PlateYield") ? ((EG3PlateYield)Par["PlateYield"]).ToString() :
+                                         (this.Par.ContainsKey("ShellYield") ? ((EG3ShellYield)Par["ShellYield"]).ToString() : "Limits");
+                        if(plateYield == "Mises")
                         {
                             // The "&=" keeps checking after a failure so that every invalid
                             // parameter at every vertex is reported.
                             valid &= Telmeza.G3.Common.G3Extensions.ParameterValid(Par["mp"], "mp", this.Name, stageName, "Material", pnt, isFirstPoint, progress);
                         }
-                        else if (plateYield == EG3ShellYield.Johansen)
+                        else if (plateYield == "Johansen")
                         {
                             valid &= Telmeza.G3.Common.G3Extensions.ParameterValid(Par["mp"], "mp", this.Name, stageName, "Material", pnt, isFirstPoint, progress);
                         }
@@ -167,6 +168,7 @@ namespace Telmeza.G3.Materials
                     case "Permeable":
                     case "ReducibleStrength":
                     case "PlateYield":
+                    case "ShellYield":
                     case "ContinuumModel":
                         // Enum-valued entries are returned as stored, with no scaling and no range
                         // check.
@@ -217,8 +219,8 @@ namespace Telmeza.G3.Materials
             //self weight per lenght (kN/m^2)
             double A = (double)GetValue("CrossArea", pntCrd, true);
             double gamma = (double)GetValue("Weight", pntCrd, true);
-            // gravity * gamma / A; for example 9.8 * 2 / 0.5 = 39.2.
-            return (gravity * gamma / A);
+            // gravity * gamma * A; for example 9.8 * 2 * 0.5 = 9.8.
+            return (gravity * gamma * A);
         }
 
         public override double[,] FormC(int dim, Common.G3FENode nod, Common.G3FElement elt, Dictionary<object, double> Par, Dictionary<string, double[]> Var, double[] pntCrd, Dictionary<string, double[]> nodDmp, double[,] C, bool invert = false)
