@@ -86,7 +86,9 @@ namespace Synevan
             var stream = new MemoryStream();
             var png = new PngBitmapEncoder() { Frames = { BitmapFrame.Create(bmp) } };
             png.Save(stream);
-            var gdiBmp = new System.Drawing.Bitmap(stream);
+            System.Drawing.Bitmap gdiBmp;
+            using (var tmp = new System.Drawing.Bitmap(stream))
+                gdiBmp = new System.Drawing.Bitmap(tmp);
             stream.Dispose();
             return gdiBmp;
         }
@@ -167,6 +169,9 @@ namespace Synevan
                         foundChild = (T)child;
                         break;
                     }
+                    // recursively drill down the tree
+                    foundChild = FindChild<T>(child, childName);
+                    if (foundChild != null) break;
                 }
                 else
                 {
