@@ -167,12 +167,8 @@ namespace Synevan.App.Data
             container.Arrange(myRect);
             canvas.UpdateLayout();
 
-            // Create another doc content that preserves the image on the canvas
-            documentCopy = new DocumentContent()
-            {
-                DataContext = Stage,
-                Content = container,
-            };
+            // The document content handed out to the reporter is the one that holds the canvas
+            documentCopy = document;
         }
 
         /// <summary>
