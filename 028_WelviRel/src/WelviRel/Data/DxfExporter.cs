@@ -2,6 +2,7 @@ using netDxf;
 using netDxf.Entities;
 using Synevan.Shapes;
 using System;
+using System.Collections.Generic;
 using System.Windows;
 
 namespace WelviRel.Data
@@ -16,10 +17,11 @@ namespace WelviRel.Data
             DxfDocument dxf = new DxfDocument();
 
             Graph graph = canvas.Stage.Data;
+            HashSet<object> written = new HashSet<object>();
             // This first pass writes arc edges only; lines are written through the nodes below.
             foreach (var edge in graph.Edges)
             {
-                if (edge.Type == EdgeType.ARC)
+                if (edge.Type == EdgeType.ARC && written.Add(edge))
                 {
                     // An arc with both angles at zero is treated as a full circle.
                     if (edge.AngleBgn == 0 && edge.AngleEnd == 0)
@@ -44,18 +46,17 @@ namespace WelviRel.Data
                     dxf.AddEntity(p);
                 }
                 
-                // Each edge is reached from every node it connects, so an edge shared by two nodes
-                // is written once per node. Arcs handled in the first pass are written again here
-                // as well.
+                // Each edge is reached from every node it connects, but is written only the first
+                // time it is reached. Arcs handled in the first pass are not written again here.
                 foreach (var edgeKey in item.Edges)
                 {
-                    if(edgeKey.Edge.Type == EdgeType.LINE)
+                    if(edgeKey.Edge.Type == EdgeType.LINE && written.Add(edgeKey.Edge))
                     {
                         netDxf.Entities.Line l = new netDxf.Entities.Line(new Vector2(edgeKey.Edge.NodBgn.Position.X, edgeKey.Edge.NodBgn.Position.Y), new Vector2(edgeKey.Edge.NodEnd.Position.X, edgeKey.Edge.NodEnd.Position.Y));
 
                         dxf.AddEntity(l);
                     }
-                    else if(edgeKey.Edge.Type == EdgeType.ARC)
+                    else if(edgeKey.Edge.Type == EdgeType.ARC && written.Add(edgeKey.Edge))
                     {
                         if(edgeKey.Edge.AngleBgn == 0 && edgeKey.Edge.AngleEnd == 0)
                         {
