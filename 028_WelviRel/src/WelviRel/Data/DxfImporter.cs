@@ -55,10 +55,10 @@ namespace WelviRel.Data
         }
 
         /// <summary>
-        /// Holds the $ANGDIR header value. It defaults to 1 when the header is absent, so arc
-        /// angles are then left unswapped.
+        /// Holds the $ANGDIR header value. It defaults to 0 when the header is absent, as in
+        /// DXF, so arcs are then read the same as with an explicit 0.
         /// </summary>
-        int clockwiseAngles = 1;
+        int clockwiseAngles = 0;
 
         private Dictionary<string,List<SynevanShape>> Import()
         {
