@@ -77,7 +77,7 @@ namespace WelviRel.GUI
             // then tried in turn. Example: origin (0,0), spacing 10, point (23,37) tests (20,30),
             // (30,30), (30,40), (20,40).
             Point? result = null;
-            var gridSpacing = SynevanProject.Current.GridSpacing;
+            var gridSpacing = SynevanProject.Current.GridSpacing * 1024;
             // GridOrigin comes from the last render with the full grid shown and is (0,0) before
             // that.
             var gridPoint = new Point(GridOrigin.X + Floor((point.X - GridOrigin.X) / gridSpacing) * gridSpacing,
