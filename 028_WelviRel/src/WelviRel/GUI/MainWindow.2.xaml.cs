@@ -772,8 +772,10 @@ namespace WelviRel.GUI
                         // quick fix, required to redraw / replace the features to shapes
                         foreach (var shape in shapes)
                         {
-                            // Every shape is redrawn after all values are set, including shapes
-                            // whose feature was just edited.
+                            // Every shape holding the edited feature type is redrawn after all
+                            // values are set, including shapes whose feature was just edited.
+                            if (!shape.ContainsFeature(feature.GetType()))
+                                continue;
                             feature = (SynevanFeature)shape.Features[feature.GetType()];
                             canvas.PostProcessFeatureChange(shape, feature);
                         }
