@@ -240,6 +240,8 @@ namespace WelviRel.GUI
             // clear formatted text
             CriticalResults.FormattedText = null;
             CriticalResults.Text = null;
+            StatusResults.Foreground = Brushes.Black;
+            StatusResults.Text = "";
 
             // no stage active
             if (stage == null)
