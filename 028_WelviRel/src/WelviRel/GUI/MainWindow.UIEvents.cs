@@ -40,7 +40,7 @@ namespace WelviRel.GUI
             var loc = TheDocumentPane.TranslatePoint(new Point(0, 0), this);
             // The horizontal distance from the pane's right edge to the window content's right
             // edge. It becomes the right margin of the critical results panel.
-            var diff = new Point(((FrameworkElement)Content).ActualWidth, 0) - this.TheDocumentPane.TranslatePoint(new Point(TheDocumentPane.ActualWidth, 0), this.TheDocumentPane);
+            var diff = new Point(((FrameworkElement)Content).ActualWidth, 0) - this.TheDocumentPane.TranslatePoint(new Point(TheDocumentPane.ActualWidth, 0), this);
             CriticalResults.Margin = new Thickness(loc.X, loc.Y, diff.X, 55);
         }
         #region Drag-Drop Authority
