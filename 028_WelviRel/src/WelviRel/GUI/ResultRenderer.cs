@@ -470,7 +470,7 @@ namespace WelviRel.GUI {
 				// if ends are equal
 				if(points[simplexes[0, 0]] == points[simplexes[_numsimp - 1, 1]]) {
 					int index0 = isnAveraged ? indexes[simplexes[0, 0]] : simplexes[0, 0];
-					int index1 = isnAveraged ? indexes[simplexes[_numsimp - 1, 1] - 1] : simplexes[_numsimp - 1, 1];
+					int index1 = isnAveraged ? indexes[simplexes[_numsimp - 1, 1]] : simplexes[_numsimp - 1, 1];
 
 					if(!double.IsNaN(rvar.Values[index0]) && !double.IsNaN(rvar.Values[index1]) && Math.Sign(rvar.Values[index0]) == Math.Sign(rvar.Values[index1])) {
 						PathFigure figure = new PathFigure {
