@@ -166,7 +166,7 @@ namespace WelviRel
         public override void Reboot(string arguments = null)
         {
             var exeName = Application.ResourceAssembly.Location;
-            Task.Factory.StartNew(() => { Process.Start(exeName, arguments); });
+            Process.Start(exeName, arguments);
             System.Environment.Exit(0);
         }
     }
