@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Pipes;
 using System.Linq;
@@ -122,7 +123,8 @@ namespace Synevan.G2Cmd
                 var p = parameters[i];
                 if ( i > 0 ) ms.Append( ',' );
                 // Backslash is escaped first so the later "\N" escapes are not doubled. For
-                // example "a,b" becomes "a\1b". Other values use ToString in the current culture.
+                // example "a,b" becomes "a\1b". Doubles use the invariant culture; other values use
+                // ToString in the current culture.
                 if ( p is string )
                     ms.Append( ( p as string ).Replace( "\\", "\\0" ).Replace( ",", "\\1" )
                         .Replace( "(", "\\2" ).Replace( ")", "\\3" ).Replace( "[", "\\4" ).Replace( "]", "\\5" ) );
@@ -130,6 +132,8 @@ namespace Synevan.G2Cmd
                 {
                     ms.Append( EncodeValues( p as IEnumerable<Double[]> ) );
                 }
+                else if ( p is double )
+                    ms.Append( ( (double)p ).ToString( CultureInfo.InvariantCulture ) );
                 else
                     ms.Append( p );
             }
