@@ -81,8 +81,16 @@ namespace Synevan.G2Cmd
                 }
                 else
                 {
-                    Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(Culture);
-                    Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(Culture);
+                    try
+                    {
+                        Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(Culture);
+                        Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(Culture);
+                    }
+                    catch (ArgumentException)
+                    {
+                        errorMessage = "Unknown culture: " + Culture;
+                        return;
+                    }
                 }
             }
 
