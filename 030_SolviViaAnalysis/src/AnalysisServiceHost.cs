@@ -34,7 +34,7 @@ namespace SolviVia.Analysis
                 _host = new ServiceHost(_service, httpUrl);
                 ServiceMetadataBehavior behavior = new ServiceMetadataBehavior();
                 behavior.HttpGetEnabled = true;
-                behavior.HttpsGetEnabled = true;
+                behavior.HttpsGetEnabled = false;
                 _host.Description.Behaviors.Add(behavior);
             }
             _host.AddServiceEndpoint(new ServiceEndpoint(
@@ -45,7 +45,8 @@ namespace SolviVia.Analysis
                     OpenTimeout = TimeSpan.FromHours(1),
                     ReceiveTimeout = TimeSpan.FromHours(1),
                     SendTimeout = TimeSpan.FromHours(1),
-                    MaxReceivedMessageSize = 1000000000
+                    MaxReceivedMessageSize = 1000000000,
+                    ReaderQuotas = { MaxArrayLength = 1000000000 }
                 },
                 new EndpointAddress(_address)));
             // ServiceHost adds a ServiceDebugBehavior by default, so Find returns it here;
