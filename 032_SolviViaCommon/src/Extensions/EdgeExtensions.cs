@@ -221,9 +221,9 @@ namespace SolviVia.Common.Extensions
 
             var ext = new OCExtrema_ExtPC(point, ae, min, max, tol);
 
-            // tol is compared against a squared distance, so the effective distance limit is the
-            // square root of tol.
-            return ext.IsDone() && ext.NbExt() > 0 && ext.SquareDistance(1) < tol;
+            // tol is a distance, so it is squared before being compared against a squared
+            // distance.
+            return ext.IsDone() && ext.NbExt() > 0 && ext.SquareDistance(1) < tol * tol;
         }
 
         /// <summary>
