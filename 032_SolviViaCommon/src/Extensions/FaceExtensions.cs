@@ -406,7 +406,16 @@ namespace SolviVia.Common.Extensions
 
             // NbExt is checked before SquareDistance(1), because extrema indices are 1-based and
             // there is no first extremum when none is found.
-            return extPS.IsDone() && extPS.NbExt() > 0 && extPS.SquareDistance(1) < tol;
+            if (!(extPS.IsDone() && extPS.NbExt() > 0 && extPS.SquareDistance(1) < tol * tol))
+            {
+                return false;
+            }
+
+            // The point is on the surface; check it also lies within the face's wires.
+            var cls = new OCBRepClass_FaceClassifier();
+            cls.Perform(face, point, tol);
+            var state = cls.State();
+            return state == OCTopAbs_State.OCTopAbs_IN || state == OCTopAbs_State.OCTopAbs_ON;
         }
 
         /// <summary>
