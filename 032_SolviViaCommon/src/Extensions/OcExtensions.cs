@@ -722,7 +722,7 @@ namespace SolviVia.Common.Extensions
             // The list must hold three triples in the order X direction, Y direction, main
             // direction, as produced by ToList.
             if (a == null || a.Count != 3 || a.Any(b => b.Length != 3)) return null;
-            var ax2 = new OCgp_Ax2();
+            var ax2 = new OCgp_Ax2(new OCgp_Pnt(), a[2].ToDir(), a[0].ToDir());
             ax2.SetXDirection(a[0].ToDir());
             ax2.SetYDirection(a[1].ToDir());
             ax2.SetDirection(a[2].ToDir());
@@ -865,9 +865,11 @@ namespace SolviVia.Common.Extensions
             var line1 = new OCGC_MakeLine(edge.FirstVertex().ToPoint(), edge.LastVertex().ToPoint()).Value();
 
             OCBRepTools.UVBounds(face, ref u1, ref u2, ref v1, ref v2);
-            // t1..t2 is the edge's own curve range, while t from IntCS is a parameter on the chord
-            // line; the interiorOnly test compares the two as they stand.
+            // t from IntCS is a parameter on the chord line, measured from the first vertex, so
+            // the interiorOnly test uses 0..chord length rather than the edge's own curve range.
             OCBRep_Tool.Curve(edge, ref t1, ref t2);
+            t1 = 0;
+            t2 = edge.FirstVertex().ToPoint().Distance(edge.LastVertex().ToPoint());
 
             var intCS = new OCGeomAPI_IntCS();
             intCS.Perform(line1, surface);
@@ -912,7 +914,7 @@ namespace SolviVia.Common.Extensions
             var o = new OCgp_Vec(centre, point);
 
             //get angle of o with ref
-            var angle = axisRef.CrossCrossed(o, axisRef).AngleWithRef(axisWith, axisRef);
+            var angle = axisWith.CrossCrossed(o, axisWith).AngleWithRef(axisRef, axisWith);
 
             return angle;
         }
