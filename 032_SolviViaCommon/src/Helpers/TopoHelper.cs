@@ -543,7 +543,12 @@ namespace SolviVia.Common.Helpers
                 // points the edges are 0-1, 1-2, 2-3 and 3-0.
                 var k = i < points.Length - 1 ? i + 1 : 0;
 
-                edges.Add(MakeEdge(points[j], points[k]));
+                var edge = MakeEdge(points[j], points[k]);
+
+                if (edge != null)
+                {
+                    edges.Add(edge);
+                }
             }
 
             return MakeFillingFace(edges.ToArray());
