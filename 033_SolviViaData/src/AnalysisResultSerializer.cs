@@ -182,7 +182,7 @@ namespace SolviVia.Data
         variableNode.Attr("_GreyDomains", greyDomains.ToDelimText(' '));
       }
 
-      return _idCounter;
+      return _objectIdStore[me];
     }
 
     private void WriteXml(G3ResultRange me, XElement element)
@@ -327,7 +327,7 @@ namespace SolviVia.Data
         if (refString != null)
         {
           var ids = refString.FromDelimText(' ');
-          v.Value.Refs = ids.Select(r => refIds[r]).ToList();
+          v.Value.Refs = ids.Select(r => (G3ResultVariable)_idObjectStore[r]).ToList();
         }
       }
     }

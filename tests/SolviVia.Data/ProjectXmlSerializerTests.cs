@@ -1,9 +1,12 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using SolviVia.Data;
 using SolviVia.Data.Migration;
+using SolviVia.Model.Enums;
+using SolviVia.Model.Results;
 using Synevan.Data;
 using Synevan.Shared;
 using Xunit;
@@ -58,6 +61,27 @@ namespace SolviVia.Tests.Data
             Assert.Equal(2.0, stage.Parameters.GetValue("MeshScaling"));
             Assert.Equal(1000, stage.Parameters.GetValue("StartElements"));
             Assert.Equal("Unity", stage.DesignApproach.Name);
+        }
+
+        [Fact]
+        public void ResultsReadBackWithEachSetsVariableAndTheComponentsItRefersTo()
+        {
+            var ux = new G3ResultVariable("ux", EG3ResultsVariableType.Scalar) { Values = new[] { 1.0 } };
+            var uy = new G3ResultVariable("uy", EG3ResultsVariableType.Scalar) { Values = new[] { 2.0 } };
+            var results = new G3StageResults();
+            foreach (var (group, name, refs) in new[] { (EG3ResultGroup.Nodes, "u", new[] { ux, uy }), (EG3ResultGroup.Solids, "ux only", new[] { ux }) })
+            {
+                var set = new G3ResultSet("Displacements");
+                set.Variables[0] = new G3ResultVariable(name, EG3ResultsVariableType.Vector) { Values = new[] { 3.0 }, Refs = refs.ToList() };
+                results[group] = new G3ResultGroup { Points = new double[0][], Indexes = new int[0], ResultSets = { ["Displacements"] = set } };
+            }
+
+            var read = new AnalysisResultSerializer().Deserialize(new AnalysisResultSerializer().Serialize(results));
+
+            var u = read[EG3ResultGroup.Nodes].ResultSets["Displacements"].Variables[0];
+            Assert.Equal("u", u.Name);
+            Assert.Equal(new[] { "ux", "uy" }, u.Refs.Select(r => r.Name));
+            Assert.Same(u.Refs[0], read[EG3ResultGroup.Solids].ResultSets["Displacements"].Variables[0].Refs.Single());
         }
     }
 }
