@@ -204,7 +204,7 @@ namespace SolviVia.Data
 
                 // Values returned by the engine take priority, and the mesh points are used only
                 // when the engine returned nothing for this domain.
-                if (femPoints.ContainsKey(lvl) && femPoints[lvl].ContainsKey(id))
+                if (femPoints.ContainsKey(lvl) && femPoints[lvl].ContainsKey(id) && femPoints[lvl][id].Count > 0)
                 {
                     dictValues = feat is D3ValueFeature dvf
                    ? dvf.GetValuesAndAxes(femPoints[lvl][id])
@@ -344,6 +344,7 @@ namespace SolviVia.Data
             {
                 // The whole of streamIn is read on each call, so the stream has to be positioned
                 // at its start for each discrete stage.
+                streamIn.Position = 0;
                 var xmlSampleStage = XDocument.Load(streamIn).XPathSelectElements(".//Project/Stages/Stage").ToArray()
                 .FirstOrDefault(s => s.Attr("GUID") == stage.GUID.ToString());
 
