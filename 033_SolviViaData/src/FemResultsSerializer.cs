@@ -71,8 +71,8 @@ namespace SolviVia.Data
                     column.MaxValue = double.Parse(xmlColumn.Attr("MaxValue"));
                     column.MinValue = double.Parse(xmlColumn.Attr("MinValue"));
                     column.ResultName = xmlColumn.Attr("ResultName");
-                    // An empty column splits into one empty string, and double.Parse then throws.
-                    column.Values = xmlColumn.Value.Split(_separator).Select(double.Parse).ToArray();
+                    // Empty entries are skipped, so an empty column reads back as an empty array.
+                    column.Values = xmlColumn.Value.Split(new[] { _separator }, System.StringSplitOptions.RemoveEmptyEntries).Select(double.Parse).ToArray();
                 result.ElementResults.Columns.Add(column);
             }
 
