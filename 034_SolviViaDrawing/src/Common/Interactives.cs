@@ -104,8 +104,8 @@ namespace SolviVia.Drawing.Common {
 			var b = _points[1];
 			var c = _points[2];
 
-			var p1 = Middle(a, b);
-			var p2 = Middle(p1, c, 0.6666667f);
+			var p1 = Middle(a, b, 0.5f);
+			var p2 = Middle(c, p1, 0.6666667f);
 			return p2;
 		}
 
