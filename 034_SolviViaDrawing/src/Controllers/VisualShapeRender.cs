@@ -67,7 +67,7 @@ namespace SolviVia.Drawing.Controllers {
         public void Remove(IShapeVisual obj) {
             obj.Destroy();
             _shapes.Remove(obj);
-            if (obj.Shape != null) _shapeCache.Remove(obj.Shape);
+            if (obj.Shape != null && _shapeCache.TryGetValue(obj.Shape, out var cached) && ReferenceEquals(cached, obj)) _shapeCache.Remove(obj.Shape);
 
             // Only visuals that were shown as selectable sit in the interactive set and the
             // partner map, so the check keeps non-selectable ones out of the map.
