@@ -181,11 +181,6 @@ namespace SolviVia.Drawing.Controls
             f.Nod = back;
          }
 
-         foreach (var e in faceCells)
-         {
-            cells.Add(e.ToVtkCell(group.Points.Length));
-         }
-
          var pointWithExtraPoint = group.GetDeformPoints(deformPercent, isStage).ToList();
          if (oldToNew.Count > 0)
          {
