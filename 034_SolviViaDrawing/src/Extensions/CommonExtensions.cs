@@ -20,13 +20,11 @@ namespace SolviVia.Drawing.Extensions
     {
         #region Control
         /// <summary>
-        /// Offsets a control-relative point by the screen position of the view's Location passed
-        /// through PointToScreen, so the result depends on that conversion of Location, not of the
-        /// client origin.
+        /// Offsets a control-relative point by the screen position of the view's client origin.
         /// </summary>
         public static Point ToScreenPoint(this Point me, System.Windows.Forms.Control view)
         {
-            var cp = view.PointToScreen(view.Location);
+            var cp = view.PointToScreen(Point.Empty);
             return new Point(me.X + cp.X, me.Y + cp.Y);
         }
         #endregion
@@ -183,7 +181,7 @@ namespace SolviVia.Drawing.Extensions
         /// </summary>
         public static OCTopoDS_Shape[] ToCompoundParts(this OCTopoDS_Shape shape)
         {
-            return shape.AsCompound().ToArray().Select(i => i.CastShape()).ToArray();
+            return (shape.AsCompound().ToArray() ?? new OCTopoDS_Shape[0]).Select(i => i.CastShape()).ToArray();
         }
 
 
