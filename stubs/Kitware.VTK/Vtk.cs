@@ -98,6 +98,7 @@ namespace Kitware.VTK
     {
         public int Allocate(long size, long ext) => 1;
         public void SetNumberOfTuples(long number) { }
+        public long GetNumberOfTuples() => 0;
         public void SetNumberOfValues(long number) { }
         public void SetNumberOfComponents(int number) { }
         public void SetName(string name) { }
@@ -107,7 +108,6 @@ namespace Kitware.VTK
     public class vtkDataArray : vtkAbstractArray
     {
         public void SetTuple3(long i, double x, double y, double z) { }
-        public long GetSize() => 0;
         public double GetTuple1(long i) => 0;
     }
 

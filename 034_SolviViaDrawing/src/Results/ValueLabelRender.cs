@@ -20,8 +20,8 @@ namespace SolviVia.Drawing.Results
             // Labels come from the first point array, not the active scalars. On a MakeGrid grid
             // that is the variable's values.
             var pointVariables = grid.GetPointData().GetArray(0);
-            // GetSize is the allocated capacity, which can exceed the tuple count.
-            long numAnnotatedPoints = pointVariables.GetSize();
+            // GetNumberOfTuples is the valid tuple count, not the allocated capacity.
+            long numAnnotatedPoints = pointVariables.GetNumberOfTuples();
             var pointData = grid.GetPointData();
 
             var cellLabels = vtkStringArray.New();
