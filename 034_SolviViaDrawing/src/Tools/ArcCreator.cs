@@ -59,8 +59,8 @@ namespace SolviVia.Drawing.Tools {
             }
 
             if (ClickCounter == 3) {
-                // A third point equal to the start cancels the tool instead of creating an arc.
-                if (p.SamePoint(_p1)) {
+                // A third point equal to the start or second point cancels the tool instead of creating an arc.
+                if (p.SamePoint(_p1) || p.SamePoint(_p2)) {
 
                     Cancel();
                     return;
