@@ -32,6 +32,8 @@ namespace SolviVia.Drawing.Tools
             _startSnap = false;
             base.Begin();
             _radius = _height = null;
+            _p1 = _p2 = null;
+            _N = -1;
             _dir = _renderController.View.Grid.Plane.Direction();
             _interactiveController.Mode = InteractiveMode.Number;
             _interactiveController.Label2 = "N";
