@@ -98,8 +98,8 @@ namespace SolviVia.Drawing.Tools
         {
             try
             {
-                // When automatic partitioning is off, nothing is committed, and the tool only
-                // closes.
+                // When automatic partitioning is off, the pasted shape is committed without
+                // partitioning.
                 if (_appContext.AutomaticPartitioning)
                 {
                     var drops = new[] {_tmp.Shape};
@@ -125,6 +125,12 @@ namespace SolviVia.Drawing.Tools
                     }
 
 
+                    _commandContext.ExecuteAll(Cmd.Change(changes));
+                }
+                else
+                {
+                    var shape = new Shape(_tmp.Shape.Topo, _stage);
+                    var changes = new ShapeChangeSet {NewShape = shape, NewFeatures = _copying.MigrateFeatures(shape)};
                     _commandContext.ExecuteAll(Cmd.Change(changes));
                 }
 
