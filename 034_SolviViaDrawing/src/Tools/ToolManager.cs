@@ -160,18 +160,19 @@ namespace SolviVia.Drawing.Tools
             if (_activeTool == null) return;
             _tracer.Trace("Tool.End", _activeTool);
 
+            // The active tool is cleared before End, so the finish handler does not restart it,
+            // and the manager never keeps a tool that failed.
+            var tool = _activeTool;
+            _activeTool = null;
+
             try
             {
-                _activeTool.End();
+                tool.End();
             }
             catch (Exception ex)
             {
                 HandleException(ex);
             }
-
-            // The active tool is cleared even if End throws, so the manager never keeps a tool
-            // that failed.
-            _activeTool = null;
         }
 
         public void SubmitPoint(Point3D point)
