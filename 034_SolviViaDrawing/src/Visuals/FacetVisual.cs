@@ -99,7 +99,10 @@ namespace SolviVia.Drawing.Visuals
                 }
 
                 // Interfaces are rebuilt so that their colours follow the new selection state.
-                RenderInterfaces();
+                if (_visible)
+                {
+                    RenderInterfaces();
+                }
             }
         }
 
