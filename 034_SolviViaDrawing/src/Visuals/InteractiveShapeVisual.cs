@@ -30,6 +30,7 @@ namespace SolviVia.Drawing.Visuals
         private bool _showEdge = true;
         private bool _showVertex = true;
         private SelectMode _selectMode = SelectMode.Composition;
+        private readonly OCTopoDS_Shape _topo;
 
         private class ElementContainer<T> where T : VisualElement
         {
@@ -59,6 +60,7 @@ namespace SolviVia.Drawing.Visuals
         /// <param name="topo">OC Topo object</param>
         public InteractiveShapeVisual(OCTopoDS_Shape topo)
         {
+            _topo = topo;
             // Vertices are built first and faces last, because edges link to vertices and faces
             // link to edges in the two calls below, and both need the full sets to exist.
             _vertices = topo.GetVertices().Select(t => new ElementContainer<VisualVertex>(new VisualVertex(this, t))).ToDictionary(k => k.Element, v => v);
@@ -99,7 +101,7 @@ namespace SolviVia.Drawing.Visuals
         public InteractiveShapeVisual(Shape shape) : this(shape.Topo)
         {
             // Shape is assigned only here, so a visual built from the topo constructor alone has a
-            // null Shape, and Topo, IsVisible on itself and the hidden checks below would fail.
+            // null Shape.
             Shape = shape;
 
             // some basic initial setting
@@ -200,7 +202,7 @@ namespace SolviVia.Drawing.Visuals
             }
             if (element is InteractiveShapeVisual)
             {
-                return !this.Shape.IsHidden;
+                return this.Shape == null || !this.Shape.IsHidden;
             }
             
             throw new ArgumentException(Localizer.Tr("Incorrect argument type"));
@@ -343,7 +345,7 @@ namespace SolviVia.Drawing.Visuals
             }
         }
 
-        public OCTopoDS_Shape Topo => Shape.Topo;
+        public OCTopoDS_Shape Topo => Shape?.Topo ?? _topo;
 
         private void Display(VisualElement element)
         {
