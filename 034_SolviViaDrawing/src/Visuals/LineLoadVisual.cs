@@ -90,7 +90,7 @@ namespace SolviVia.Drawing.Visuals
                 // negative moment load will revert X direction 
                 if (force.Length > 3 && force[3] != 0.0) // only when moment has a value
                 {
-                    var xdir = force[3] > 0 ? p.XDirection().Reversed() : p.XDirection();
+                    var xdir = force[3] < 0 ? p.XDirection().Reversed() : p.XDirection();
                     var ydir = p.YDirection().Reversed();
                     var dirLocal = dir.ToVec().Normalized();
                     var momentLocal = xdir.ToVec().Normalized();
