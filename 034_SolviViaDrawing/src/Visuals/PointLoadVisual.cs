@@ -104,7 +104,10 @@ namespace SolviVia.Drawing.Visuals
                         // look for another direction to form plane with force direction
                         // the moment variable is used to rotate on its revolving axis, the z axis
                         // this is such that the M letter looks to be rotating around x axis nicely
-                        var moment = new OCgp_Dir(force[3], force[4], force[5]);
+                        var momentTran = new OCgp_Trsf();
+                        if (_load.CoordinateSystem == ECoordinateSystem.Local)
+                            momentTran.SetDisplacement(new OCgp_Ax3(), new OCgp_Ax3(p));
+                        var moment = new OCgp_Dir(force[3], force[4], force[5]).Transformed(momentTran);
                         // Default in-plane axis, used when the moment is parallel or anti-parallel
                         // to the force.
                         OCgp_Dir momentZdir = p.YDirection().Reversed();
