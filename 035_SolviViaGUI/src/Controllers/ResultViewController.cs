@@ -237,6 +237,7 @@ namespace SolviVia.GUI.Controllers
         {
             // Cleared first, so setting Deformation applies at once after stopping.
             _animating = false;
+            if (_recorder != null) { _recorder.End(); _recorder = null; }
             if (!_timer.IsEnabled) return;
             _tracer.Trace(string.Format("Result.StopAnimation({0})", _stage.GUID));
             _timer.Stop();
