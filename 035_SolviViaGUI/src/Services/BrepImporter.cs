@@ -40,6 +40,8 @@ namespace SolviVia.GUI.Services {
         public void Write(OCTopoDS_Shape[] data, string file) {
             var compound = data.ToCompound();
             var result = OCBRepTools.Write(compound, file);
+            if (!result)
+                throw new System.IO.IOException($"Could not write BREP file '{file}'.");
         }
 
         /// <summary>
