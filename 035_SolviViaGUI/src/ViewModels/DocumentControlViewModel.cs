@@ -43,6 +43,7 @@ namespace SolviVia.GUI.ViewModels
                                                  // First throws InvalidOperationException when the
                                                  // deleted stage was never added to Stages.
                                                  var del = Stages.First(it => it == a);
+                                                 Stages.Remove(del);
                                                  DeleteTabRequest(this, del);
                                              };
             _projectManager.OnProjectClosed += (s, a) =>
