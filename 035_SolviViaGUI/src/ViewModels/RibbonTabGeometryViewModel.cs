@@ -75,8 +75,8 @@ namespace SolviVia.GUI.ViewModels
       });
       this.ScaleCommand     = new RelayCommand(() => tool().BeginTool<ShapeScaleTool>(once: false));
       this.RotateCommand    = new RelayCommand(() => tool().BeginTool<ShapeRotateTool>(once: false));
-      this.UndoCommand      = new RelayCommand(() => this._cmd().TryUndo());
-      this.RedoCommand      = new RelayCommand(() => this._cmd().TryRedo());
+      this.UndoCommand      = new RelayCommand(() => this._cmd()?.TryUndo());
+      this.RedoCommand      = new RelayCommand(() => this._cmd()?.TryRedo());
       this.SelectionCommand = new RelayCommand(() => IsSelecting = true );
 
       // Copy, delete and the transform flags depend on the current selection, so the ribbon
