@@ -204,7 +204,7 @@ namespace SolviVia.GUI.ViewModels
             {
                 Name = name,
                 Category = categoryVm.Category,
-                ID = _projectManager.ActiveProject.Materials.Max(m => m.Key) + 1,
+                ID = _projectManager.ActiveProject.Materials.Select(m => m.Key).DefaultIfEmpty().Max() + 1,
                 MaterialTypeName = new MaterialTypeName(materialType.Name)
             };
 
@@ -268,7 +268,7 @@ namespace SolviVia.GUI.ViewModels
                 _propertyManager.Object = newVm.Origin;
             }
 
-            OnNewMaterial?.Invoke(this, material);
+            OnNewMaterial?.Invoke(this, newVm);
 
             return copy;
         }
