@@ -89,6 +89,8 @@ namespace SolviVia.GUI.Views
         {
             //  this logic copy from sample
             DataObject dataObject = e.Data as DataObject;
+            if (dataObject == null || !dataObject.ContainsFileDropList()
+                || dataObject.GetFileDropList().Count == 0) return;
             string fileName = dataObject.GetFileDropList()[0];
 
             // open file
