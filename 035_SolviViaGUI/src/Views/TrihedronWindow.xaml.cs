@@ -48,11 +48,11 @@ namespace SolviVia.GUI.Views
             var customize = Application.Current.As<IG3App>().Resolve<CustomizeObject>();
             customize.RefreshTrihronEvent += (s, a) =>
             {
-                SetCoordColors();
+                if (_coord != null) SetCoordColors();
             };
             customize.CoordTextColorChanged += (s, a) =>
             {
-                SetCoordTextColor();
+                if (_coord != null) SetCoordTextColor();
             };
         }
 
