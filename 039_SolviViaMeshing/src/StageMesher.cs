@@ -97,7 +97,7 @@ namespace SolviVia.Meshing
                 // first meshing.
                 if (stage.Mesh == null)
                 {
-                    WriteTempFile(stage.Name + "_topology.txt", Dump(triangulation, mapper));
+                    WriteTempFile(NormalizeText(stage.Name) + "_topology.txt", Dump(triangulation, mapper));
                 }
 
 
