@@ -88,7 +88,7 @@ namespace SolviVia.Model.Features
                     break;
 
                 case ESupportType.RollerZCartY:
-                    this.ZDisplacement.CurrentValue = EBCDisplacement.Free;
+                    this.YDisplacement.CurrentValue = EBCDisplacement.Free;
                     break;
 
                 case ESupportType.BallJoint:
