@@ -140,8 +140,8 @@ namespace SolviVia.Model.Features
             // Value and Axes are compared with the collections' own Equals, i.e. by reference, so
             // two features with equal contents but separate dictionaries or lists are not equal.
             return base.Equals(other) && this.CoordinateSystem.Equals(other.CoordinateSystem) && 
-                   ((this.Value == null && other.Value == null) || this.Value.Equals(other.Value)) &&
-                   ((this.Axes == null && other.Axes == null) || this.Axes.Equals(other.Axes));
+                   object.Equals(this.Value, other.Value) &&
+                   object.Equals(this.Axes, other.Axes);
         }
 
         /// <summary>
