@@ -153,7 +153,7 @@ namespace SolviVia.Model.ResultExtension {
             var mtx = new double[r,c];
             for (int y = 0; y < r; y++)
                 for (int x = 0; x < c; x++)
-                   mtx[x, y] = this.At(x,y);
+                   mtx[y, x] = this.At(x,y);
              return mtx;
         }
         
