@@ -112,6 +112,13 @@ namespace SolviVia.Cmd
             {
                 field.Reset();
             }
+            foreach (Material material in this.fields.Keys)
+            {
+                if (material.MaterialTypeName.Name == "FASD Sand")
+                {
+                    FasdSandHandler.BindParameters(material.Parameters);
+                }
+            }
         }
 
         /// <summary>
