@@ -108,8 +108,9 @@ namespace SolviVia.Cmd {
                             op = fea.Run(-1);
                             md = fea.LastMesh;
 
-                            if (md == null || op?.Count == 0) {
+                            if (md == null || op == null || op.Count == 0) {
                                 Progress.WriteLine(EProgressPage.Solver, string.Format("Feasibility returns no result with FS={0}", fs));
+                                throw new Exception("Feasibility returned no result");
                             }
 
                             // The safe or unsafe decision also receives the previous verdict.
@@ -155,7 +156,7 @@ namespace SolviVia.Cmd {
 
                         // Refinement controls are built only between rounds. The last round keeps
                         // its mesh.
-                        if (k < _adp - 1) {
+                        if (k < _adp - 1 && lastDone != null) {
                             FormAdpControls(lastDone, md.Mesh, op);
                         }
                     } //using
