@@ -101,6 +101,7 @@ namespace SolviVia.Cmd.HookerHandlers
                         {
                             analysis.Progress.WriteLine(EProgressPage.EError, stg.Name + ": No solids or surfaces defined", EProgressIcon.EError);
                             e.Out = false;
+                            break;
                         }
 
                         e.Out = (new G3AnalysisInject(analysis, this._session, this._project).DataValid());
