@@ -414,10 +414,10 @@ namespace SolviVia.Cmd.HookerHandlers
         private ShapeMapper Mapper => _session.GetMapper(MStage).As<ShapeMapper>(throwOnError: true);
 
         /// <summary>
-        /// The analysis type's Name has no namespace, so this comparison with a dotted name is
-        /// always true and the material check always runs.
+        /// The analysis type's full name is compared, so the material check is skipped for
+        /// mesh-only analyses.
         /// </summary>
-        private bool NeedSubstance => _analysis.GetType().Name != "Telmeza.G3.Analyses.G3Mesh";
+        private bool NeedSubstance => _analysis.GetType().FullName != "Telmeza.G3.Analyses.G3Mesh";
 
         public G3AnalysisInject(G3Analysis analysis, IAnalysisSession session, IProjectQuery project)
         {
