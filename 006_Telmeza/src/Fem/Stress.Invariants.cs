@@ -17,11 +17,11 @@ namespace Telmeza.Fem
             double[] dev = null;
             i1 = I1(shifted, ref dev, dim);
             p = i1 / NumNormal(shifted.Length);
-            double j2 = J2(dev), j3 = J3(dev);
-            q = Math.Sqrt(3 * j2);
+            double j = J2(dev), j3 = J3(dev);
+            q = Math.Sqrt(3) * j;
             r = Math.Sign(j3) * Math.Pow(Math.Abs(13.5 * j3), 1.0 / 3.0);
-            theta = Lode(j2, j3);
-            double rad = 2 * Math.Sqrt(j2 / 3);
+            theta = Lode(j, j3);
+            double rad = 2 * j / Math.Sqrt(3);
             s1 = p + rad * Math.Sin(theta + 2 * Math.PI / 3);
             s2 = p + rad * Math.Sin(theta);
             s3 = p + rad * Math.Sin(theta - 2 * Math.PI / 3);

@@ -25,13 +25,16 @@ namespace Telmeza.Fem
             return trace ? sum : sum / nn;
         }
 
-        /// <summary>The second invariant of the deviator dev: ½·Σ sᵢᵢ² + Σ sᵢⱼ².</summary>
+        /// <summary>
+        /// The root of the second invariant of the deviator dev, √(½·Σ sᵢᵢ² + Σ sᵢⱼ²), as the
+        /// engines take it: √3·J2 is the deviatoric stress q.
+        /// </summary>
         public static double J2(double[] dev)
         {
             int nn = NumNormal(dev.Length);
             double j2 = 0;
             for (int i = 0; i < dev.Length; i++) j2 += i < nn ? 0.5 * dev[i] * dev[i] : dev[i] * dev[i];
-            return j2;
+            return Math.Sqrt(j2);
         }
 
         /// <summary>The third invariant of the deviator dev: its determinant (shear entries xy, yz, zx).</summary>
@@ -43,11 +46,11 @@ namespace Telmeza.Fem
             return sxx * syy * szz + 2 * sxy * syz * szx - sxx * syz * syz - syy * szx * szx - szz * sxy * sxy;
         }
 
-        /// <summary>The Lode angle θ = ⅓·asin(-3√3/2 · J₃ / J₂^{3/2}), from -π/6 to π/6 (0 for J₂ = 0).</summary>
-        public static double Lode(double j2, double j3)
+        /// <summary>The Lode angle θ = ⅓·asin(-3√3/2 · J₃ / J³), with J = √J₂ as J2 gives it, from -π/6 to π/6 (0 for J = 0).</summary>
+        public static double Lode(double j, double j3)
         {
-            if (j2 <= 0) return 0;
-            double s = -1.5 * Math.Sqrt(3) * j3 / Math.Pow(j2, 1.5);
+            if (j <= 0) return 0;
+            double s = -1.5 * Math.Sqrt(3) * j3 / Math.Pow(j, 3);
             return Math.Asin(Math.Max(-1, Math.Min(1, s))) / 3;
         }
     }

@@ -31,12 +31,12 @@ namespace Telmeza
             return Relative(0.5 * (s1 - s3) + 0.5 * (s1 + s3) * Math.Sin(phi) - strength, strength, relative);
         }
 
-        /// <summary>Drucker-Prager: √(3J₂) - (k - M·I₁/3).</summary>
+        /// <summary>Drucker-Prager: √3·J2 - (k - M·I₁/3), J2 being the root √J₂.</summary>
         public static double Drucker_Prager(this Yield yld, double[] sts, EDimensionality dim)
         {
             double[] dev = null;
             var i1 = Stress.I1(sts, ref dev, dim);
-            return Math.Sqrt(3 * Stress.J2(dev)) - (yld.Par["k"] - yld.Par["M"] * i1 / 3);
+            return Math.Sqrt(3) * Stress.J2(dev) - (yld.Par["k"] - yld.Par["M"] * i1 / 3);
         }
 
         /// <summary>Anisotropic undrained strength, checked on the undrained shear strength su: (σ₁ - σ₃)/2 - su.</summary>

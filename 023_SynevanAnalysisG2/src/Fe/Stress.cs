@@ -13,10 +13,10 @@ namespace Synevan.Fe
     {
         /// <summary>
         /// The invariants of the stress less the shift a (when given): the first invariant i1, the
-        /// second deviatoric invariant j2, the mean stress p = i1/3, q = √(3·j2), the Lode angle
+        /// root j2 of the second deviatoric invariant, the mean stress p = i1/3, q = √3·j2, the Lode angle
         /// trt (-π/6 to π/6, as Telmeza.Fem.Stress.Lode), the same angle from the other meridian
         /// trc = trt + π/6 (0 to π/3), and the Haigh-Westergaard lengths thyd = i1/√3 (along the
-        /// hydrostatic axis) and tdev = √(2·j2) (in the deviatoric plane).
+        /// hydrostatic axis) and tdev = √2·j2 (in the deviatoric plane).
         /// </summary>
         public static void GetStressInvariants(double[] sts, EDimensionality dim, out double i1, out double j2, out double p, out double q,
             out double trt, out double trc, out double thyd, out double tdev, double[] a = null)
@@ -34,11 +34,11 @@ namespace Synevan.Fe
             i1 = FemStress.I1(s, ref dev, EDimensionality.Spatial);
             j2 = FemStress.J2(dev);
             p = i1 / 3;
-            q = Math.Sqrt(3 * j2);
+            q = Math.Sqrt(3) * j2;
             trt = FemStress.Lode(j2, FemStress.J3(dev));
             trc = trt + Math.PI / 6;
             thyd = i1 / Math.Sqrt(3);
-            tdev = Math.Sqrt(2 * j2);
+            tdev = Math.Sqrt(2) * j2;
         }
 
         /// <summary>The first invariant i1 and the mean stress sig of an initial stress.</summary>

@@ -299,8 +299,7 @@ namespace Telmeza.G3.Analyses {
                             // I1 also returns the deviatoric stress in s0, which the J2 and J3
                             // calls below need.
                             resSet.Variables[varIDs++].Values[nod] = Fem.Stress.I1(qel3, ref s0, EDimensionality.Solid3D);
-                            // √3·√J2 would be the von Mises stress only if J2 returns a square
-                            // root; the value is written as computed.
+                            // J2 returns the root √J₂, so √3·J2 is the von Mises stress.
                             resSet.Variables[varIDs++].Values[nod] = Math.Sqrt(3) * Stress.J2(s0);
 
                             var j23 = Stress.J2(s0);

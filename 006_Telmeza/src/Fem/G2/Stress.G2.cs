@@ -11,13 +11,13 @@ namespace Telmeza.Fem
         /// <summary>The first invariant of a plane stress vector (σxx, σyy, σxy[, σzz]): the sum of its normal entries.</summary>
         public static double I1_2D(double[] sts) => sts[0] + sts[1] + (sts.Length > 3 ? sts[3] : 0);
 
-        /// <summary>The second invariant of the deviator of a plane stress vector (σxx, σyy, σxy[, σzz]).</summary>
+        /// <summary>The root of the second invariant of the deviator of a plane stress vector (σxx, σyy, σxy[, σzz]), as J2.</summary>
         public static double J2_2D(double[] sts, EDimensionality dim)
         {
             double szz = sts.Length > 3 ? sts[3] : 0;
             double m = (sts[0] + sts[1] + szz) / 3;
             double sx = sts[0] - m, sy = sts[1] - m, sz = szz - m;
-            return 0.5 * (sx * sx + sy * sy + sz * sz) + sts[2] * sts[2];
+            return Math.Sqrt(0.5 * (sx * sx + sy * sy + sz * sz) + sts[2] * sts[2]);
         }
 
         /// <summary>
