@@ -138,9 +138,9 @@ namespace Synevan.G2Cmd
       public override IEnumerable<Stage> PreRunAnalysis( SynevanProject project )
       {
          TheProject = project;
-         bool ok;
-         var queue = PrepareAnalysisQueue( out ok );
-         if ( ok )
+         bool upToDate;
+         var queue = PrepareAnalysisQueue( out upToDate );
+         if ( upToDate )
             return null;
          // Run-flag changes on the queued stages are forwarded to the progress sink so the desktop
          // view stays current.
