@@ -287,8 +287,6 @@ namespace SolviVia.Data
     {
       var variableNodes = new Dictionary<XElement, G3ResultVariable>();
 
-      var refIds = new Dictionary<int, G3ResultVariable>();
-
       foreach (var variableNode in variablesNode.Elements("Variable"))
       {
         // Create instance
@@ -313,10 +311,7 @@ namespace SolviVia.Data
         ReadXml(variable.Range, variableNode.Element("Range"));
 
         variableNodes[variableNode] = variable;
-        var id = variableNode.Attr("_id").ToInt();
-        refIds[id] = variable;
-
-        _idObjectStore[id] = variable;
+        _idObjectStore[variableNode.Attr("_id").ToInt()] = variable;
       }
 
       // Refs are resolved in a second pass because a variable may refer to one that appears later

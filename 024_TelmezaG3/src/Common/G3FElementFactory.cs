@@ -271,7 +271,6 @@ namespace Telmeza.G3.Common
                         {
                             G3FENode nod = (G3FENode)sub.Nod[dofSts][j];
                             int str = nod.Str;
-                            dofNeg = Math.Min(dofNeg, str);
                             // The material matrix is evaluated at the node's own coordinates with
                             // that node's damping entry. nodDmp must therefore hold every node of
                             // the sub-element, or the lookup throws.

@@ -852,8 +852,8 @@ namespace SolviVia.Common.Extensions
 
         public static Point3D[] IntersectLine(this OCTopoDS_Face face, OCTopoDS_Edge edge, bool interiorOnly = false)
         {
-            // The 0/1 starting values are only placeholders; UVBounds and Curve overwrite them
-            // before they are read.
+            // The 0/1 starting values are only placeholders; UVBounds and the chord below overwrite
+            // them before they are read.
             double u1 = 0, u2 = 1, v1 = 0, v2 = 1, t1 = 0, t2 = 1;
             double u = 0, v = 0, t = 0;
 
@@ -867,7 +867,6 @@ namespace SolviVia.Common.Extensions
             OCBRepTools.UVBounds(face, ref u1, ref u2, ref v1, ref v2);
             // t from IntCS is a parameter on the chord line, measured from the first vertex, so
             // the interiorOnly test uses 0..chord length rather than the edge's own curve range.
-            OCBRep_Tool.Curve(edge, ref t1, ref t2);
             t1 = 0;
             t2 = edge.FirstVertex().ToPoint().Distance(edge.LastVertex().ToPoint());
 

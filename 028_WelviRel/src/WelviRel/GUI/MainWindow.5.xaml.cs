@@ -322,7 +322,7 @@ namespace WelviRel.GUI
                             // Project [position] onto [edge]
                             // Projection Point
                             double u = Math.Max(0.0, Math.Min(1.0, (position - pt_s) * ed / ed.LengthSquared));
-                            Point pp1 = u < 0 ? pt_s : u > 1 ? pt_e : pt_s + u * ed;
+                            Point pp1 = pt_s + u * ed;
 
                             if ((pp1 - position).Length * canvas.ScaledZoomFactor < SnapThreshold)
                             {
