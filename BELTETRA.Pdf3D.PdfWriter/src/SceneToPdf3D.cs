@@ -267,7 +267,7 @@ namespace BELTETRA.Pdf3D.PdfWriter
             }
             else
             {
-                pdfProjection.Elements.SetName("/Subtype", "p");
+                pdfProjection.Elements.SetName("/Subtype", "P");
                 pdfProjection.Elements.SetReal("/PS", vn.ScaleFactorPerspectiveView);
                 pdfProjection.Elements.SetString("/OB", "Min");
             }
@@ -276,11 +276,11 @@ namespace BELTETRA.Pdf3D.PdfWriter
             // plane is off.
             if (vn.AutomaticClipPlane)
             {
-                pdfProjection.Elements.SetString("/CS", "XNF");
+                pdfProjection.Elements.SetString("/CS", "ANF");
             }
             else
             {
-                pdfProjection.Elements.SetString("/CS", "ANF");
+                pdfProjection.Elements.SetString("/CS", "XNF");
                 pdfProjection.Elements.SetReal("/F", vn.FarClipPlane);
                 pdfProjection.Elements.SetReal("/N", vn.NearClipPlane);
                 pdfProjection.Elements.SetReal("/FOV", vn.Projection);

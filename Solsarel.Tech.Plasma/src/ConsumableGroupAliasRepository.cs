@@ -103,7 +103,7 @@ public class ConsumableGroupAliasRepository: InMemoryUniqueEntityRepository<Cons
             // repository, or the same object, leaves the alias unchanged.
             if (rcg != null && !ReferenceEquals(rcg, alias.AliasedGroup))
             {
-                return new ConsumableGroupAlias(alias.Id, alias.Revision, alias.Name, rcg, 0, 0);
+                return new ConsumableGroupAlias(alias.Id, alias.Revision, alias.Name, alias.Uuid, alias.Finalized, alias.PierceCount, alias.CutTimeMs, rcg);
             }
         }
         return alias;

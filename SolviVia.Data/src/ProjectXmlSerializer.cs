@@ -99,10 +99,9 @@ namespace SolviVia.Data
                 var shapesNode = stageNode.AddElement("Shapes");
                 foreach (var _shape in stage.Shapes)
                 {
-                    // Dummy shapes are not written as Shape elements, but GetBrepString still
-                    // writes a topology for every shape. On load, the reader pairs the Shape
-                    // elements with the topologies in order, so the two counts can differ when a
-                    // stage holds dummy shapes.
+                    // Dummy shapes are not written as Shape elements, and GetBrepString writes no
+                    // topology for them either. On load, the reader pairs the Shape elements with
+                    // the topologies in order, so the two counts match.
                     if (!_shape.Topo.IsDummy())
                     {
                         var shapeNode = shapesNode.AddElement("Shape");
@@ -318,11 +317,11 @@ namespace SolviVia.Data
                 // The table goes first in the stream. The reader must read it first, before any
                 // individual shape.
                 shapeSet.Write(mems);
-                foreach (var shp in stage.Shapes)
+                foreach (var shp in stage.Shapes.Where(s => !s.Topo.IsDummy()))
                 {
-                    // Each stage shape's topology is written after the shape set table, in the
-                    // same order as stage.Shapes. Deserialize reads them back one per Shape
-                    // element, so this order has to match the Shape elements written above.
+                    // Each stage shape's topology but a dummy's is written after the shape set
+                    // table, in the same order as stage.Shapes. Deserialize reads them back one per
+                    // Shape element, so this order has to match the Shape elements written above.
                     shapeSet.Write(shp.Topo, mems);
                 }
                 mems.Flush();

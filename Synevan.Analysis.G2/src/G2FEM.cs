@@ -325,8 +325,8 @@ namespace Synevan.Analysis.G2
                                 if (pile.BaseLocation != EPileBaseLocation.None)
                                 {
                                     // For a bottom base the start node of the edge is used, and
-                                    // otherwise the end node. bseNod is chosen but the loop below
-                                    // still measures distance to the whole edge.
+                                    // otherwise the end node; the loop below measures distance to
+                                    // that node.
                                     var bseNod = pile.BaseLocation == EPileBaseLocation.Bottom ? pleEdg.NodBgn : pleEdg.NodEnd;
                                     foreach (D2Domain doms in Elt.Keys.Where(domn => domn.Material.Name != "Empty"))
                                     {
@@ -337,7 +337,7 @@ namespace Synevan.Analysis.G2
                                                 foreach (FENode nod in ele.Nod[EFEDofType.STR])
                                                     {
                                                         double scaf = 1 / Mesh.SclFct;
-                                                        double dist = pleEdg.DistanceToPoint(nod.Crd.ToPoint().Mult(scaf), out cntPnt);
+                                                        double dist = bseNod.DistanceToPoint(nod.Crd.ToPoint().Mult(scaf), out cntPnt);
                                                         double radius = elZone == EElasticZone.Circle ? pile.ElasticRadius :
                                                            G2Extensions.GetReqv(mat, cntPnt.Mult(1 / scaf).ToArray(), out rcr, out y_rel) * scaf; // pile radius need to be in case of embedded piles
                                                         if (dist <= radius)

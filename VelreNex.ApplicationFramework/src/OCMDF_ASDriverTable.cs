@@ -15,11 +15,11 @@ using System.ComponentModel;
                     try {
                 if (_tmp_ != null) {
                 *((long*) _tmp_) = *((long*) handle);
-                __Global.Handle_Standard_Transient_DownCast((__Global.Handle_Standard_Transient*) _tmp_);
+                __Global.Handle_Standard_Transient_BeginScope((__Global.Handle_Standard_Transient*) _tmp_);
                 }
                 _cleanupSucceeded1 = true;
                 } finally {
-                    // If the copy or down-cast throws, the slot is released before the exception
+                    // If the copy or increment throws, the slot is released before the exception
                     // leaves.
                     if (!_cleanupSucceeded1) {
                 __Global.__CxxCallUnwindDelDtor((delegate*<void*,void>) &__Global.op_delete, (void*) _tmp_);
@@ -45,7 +45,7 @@ using System.ComponentModel;
                     try {
                 if (_tmp_ != null) {
                 *((long*) _tmp_) = *((long*) handle);
-                __Global.Handle_Standard_Transient_DownCast((__Global.Handle_Standard_Transient*) _tmp_);
+                __Global.Handle_Standard_Transient_BeginScope((__Global.Handle_Standard_Transient*) _tmp_);
                 }
                 _cleanupSucceeded1 = true;
                 } finally {

@@ -16,11 +16,11 @@ using System.ComponentModel;
                     try {
                 if (_tmp_ != null) {
                 *((long*) _tmp_) = *((long*) handle);
-                __Global.Handle_Standard_Transient_DownCast((__Global.Handle_Standard_Transient*) _tmp_);
+                __Global.Handle_Standard_Transient_BeginScope((__Global.Handle_Standard_Transient*) _tmp_);
                 }
                 _cleanupSucceeded1 = true;
                 } finally {
-                    // If the copy or down-cast throws, the freshly allocated slot is released so
+                    // If the copy or increment throws, the freshly allocated slot is released so
                     // it does not leak.
                     if (!_cleanupSucceeded1) {
                 __Global.__CxxCallUnwindDelDtor((delegate*<void*,void>) &__Global.op_delete, (void*) _tmp_);
@@ -48,7 +48,7 @@ using System.ComponentModel;
                     try {
                 if (_tmp_ != null) {
                 *((long*) _tmp_) = *((long*) handle);
-                __Global.Handle_Standard_Transient_DownCast((__Global.Handle_Standard_Transient*) _tmp_);
+                __Global.Handle_Standard_Transient_BeginScope((__Global.Handle_Standard_Transient*) _tmp_);
                 }
                 _cleanupSucceeded1 = true;
                 } finally {

@@ -6,7 +6,7 @@ using System.ComponentModel;
 namespace VelreNex {
   public partial class OCTDF_Tool : IDisposable {
     /// <summary>
-    /// Stores the caller's pointer directly, with no copy or reference taken.
+    /// Stores the caller's pointer directly, with no copy or incrementn.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public unsafe void* NativeHandle;

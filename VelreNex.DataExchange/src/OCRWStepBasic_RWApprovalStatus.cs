@@ -8,7 +8,7 @@ namespace VelreNex
     {
         /// <summary>
         /// Wraps a native RWStepBasic_RWApprovalStatus through a raw pointer. The constructors
-        /// store the pointer directly, with no copy or reference taken.
+        /// store the pointer directly, with no copy or incrementn.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe void* NativeHandle;

@@ -26,7 +26,7 @@ namespace VelreNex
                     // Allocates one 8-byte slot, matching the single long copied into it. A null
                     // result gives a null NativeHandle instead of an exception.
                     global::Handle_StepBasic_CharacterizedObject* __tmp__ = (global::Handle_StepBasic_CharacterizedObject*)global::Module1.Malloc(8ul);
-                    // Set only after the copy and down-cast finish. Until then the finally block
+                    // Set only after the copy and increment finish. Until then the finally block
                     // deletes the slot, so a throw cannot leak it.
                     bool __releaseFunc__ = false;
                     try
@@ -36,7 +36,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else
@@ -86,7 +86,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else

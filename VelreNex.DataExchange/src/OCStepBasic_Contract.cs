@@ -27,7 +27,7 @@ namespace VelreNex
                     // NativeHandle ends up null with no exception.
                     global::Handle_StepBasic_Contract* __tmp__ = (global::Handle_StepBasic_Contract*)global::Module1.Malloc(8ul);
                     // Until this is set, the finally block deletes the fresh slot, so a throw from
-                    // the copy or down-cast does not leak it.
+                    // the copy or increment does not leak it.
                     bool __releaseFunc__ = false;
                     try
                     {
@@ -36,7 +36,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else
@@ -86,7 +86,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else

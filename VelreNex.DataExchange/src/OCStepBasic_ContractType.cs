@@ -36,7 +36,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else
@@ -86,7 +86,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else

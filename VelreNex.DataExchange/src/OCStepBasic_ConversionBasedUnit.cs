@@ -26,7 +26,7 @@ namespace VelreNex
                     // One 8-byte slot for the one long copied below. On a null result NativeHandle
                     // becomes null rather than throwing.
                     global::Handle_StepBasic_ConversionBasedUnit* __tmp__ = (global::Handle_StepBasic_ConversionBasedUnit*)global::Module1.Malloc(8ul);
-                    // Set after the copy and down-cast. Until then the finally block deletes the
+                    // Set after the copy and increment. Until then the finally block deletes the
                     // slot, so a throw cannot leak it.
                     bool __releaseFunc__ = false;
                     try
@@ -35,7 +35,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else
@@ -83,7 +83,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else

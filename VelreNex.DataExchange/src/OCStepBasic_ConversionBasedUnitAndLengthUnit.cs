@@ -26,7 +26,7 @@ namespace VelreNex
                     // The 8 bytes are one long, the size copied below. A null allocation leaves
                     // NativeHandle null instead of throwing.
                     global::Handle_StepBasic_ConversionBasedUnitAndLengthUnit* __tmp__ = (global::Handle_StepBasic_ConversionBasedUnitAndLengthUnit*)global::Module1.Malloc(8ul);
-                    // Until this is set, a throw from the copy or down-cast deletes the slot
+                    // Until this is set, a throw from the copy or increment deletes the slot
                     // rather than leaking it.
                     bool __releaseFunc__ = false;
                     try
@@ -36,7 +36,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else
@@ -84,7 +84,7 @@ namespace VelreNex
                         if (__tmp__ != null)
                         {
                             *(long*)__tmp__ = *(long*)handle;
-                            global::Module1.OCDisp_DownCast_Helper((global::Handle_Standard_Transient*)__tmp__);
+                            global::Module1.Handle_Standard_Transient_IncrementRefCounter((global::Handle_Standard_Transient*)__tmp__);
                             __func__ = __tmp__;
                         }
                         else

@@ -29,7 +29,7 @@ namespace VelreNex
           if ((IntPtr) stepBasicLocalTime != IntPtr.Zero)
           {
             *(long*)stepBasicLocalTime = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) stepBasicLocalTime);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) stepBasicLocalTime);
             stepBasicLocalTime1 = stepBasicLocalTime;
           }
           else
@@ -66,7 +66,7 @@ namespace VelreNex
           if ((IntPtr) stepBasicLocalTime != IntPtr.Zero)
           {
             *(long*)stepBasicLocalTime = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) stepBasicLocalTime);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) stepBasicLocalTime);
             stepBasicLocalTime1 = stepBasicLocalTime;
           }
           else

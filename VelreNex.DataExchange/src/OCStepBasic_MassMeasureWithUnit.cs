@@ -28,7 +28,7 @@ namespace VelreNex
           if ((IntPtr) massMeasureWithUnit != IntPtr.Zero)
           {
             *(long*)massMeasureWithUnit = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) massMeasureWithUnit);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) massMeasureWithUnit);
             massMeasureWithUnit1 = massMeasureWithUnit;
           }
           else
@@ -66,7 +66,7 @@ namespace VelreNex
           if ((IntPtr) massMeasureWithUnit != IntPtr.Zero)
           {
             *(long*)massMeasureWithUnit = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) massMeasureWithUnit);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) massMeasureWithUnit);
             massMeasureWithUnit1 = massMeasureWithUnit;
           }
           else

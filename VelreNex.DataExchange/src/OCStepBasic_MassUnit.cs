@@ -28,7 +28,7 @@ namespace VelreNex
           if ((IntPtr) massUnit != IntPtr.Zero)
           {
             *(long*)massUnit = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) massUnit);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) massUnit);
             massUnit1 = massUnit;
           }
           else
@@ -65,7 +65,7 @@ namespace VelreNex
           if ((IntPtr) massUnit != IntPtr.Zero)
           {
             *(long*)massUnit = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) massUnit);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) massUnit);
             massUnit1 = massUnit;
           }
           else

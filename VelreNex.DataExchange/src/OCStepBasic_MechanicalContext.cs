@@ -28,7 +28,7 @@ namespace VelreNex
           if ((IntPtr) mechanicalContext != IntPtr.Zero)
           {
             *(long*)mechanicalContext = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) mechanicalContext);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) mechanicalContext);
             mechanicalContext1 = mechanicalContext;
           }
           else
@@ -65,7 +65,7 @@ namespace VelreNex
           if ((IntPtr) mechanicalContext != IntPtr.Zero)
           {
             *(long*)mechanicalContext = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) mechanicalContext);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) mechanicalContext);
             mechanicalContext1 = mechanicalContext;
           }
           else

@@ -27,7 +27,7 @@ namespace VelreNex
           if ((IntPtr) nameAssignment != IntPtr.Zero)
           {
             *(long*)nameAssignment = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) nameAssignment);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) nameAssignment);
             nameAssignment1 = nameAssignment;
           }
           else
@@ -65,7 +65,7 @@ namespace VelreNex
           if ((IntPtr) nameAssignment != IntPtr.Zero)
           {
             *(long*)nameAssignment = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) nameAssignment);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) nameAssignment);
             nameAssignment1 = nameAssignment;
           }
           else

@@ -27,7 +27,7 @@ namespace VelreNex
           if ((IntPtr) objectRole != IntPtr.Zero)
           {
             *(long*)objectRole = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) objectRole);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) objectRole);
             objectRole1 = objectRole;
           }
           else
@@ -64,7 +64,7 @@ namespace VelreNex
           if ((IntPtr) objectRole != IntPtr.Zero)
           {
             *(long*)objectRole = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) objectRole);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) objectRole);
             objectRole1 = objectRole;
           }
           else

@@ -28,7 +28,7 @@ namespace VelreNex
           if ((IntPtr) productContext != IntPtr.Zero)
           {
             *(long*)productContext = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) productContext);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) productContext);
             productContext1 = productContext;
           }
           else
@@ -65,7 +65,7 @@ namespace VelreNex
           if ((IntPtr) productContext != IntPtr.Zero)
           {
             *(long*)productContext = *(long*)handle;
-            OCDotNetModule._Init_thread_epoch((Handle_Standard_Transient*) productContext);
+            OCDotNetModule.Handle_Standard_Transient_IncrementRefCounter((Handle_Standard_Transient*) productContext);
             productContext1 = productContext;
           }
           else

@@ -44,11 +44,11 @@ public class OCStepShape_ExtrudedFaceSolidAndGeneralSweptSurfaceSolid : OCStepSh
 }
 	
 /// <summary>
-/// The base is the StepGeom topological item, not the StepShape one that Edge and FaceBound use, so
-/// code that tests for the StepShape base misses Face and FaceSurface.
+/// The base is the StepShape topological item, the one that Edge and FaceBound use, so code that
+/// tests for it finds Face and FaceSurface.
 /// </summary>
 #if VELRENEX_REPEAT // repeat of class OCStepShape_Face; the built copy is in OCStepShape_Face.cs
-public class OCStepShape_Face : OCStepGeom_TopologicalRepresentationItem
+public class OCStepShape_Face : OCStepShape_TopologicalRepresentationItem
 {
 }
 #endif

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -23,7 +25,7 @@ namespace WindMill.Archive
                 return null;
 
             MemoryStream buff = new MemoryStream(arr);
-            BinaryFormatter format = new BinaryFormatter();
+            BinaryFormatter format = new BinaryFormatter { Binder = new StoredValueBinder() };
             object obj = format.Deserialize(buff);
             return (ISerializable)obj;
         }
@@ -49,6 +51,32 @@ namespace WindMill.Archive
         public static DataDictionary LoadDictionaryFromArchive(IFile file)
         {
             return LoadObjectFromArchive(file) as DataDictionary;
+        }
+
+        /// <summary>
+        /// Lets a stored object bring back only the types that a data dictionary holds: itself,
+        /// primitives, strings, decimals, dates, and arrays and lists of these. Any other type in
+        /// the data stops the load before an instance of it is made.
+        /// </summary>
+        internal sealed class StoredValueBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !IsStoredValue(type))
+                    throw new SerializationException("Type not allowed in a stored object: " + typeName);
+                return type;
+            }
+
+            static bool IsStoredValue(Type type)
+            {
+                if (type.IsArray)
+                    return IsStoredValue(type.GetElementType());
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+                    return IsStoredValue(type.GetGenericArguments()[0]);
+                return type.IsPrimitive || type == typeof(string) || type == typeof(decimal)
+                    || type == typeof(DateTime) || type == typeof(DataDictionary);
+            }
         }
     }
 }

@@ -89,7 +89,7 @@ namespace WindMill.Archive
             if (File.Exists(fileName))
                 using (FileStream fs = new FileStream(fileName, FileMode.Open))
                 {
-                    SoapFormatter format = new SoapFormatter();
+                    SoapFormatter format = new SoapFormatter { Binder = new Converters.StoredValueBinder() };
                     retval = format.Deserialize(fs) as DataDictionary;
                     fs.Close();
                 }

@@ -109,6 +109,9 @@ namespace SolviVia.Tests.Pdf3D
         {
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
             var scene = MakeScene(null, MakeMeshModel.CreateBoxMesh("Box"));
+            var view = scene.Children().OfType<ViewNode>().Single();
+            view.ViewType = ViewType.Perspective;
+            view.AutomaticClipPlane = false;
             try
             {
                 SceneToPdf3d.CreatePdfFile(new SceneToPdfInfo { Scene = scene, PdfFileName = file });
@@ -120,6 +123,10 @@ namespace SolviVia.Tests.Pdf3D
                     Assert.Equal("/U3D", stream.Elements.GetName("/Subtype"));
                     var views = stream.Elements.GetArray("/VA").Elements.Select(v => (PdfDictionary)(v is PdfReference ? ((PdfReference)v).Value : v));
                     Assert.Equal(new[] { "DefaultView" }, views.Select(v => v.Elements.GetString("/XN")));
+                    var projection = views.Single().Elements.GetDictionary("/P");
+                    Assert.Equal("/P", projection.Elements.GetName("/Subtype"));
+                    Assert.Equal("XNF", projection.Elements.GetString("/CS"));
+                    Assert.Equal(1, projection.Elements.GetReal("/N"));
                 }
             }
             finally

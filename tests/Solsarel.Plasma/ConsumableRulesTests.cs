@@ -58,7 +58,8 @@ namespace Solsarel.Plasma.Tests
                 Assert.Equal(2, aliases.Count);
                 var kept = aliases.GetById(5);
                 Assert.Same(g1, kept.AliasedGroup);
-                Assert.Equal(0, kept.PierceCount);
+                Assert.Equal(12, kept.PierceCount);
+                Assert.Equal(3000, kept.CutTimeMs);
 
                 var renewed = new ConsumableGroup(g1);
                 groups.AddOrUpdate(renewed);

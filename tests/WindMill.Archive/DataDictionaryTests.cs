@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using WindMill.Archive;
 using Xunit;
 
@@ -14,6 +16,7 @@ namespace SolviVia.Tests.WindMillArchive
             dic.AddValue("count", 42);
             dic.AddValue("name", "beam");
             dic.AddValue("load", 1.5);
+            dic.AddValue("markers", new List<double> { 0.5, 2 });
 
             var back = (DataDictionary)Converters.FromByteArray(Converters.ToByteArray(dic));
 
@@ -22,6 +25,8 @@ namespace SolviVia.Tests.WindMillArchive
             Assert.Equal("beam", back.GetString("name"));
             Assert.Equal(1.5, back.GetDouble("load"));
             Assert.False(back.Contains("missing"));
+            Assert.Equal(new List<double> { 0.5, 2 }, back.GetValue<List<double>>("markers"));
+            Assert.Throws<SerializationException>(() => Converters.FromByteArray(Converters.ToByteArray(new ArgumentException("beam"))));
         }
 
         [Fact]

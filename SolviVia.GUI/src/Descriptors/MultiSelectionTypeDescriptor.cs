@@ -43,6 +43,16 @@ namespace SolviVia.GUI.Descriptors
 			this._mergeProperties.Clear();
 		}
 
+		/// <summary>
+		/// Destroys the live instance's merged properties once the grid shows a single shape or
+		/// nothing, so an edit there is not copied to the shapes selected before.
+		/// </summary>
+		internal static void Release()
+		{
+			_singleton?.Destroy();
+			_singleton = null;
+		}
+
 		public override PropertyDescriptorCollection GetProperties()
 		{
 			var props = new List<PropertyDescriptor>();

@@ -86,6 +86,7 @@ namespace SolviVia.GUI.ViewModels
         private void BindSelection() {
             // clean data
             if (_appContext.Selection.IsNullOrEmpty()) {
+                MultiSelectionTypeDescriptor.Release();
                 Object = null;
                 return;
             }
@@ -93,6 +94,7 @@ namespace SolviVia.GUI.ViewModels
             // A single item binds its Shape when its kind is Shape, and its Visual for any other
             // kind.
             if (_appContext.Selection.Length == 1) { 
+                MultiSelectionTypeDescriptor.Release();
                 var a = _appContext.Selection.First();
                 if (a.Kind == SelectMode.Shape) {
                     Object = a.Shape;

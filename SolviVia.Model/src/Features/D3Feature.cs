@@ -85,7 +85,8 @@ namespace SolviVia.Model.Features
         {
             D3Feature other = obj as D3Feature;
             // Equality needs the same concrete type and partner topologies; the Shape is not
-            // compared here, while GetHashCode uses the type and Shape.
+            // compared here, and GetHashCode uses the type and the topology's shape type, which
+            // partners share.
             return other != null && this.GetType() == other.GetType() && this.Topo != null && other.Topo != null && this.Topo.IsPartner(other.Topo);
         }
 
@@ -97,12 +98,12 @@ namespace SolviVia.Model.Features
         /// </returns>
         public override int GetHashCode()
         {
-            // Topo is left out of the hash, so equal features can still hash alike as long as they
-            // share a Shape.
+            // Only what partner topologies share goes into the hash, so features that Equals
+            // finds equal hash alike even when they hold different Shapes.
             int hashCode = this.GetType().GetHashCode();
-            if (this.Shape != null)
+            if (this.Topo != null)
             {
-                hashCode = (hashCode * 397) ^ this.Shape.GetHashCode();
+                hashCode = (hashCode * 397) ^ this.Topo.ShapeType().GetHashCode();
             }
 
             return hashCode;

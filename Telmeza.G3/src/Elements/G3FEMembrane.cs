@@ -94,12 +94,13 @@ namespace Telmeza.G3.Elements {
                     // FormB is specific for each Facet:
                     FormB(lvl, q, r, BN, BM, PT);
 
-                    // The inner products are written into BM and BN, which are the buffers FormB
-                    // fills; FormB therefore has to run again before each pair. Entries below
-                    // 1e-12 are passed as the drop tolerance.
-                    BE.Add((IReo != null ? Dense.MatMul(LCS, Dense.MatMul(BN, IReo, ref BM), ref BN) : Dense.MatMul(LCS, BN, ref BM)), p, s, 1e-12);
+                    // The products are written into BM, one of the buffers FormB fills; FormB
+                    // therefore has to run again before each pair. Entries below 1e-12 are passed
+                    // as the drop tolerance.
+                    BE.Add((IReo != null ? Dense.MatMul(LCS, Dense.MatMul(BN, IReo, ref BM), ref BM) : Dense.MatMul(LCS, BN, ref BM)), p, s, 1e-12);
 
-                    // Add the bi-potential component of the stresses:
+                    // Add the bi-potential component of the stresses, the block above divided by
+                    // the element size:
                     BT.Add(Dense.Divide(BM, Smp.Sze), p, s, 1e-12);
                 }
             }

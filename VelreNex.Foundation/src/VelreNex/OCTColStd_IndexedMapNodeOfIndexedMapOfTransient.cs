@@ -25,16 +25,16 @@ namespace VelreNex
                     if (value_ != null)
                     {
                         *((Int64*) value_) = *((Int64*)handle);
-                        // Copies the caller's 8-byte handle bits into the new slot, then passes
-                        // the slot through the transient down-cast so it holds a handle of this
-                        // node type.
-                        CNativeMethods.OC_Handle_Standard_Transient_DownCast((Handle_Standard_Transient*) value_);
+                        // Copies the caller's 8-byte handle bits into the new slot, then takes a
+                        // reference for this wrapper so the node is not released while the
+                        // wrapper still refers to it.
+                        CNativeMethods.IncrementRefCounter((Handle_Standard_Transient*) value_);
                     }
                     ptrCreatedInstance = true;
                 }
                 finally
                 {
-                    // Frees the slot only when the copy or down-cast threw, so a failed
+                    // Frees the slot only when the copy or increment threw, so a failed
                     // construction leaves no native allocation behind.
                     if(!ptrCreatedInstance)
                         CNativeMethods.___CxxCallUnwindDelDtor((delegate* <void*, void>) &CNativeMethods.OC_dealloc, value_);
@@ -68,7 +68,7 @@ namespace VelreNex
                     if (value_ != null)
                     {
                         *((Int64*) value_) = *((Int64*)handle);
-                        CNativeMethods.OC_Handle_Standard_Transient_DownCast((Handle_Standard_Transient*) value_);
+                        CNativeMethods.IncrementRefCounter((Handle_Standard_Transient*) value_);
                     }
                     ptrCreatedInstance = true;
                 }

@@ -25,15 +25,15 @@ namespace VelreNex
                     if (value_ != null)
                     {
                         *((Int64*) value_) = *((Int64*)handle);
-                        // Copies the handle bits, then runs the transient down-cast on the slot so
-                        // it holds a handle of this node type.
-                        CNativeMethods.OC_Handle_Standard_Transient_DownCast((Handle_Standard_Transient*) value_);
+                        // Copies the handle bits, then takes a reference for this wrapper so the
+                        // node is not released while the wrapper still refers to it.
+                        CNativeMethods.IncrementRefCounter((Handle_Standard_Transient*) value_);
                     }
                     ptrCreatedInstance = true;
                 }
                 finally
                 {
-                    // Frees the slot only when the copy or down-cast threw, so a failed
+                    // Frees the slot only when the copy or increment threw, so a failed
                     // construction leaks nothing.
                     if(!ptrCreatedInstance)
                         CNativeMethods.___CxxCallUnwindDelDtor((delegate* <void*, void>) &CNativeMethods.OC_dealloc, value_);
@@ -67,7 +67,7 @@ namespace VelreNex
                     if (value_ != null)
                     {
                         *((Int64*) value_) = *((Int64*)handle);
-                        CNativeMethods.OC_Handle_Standard_Transient_DownCast((Handle_Standard_Transient*) value_);
+                        CNativeMethods.IncrementRefCounter((Handle_Standard_Transient*) value_);
                     }
                     ptrCreatedInstance = true;
                 }

@@ -30,7 +30,7 @@ internal unsafe partial class Module1
     internal static void Free(void* a0) { NativeMemory.Free((void*)a0); }
     internal static void HandleBeginScope(global::Handle_Standard_Transient* a0) { }
     internal static void Handle_Standard_Transient_BeginScope(global::Handle_Standard_Transient* a0) { }
-    internal static void Handle_Standard_Transient_DownCast(global::NativeModuleTypes018.Handle_Standard_Transient* a0) { }
+    internal static void Handle_Standard_Transient_BeginScope(global::NativeModuleTypes018.Handle_Standard_Transient* a0) { }
     internal static void Handle_Standard_Transient_IncrementRefCounter(global::Handle_Standard_Transient* a0) { }
     internal static void IncrementRefCounter(global::Handle_Standard_Transient* a0) { }
     internal static byte* ListIteratorOfListOfByteValue(global::TDataStd_ListIteratorOfListOfByte* a0) { return default; }

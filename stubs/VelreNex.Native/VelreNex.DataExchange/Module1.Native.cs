@@ -47,7 +47,6 @@ internal unsafe partial class Module1
     internal static void* NativeAlloc(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void NativeDelete(void* a0) { NativeMemory.Free(a0); }
     internal static void* New(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
-    internal static void OCDisp_DownCast_Helper(void* a0) { }
     internal static void OP_IncRef(void* a0) { }
     internal static void OcctShell_StepGeom_Conic_delete(void* a0) { NativeMemory.Free(a0); }
     internal static void OperatorDelete(void* a0) { NativeMemory.Free(a0); }
@@ -66,7 +65,6 @@ internal unsafe partial class Module1
     internal static void TransientHandle_Assign(void* a0, void* a1) { }
     internal static void TransientHandle_BeginScope(void* a0) { }
     internal static void TransientHandle_EndScope(void* a0) { }
-    internal static void _Init_thread_epoch(void* a0) { }
     internal static void* __CxxAlloc(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void __ExceptionPtrCopy(void* a0, void* a1) { }
     internal static void ___CxxCallUnwindDelDtor(void* a0, void* a1) { }

@@ -37,7 +37,6 @@ internal unsafe partial class Module1
     internal static void* NativeNew(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* New(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
     internal static void* NewMemory(ulong a0) { return (void*)NativeMemory.Alloc((ulong)a0); }
-    internal static void OC_Handle_Standard_Transient_DownCast(void* a0) { }
     internal static int* OC_TColStd_ListIteratorOfListOfInteger_Value_TColStd_ListIteratorOfListOfIntegerRef(void* a0) { return default; }
     internal static double* OC_TColStd_ListIteratorOfListOfReal_Value_TColStd_ListIteratorOfListOfRealRef(void* a0) { return default; }
     internal static double* OC_TColStd_ListOfReal_First_TColStd_ListOfRealRef(void* a0) { return default; }
