@@ -66,8 +66,7 @@ namespace BELTETRA.Pdf3D.PdfWriter
 
 
             TextWriter tw = new StreamWriter(fs);
-            // Separator between resource entries; it only becomes "," after a mesh, so a non-mesh
-            // entry following another non-mesh entry gets no leading comma.
+            // Separator between resource entries; it becomes "," after the first entry.
             string comma = "";
             tw.WriteLine("geo= [");
             foreach (Resource res in info.Scene.ModelResourceList.Resources())
@@ -98,10 +97,10 @@ namespace BELTETRA.Pdf3D.PdfWriter
                         komma = ",";
                     }
                     tw.WriteLine("]");
-                    comma = ",";
 
                 }
                 tw.WriteLine("]");
+                comma = ",";
 
             }
             tw.WriteLine("];");

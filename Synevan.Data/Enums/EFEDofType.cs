@@ -3,7 +3,6 @@ namespace Synevan.Data
     public enum EFEDofType
     {
         Displacement,
-        Displacements,
         Velocities,
         States,
         Stress,
@@ -25,8 +24,6 @@ namespace Synevan.Data
         Water,
         Control,
         StrengthReduction,
-        Stresses,
-        Rotations,
         Quadratic,
         Void,
         Default,
@@ -63,6 +60,9 @@ namespace Synevan.Data
         SlopePhi,
         Solid,
         uX,
+        Displacements = Displacement,
+        Stresses = Stress,
+        Rotations = Rotation,
         DSP = Displacement,
         ROT = Rotation
     }

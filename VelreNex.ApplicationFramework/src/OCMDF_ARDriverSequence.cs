@@ -96,14 +96,14 @@ using System.ComponentModel;
         }
         /// <summary>
         /// The public Index counts from 1; subtracting 1 turns "before Index" into "after Index -
-        /// 1" for the native insert. For Index 3, the call gets 2.
+        /// 1" for the native insert-after. For Index 3, the call gets 2.
         /// </summary>
         public void InsertBefore(int Index, OCMDF_ARDriverSequence S) {
             __Global.MDF_ARDriverSequence* ___this__ = default(__Global.MDF_ARDriverSequence*);
             int _in_Index = Index;
             __Global.MDF_ARDriverSequence* _in_S = (__Global.MDF_ARDriverSequence*) S.NativeHandle;
             ___this__ = GetHandle();
-            __Global.TCollection_BaseSequence_InsertBefore((__Global.TCollection_BaseSequence*) ___this__, _in_Index - 1, (__Global.TCollection_BaseSequence*) _in_S);
+            __Global.TCollection_BaseSequence_InsertAfter((__Global.TCollection_BaseSequence*) ___this__, _in_Index - 1, (__Global.TCollection_BaseSequence*) _in_S);
         }
         public void InsertAfter(int Index, OCMDF_ARDriverSequence S) {
             __Global.MDF_ARDriverSequence* ___this__ = default(__Global.MDF_ARDriverSequence*);
@@ -112,7 +112,7 @@ using System.ComponentModel;
             ___this__ = GetHandle();
             // Index is passed unchanged, so "after Index" reuses the same native insert as
             // InsertBefore.
-            __Global.TCollection_BaseSequence_InsertBefore((__Global.TCollection_BaseSequence*) ___this__, _in_Index, (__Global.TCollection_BaseSequence*) _in_S);
+            __Global.TCollection_BaseSequence_InsertAfter((__Global.TCollection_BaseSequence*) ___this__, _in_Index, (__Global.TCollection_BaseSequence*) _in_S);
         }
         public void Split(int Index, OCMDF_ARDriverSequence S) {
             __Global.MDF_ARDriverSequence* ___this__ = default(__Global.MDF_ARDriverSequence*);

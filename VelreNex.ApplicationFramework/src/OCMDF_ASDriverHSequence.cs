@@ -5,8 +5,8 @@ using System.ComponentModel;
 namespace VelreNex
 {
     /// <summary>
-    /// Reference-counted sequence of storage drivers; the stored pointer is the object behind the
-    /// handle, and each call dereferences it once more to pass the native handle by value.
+    /// Reference-counted sequence of storage drivers; the stored pointer is a copy of the handle,
+    /// and each call dereferences it to pass the native handle by value.
     /// </summary>
     public class OCMDF_ASDriverHSequence : OCMMgt_TShared
     {
@@ -15,9 +15,12 @@ namespace VelreNex
             bool __success = false;
             try
             {
-                // The handle is unwrapped right away; if this throws, the finally block disposes
-                // the partly built wrapper.
-                NativeHandle = new Handle_MDF_ASDriverHSequence(handle).GetObject();
+                // The handle is copied into a block of its own and its reference taken, as in
+                // OCMDF_ARDriverHSequence; if this throws, the finally block disposes the partly
+                // built wrapper.
+                NativeHandle = Module1.azgq(8ul);
+                *(long*)NativeHandle = *(long*)handle;
+                Module1.azgo((Handle_Standard_Transient*)NativeHandle);
                 _isOwner = true;
                 __success = true;
             }
@@ -34,7 +37,9 @@ namespace VelreNex
             bool __success = false;
             try
             {
-                NativeHandle = new Handle_MDF_ASDriverHSequence(handle).GetObject();
+                NativeHandle = Module1.azgq(8ul);
+                *(long*)NativeHandle = *(long*)handle;
+                Module1.azgo((Handle_Standard_Transient*)NativeHandle);
                 _isOwner = isOwner;
                 __success = true;
             }
@@ -68,7 +73,7 @@ namespace VelreNex
             unsafe
             {
                 var __handle0 = GetHandle();
-                // The extra dereference turns the stored pointer into the handle value the native
+                // The dereference turns the stored pointer into the handle value the native
                 // export expects; a wrapper built from the dummy constructor fails here on a null
                 // pointer.
                 MDF_ASDriverHSequenceExport.MDF_ASDriverHSequence_Clear(*(Internal.Handle_MDF_ASDriverHSequence**)__handle0);

@@ -93,13 +93,7 @@ public partial struct Handle_DBC_VArrayNodeOfVArrayOfExtCharacter { }
 public partial struct Handle_MDF_ARDriver { }
 public partial struct Handle_MDF_ARDriverHSequence { }
 public partial struct Handle_MDF_ASDriver { }
-// A handle's first 8 bytes hold the object pointer: the wrapper reads it through these members.
-public unsafe partial struct Handle_MDF_ASDriverHSequence
-{
-    private long @object;
-    public Handle_MDF_ASDriverHSequence(void* handle) { @object = *(long*)handle; }
-    public void* GetObject() { return (void*)@object; }
-}
+public partial struct Handle_MDF_ASDriverHSequence { }
 public partial struct Handle_MDF_SRelocationTable { }
 public partial struct Handle_MDF_SequenceNodeOfARDriverSequence { }
 public partial struct Handle_MDF_SequenceNodeOfASDriverSequence { }

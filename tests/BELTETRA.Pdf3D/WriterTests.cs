@@ -98,6 +98,22 @@ namespace SolviVia.Tests.Pdf3D
             }
         }
 
+        [Fact]
+        public void ScriptArrayHasOneEntryPerModelResource()
+        {
+            var file = Path.GetTempFileName();
+            try
+            {
+                SceneToPdf3d.CreateToJason(new SceneToPdfInfo { Scene = MakeScene(null, MakeLineSet.CreateCircleLineSet("Circle", 10), MakeMeshModel.CreateBoxMesh("Box")), PdfFileName = file });
+
+                Assert.StartsWith("geo= [[],[[", string.Concat(File.ReadAllLines(file)));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         static PdfDictionary Annotation3D(PdfPage page)
         {
             return page.Annotations.Elements.Select(e => e as PdfReference).Select(r => (PdfDictionary)(r != null ? r.Value : null))

@@ -110,7 +110,7 @@ internal unsafe partial class Module1
     internal static void PTColStd_TransientPersistentMap_ReSize(global::PTColStd_TransientPersistentMap* a0, int a1) { }
     internal static bool StandardBooleanToBoolean(uint b) { return b != 0; }
     internal static void TCollection_BaseSequence_Append(global::NativeModuleTypes018.TCollection_BaseSequence* a0, global::NativeModuleTypes018.TCollection_BaseSequence* a1) { }
-    internal static void TCollection_BaseSequence_InsertBefore(global::NativeModuleTypes018.TCollection_BaseSequence* a0, int a1, global::NativeModuleTypes018.TCollection_BaseSequence* a2) { }
+    internal static void TCollection_BaseSequence_InsertAfter(global::NativeModuleTypes018.TCollection_BaseSequence* a0, int a1, global::NativeModuleTypes018.TCollection_BaseSequence* a2) { }
     internal static void TCollection_BaseSequence_Prepend(global::NativeModuleTypes018.TCollection_BaseSequence* a0, global::NativeModuleTypes018.TCollection_BaseSequence* a1) { }
     internal static void TCollection_BaseSequence_Split(global::NativeModuleTypes018.TCollection_BaseSequence* a0, int a1, global::NativeModuleTypes018.TCollection_BaseSequence* a2) { }
     internal static void __CxxCallUnwindDelDtor(delegate*<void*, void> dtor, void* p) { dtor(p); }
