@@ -25,7 +25,7 @@ namespace SolviVia.Tests.Analysis
             {
                 // The setting's file name, where the desktop program's folder holds it (Windows looks
                 // there first; Mono only in the working directory).
-                ["solvivia.cmd"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolviviaCmd.exe"),
+                ["solvivia.cmd"] = Path.Combine(Path.GetDirectoryName(typeof(AnalysisProcessLauncherTests).Assembly.Location), "SolviviaCmd.exe"),
                 ["pipeAddress"] = pipeAddress,
                 ["mg_log"] = false,
                 ["output_plot"] = false,

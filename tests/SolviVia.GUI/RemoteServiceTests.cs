@@ -225,7 +225,7 @@ namespace Tests.SolviVia.GUI
                 File.WriteAllBytes(input, _data.GetInputData().ProjectBytes);
                 Task.Run(() =>
                 {
-                    var info = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolviviaCmd.exe") + "\" \"" + input + "\"")
+                    var info = new ProcessStartInfo("mono", "\"" + Path.Combine(Path.GetDirectoryName(typeof(RemoteServiceTests).Assembly.Location), "SolviviaCmd.exe") + "\" \"" + input + "\"")
                     {
                         UseShellExecute = false,
                         RedirectStandardOutput = true,

@@ -23,7 +23,7 @@ namespace SolviVia.Tests.SynevanAnalysis
             var project = new SynevanProject(false);
             var stage = new Stage { Name = "Stage 1", RunFlag = ERunFlag.Run };
             project.Stages.Add(stage);
-            var runner = new ProcessAnalysisRunner { AnalysisExecutable = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WelviRelCmd.exe") };
+            var runner = new ProcessAnalysisRunner { AnalysisExecutable = Path.Combine(Path.GetDirectoryName(typeof(ProcessAnalysisRunnerTests).Assembly.Location), "WelviRelCmd.exe") };
             var log = new StringWriter();
 
             var process = runner.PreRunAnalysis(project);

@@ -12,7 +12,7 @@ namespace SolviVia.Tests.G2
     /// </summary>
     public class G2CmdTests
     {
-        private static string Dir => AppDomain.CurrentDomain.BaseDirectory;
+        private static string Dir => Path.GetDirectoryName(typeof(G2CmdTests).Assembly.Location);
 
         private static string Project(string runFlag)
         {
