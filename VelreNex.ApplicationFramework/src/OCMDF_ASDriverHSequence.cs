@@ -10,17 +10,12 @@ namespace VelreNex
     /// </summary>
     public class OCMDF_ASDriverHSequence : OCMMgt_TShared
     {
-        public unsafe OCMDF_ASDriverHSequence(void* handle) : base((OCDummy)null)
+        // The base copies the handle into a block of its own and takes its reference.
+        public unsafe OCMDF_ASDriverHSequence(void* handle) : base(handle)
         {
             bool __success = false;
             try
             {
-                // The handle is copied into a block of its own and its reference taken, as in
-                // OCMDF_ARDriverHSequence; if this throws, the finally block disposes the partly
-                // built wrapper.
-                NativeHandle = Module1.azgq(8ul);
-                *(long*)NativeHandle = *(long*)handle;
-                Module1.azgo((Handle_Standard_Transient*)NativeHandle);
                 _isOwner = true;
                 __success = true;
             }
@@ -32,14 +27,11 @@ namespace VelreNex
                 }
             }
         }
-        public unsafe OCMDF_ASDriverHSequence(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base((OCDummy)null)
+        public unsafe OCMDF_ASDriverHSequence(void* handle, [MarshalAs(UnmanagedType.U1)]bool isOwner) : base(handle)
         {
             bool __success = false;
             try
             {
-                NativeHandle = Module1.azgq(8ul);
-                *(long*)NativeHandle = *(long*)handle;
-                Module1.azgo((Handle_Standard_Transient*)NativeHandle);
                 _isOwner = isOwner;
                 __success = true;
             }
